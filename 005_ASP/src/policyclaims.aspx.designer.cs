@@ -1,0 +1,2 @@
+public partial class Administration_policyclaims {
+}

@@ -1,0 +1,4 @@
+public partial class KnowledgeBase_categoryTree
+{
+    protected global::System.Web.UI.WebControls.Literal litTree;
+}

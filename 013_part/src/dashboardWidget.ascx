@@ -1,0 +1,6 @@
+<%@ Control Language="C#" AutoEventWireup="true" CodeFile="dashboardWidget.ascx.cs" Inherits="Dashboard_customcontrol_dashboardWidget" %>
+<asp:UpdatePanel runat="server" UpdateMode="Conditional">
+    <ContentTemplate>
+<asp:PlaceHolder ID="dashboardWidget" runat="server" />
+</ContentTemplate>
+</asp:UpdatePanel>

@@ -1,0 +1,16 @@
+using System;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Data.SqlClient;
+using Kent.Boogaart.KBCsv;
+
+public partial class Administration_PolicyInvoices : System.Web.UI.Page 
+{
+    /// <summary>
+    /// This page has no load-time server logic.
+    /// </summary>
+    protected void Page_Load(object sender, EventArgs e)
+    {
+    }
+}
