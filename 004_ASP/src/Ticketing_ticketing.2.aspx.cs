@@ -8,7 +8,6 @@ using System.Threading;
 using System.Collections.Generic;
 using System.Web.Services;
 using GarlaVoFilter;
-using GarlaVoDatabaseNameSpace;
 using GarlaVoDevice1;
 using System.Web.Script.Serialization;
 using System.Linq;

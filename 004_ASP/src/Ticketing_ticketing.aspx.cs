@@ -12,8 +12,7 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using TicketFilter;
 using GarlaVoFilter;
-using GarlaVoFilter.Filter;
-using GarlaVoInfra;
+using static GarlaVoFilter.Filter;
 using System.DirectoryServices;
 
 using System.Web.Profile;

@@ -14,8 +14,7 @@ using System.Web.Services;
 using System.Web.SessionState;
 
 using GarlaVoDashboard;
-using GarlaVoDashboard.Dashboard;
-using GarlaVoDashboard.Workflows;
+using static GarlaVoDashboard.Dashboard;
 
 #endregion
 

@@ -11,31 +11,15 @@ using System.Data.SqlClient;
 using System.Web.Configuration;
 using System.Text;
 using System.Threading;
-using ServerTools;
 using System.Collections.Generic;
 using TicketRelationships;
 using TicketFilter;
-using TicketQueryText;
-using TicketingSetup;
-using Troubleshoot;
 using Resources;
 using UserSettings;
-using ModuleBasedAccess;
 using Resources;
-using Email;
 using ZalnoRel;
-using Customers;
-using Assets;
-using Organizations;
-using Settings;
-using Logging;
 using GarlaVoDashboard;
 using GarlaVoFilter;
-using Dashboards;
-using CustomControls;
-using TicketingReportBuilder;
-using DataHelpers;
-using Sites;
 
 public partial class Ticketing_ticketing : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {

@@ -12,7 +12,6 @@ using System.Text;
 using System.Data.SqlClient;
 using System.Threading;
 using System.Security;
-using System.Wiim.DAO;
 using AjaxControlToolkit.HTMLEditor;
 using AjaxControlToolkit;
 using System.Security.Principal;

@@ -8,7 +8,6 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.Security;
-using GarlaVoLicense;
 using System.Text.RegularExpressions;
 using GarlaVoEmailTemplate;
 using System.Web.Services;

@@ -11,14 +11,7 @@ using System.Text;
 
 using Telerik.Web.UI;
 
-using ATT.TicketSystem.BLL;
-using ATT.BLL;
-using ATT.TicketSystem;
-using ATT.Base;
-using ATT.BLL.Extensions;
-using Garlavo.Application.Tickets;
 
-using GarlaVo.Library.AppstoreApi;
 
 using System.DirectoryServices;
 using System.DirectoryServices.ActiveDirectory;
@@ -27,7 +20,6 @@ using ZalnoRel;
 using System.Web.UI.HtmlControls;
 using System.Linq;
 using System.Web;
-using GarlaVo.Portal;
 
 public partial class Ticketing_ticketDetails : System.Web.UI.Page
 {

@@ -6,7 +6,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Data;
 using System.Data.SqlClient;
-using Globals;
 using GarlaVoDirectory;
 using Portal;
 using System.Linq;
@@ -24,7 +23,7 @@ public partial class Ticketing_ticketDetails : System.Web.UI.Page
         grdTicketHistory.DataBind();
         DataSet queryResultSet = new DataSet();
 
-        using (SqlConnection connection = new SqlConnection(Globals.Globals.ConnString))
+        using (SqlConnection connection = new SqlConnection(Globals.ConnString))
         {
             string query = "SELECT * FROM SMTickets_History WHERE Ticket_ID = @TicketID ORDER BY AuditDate";
             SqlCommand queryCommand = new SqlCommand(query, connection);
@@ -57,9 +56,9 @@ public partial class Ticketing_ticketDetails : System.Web.UI.Page
     protected DataTable GetEventsFilter()
     {
         DataTable queryResultSet = new DataTable();
-        Int32 UserPK = Convert.ToInt32(Globals.UserDetails.GetUserPkFromUserName(Globals.UserDetails.GetCurrentUserName()));
+        Int32 UserPK = Convert.ToInt32(UserDetails.GetUserPkFromUserName(UserDetails.GetCurrentUserName()));
 
-        using (SqlConnection connection = new SqlConnection(Globals.Globals.ConnString))
+        using (SqlConnection connection = new SqlConnection(Globals.ConnString))
         {
             string query = "SELECT distinct(event_name), event_id " +
                           "FROM SMEvents " +
@@ -81,13 +80,13 @@ public partial class Ticketing_ticketDetails : System.Web.UI.Page
     protected DataTable GetLocationsFilter()
     {
         DataTable resultTable = new DataTable();
-        Int32 UserPK = Convert.ToInt32(Globals.UserDetails.GetUserPkFromUserName(Globals.UserDetails.GetCurrentUserName()));
+        Int32 UserPK = Convert.ToInt32(UserDetails.GetUserPkFromUserName(UserDetails.GetCurrentUserName()));
         string siteId = ddlTicket_Sites.SelectedValue;
 
         // Disable/Enable Site Filtering
         if (siteId != string.Empty && siteId != "--------")
         {
-            using (SqlConnection connection = new SqlConnection(Globals.Globals.ConnString))
+            using (SqlConnection connection = new SqlConnection(Globals.ConnString))
             {
                 string query = "SELECT Distinct L.Location, L.Location_ID FROM Assets A LEFT JOIN AssetLocation L ON A.Location_ID = L.Location_ID WHERE A.Is_Managed = 1 AND A.Site_ID = @Site_ID AND (L.Location_ID IN (SELECT locationid FROM SMUser_Access_Location_Assignment Z WHERE Z.userid = @userid) OR (L.Location_ID IS NULL)) ORDER BY [Location] ASC";
                 
@@ -144,7 +143,7 @@ public partial class Ticketing_ticketDetails : System.Web.UI.Page
         //check for relations
         if (ticketRelatedTickets.Tables[0].Rows.Count > 0)
         {
-            Int32 UserPK = Convert.ToInt32(Globals.UserDetails.GetUserPkFromUserName(Globals.UserDetails.GetCurrentUserName()));
+            Int32 UserPK = Convert.ToInt32(UserDetails.GetUserPkFromUserName(UserDetails.GetCurrentUserName()));
             string comment = HttpUtility.HtmlEncode(txtTicket_NewComment.Text.Trim());
             Ticket.TicketCommentType privacy = Ticket.TicketCommentType.PRIVATE;
             if (cbPublicComment.Checked)
@@ -202,7 +201,7 @@ public partial class Ticketing_ticketDetails : System.Web.UI.Page
                             package.comment = comment;
                             package.techLink = techlink;
                             package.customerLink = customerLink;
-                            package.user = Globals.UserDetails.GetCurrentUserName();
+                            package.user = UserDetails.GetCurrentUserName();
 
                             Thread t = new Thread(new ParameterizedThreadStart(SendTicketNotifications));
                             t.IsBackground = true;
@@ -271,7 +270,7 @@ public partial class Ticketing_ticketDetails : System.Web.UI.Page
     protected void PopulateCannedText()
     {
         var cannedResponses = new List<CannedText.Response>();
-        cannedResponses.Load(Convert.ToInt32(Globals.UserDetails.GetUserPkFromUserName(Globals.UserDetails.GetCurrentUserName())));
+        cannedResponses.Load(Convert.ToInt32(UserDetails.GetUserPkFromUserName(UserDetails.GetCurrentUserName())));
 
         txtResponse.Text = string.Empty;
         txtDescription.Text = string.Empty;
@@ -352,7 +351,7 @@ public partial class Ticketing_ticketDetails : System.Web.UI.Page
             cr.eventid = Convert.ToInt32(ddlEventList.SelectedValue);
 
         cr.isPublic = false;
-        cr.userid = Convert.ToInt32(Globals.UserDetails.GetUserPkFromUserName(Globals.UserDetails.GetCurrentUserName()));
+        cr.userid = Convert.ToInt32(UserDetails.GetUserPkFromUserName(UserDetails.GetCurrentUserName()));
         cr.Save(false);
 
         PopulateCannedText();
@@ -430,7 +429,7 @@ public partial class Ticketing_ticketDetails : System.Web.UI.Page
                     string companyname = string.Empty;
                     string departmentname = string.Empty;
 
-                    if (Globals.Globals.IsAD)
+                    if (Globals.IsAD)
                     {
                         if (DirectoryServicesHelper.GetDirectoryType() == Globals.DirectoryType.ActiveDirectory.ToString("D"))
                             ActiveDirectoryHelper.FindADUserInfo(userName, out firstName, out lastName, out fullname, out email, out companyname, out departmentname);
@@ -448,11 +447,11 @@ public partial class Ticketing_ticketDetails : System.Web.UI.Page
                 if (((Literal)e.Item.FindControl("litPrivacy")).Text == "&nbsp;")
                 {
                     //Defaults to Technician
-                    ((Literal)e.Item.FindControl("litPrivacy")).Text = Globals.Ticket.GetPrivacyTranslation(Globals.Ticket.TicketCommentType.PRIVATE);
+                    ((Literal)e.Item.FindControl("litPrivacy")).Text = Ticket.GetPrivacyTranslation(Ticket.TicketCommentType.PRIVATE);
                 }
                 else
                 {
-                    ((Literal)e.Item.FindControl("litPrivacy")).Text = Globals.Ticket.GetPrivacyTranslation((Globals.Ticket.TicketCommentType)Convert.ToInt32(((Literal)e.Item.FindControl("litPrivacy")).Text));
+                    ((Literal)e.Item.FindControl("litPrivacy")).Text = Ticket.GetPrivacyTranslation((Ticket.TicketCommentType)Convert.ToInt32(((Literal)e.Item.FindControl("litPrivacy")).Text));
                 }
 
                 ((Literal)e.Item.FindControl("litTimeSpent")).Text = "Time Spent " + ((Literal)e.Item.FindControl("litTimeSpent")).Text;
@@ -711,7 +710,7 @@ public partial class Ticketing_ticketDetails : System.Web.UI.Page
 
         //Scalar to check for garlaVo assets
         object chromeId;
-        using (var conn = new SqlConnection(Globals.Globals.ConnString))
+        using (var conn = new SqlConnection(Globals.ConnString))
         using (var garlavoAssetCmd = new SqlCommand("SELECT ManagedSystem_ID FROM Assets WHERE Asset_ID = (SELECT Asset_ID FROM AssetTicketAssign WHERE PK_Ticket = @ticketid)", conn))
         {
             garlavoAssetCmd.Parameters.AddWithValue("ticketid", ticketid);
@@ -728,7 +727,7 @@ public partial class Ticketing_ticketDetails : System.Web.UI.Page
         if (!isAgentAsset)
         {
             //check for MDM Chrome
-            using (var conn = new SqlConnection(Globals.Globals.ConnString))
+            using (var conn = new SqlConnection(Globals.ConnString))
             using (var mdmChromeCmd = new SqlCommand("SELECT ChromeID FROM MDM_Chrome_Asset_Assignment WHERE AssetID = (SELECT Asset_ID FROM AssetTicketAssign WHERE PK_Ticket = @ticketid)", conn))
             {
                 mdmChromeCmd.Parameters.AddWithValue("ticketid", ticketid);
@@ -745,7 +744,7 @@ public partial class Ticketing_ticketDetails : System.Web.UI.Page
         if (!isAgentAsset)
         {
             //check for MDM Device
-            using (var conn = new SqlConnection(Globals.Globals.ConnString))
+            using (var conn = new SqlConnection(Globals.ConnString))
             using (var mdmAssetCmd = new SqlCommand("SELECT MDMID FROM MDM_Asset_Assignment WHERE AssetID = (SELECT Asset_ID FROM AssetTicketAssign WHERE PK_Ticket = @ticketid)", conn))
             {
                 mdmAssetCmd.Parameters.AddWithValue("ticketid", ticketid);

@@ -11,36 +11,9 @@ using AjaxControlToolkit;
 using System.Configuration.Provider;
 using System.Net.Sockets;
 
-using AssetDetailsFieldAliases;
-using CannedTextDefinition;
-using CommentDefinition;
-using CustomControl;
-using CustomField;
-using EmailQueue;
-using EventDefinition;
-using Globals;
-using LocationDefinition;
-using Login;
 using MDM;
-using SiteDefinition;
-using SoftwarePackageDefinition;
-using GarlaVo;
-using GarlaVoContact;
 using GarlaVoDashboard;
-using GarlaVoEmailTemplate;
-using TaskAutomation;
-using TicketActivityChecklist.ChecklistItem;
-using TicketActivityChecklist;
-using TicketAssetAssociation;
-using TicketAttachment;
-using TicketComment;
-using TicketCustomer;
-using TicketDefinition;
-using TransactionDefinition;
-using UserDefinition;
-using UserRolesDefinition;
 using UserSettings;
-using FilterDefinition;
 
 
 public partial class Ticketing_ticketDetails : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState

@@ -9,8 +9,6 @@ using System.Threading;
 using System.DirectoryServices;
 using System.Drawing;
 
-using EmailParser;
-using AppLogger;
 
     /// <summary>
     ///		Represents main ticketing page .

@@ -11,7 +11,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Xml.Linq;
 using System.Data.SqlClient;
 using GarlaVoDirectory;
-using Ticket;
 using System.Threading;
 
 public partial class Ticketing : System.Web.UI.Page

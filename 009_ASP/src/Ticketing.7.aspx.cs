@@ -20,7 +20,9 @@ using FilterWidget = GarlaVoFilter.Filter.FilterWidget;
 
 public partial class Ticketing : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {
+#if REPEAT // repeats lstFilters of ticketing.aspx.cs, which keeps it in the shared filterWidgets field
     public static List<FilterWidget> lstFilters { get; set; }
+#endif
 
     public void SendNewCommentEmailToTechs(int ticketId, string UserAddingComment, String subjectTitle, String subjectBody, String messageHTML, bool includeLink)
     {

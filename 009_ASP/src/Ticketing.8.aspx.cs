@@ -15,7 +15,6 @@ using System.Web.Services;
 using System.Web.SessionState;
 using AutoCompleteExtender;
 using CannedText;
-using CustomControl;
 using UserCustomControl;
 using UserSettings;
 using UserSites;

@@ -14,7 +14,6 @@ using DataTableExtensions;
 using System.Web.UI.HtmlControls;
 using UserSettings;
 using UserSettings.Ticketing;
-using CustomControl;
 using TicketFilter;
 using GarlaVoDashboard;
 

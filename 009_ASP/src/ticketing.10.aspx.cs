@@ -18,7 +18,6 @@ using System.Net.Mail;
 using Dashboard = GarlaVoDashboard.Dashboard;
 using Welririx;
 using System.Web.Configuration;
-using CustomControl;
 
 public partial class Ticketing : System.Web.UI.Page
 {

@@ -16,10 +16,12 @@ using System.Data.SqlClient;
 public partial class Ticketing : System.Web.UI.Page
 {
 
+#if REPEAT // repeats btnClosingTicketOk_Click of Ticketing.12.aspx.cs, the full copy that is built
     protected void btnClosingTicketOk_Click(object sender, EventArgs e)
     {
 
     }
+#endif
 
     protected void btnClosingTicketCancel_Click(object sender, EventArgs e)
     {

@@ -9,7 +9,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.DataVisualization.Charting;
 using System.Globalization;
 using System.DirectoryServices;
-using System.ServiceProcess;
 using Microsoft.Win32;
 using System.Text;
 using System.Text.RegularExpressions;

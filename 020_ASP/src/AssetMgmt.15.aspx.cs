@@ -23,7 +23,9 @@ using System.Web.Configuration;
 using System.DirectoryServices;
 using System.Web.Security.AntiXss;
 
-public partial class AssetMgmt : SiteManager.SitePage
+namespace ASP;
+
+public partial class assetmgmt_aspx : global::AssetMgmt
 {
 	#region Web Form Designer generated code
 	/// <summary>

@@ -12,12 +12,10 @@ using AjaxControlToolkit;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.DataVisualization.Charting;
 using System.Xml.XPath;
-using LC = Library.Charts;
 using System.Web.Security;
 using GarlaVoFilter;
 using AssetFilter;
 using GarlaVoDashboard;
-using GarlaVoCommon;
 
 public partial class AssetMgmt : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {

@@ -130,6 +130,7 @@ public partial class AssetMgmt : System.Web.UI.Page
 
     }
 
+#if REPEAT // the same HtmlText is built from AssetMgmt.11.aspx.cs
     /// <summary>
     /// Convert.ToString turns null into an empty string and booleans into "True"/"False".
     /// HtmlEncode then escapes characters such as &lt; and &amp;.
@@ -138,6 +139,7 @@ public partial class AssetMgmt : System.Web.UI.Page
     {
         return HttpUtility.HtmlEncode(Convert.ToString(value));
     }
+#endif
 
     /// <summary>
     /// Maps a hardware identifier to a display name by exact, case-sensitive match. Identifiers not

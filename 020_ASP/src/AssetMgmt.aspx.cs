@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
-using GarlaVoFilter.Filter;
-using GarlaVoDashboard.Dashboard;
+using static GarlaVoFilter.Filter;
+using static GarlaVoDashboard.Dashboard;
 using AjaxControlToolkit;
 
 public partial class AssetMgmt : System.Web.UI.Page

@@ -8,10 +8,8 @@ using System.Web.UI;
 
 using MDM.Device;
 
-using Garlavo.Common.User;
 using SiteManagerAssets;
 
-using ClosedXML.Excel;
 
 public partial class AssetMgmt : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {

@@ -1,7 +1,6 @@
 #pragma warning disable 1591
 #pragma warning disable 1591
 
-namespace DSMReports {
     
     
     /// <summary>
@@ -894,6 +893,5 @@ namespace DSMReports {
             }
         }
     }
-}
 
 #pragma warning restore 1591

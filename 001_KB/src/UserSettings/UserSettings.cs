@@ -24,7 +24,10 @@ namespace UserSettings
             STARTTAB = 3,
             COLLAPSECHILDREN = 4,
             DEFAULTSORTFIELD = 5,
-            DEFAULTSORTORDER = 6
+            DEFAULTSORTORDER = 6,
+            AssetsDefaultSortField = 7,
+            AssetsDefaultSortOrder = 8,
+            DefaultAssetFilterOptions = 9
         }
         /// <summary>
         /// The numbers are meant for the STARTTAB setting value and stay fixed for the same reason.

@@ -17,7 +17,7 @@ namespace ASP {
     /// the change-history grid and their data sources, and it wires their events to the
     /// Ticketing_ticketDetails base class.
     /// </summary>
-    public class ticketing__ticketdetails_aspx : Ticketing_ticketDetails, System.Web.IHttpHandler {
+    public partial class ticketing__ticketdetails_aspx : Ticketing_ticketDetails, System.Web.IHttpHandler {
 
         public void __DataBinding__control113(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Literal target = ((System.Web.UI.WebControls.Literal)(sender));

@@ -27,7 +27,7 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.Literal Literal1;
+        // protected global::System.Web.UI.WebControls.Literal Literal1; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
         
         /// <summary>
         /// DateDeleteOnlyString control.
@@ -36,7 +36,7 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.Label DateDeleteOnlyString;
+        // protected global::System.Web.UI.WebControls.Label DateDeleteOnlyString; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
         
         /// <summary>
         /// hdnIsMobile control.
@@ -45,7 +45,7 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.HiddenField hdnIsMobile;
+        // protected global::System.Web.UI.WebControls.HiddenField hdnIsMobile; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
         
         /// <summary>
         /// ImageButton2 control.
@@ -54,7 +54,7 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.ImageButton ImageButton2;
+        // protected global::System.Web.UI.WebControls.ImageButton ImageButton2; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
         
         /// <summary>
         /// Label75 control.
@@ -63,7 +63,7 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.Label Label75;
+        // protected global::System.Web.UI.WebControls.Label Label75; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
         
         /// <summary>
         /// hdnFilterNameID control.
@@ -72,7 +72,7 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.HiddenField hdnFilterNameID;
+        // protected global::System.Web.UI.WebControls.HiddenField hdnFilterNameID; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
         
         /// <summary>
         /// userFilters control.
@@ -81,7 +81,7 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.PlaceHolder userFilters;
+        // protected global::System.Web.UI.WebControls.PlaceHolder userFilters; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
         
         /// <summary>
         /// btnShowUserFilter control.
@@ -90,7 +90,7 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.Button btnShowUserFilter;
+        // protected global::System.Web.UI.WebControls.Button btnShowUserFilter; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
         
         /// <summary>
         /// upAssetFilter_UserFilters control.
@@ -99,7 +99,7 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.UpdatePanel upAssetFilter_UserFilters;
+        // protected global::System.Web.UI.UpdatePanel upAssetFilter_UserFilters; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
         
         /// <summary>
         /// txtFilterName control.
@@ -108,7 +108,7 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.TextBox txtFilterName;
+        // protected global::System.Web.UI.WebControls.TextBox txtFilterName; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
         
         /// <summary>
         /// btnSaveFilter control.
@@ -117,7 +117,7 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.Button btnSaveFilter;
+        // protected global::System.Web.UI.WebControls.Button btnSaveFilter; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
         
         /// <summary>
         /// btnDeleteFilter control.
@@ -126,7 +126,7 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.Button btnDeleteFilter;
+        // protected global::System.Web.UI.WebControls.Button btnDeleteFilter; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
         
         /// <summary>
         /// btnResetFilter control.
@@ -135,7 +135,7 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.Button btnResetFilter;
+        // protected global::System.Web.UI.WebControls.Button btnResetFilter; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
         
         /// <summary>
         /// upFilterSave control.
@@ -144,7 +144,7 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.UpdatePanel upFilterSave;
+        // protected global::System.Web.UI.UpdatePanel upFilterSave; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
         
         /// <summary>
         /// upFilterDelete control.
@@ -153,7 +153,7 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.UpdatePanel upFilterDelete;
+        // protected global::System.Web.UI.UpdatePanel upFilterDelete; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
         
         /// <summary>
         /// upAssetFilterReset control.
@@ -162,7 +162,7 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.UpdatePanel upAssetFilterReset;
+        // protected global::System.Web.UI.UpdatePanel upAssetFilterReset; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
         
         /// <summary>
         /// lblFilterNameWarning control.
@@ -171,7 +171,7 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.Label lblFilterNameWarning;
+        // protected global::System.Web.UI.WebControls.Label lblFilterNameWarning; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
         
         /// <summary>
         /// upFilterNameWarning control.
@@ -180,7 +180,7 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.UpdatePanel upFilterNameWarning;
+        // protected global::System.Web.UI.UpdatePanel upFilterNameWarning; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
         
         /// <summary>
         /// treeviewFilter control.
@@ -189,7 +189,7 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.PlaceHolder treeviewFilter;
+        // protected global::System.Web.UI.WebControls.PlaceHolder treeviewFilter; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
         
         /// <summary>
         /// btnFilterAssets control.
@@ -198,7 +198,7 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.Button btnFilterAssets;
+        // protected global::System.Web.UI.WebControls.Button btnFilterAssets; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
         
         /// <summary>
         /// panelTreeViewFilter control.
@@ -207,7 +207,7 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.Panel panelTreeViewFilter;
+        // protected global::System.Web.UI.WebControls.Panel panelTreeViewFilter; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
         
         /// <summary>
         /// upAssetFilter control.
@@ -216,7 +216,7 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.UpdatePanel upAssetFilter;
+        // protected global::System.Web.UI.UpdatePanel upAssetFilter; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
         
         /// <summary>
         /// hdnBtnGenerateDashboard control.
@@ -225,7 +225,7 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.Button hdnBtnGenerateDashboard;
+        // protected global::System.Web.UI.WebControls.Button hdnBtnGenerateDashboard; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
         
         /// <summary>
         /// hdnCalStart control.
@@ -234,7 +234,7 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.HiddenField hdnCalStart;
+        // protected global::System.Web.UI.WebControls.HiddenField hdnCalStart; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
         
         /// <summary>
         /// hdnCalEnd control.
@@ -243,7 +243,7 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.HiddenField hdnCalEnd;
+        // protected global::System.Web.UI.WebControls.HiddenField hdnCalEnd; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
         
         /// <summary>
         /// btnEditDashboard control.
@@ -252,7 +252,7 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.Image btnEditDashboard;
+        // protected global::System.Web.UI.WebControls.Image btnEditDashboard; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
         
         /// <summary>
         /// btnExportDashboard control.
@@ -261,7 +261,7 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.Button btnExportDashboard;
+        // protected global::System.Web.UI.WebControls.Button btnExportDashboard; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
         
         /// <summary>
         /// Label23 control.
@@ -270,7 +270,7 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.Label Label23;
+        // protected global::System.Web.UI.WebControls.Label Label23; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
         
         /// <summary>
         /// txtDashboardStart control.
@@ -279,7 +279,7 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.TextBox txtDashboardStart;
+        // protected global::System.Web.UI.WebControls.TextBox txtDashboardStart; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
         
         /// <summary>
         /// calStart control.
@@ -288,7 +288,7 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::AjaxControlToolkit.CalendarExtender calStart;
+        // protected global::AjaxControlToolkit.CalendarExtender calStart; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
         
         /// <summary>
         /// Label24 control.
@@ -297,7 +297,7 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.Label Label24;
+        // protected global::System.Web.UI.WebControls.Label Label24; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
         
         /// <summary>
         /// txtDashboardEnd control.
@@ -306,7 +306,7 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.TextBox txtDashboardEnd;
+        // protected global::System.Web.UI.WebControls.TextBox txtDashboardEnd; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
         
         /// <summary>
         /// calEnd control.
@@ -315,7 +315,7 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::AjaxControlToolkit.CalendarExtender calEnd;
+        // protected global::AjaxControlToolkit.CalendarExtender calEnd; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
         
         /// <summary>
         /// btnCalendarDates control.
@@ -324,7 +324,7 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.Button btnCalendarDates;
+        // protected global::System.Web.UI.WebControls.Button btnCalendarDates; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
         
         /// <summary>
         /// lblDateError control.
@@ -333,7 +333,7 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.Label lblDateError;
+        // protected global::System.Web.UI.WebControls.Label lblDateError; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
         
         /// <summary>
         /// lblDateError2 control.
@@ -342,7 +342,7 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.Label lblDateError2;
+        // protected global::System.Web.UI.WebControls.Label lblDateError2; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
         
         /// <summary>
         /// btnCloseDashboard control.
@@ -351,7 +351,7 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.HtmlControls.HtmlButton btnCloseDashboard;
+        // protected global::System.Web.UI.HtmlControls.HtmlButton btnCloseDashboard; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
         
         /// <summary>
         /// hdnBtnCloseDashboard control.
@@ -360,7 +360,7 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.Button hdnBtnCloseDashboard;
+        // protected global::System.Web.UI.WebControls.Button hdnBtnCloseDashboard; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
         
         /// <summary>
         /// lblDashboardFilterString control.
@@ -369,7 +369,7 @@ namespace ASP {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::System.Web.UI.WebControls.Label lblDashboardFilterString;
+        // protected global::System.Web.UI.WebControls.Label lblDashboardFilterString; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
         
         public ticketing_aspx() {
             AppRelativeVirtualPath = "~/Ticketing.aspx";

@@ -14,7 +14,7 @@ namespace ASP {
         /// 
         /// (auto-generated)
         /// </summary>
-        protected global::System.Web.UI.UpdatePanel upRoomNum;
+        // protected global::System.Web.UI.UpdatePanel upRoomNum; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
 
         /// <summary>
         /// txtRoomNumber control.
@@ -22,7 +22,7 @@ namespace ASP {
         /// 
         /// (auto-generated)
         /// </summary>
-        protected global::System.Web.UI.WebControls.TextBox txtRoomNumber;
+        // protected global::System.Web.UI.WebControls.TextBox txtRoomNumber; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
 
         /// <summary>
         /// lblCustomerInfo control.
@@ -30,7 +30,7 @@ namespace ASP {
         /// 
         /// (auto-generated)
         /// </summary>
-        protected global::System.Web.UI.WebControls.Label lblCustomerInfo;
+        // protected global::System.Web.UI.WebControls.Label lblCustomerInfo; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
 
         /// <summary>
         /// lblCustomerName control.
@@ -38,7 +38,7 @@ namespace ASP {
         /// 
         /// (auto-generated)
         /// </summary>
-        protected global::System.Web.UI.WebControls.Label lblCustomerName;
+        // protected global::System.Web.UI.WebControls.Label lblCustomerName; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
 
         /// <summary>
         /// lblCustomerEmail control.
@@ -46,7 +46,7 @@ namespace ASP {
         /// 
         /// (auto-generated)
         /// </summary>
-        protected global::System.Web.UI.WebControls.Label lblCustomerEmail;
+        // protected global::System.Web.UI.WebControls.Label lblCustomerEmail; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
 
         /// <summary>
         /// lblCustomerPhone control.
@@ -54,7 +54,7 @@ namespace ASP {
         /// 
         /// (auto-generated)
         /// </summary>
-        protected global::System.Web.UI.WebControls.Label lblCustomerPhone;
+        // protected global::System.Web.UI.WebControls.Label lblCustomerPhone; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
 
         /// <summary>
         /// Label43 control.
@@ -62,7 +62,7 @@ namespace ASP {
         /// 
         /// (auto-generated)
         /// </summary>
-        protected global::System.Web.UI.WebControls.Label Label43;
+        // protected global::System.Web.UI.WebControls.Label Label43; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
 
         /// <summary>
         /// txtCustName control.
@@ -70,7 +70,7 @@ namespace ASP {
         /// 
         /// (auto-generated)
         /// </summary>
-        protected global::System.Web.UI.WebControls.TextBox txtCustName;
+        // protected global::System.Web.UI.WebControls.TextBox txtCustName; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
 
         /// <summary>
         /// btnSearchName control.
@@ -78,7 +78,7 @@ namespace ASP {
         /// 
         /// (auto-generated)
         /// </summary>
-        protected global::System.Web.UI.WebControls.Button btnSearchName;
+        // protected global::System.Web.UI.WebControls.Button btnSearchName; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
 
         /// <summary>
         /// Label36 control.
@@ -86,7 +86,7 @@ namespace ASP {
         /// 
         /// (auto-generated)
         /// </summary>
-        protected global::System.Web.UI.WebControls.Label Label36;
+        // protected global::System.Web.UI.WebControls.Label Label36; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
 
         /// <summary>
         /// txtCustPhone control.
@@ -94,7 +94,7 @@ namespace ASP {
         /// 
         /// (auto-generated)
         /// </summary>
-        protected global::System.Web.UI.WebControls.TextBox txtCustPhone;
+        // protected global::System.Web.UI.WebControls.TextBox txtCustPhone; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
 
         /// <summary>
         /// Label40 control.
@@ -102,7 +102,7 @@ namespace ASP {
         /// 
         /// (auto-generated)
         /// </summary>
-        protected global::System.Web.UI.WebControls.Label Label40;
+        // protected global::System.Web.UI.WebControls.Label Label40; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
 
         /// <summary>
         /// txtCustWinLogin control.
@@ -110,7 +110,7 @@ namespace ASP {
         /// 
         /// (auto-generated)
         /// </summary>
-        protected global::System.Web.UI.WebControls.TextBox txtCustWinLogin;
+        // protected global::System.Web.UI.WebControls.TextBox txtCustWinLogin; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
 
         /// <summary>
         /// Label41 control.
@@ -118,7 +118,7 @@ namespace ASP {
         /// 
         /// (auto-generated)
         /// </summary>
-        protected global::System.Web.UI.WebControls.Label Label41;
+        // protected global::System.Web.UI.WebControls.Label Label41; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
 
         /// <summary>
         /// txtCustEmail control.
@@ -126,7 +126,7 @@ namespace ASP {
         /// 
         /// (auto-generated)
         /// </summary>
-        protected global::System.Web.UI.WebControls.TextBox txtCustEmail;
+        // protected global::System.Web.UI.WebControls.TextBox txtCustEmail; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
 
         /// <summary>
         /// cbAlertCustomerEmail control.
@@ -134,7 +134,7 @@ namespace ASP {
         /// 
         /// (auto-generated)
         /// </summary>
-        protected global::System.Web.UI.WebControls.CheckBox cbAlertCustomerEmail;
+        // protected global::System.Web.UI.WebControls.CheckBox cbAlertCustomerEmail; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
 
         /// <summary>
         /// CustomValidator1 control.
@@ -142,7 +142,7 @@ namespace ASP {
         /// 
         /// (auto-generated)
         /// </summary>
-        protected global::System.Web.UI.WebControls.CustomValidator CustomValidator1;
+        // protected global::System.Web.UI.WebControls.CustomValidator CustomValidator1; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
 
         /// <summary>
         /// pnReporter control.
@@ -150,7 +150,7 @@ namespace ASP {
         /// 
         /// (auto-generated)
         /// </summary>
-        protected global::System.Web.UI.WebControls.Panel pnReporter;
+        // protected global::System.Web.UI.WebControls.Panel pnReporter; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
 
         /// <summary>
         /// Label42 control.
@@ -158,7 +158,7 @@ namespace ASP {
         /// 
         /// (auto-generated)
         /// </summary>
-        protected global::System.Web.UI.WebControls.Label Label42;
+        // protected global::System.Web.UI.WebControls.Label Label42; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
 
         /// <summary>
         /// lblReporterName control.
@@ -166,7 +166,7 @@ namespace ASP {
         /// 
         /// (auto-generated)
         /// </summary>
-        protected global::System.Web.UI.WebControls.Label lblReporterName;
+        // protected global::System.Web.UI.WebControls.Label lblReporterName; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
 
         /// <summary>
         /// lblReporterEmail control.
@@ -174,7 +174,7 @@ namespace ASP {
         /// 
         /// (auto-generated)
         /// </summary>
-        protected global::System.Web.UI.WebControls.Label lblReporterEmail;
+        // protected global::System.Web.UI.WebControls.Label lblReporterEmail; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
 
         /// <summary>
         /// lblReporterPhone control.
@@ -182,7 +182,7 @@ namespace ASP {
         /// 
         /// (auto-generated)
         /// </summary>
-        protected global::System.Web.UI.WebControls.Label lblReporterPhone;
+        // protected global::System.Web.UI.WebControls.Label lblReporterPhone; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
 
         /// <summary>
         /// lstCustomerHistory control.
@@ -190,7 +190,7 @@ namespace ASP {
         /// 
         /// (auto-generated)
         /// </summary>
-        protected global::System.Web.UI.WebControls.ListView lstCustomerHistory;
+        // protected global::System.Web.UI.WebControls.ListView lstCustomerHistory; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
 
         /// <summary>
         /// pnCustFields control.
@@ -198,7 +198,7 @@ namespace ASP {
         /// 
         /// (auto-generated)
         /// </summary>
-        protected global::System.Web.UI.UpdatePanel pnCustFields;
+        // protected global::System.Web.UI.UpdatePanel pnCustFields; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
 
         /// <summary>
         /// Label11 control.
@@ -206,7 +206,7 @@ namespace ASP {
         /// 
         /// (auto-generated)
         /// </summary>
-        protected global::System.Web.UI.WebControls.Label Label11;
+        // protected global::System.Web.UI.WebControls.Label Label11; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
 
         /// <summary>
         /// lblStatus control.
@@ -214,7 +214,7 @@ namespace ASP {
         /// 
         /// (auto-generated)
         /// </summary>
-        protected global::System.Web.UI.WebControls.Label lblStatus;
+        // protected global::System.Web.UI.WebControls.Label lblStatus; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
 
         /// <summary>
         /// lblPriority control.
@@ -222,7 +222,7 @@ namespace ASP {
         /// 
         /// (auto-generated)
         /// </summary>
-        protected global::System.Web.UI.WebControls.Label lblPriority;
+        // protected global::System.Web.UI.WebControls.Label lblPriority; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
 
         /// <summary>
         /// lblEventAreaDef control.
@@ -230,7 +230,7 @@ namespace ASP {
         /// 
         /// (auto-generated)
         /// </summary>
-        protected global::System.Web.UI.WebControls.Label lblEventAreaDef;
+        // protected global::System.Web.UI.WebControls.Label lblEventAreaDef; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
 
         /// <summary>
         /// lblSummary control.
@@ -238,7 +238,7 @@ namespace ASP {
         /// 
         /// (auto-generated)
         /// </summary>
-        protected global::System.Web.UI.WebControls.Label lblSummary;
+        // protected global::System.Web.UI.WebControls.Label lblSummary; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
 
         /// <summary>
         /// lblRequired control.
@@ -246,7 +246,7 @@ namespace ASP {
         /// 
         /// (auto-generated)
         /// </summary>
-        protected global::System.Web.UI.WebControls.Label lblRequired;
+        // protected global::System.Web.UI.WebControls.Label lblRequired; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
 
         /// <summary>
         /// ddlTicket_EventType control.
@@ -254,7 +254,7 @@ namespace ASP {
         /// 
         /// (auto-generated)
         /// </summary>
-        protected global::System.Web.UI.WebControls.DropDownList ddlTicket_EventType;
+        // protected global::System.Web.UI.WebControls.DropDownList ddlTicket_EventType; // repeats the field of Ticketing (Tickets.aspx.cs); kept out so the page sets the base field
 
         /// <summary>
         /// Reads a text from the SMResources global resources.

@@ -9,7 +9,6 @@ namespace ASP {
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using AjaxControlToolkit;
-    using System.Web.DataVisualization.Charting;
     using System.Web.Compilation;
 
 public partial class assetmgmt_aspx : global::AssetMgmt, System.Web.IHttpHandler {

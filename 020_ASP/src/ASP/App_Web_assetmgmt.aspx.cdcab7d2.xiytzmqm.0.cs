@@ -8,7 +8,6 @@ namespace ASP {
     using System.Security.Principal;
     using System.Web;
     using System.Web.Caching;
-    using System.Web.HtmlControls;
     using System.Web.UI;
     using System.Web.SessionState;
     using System.Web.UI.WebControls;

@@ -1,0 +1,19 @@
+namespace SiteFunctionsTableAdapters {
+    
+    /// <summary>
+    /// Fills SiteFunctions.sp_site_distinct_functions from the procedure sp_site_distinct_functions.
+    /// </summary>
+    public partial class sp_site_distinct_functionsTableAdapter {
+        
+        public virtual int Fill(SiteFunctions.sp_site_distinct_functionsDataTable dataTable, global::System.Nullable<global::System.Guid> siteid) {
+            using (global::System.Data.SqlClient.SqlConnection conn = new global::System.Data.SqlClient.SqlConnection(Globals.ConnString)) {
+                global::System.Data.SqlClient.SqlCommand cmd = new global::System.Data.SqlClient.SqlCommand("sp_site_distinct_functions", conn);
+                cmd.CommandType = global::System.Data.CommandType.StoredProcedure;
+                // A null site id asks for every site.
+                cmd.Parameters.AddWithValue("@siteid", siteid.HasValue ? (object)siteid.Value : global::System.DBNull.Value);
+                dataTable.Clear();
+                return new global::System.Data.SqlClient.SqlDataAdapter(cmd).Fill(dataTable);
+            }
+        }
+    }
+}

@@ -1,0 +1,133 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Web;
+
+/// <summary>
+/// The application's users (table SMUsers) and their group (SMUser_Types), whose Rights column holds the
+/// comma-separated feature keys the user may open.
+/// </summary>
+public static class UserDetails
+{
+    /// <summary>The Windows user of the request, as the web server's sign-in names it.</summary>
+    public static String GetCurrentUserName()
+    {
+        HttpContext context = HttpContext.Current;
+        if (context == null || context.User == null || context.User.Identity == null)
+            return String.Empty;
+        return context.User.Identity.Name ?? String.Empty;
+    }
+
+    private static object Scalar(String sql, params object[] nameValues)
+    {
+        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
+        {
+            SqlCommand command = new SqlCommand(sql, conn);
+            for (int i = 0; i < nameValues.Length; i += 2)
+                command.Parameters.AddWithValue((String)nameValues[i], nameValues[i + 1] ?? DBNull.Value);
+            conn.Open();
+            object value = command.ExecuteScalar();
+            return value == DBNull.Value ? null : value;
+        }
+    }
+
+    /// <summary>True when an active user of the administrators' group exists.</summary>
+    public static bool AdminExists()
+    {
+        return Convert.ToInt32(Scalar("SELECT COUNT(*) FROM SMUsers u JOIN SMUser_Types t ON t.Pk_User_Type = u.Pk_User_Type WHERE t.User_Type = @group AND u.IsActive = 1",
+            "@group", Globals.AdminGroupName)) > 0;
+    }
+
+    /// <summary>Adds the user, or updates the user of that name, with group, timeout, e-mail and start page.</summary>
+    public static void AddEditUser(String userName, String userGroup, Int32 timeout, String email, bool emailTicketChanges, Int32 homePage)
+    {
+        object groupPk = Scalar("SELECT Pk_User_Type FROM SMUser_Types WHERE User_Type = @group OR CAST(Pk_User_Type AS nvarchar(20)) = @group", "@group", userGroup);
+        if (String.IsNullOrEmpty(GetUserPkFromUserName(userName)))
+            Scalar("INSERT INTO SMUsers (User_Name, Pk_User_Type, Timeout, Email, EmailTicketChanges, startupFeature, IsActive) VALUES (@name, @group, @timeout, @email, @notify, @home, 1)",
+                "@name", userName, "@group", groupPk, "@timeout", timeout, "@email", email, "@notify", emailTicketChanges, "@home", homePage.ToString());
+        else
+            Scalar("UPDATE SMUsers SET Pk_User_Type = @group, Timeout = @timeout, Email = @email, EmailTicketChanges = @notify, startupFeature = @home, IsActive = 1 WHERE User_Name = @name",
+                "@name", userName, "@group", groupPk, "@timeout", timeout, "@email", email, "@notify", emailTicketChanges, "@home", homePage.ToString());
+    }
+
+    /// <summary>The user's pk as text, or an empty string when there is no such user.</summary>
+    public static String GetUserPkFromUserName(String userName)
+    {
+        object pk = Scalar("SELECT Pk_User FROM SMUsers WHERE User_Name = @name", "@name", userName);
+        return pk == null ? String.Empty : pk.ToString();
+    }
+
+    public static String GetUserIDFromUserName(String userName)
+    {
+        return GetUserPkFromUserName(userName);
+    }
+
+    public static String GetUserNameFromUserPk(String userPk)
+    {
+        int pk;
+        if (!Int32.TryParse(userPk, out pk))
+            return String.Empty;
+        object name = Scalar("SELECT User_Name FROM SMUsers WHERE Pk_User = @pk", "@pk", pk);
+        return name == null ? String.Empty : name.ToString();
+    }
+
+    /// <summary>The comma-separated feature keys of the user's group.</summary>
+    public static String GetRightsGroup(String userName)
+    {
+        object rights = Scalar("SELECT t.Rights FROM SMUsers u JOIN SMUser_Types t ON t.Pk_User_Type = u.Pk_User_Type WHERE u.User_Name = @name", "@name", userName);
+        return rights == null ? String.Empty : rights.ToString();
+    }
+
+    /// <summary>The name of the group of the user with that pk.</summary>
+    public static String GetUserGroup(String userPk)
+    {
+        int pk;
+        if (!Int32.TryParse(userPk, out pk))
+            return String.Empty;
+        object group = Scalar("SELECT t.User_Type FROM SMUsers u JOIN SMUser_Types t ON t.Pk_User_Type = u.Pk_User_Type WHERE u.Pk_User = @pk", "@pk", pk);
+        return group == null ? String.Empty : group.ToString();
+    }
+
+    /// <summary>The user's session timeout in minutes (-1: never).</summary>
+    public static Int32 GetTimeoutLength(String userName)
+    {
+        object timeout = Scalar("SELECT Timeout FROM SMUsers WHERE User_Name = @name", "@name", userName);
+        return timeout == null ? Convert.ToInt32(Resources.SMResources.DEFAULT_SESSION_TIMEOUT) : Convert.ToInt32(timeout);
+    }
+
+    public static void UpdateLoginTime(String userName)
+    {
+        Scalar("UPDATE SMUsers SET LastLogin = GETDATE() WHERE User_Name = @name", "@name", userName);
+    }
+
+    public static String GetEmail(String userName)
+    {
+        object email = Scalar("SELECT Email FROM SMUsers WHERE User_Name = @name", "@name", userName);
+        return email == null ? String.Empty : email.ToString();
+    }
+
+    /// <summary>The feature key of the user's start page, 0 when none is set.</summary>
+    public static Int32 GetStartPage(String userName)
+    {
+        object page = Scalar("SELECT startupFeature FROM SMUsers WHERE User_Name = @name", "@name", userName);
+        int feature;
+        return page != null && Int32.TryParse(page.ToString(), out feature) && feature > 0 ? feature : 0;
+    }
+
+    /// <summary>Names of the managed sites the user's group is assigned to.</summary>
+    public static List<String> GetSitesForUser(String userName)
+    {
+        List<String> sites = new List<String>();
+        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
+        {
+            SqlCommand command = new SqlCommand("SELECT S.Name FROM SMUsers u JOIN Access_Assignment A ON A.FK_User_Type = u.Pk_User_Type JOIN Sites S ON S.Site_ID = A.FK_Site_ID WHERE u.User_Name = @name AND A.isActive = 1 AND S.IsManaged = 1 ORDER BY S.Name", conn);
+            command.Parameters.AddWithValue("@name", userName);
+            conn.Open();
+            SqlDataReader reader = command.ExecuteReader();
+            while (reader.Read())
+                sites.Add(reader.GetString(0));
+            reader.Close();
+        }
+        return sites;
+    }
+}

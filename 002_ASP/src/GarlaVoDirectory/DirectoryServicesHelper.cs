@@ -1,0 +1,52 @@
+using System;
+using System.Data.SqlClient;
+
+namespace GarlaVoDirectory
+{
+    /// <summary>
+    /// The directory service settings (table SMDirectorySettings: setint is the setting's key, setval its value).
+    /// </summary>
+    public static class DirectoryServicesHelper
+    {
+        public enum Settings { DirectoryType = 1, DirectoryIp = 2, DirectoryPort = 3, Adsdomain = 4, DomainName = 5, DomainPath = 6, ldapdomain = 7 }
+
+        /// <summary>Kinds of directory service: 1 is Active Directory.</summary>
+        public enum DirectoryType { None = 0, AD = 1, ActiveDirectory = 1 }
+
+        public static String GetSetting(Settings setting)
+        {
+            using (SqlConnection conn = new SqlConnection(Globals.ConnString))
+            {
+                SqlCommand command = new SqlCommand("SELECT setval FROM SMDirectorySettings WHERE setint=@setint", conn);
+                command.Parameters.AddWithValue("@setint", (int)setting);
+                conn.Open();
+                object value = command.ExecuteScalar();
+                return value == null || value == DBNull.Value ? String.Empty : value.ToString();
+            }
+        }
+
+        /// <summary>The configured directory type as its number ("1" for Active Directory), empty when none.</summary>
+        public static String GetDirectoryType()
+        {
+            return GetSetting(Settings.DirectoryType);
+        }
+
+        /// <summary>True when a directory service is configured.</summary>
+        public static bool inDirectory()
+        {
+            String type = GetDirectoryType();
+            return type != String.Empty && type != ((int)DirectoryType.None).ToString();
+        }
+
+        public static String GetDirectoryIp()
+        {
+            return GetSetting(Settings.DirectoryIp);
+        }
+
+        public static Int32 GetDirectoryPort()
+        {
+            int port;
+            return Int32.TryParse(GetSetting(Settings.DirectoryPort), out port) ? port : 389;
+        }
+    }
+}

@@ -1,0 +1,8 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+
+public partial class TicketExtensions
+{
+}

@@ -1,0 +1,8 @@
+using System;
+
+namespace GarlaVoDashboard
+{
+    public static partial class DashboardExtensions
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace GarlaVoDevice1
+{
+    public class MobileTicket
+    {
+    }
+}

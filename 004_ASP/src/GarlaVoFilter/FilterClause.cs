@@ -1,0 +1,6 @@
+namespace GarlaVoFilter
+{
+    public class FilterClause
+    {
+    }
+}

@@ -1,0 +1,124 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+
+namespace GarlaVoAudit
+{
+    /// <summary>
+    /// Asset audits: an audit (AUDITS) holds the rows an auditor recorded (AUDITDETAILS); each row is
+    /// matched to an asset by the audit's key field and reconciled into it.
+    /// </summary>
+    public partial class GarlaVoAudit
+    {
+        /// <summary>The key field of an audit: serialnumber, assetnumber or assetname.</summary>
+        public static string FetchTranslatedGarlaVoKey(int auditID)
+        {
+            using (SqlConnection con = new SqlConnection(Globals.ConnString))
+            {
+                SqlCommand cmd = new SqlCommand("SELECT garlavoKey FROM AUDITS WHERE id = @auditID", con);
+                cmd.Parameters.AddWithValue("@auditID", auditID);
+                con.Open();
+                object key = cmd.ExecuteScalar();
+                return key == null || key == DBNull.Value ? string.Empty : key.ToString().ToLower();
+            }
+        }
+
+        /// <summary>The asset whose key field holds the value, or -1.</summary>
+        public static int FetchAssetID(string key, string value)
+        {
+            string column;
+            switch (key)
+            {
+                case "serialnumber": column = "Serial_Number"; break;
+                case "assetnumber": column = "AssetNumber"; break;
+                case "assetname": column = "MachineName"; break;
+                default: return -1;
+            }
+            using (SqlConnection con = new SqlConnection(Globals.ConnString))
+            {
+                SqlCommand cmd = new SqlCommand("SELECT TOP 1 Asset_ID FROM Assets WHERE " + column + " = @value AND Is_Managed = 1", con);
+                cmd.Parameters.AddWithValue("@value", value ?? string.Empty);
+                con.Open();
+                object id = cmd.ExecuteScalar();
+                return id == null || id == DBNull.Value ? -1 : Convert.ToInt32(id);
+            }
+        }
+
+        /// <summary>The asset's values under the names the audit grid compares.</summary>
+        public static DataTable FetchAssetDetails(int assetID)
+        {
+            DataTable dt = new DataTable();
+            using (SqlConnection con = new SqlConnection(Globals.ConnString))
+            {
+                SqlCommand cmd = new SqlCommand(
+                    "SELECT A.Serial_Number, A.AssetNumber AS assetnumber, A.MachineName AS machinename, A.AssetDescription AS assetdescription, " +
+                    "O.Owner AS owner, A.imageFileName, CONVERT(VARCHAR(50), A.lattitude) + ' / ' + CONVERT(VARCHAR(50), A.longitude) AS geolocation, " +
+                    "R.RoomNumber AS roomnumber, A.Asset_Notes AS asset_notes, C.Classification AS classification, D.Department AS department, " +
+                    "A.Asset_Value AS asset_value, A.AssetDate_Installed AS assetdate_installed, A.LastInventoried AS lastinventoried, A.IPAddress AS ipaddress, " +
+                    "L.Location AS location, F.AssetFunction AS assetfunction, MA.Manufacturer AS manufacturer, MO.Machine_Model AS machine_model, " +
+                    "A.Vendor_ContactName AS vendor_contactname, A.Vendor_ContactTel AS vendor_contacttel, A.Vendor_ContactEmail AS vendor_contactemail, " +
+                    "A.Warranty_Exp_Date AS warranty_exp_date " +
+                    "FROM Assets A LEFT JOIN AssetOwner O ON O.Owner_ID = A.Owner_ID LEFT JOIN AssetRoomNumber R ON R.RoomNumber_ID = A.RoomNumber_ID " +
+                    "LEFT JOIN AssetClassification C ON C.Classification_ID = A.Classification_ID LEFT JOIN AssetDepartment D ON D.Department_ID = A.Department_ID " +
+                    "LEFT JOIN AssetLocation L ON L.Location_ID = A.Location_ID LEFT JOIN AssetFunction F ON F.AssetFunction_ID = A.AssetFunction_ID " +
+                    "LEFT JOIN AssetManufacturer MA ON MA.Manufacturer_ID = A.Manufacturer_ID LEFT JOIN AssetMachine_Model MO ON MO.Machine_Model_ID = A.Machine_Model_ID " +
+                    "WHERE A.Asset_ID = @assetID", con);
+                cmd.Parameters.AddWithValue("@assetID", assetID);
+                new SqlDataAdapter(cmd).Fill(dt);
+            }
+            return dt;
+        }
+
+        /// <summary>The recorded rows of an audit, for its details grid.</summary>
+        public static DataTable FetchAuditDetails(int auditID)
+        {
+            DataTable dt = new DataTable();
+            using (SqlConnection con = new SqlConnection(Globals.ConnString))
+            {
+                SqlCommand cmd = new SqlCommand("SELECT * FROM AUDITDETAILS WHERE auditID = @auditID ORDER BY id", con);
+                cmd.Parameters.AddWithValue("@auditID", auditID);
+                new SqlDataAdapter(cmd).Fill(dt);
+            }
+            return dt;
+        }
+
+        public static bool isAuditDetailReconciled(int auditDetailID)
+        {
+            using (SqlConnection con = new SqlConnection(Globals.ConnString))
+            {
+                SqlCommand cmd = new SqlCommand("SELECT isReconciled FROM AUDITDETAILS WHERE id = @id", con);
+                cmd.Parameters.AddWithValue("@id", auditDetailID);
+                con.Open();
+                object done = cmd.ExecuteScalar();
+                return done != null && done != DBNull.Value && Convert.ToBoolean(done);
+            }
+        }
+
+        public static void setAuditDetailReconciled(int auditDetailID)
+        {
+            Execute("UPDATE AUDITDETAILS SET isReconciled = 1 WHERE id = @id", auditDetailID);
+        }
+
+        public static void removeAuditDetail(int auditDetailID)
+        {
+            Execute("DELETE FROM AUDITDETAILS WHERE id = @id", auditDetailID);
+        }
+
+        /// <summary>Marks the audit approved once it has been reconciled.</summary>
+        public static void CompleteAudit(int auditID)
+        {
+            Execute("UPDATE AUDITS SET isApproved = 1 WHERE id = @id", auditID);
+        }
+
+        private static void Execute(string sql, int id)
+        {
+            using (SqlConnection con = new SqlConnection(Globals.ConnString))
+            {
+                SqlCommand cmd = new SqlCommand(sql, con);
+                cmd.Parameters.AddWithValue("@id", id);
+                con.Open();
+                cmd.ExecuteNonQuery();
+            }
+        }
+    }
+}

@@ -1,0 +1,70 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Web;
+
+namespace Tests
+{
+    /// <summary>A browser of the running site (scripts/web.sh) on loopback: signed in as a Windows user, with its cookies.</summary>
+    public class Site
+    {
+        public static readonly string Root = "http://127.0.0.1:" + (Environment.GetEnvironmentVariable("WEB_PORT") ?? "8080") + "/";
+        public const string ConnString = "Data Source=127.0.0.1,1433;Initial Catalog=syamdb;User ID=sa;Password=syamdb;Pooling=false";
+
+        private readonly CookieContainer cookies = new CookieContainer();
+        private readonly string user;
+        public HttpStatusCode Status;
+        public string Html, Url;
+
+        public Site(string user = null) { this.user = user; }
+
+        public string Get(string path) { return Send(path, null); }
+
+        /// <summary>Posts the last page's form back with its hidden fields, the given fields and the event target.</summary>
+        public string PostBack(Dictionary<string, string> fields, string eventTarget = "")
+        {
+            var form = new Dictionary<string, string>();
+            foreach (Match m in Regex.Matches(Html, "<input[^>]*type=\"hidden\"[^>]*>", RegexOptions.IgnoreCase))
+            {
+                var name = Regex.Match(m.Value, "name=\"([^\"]*)\"").Groups[1].Value;
+                form[name] = HttpUtility.HtmlDecode(Regex.Match(m.Value, "value=\"([^\"]*)\"").Groups[1].Value);
+            }
+            form["__EVENTTARGET"] = eventTarget;
+            foreach (var f in fields) form[f.Key] = f.Value;
+            var body = new StringBuilder();
+            foreach (var f in form) body.Append(body.Length == 0 ? "" : "&").Append(HttpUtility.UrlEncode(f.Key)).Append('=').Append(HttpUtility.UrlEncode(f.Value));
+            return Send(new Uri(Url).PathAndQuery.TrimStart('/'), body.ToString());
+        }
+
+        private string Send(string path, string form)
+        {
+            var request = (HttpWebRequest)WebRequest.Create(path.StartsWith("http") ? path : Root + path);
+            request.CookieContainer = cookies;
+            request.AllowAutoRedirect = true;
+            request.Timeout = 120000;
+            if (user != null)
+                request.Headers["Authorization"] = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(user + ":"));
+            if (form != null)
+            {
+                request.Method = "POST";
+                request.ContentType = "application/x-www-form-urlencoded";
+                var bytes = Encoding.UTF8.GetBytes(form);
+                using (var s = request.GetRequestStream()) s.Write(bytes, 0, bytes.Length);
+            }
+            HttpWebResponse response;
+            try { response = (HttpWebResponse)request.GetResponse(); }
+            catch (WebException e) when (e.Response != null) { response = (HttpWebResponse)e.Response; }
+            using (response)
+            using (var reader = new StreamReader(response.GetResponseStream()))
+            {
+                Status = response.StatusCode;
+                Url = response.ResponseUri.ToString();
+                Html = reader.ReadToEnd();
+            }
+            return Html;
+        }
+    }
+}
