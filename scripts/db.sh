@@ -1,7 +1,7 @@
 #!/bin/bash
 # Starts/stops the database: MariaDB (own data folder under .data/) and the SQL Server stand-in
 # (stubs/sqlserver, TDS on 127.0.0.1:1433), and creates the database syamdb from database/*.sql
-# through the stand-in when it is not there yet.   Usage: scripts/db.sh start|stop
+# through the stand-in when it is not there yet.   Usage: scripts/db.sh start|stop|reset
 set -e
 ROOT="$(cd "$(dirname "$0")/.." && pwd)"
 DATA="$ROOT/.data"
@@ -65,12 +65,12 @@ start_standin() {
 }
 
 load_schema() {
-  if [ ! -d "$MDATA/syamdb" ]; then
+  if [ "$1" = reset ] || [ ! -d "$MDATA/syamdb" ]; then
     LOADER="$DATA/dbload.exe"
     if [ ! -f "$LOADER" ] || [ "$ROOT/scripts/dbload.cs" -nt "$LOADER" ]; then
       mcs -nologo -out:"$LOADER" -r:System.Data.dll "$ROOT/scripts/dbload.cs"
     fi
-    mono "$LOADER" "Data Source=127.0.0.1,1433;Initial Catalog=master;User ID=sa;Password=syamdb;Pooling=false" syamdb "$ROOT"/database/*.sql
+    mono "$LOADER" ${1:+--reset} "Data Source=127.0.0.1,1433;Initial Catalog=master;User ID=sa;Password=syamdb;Pooling=false" syamdb "$ROOT"/database/*.sql
   fi
 }
 
@@ -82,7 +82,8 @@ stop() {
 
 case "$1" in
   start) start_mariadb; build_standin; start_standin; load_schema ;;
+  reset) start_mariadb; build_standin; start_standin; load_schema reset ;;   # drops syamdb and loads database/*.sql again
   mariadb) start_mariadb ;;
   stop) stop ;;
-  *) echo "usage: $0 start|stop"; exit 2 ;;
+  *) echo "usage: $0 start|stop|reset"; exit 2 ;;
 esac

@@ -4,7 +4,7 @@ using System.Web;
 /// <summary>
 /// CustomControl の概要の説明です
 /// </summary>
-public class CustomControl
+public partial class CustomControl
 {
     /// <summary>
     /// Both lists start empty, so callers can add options and products without a null check.
@@ -87,6 +87,10 @@ public class CustomControl
         SELFSERVICE = 3,
         /// <summary>ナレッジベース</summary>
         KNOWLEDGEBASE = 4,
+        ASSET = ASSETMANAGEMENT,
+        Ticket = TICKETING,
+        TICKET = TICKETING,
+        SERVICEMANAGER = TICKETING,
     }
 
     /// <summary>
@@ -100,5 +104,8 @@ public class CustomControl
         FINANCE = 2,
         /// <summary>サービス</summary>
         SERVICE = 3,
+        one = INFO,
+        two = FINANCE,
+        three = SERVICE,
     }
 }

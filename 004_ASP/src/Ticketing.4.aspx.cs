@@ -182,11 +182,11 @@ public partial class Ticketing_ticketing : System.Web.UI.Page
                 string dbColumn = string.Empty;
                 if (Convert.ToInt32(drCol["displayColumnID"]) <= -1)
                 {
-                    dbColumn = Ticketing.FetchCustomControlName(Convert.ToInt32(drCol["customcontrolid"]));
+                    dbColumn = UserSettings.Ticketing.Ticketing.FetchCustomControlName(Convert.ToInt32(drCol["customcontrolid"]));
                 }
                 else
                 {
-                    dbColumn = Ticketing.FetchDisplayColumnDbName((Ticketing.DisplayColumn)drCol["displayColumnID"]);
+                    dbColumn = UserSettings.Ticketing.Ticketing.FetchDisplayColumnDbName((UserSettings.Ticketing.Ticketing.DisplayColumn)drCol["displayColumnID"]);
                 }
 
                 int displayColumn = Convert.ToInt32(drCol["position"]);

@@ -43,7 +43,7 @@ public partial class Ticketing_ticketing : System.Web.UI.Page, System.Web.Sessio
                 if (dr[0].ToString() == String.Empty)
                 {
                     // new display column
-                    dr[0] = Ticketing.FetchCustomControlName(Convert.ToInt32(dr[3]));
+                    dr[0] = UserSettings.Ticketing.Ticketing.FetchCustomControlName(Convert.ToInt32(dr[3]));
                     dr[1] = i;
                     i--;
                 }
@@ -420,7 +420,7 @@ public partial class Ticketing_ticketing : System.Web.UI.Page, System.Web.Sessio
             upSettings.Update();
 
             // SQL - drop all user's setting
-            Ticketing.RemoveDisplayColumnSettings(userId);
+            UserSettings.Ticketing.Ticketing.RemoveDisplayColumnSettings(userId);
 
             // insert new settings
             for (int i = 0; i < lstUserColumns.Items.Count; i++)
@@ -433,12 +433,12 @@ public partial class Ticketing_ticketing : System.Web.UI.Page, System.Web.Sessio
                     // A custom column's negative value is renumbered whenever it moves between
                     // lists, so it cannot identify the control. The control id is looked up by the
                     // item's text instead.
-                    customCol = Ticketing.GetCustomControlID(lstUserColumns.Items[i].Text);
+                    customCol = UserSettings.Ticketing.Ticketing.GetCustomControlID(lstUserColumns.Items[i].Text);
                 }
 
                 int position = i;
 
-                Ticketing.InsertDisplayColumnID(userId, colId, position, customCol);
+                UserSettings.Ticketing.Ticketing.InsertDisplayColumnID(userId, colId, position, customCol);
             }
         }
 
@@ -502,7 +502,7 @@ public partial class Ticketing_ticketing : System.Web.UI.Page, System.Web.Sessio
             upSettings.Update();
 
             // SQL - drop all user's setting
-            Ticketing.RemoveDisplayColumnSettings(userId);
+            UserSettings.Ticketing.Ticketing.RemoveDisplayColumnSettings(userId);
 
             // insert new settings
             for (int i = 0; i < lstUserColumns.Items.Count; i++)
@@ -512,9 +512,9 @@ public partial class Ticketing_ticketing : System.Web.UI.Page, System.Web.Sessio
                 int position = i;
                 if (colId < 0)
                 {
-                    customCol = Ticketing.GetCustomControlID(lstUserColumns.Items[i].Text);
+                    customCol = UserSettings.Ticketing.Ticketing.GetCustomControlID(lstUserColumns.Items[i].Text);
                 }
-                Ticketing.InsertDisplayColumnID(userId, colId, position, customCol);
+                UserSettings.Ticketing.Ticketing.InsertDisplayColumnID(userId, colId, position, customCol);
             }
         }
 
@@ -548,7 +548,7 @@ public partial class Ticketing_ticketing : System.Web.UI.Page, System.Web.Sessio
             upSettings.Update();
 
             // SQL - drop all user's setting
-            Ticketing.RemoveDisplayColumnSettings(userId);
+            UserSettings.Ticketing.Ticketing.RemoveDisplayColumnSettings(userId);
 
             // insert new settings
             for (int i = 0; i < lstUserColumns.Items.Count; i++)
@@ -558,9 +558,9 @@ public partial class Ticketing_ticketing : System.Web.UI.Page, System.Web.Sessio
                 int position = i;
                 if (colId < 0)
                 {
-                    customCol = Ticketing.GetCustomControlID(lstUserColumns.Items[i].Text);
+                    customCol = UserSettings.Ticketing.Ticketing.GetCustomControlID(lstUserColumns.Items[i].Text);
                 }
-                Ticketing.InsertDisplayColumnID(userId, colId, position, customCol);
+                UserSettings.Ticketing.Ticketing.InsertDisplayColumnID(userId, colId, position, customCol);
             }
 
             //Empty usersettings from session
@@ -594,7 +594,7 @@ public partial class Ticketing_ticketing : System.Web.UI.Page, System.Web.Sessio
             upSettings.Update();
 
             // SQL - drop all user's setting
-            Ticketing.RemoveDisplayColumnSettings(userId);
+            UserSettings.Ticketing.Ticketing.RemoveDisplayColumnSettings(userId);
 
             // insert new settings
             for (int i = 0; i < lstUserColumns.Items.Count; i++)
@@ -603,10 +603,10 @@ public partial class Ticketing_ticketing : System.Web.UI.Page, System.Web.Sessio
                 int colId = Convert.ToInt32(lstUserColumns.Items[i].Value);
                 if (colId < 0)
                 {
-                    customCol = Ticketing.GetCustomControlID(lstUserColumns.Items[i].Text);
+                    customCol = UserSettings.Ticketing.Ticketing.GetCustomControlID(lstUserColumns.Items[i].Text);
                 }
                 int position = i;
-                Ticketing.InsertDisplayColumnID(userId, colId, position, customCol);
+                UserSettings.Ticketing.Ticketing.InsertDisplayColumnID(userId, colId, position, customCol);
             }
 
             //Empty usersettings from session
@@ -684,13 +684,13 @@ public partial class Ticketing_ticketing : System.Web.UI.Page, System.Web.Sessio
             {
                 ddlDefaultSortField.Items.FindByValue((Session["UserSettings"] as UserSettings.UserSettings).defaultsortfield.ToString()).Selected = true;
             }
-            Session["sortField"] = Ticketing.FetchDisplayColumnDbName((Ticketing.DisplayColumn)(Session["UserSettings"] as UserSettings.UserSettings).defaultsortfield);
+            Session["sortField"] = UserSettings.Ticketing.Ticketing.FetchDisplayColumnDbName((UserSettings.Ticketing.Ticketing.DisplayColumn)(Session["UserSettings"] as UserSettings.UserSettings).defaultsortfield);
         }
         else if (UserSettings.UserSettings.FetchDefaultSortField(userId, Dashboard.DashboardType.Ticket) != -1)
         {
             // custom control
             int dcId = UserSettings.UserSettings.FetchDefaultSortField(userId, Dashboard.DashboardType.Ticket);
-            string dcName = Ticketing.FetchCustomControlName(dcId);
+            string dcName = UserSettings.Ticketing.Ticketing.FetchCustomControlName(dcId);
 
             if (ddlDefaultSortField.Items.FindByText(dcName) != null)
             {
@@ -826,7 +826,7 @@ public partial class Ticketing_ticketing : System.Web.UI.Page, System.Web.Sessio
         if (selAmt < 0)
         {
             // custom control
-            customControlColID = Ticketing.GetCustomControlID(ddlDefaultSortField.SelectedItem.Text);
+            customControlColID = UserSettings.Ticketing.Ticketing.GetCustomControlID(ddlDefaultSortField.SelectedItem.Text);
         }
 
         // attempt to remove setting

@@ -1,4 +1,4 @@
-// Control fields of Ticketing_ticketDetails (the designer file the page had): the controls that its generated class ASP.ticketing__ticketdetails_aspx builds and assigns.
+// Control fields of Ticketing_ticketDetails (the designer file the page had): the controls that its generated class ASP.ticketing__ticketdetails_aspx builds and assigns (the markup's too).
 public partial class Ticketing_ticketDetails
 {
     protected global::AjaxControlToolkit.CalendarExtender CalendarExtenderTicket;
@@ -237,4 +237,41 @@ public partial class Ticketing_ticketDetails
     protected global::System.Web.UI.UpdatePanel upTicketAttachments;
     protected global::System.Web.UI.UpdatePanel upTicketHistory;
     protected global::System.Web.UI.UpdatePanel upTicketSummary;
+    protected global::System.Web.UI.WebControls.Literal Label3;
+    protected global::System.Web.UI.WebControls.Literal Label36;
+    protected global::System.Web.UI.WebControls.Literal Label40;
+    protected global::System.Web.UI.WebControls.Literal Label41;
+    protected global::System.Web.UI.WebControls.Literal Label43;
+    protected global::System.Web.UI.HtmlControls.HtmlButton btnCloseTicket;
+    protected global::System.Web.UI.HtmlControls.HtmlButton btnDeleteTicket;
+    protected global::System.Web.UI.WebControls.Button btnLoadTicket;
+    protected global::System.Web.UI.HtmlControls.HtmlButton btnReOpenTicket;
+    protected global::System.Web.UI.WebControls.Button btnResearch;
+    protected global::System.Web.UI.WebControls.Button btnSearchName;
+    protected global::System.Web.UI.WebControls.Button btnTicket_SaveTicket;
+    protected global::System.Web.UI.WebControls.DropDownList ddlTicket_Location;
+    protected global::System.Web.UI.WebControls.DropDownList ddlTicket_Sites;
+    protected global::System.Web.UI.WebControls.HiddenField hdnAssetID;
+    protected global::System.Web.UI.WebControls.HiddenField hdnGroupID;
+    protected global::System.Web.UI.WebControls.HiddenField hdnHasChildTickets;
+    protected global::System.Web.UI.WebControls.HiddenField hdnIsMobile;
+    protected global::System.Web.UI.WebControls.HiddenField hdnNewServiceTicket;
+    protected global::System.Web.UI.WebControls.HiddenField hdnParentID;
+    protected global::System.Web.UI.WebControls.HiddenField hdnStatusID;
+    protected global::System.Web.UI.WebControls.HiddenField hdnTicketID;
+    protected global::System.Web.UI.WebControls.Literal label2;
+    protected global::System.Web.UI.WebControls.Literal lblCustomerInfo;
+    protected global::System.Web.UI.WebControls.Literal lblRoomNumber;
+    protected global::System.Web.UI.WebControls.Literal lblSiteLocationName;
+    protected global::System.Web.UI.WebControls.Panel panelTicketToolbar;
+    protected global::System.Web.UI.WebControls.TextBox txtCustEmail;
+    protected global::System.Web.UI.WebControls.TextBox txtCustName;
+    protected global::System.Web.UI.WebControls.TextBox txtCustPhone;
+    protected global::System.Web.UI.WebControls.TextBox txtCustWinLogin;
+    protected global::System.Web.UI.WebControls.TextBox txtRoomNumber;
+    protected global::System.Web.UI.UpdatePanel upLocation;
+    protected global::System.Web.UI.UpdatePanel upPanelTicketToolbar;
+    protected global::System.Web.UI.UpdatePanel upRoomNum;
+    protected global::System.Web.UI.UpdatePanel upSite;
+    protected global::System.Web.UI.WebControls.HiddenField windowheight;
 }

@@ -6,16 +6,12 @@ using System.Threading;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using Microsoft.Security.Application;
 using System.DirectoryServices.ActiveDirectory;
 using System.Linq;
-using GarlaVo.Kace.ServiceDesk.api.ticket;
 using System.Net;
 using System.Xml.XPath;
-using SM_Ticketing;
 using GarlaVoDashboard;
 using GarlaVoDirectory;
-using GarlaVoReporting;
 using ZalnoRel;
 using System.Text;
 

@@ -14,24 +14,13 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.Security;
 
-using GarlaVo.Portal;
-using SyAMLDAP;
 using System.DirectoryServices;
 using System.IO.Compression;
-using AMDevCommonFiles.MiscFunctions; //  CommonFunctions
-using AMDevCommonFiles.SMTPFunctions; // SMTP email and SMTP config
-using AMControls;
 using Portal;
-using SAPIAceFuncs;
 
 
 using System.DirectoryServices.ActiveDirectory;
 
-using AMDevCommonFiles.SurveyNotifications; // Survey notifications
-using AMDevCommonFiles.EscalationFunctions;
-using AMDevCommonFiles.TicketImportFile;
-using AMDevCommonFiles.RegardingObjectFile;
-using AMDevCommonFiles.Proactive;
 
 
 

@@ -11,6 +11,8 @@ using System.Web.UI.WebControls.WebParts;
 using System.Xml.Linq;
 using System.Data.SqlClient;
 using GarlaVoDirectory;
+using static GarlaVoDirectory.DirectoryServicesHelper;
+using static Ticket;
 using System.Threading;
 
 public partial class Ticketing : System.Web.UI.Page

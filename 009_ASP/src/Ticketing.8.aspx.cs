@@ -13,12 +13,8 @@ using System.Web.Hosting;
 using System.Web.Script.Services;
 using System.Web.Services;
 using System.Web.SessionState;
-using AutoCompleteExtender;
 using CannedText;
-using UserCustomControl;
 using UserSettings;
-using UserSites;
-using AssetLocations;
 public partial class Ticketing : System.Web.UI.Page
 {
     #region Methods

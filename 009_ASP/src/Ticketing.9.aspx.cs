@@ -8,8 +8,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Web.UI.DataVisualization.Charting;
 using System.Drawing;
-using iTextSharp.text;
-using iTextSharp.text.pdf;
 using DataTableExtensions;
 using System.Web.UI.HtmlControls;
 using UserSettings;

@@ -17,7 +17,6 @@ using System.Text.RegularExpressions;
 using GarlaVoDashboard;
 using System.Web.Services;
 using Resources;
-using GarlaVoAuthentication;
 using GarlaVoDirectory;
 using ZalnoRel;
 
@@ -521,8 +520,8 @@ public partial class Ticketing : System.Web.UI.Page
                     {
                         if (DirectoryServicesHelper.GetDirectoryType() == ((int)DirectoryServicesHelper.DirectoryType.AD).ToString())
                             ActiveDirectoryHelper.FindADUserInfo(user, 
-                                ref adUsername, ref adFirstname, ref adLastname, 
-                                ref adEmail, ref adTitle, ref adPhone);
+                                out adFirstname, out adLastname, out adUsername, 
+                                out adEmail, out adTitle, out adPhone);
                     }
                     // Falls back to the stored user name when directory lookup is off or finds
                     // nothing.

@@ -12,7 +12,6 @@ using System.Linq;
 using System.Xml.Linq;
 
 using GarlaVoDirectory;
-using ASC = SystemTrayNotifier.Enum.AsyncStatusCodes;
 using TR = TicketRelationships;
 
 public partial class Ticketing : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState

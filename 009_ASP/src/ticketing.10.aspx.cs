@@ -13,10 +13,8 @@ using System.Web.Security;
 using TicketFilter;
 using UserSettings;
 using UserSettings.Ticketing;
-using Common;
 using System.Net.Mail;
 using Dashboard = GarlaVoDashboard.Dashboard;
-using Welririx;
 using System.Web.Configuration;
 
 public partial class Ticketing : System.Web.UI.Page

@@ -9,6 +9,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using AjaxControlToolkit;
+using static SMEvent;
 using GarlaVoEmailTemplate;
 using GarlaVoDirectory;
 
@@ -700,7 +701,7 @@ public partial class Ticketing : System.Web.UI.Page, System.Web.SessionState.IRe
                 string strSiteId = String.Empty;
                 string strSiteName = String.Empty;
                 string strTargetIp = String.Empty;
-                ManagedSystem.GetSiteInfoForSystem(ManagedSystemID, out strSiteId, out strSiteName, out strAgentGroup, out strOSName, out strAgentGuid);
+                ManagedSystem.GetSiteInfoForSystem(ManagedSystemID, ref strSiteId, ref strSiteName, ref strAgentGroup, ref strOSName, ref strAgentGuid);
 
                 //Step 3: Configure the icons
                 strTargetIp = ManagedSystem.GetIPAddressForSystem(ManagedSystemID);

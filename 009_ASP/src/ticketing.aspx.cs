@@ -20,8 +20,6 @@ using static GarlaVoFilter.Filter;
 using System.Linq.Expressions;
 using AjaxControlToolkit;
 using Resources;
-using GarlaVo.Portal;
-using GarlaVo.Portal.Management;
 using GarlaVoDirectory;
 
 public partial class Ticketing : System.Web.UI.Page

@@ -35,7 +35,7 @@ public partial class AssetMgmt : System.Web.UI.Page, System.Web.SessionState.IRe
         AssetManagementGrid.AllowPaging = false;
         AssetManagementGrid.DataBind();
 
-        int[] filteredAssets = getFilteredAssets();
+        int[] filteredAssets = getFilteredAssets().ToArray();
         
         using (SqlConnection conn = new SqlConnection(Globals.ConnString))
         {

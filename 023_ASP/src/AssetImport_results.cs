@@ -4,7 +4,7 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
-public class AssetImport_results : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
+public partial class AssetImport_results : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {
     protected Literal litAssetImportResultsTitle;
     protected ScriptManager ScriptManager1;

@@ -49,7 +49,7 @@ public partial class SMTemplate : System.Web.UI.MasterPage
             //Login name always available.
             loggedInAsLbl.Text = loggedInAsLbl.Text.Replace("{0}", UserDetails.GetCurrentUserName());
 
-            if (Session[Globals.UserInfo.ToString()] != null)
+            if (Session[Globals.UserInfo.UserRightsGroup.ToString()] != null)
             {
                 //fill sitemenu dropdown
                 Dictionary<String, String> ddData = new Dictionary<String, String>();
@@ -58,7 +58,7 @@ public partial class SMTemplate : System.Web.UI.MasterPage
                     bool found = false;
                     // The session value is a comma-separated list of feature keys the user may
                     // open, for example "dashboard,ticketing".
-                    String userFeatures = Session[Globals.UserInfo.ToString()].ToString();
+                    String userFeatures = Session[Globals.UserInfo.UserRightsGroup.ToString()].ToString();
                     foreach(String val in userFeatures.Split(','))
                     {
                         // Only the feature key is lowered; the session list is compared as stored,

@@ -37,14 +37,9 @@ namespace System.DirectoryServices.AccountManagement
 
         public PrincipalContext(ContextType contextType, string name, string container)
         {
-            ContextType = contextType;
             _name = name;
             _container = container;
         }
-
-        public ContextType ContextType { get; private set; }
-
-        public string Name { get { return _name; } }
 
         /// <summary>
         /// The LDAP path of the search root: the server part of the name, then the container, or
@@ -217,7 +212,7 @@ namespace System.DirectoryServices.AccountManagement
         }
     }
 
-    public class PrincipalSearchResult<T> : IEnumerable<T>, IDisposable
+    public class PrincipalSearchResult<T> : IEnumerable<T>
     {
         private readonly List<T> _items;
 
@@ -234,10 +229,6 @@ namespace System.DirectoryServices.AccountManagement
         IEnumerator IEnumerable.GetEnumerator()
         {
             return _items.GetEnumerator();
-        }
-
-        public void Dispose()
-        {
         }
     }
 }

@@ -32,16 +32,6 @@ namespace AjaxControlToolkit
             _owner.Controls.Add(pane);
         }
 
-        public int Count
-        {
-            get { return Items.Count; }
-        }
-
-        public AccordionPane this[int index]
-        {
-            get { return Items[index]; }
-        }
-
         private List<AccordionPane> Items
         {
             get

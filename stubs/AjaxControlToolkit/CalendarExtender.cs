@@ -61,7 +61,7 @@ namespace AjaxControlToolkit
             var pos = PopupPosition;
             bool top = pos == CalendarPosition.TopLeft || pos == CalendarPosition.TopRight;
             bool right = pos == CalendarPosition.BottomRight || pos == CalendarPosition.TopRight || pos == CalendarPosition.Right;
-            return "var t=document.getElementById(" + JsString(TargetClientID) + ");if(!t)return;" +
+            return "var t=document.getElementById(" + JsString(TargetClientID) + ");if(!t||t.__calendar)return;t.__calendar=1;" +
                 "var b=document.getElementById(" + JsString(button == null ? "" : button.ClientID) + ")||t;" +
                 "var fmt=" + JsString(Format) + ",mn=" + JsString(string.Join(",", dtf.MonthNames, 0, 12)) + ".split(','),ma=" + JsString(string.Join(",", dtf.AbbreviatedMonthNames, 0, 12)) + ".split(',')," +
                 "dn=" + JsString(string.Join(",", dtf.ShortestDayNames)) + ".split(','),cb=" + JsString(OnClientDateSelectionChanged) + ",sel=null;" +

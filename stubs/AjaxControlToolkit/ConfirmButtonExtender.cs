@@ -15,7 +15,7 @@ namespace AjaxControlToolkit
 
         protected override string GetScript()
         {
-            return "var t=document.getElementById(" + JsString(TargetClientID) + ");if(!t)return;" +
+            return "var t=document.getElementById(" + JsString(TargetClientID) + ");if(!t||t.__confirm)return;t.__confirm=1;" +
                 "t.addEventListener('click',function(ev){if(!window.confirm(" + JsString(ConfirmText) + ")){ev.preventDefault();ev.stopImmediatePropagation();}},true);";
         }
     }

@@ -15,7 +15,7 @@ namespace AjaxControlToolkit
         protected override string GetScript()
         {
             var handle = FindControlByID(DragHandleID);
-            return "var p=document.getElementById(" + JsString(TargetClientID) + ");if(!p)return;" +
+            return "var p=document.getElementById(" + JsString(TargetClientID) + ");if(!p||p.__drag)return;p.__drag=1;" +
                 "var h=document.getElementById(" + JsString(handle == null ? DragHandleID : handle.ClientID) + ")||p;h.style.cursor='move';" +
                 "h.addEventListener('mousedown',function(ev){var r=p.getBoundingClientRect(),dx=ev.clientX-r.left,dy=ev.clientY-r.top;" +
                 "p.style.position='fixed';p.style.margin='0';p.style.transform='none';" +

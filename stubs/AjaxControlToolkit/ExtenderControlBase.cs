@@ -1,19 +1,15 @@
 // Stand-in written for this project: the base of the AjaxControlToolkit extenders this program
 // calls (the toolkit is served by no package registry here). An extender names the control it
-// extends (TargetControlID) and adds a small inline script for it; no toolkit script library is used.
+// extends (TargetControlID) and adds a small inline script for it; no toolkit script library is used,
+// so, unlike System.Web.UI.ExtenderControl, it needs no ScriptManager on the page.
 using System;
+using System.Collections.Generic;
 using System.Web.UI;
 
 namespace AjaxControlToolkit
 {
-    public abstract class ExtenderControlBase : Control
+    public abstract class ExtenderControlBase : ExtenderControl
     {
-        public string TargetControlID
-        {
-            get { return (string)ViewState["TargetControlID"] ?? ""; }
-            set { ViewState["TargetControlID"] = value; }
-        }
-
         public string BehaviorID
         {
             get { return (string)ViewState["BehaviorID"] ?? ClientID; }
@@ -75,12 +71,23 @@ namespace AjaxControlToolkit
             return System.Web.HttpUtility.JavaScriptStringEncode(s ?? "", true);
         }
 
-        /// <summary>The extender's script, run once the page (or the updated part of it) is in the browser.</summary>
+        /// <summary>The extender's script, run when the page is in the browser and again after each partial
+        /// (UpdatePanel) postback, so it marks the elements it has already set up.</summary>
         protected abstract string GetScript();
 
+        protected override IEnumerable<ScriptDescriptor> GetScriptDescriptors(Control targetControl)
+        {
+            return new ScriptDescriptor[0];
+        }
+
+        protected override IEnumerable<ScriptReference> GetScriptReferences()
+        {
+            return new ScriptReference[0];
+        }
+
+        // Registers the extender's own script in place of ExtenderControl's ScriptManager registration.
         protected override void OnPreRender(EventArgs e)
         {
-            base.OnPreRender(e);
             if (!Enabled || Page == null)
                 return;
             string script = GetScript();
@@ -88,7 +95,7 @@ namespace AjaxControlToolkit
                 return;
             script = "(function(){" + script + "})();";
             if (ScriptManager.GetCurrent(Page) != null)
-                ScriptManager.RegisterStartupScript(this, GetType(), ClientID, script, true);
+                ScriptManager.RegisterStartupScript(Page, GetType(), ClientID, script, true);
             else
                 Page.ClientScript.RegisterStartupScript(GetType(), ClientID, script, true);
         }

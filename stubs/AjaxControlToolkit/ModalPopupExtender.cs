@@ -83,7 +83,7 @@ namespace AjaxControlToolkit
         {
             // The popup starts hidden unless Show() was called for this response; it keeps its
             // place in the page so that the browser can show it without a round trip.
-            Control popup = FindControlByID(PopupControlID);
+            Control popup = Enabled ? FindControlByID(PopupControlID) : null;
             WebControl wc = popup as WebControl;
             if (wc != null)
             {
@@ -120,9 +120,9 @@ namespace AjaxControlToolkit
                 "function show(){bg.style.display='block';p.style.display='block';p.style.left='50%';p.style.top='50%';p.style.transform='translate(-50%,-50%)';return false;}" +
                 "function hide(){bg.style.display='none';p.style.display='none';}" +
                 "var t=document.getElementById(" + JsString(ClientIDOf(TargetControlID)) + ");if(t)t.onclick=function(){return show();};" +
-                "var ok=document.getElementById(" + JsString(ClientIDOf(OkControlID)) + ");if(ok)ok.addEventListener('click',function(){hide();});" +
-                "var c=document.getElementById(" + JsString(ClientIDOf(CancelControlID)) + ");if(c)c.addEventListener('click',function(ev){hide();ev.preventDefault();});" +
-                (_show == true ? "show();" : "hide();");
+                "[" + JsString(ClientIDOf(OkControlID)) + "," + JsString(ClientIDOf(CancelControlID)) + "].forEach(function(id){var c=id&&document.getElementById(id);" +
+                "if(c&&!c.__modal){c.__modal=1;c.addEventListener('click',function(ev){hide();ev.preventDefault();});}});" +
+                (_show == true ? "show();" : _show == false ? "hide();" : "if(p.style.display==='none')bg.style.display='none';");
         }
     }
 }

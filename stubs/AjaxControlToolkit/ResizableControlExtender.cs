@@ -33,7 +33,7 @@ namespace AjaxControlToolkit
 
         protected override string GetScript()
         {
-            return "var p=document.getElementById(" + JsString(TargetClientID) + ");if(!p)return;" +
+            return "var p=document.getElementById(" + JsString(TargetClientID) + ");if(!p||p.__resize)return;p.__resize=1;" +
                 "if(getComputedStyle(p).position==='static')p.style.position='relative';" +
                 "var h=document.createElement('div');h.className=" + JsString(HandleCssClass) + ";" +
                 "h.style.cssText='position:absolute;right:0;bottom:0;width:12px;height:12px;cursor:se-resize;';p.appendChild(h);" +

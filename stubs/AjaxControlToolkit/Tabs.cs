@@ -38,13 +38,9 @@ namespace AjaxControlToolkit
     [ParseChildren(typeof(TabPanel))]
     public class TabContainer : WebControl, INamingContainer, IPostBackDataHandler
     {
-        private bool _activeTabChanged;
-
         public TabContainer() : base(HtmlTextWriterTag.Div)
         {
         }
-
-        public event EventHandler ActiveTabChanged;
 
         public TabPanelCollection Tabs
         {
@@ -103,17 +99,13 @@ namespace AjaxControlToolkit
         {
             int index;
             string posted = postCollection[UniqueID + "$ActiveTabIndex"];
-            if (posted == null || !int.TryParse(posted, out index) || index == ActiveTabIndex)
-                return false;
-            ActiveTabIndex = index;
-            _activeTabChanged = true;
-            return true;
+            if (int.TryParse(posted, out index))
+                ActiveTabIndex = index;
+            return false;
         }
 
         void IPostBackDataHandler.RaisePostDataChangedEvent()
         {
-            if (_activeTabChanged && ActiveTabChanged != null)
-                ActiveTabChanged(this, EventArgs.Empty);
         }
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)

@@ -33,11 +33,13 @@ namespace System.Web.UI.DataVisualization.Charting
             Series = new SeriesCollection();
             ChartAreas = new ChartAreaCollection();
             Legends = new LegendCollection();
+            Titles = new TitleCollection();
         }
 
         public SeriesCollection Series { get; private set; }
         public ChartAreaCollection ChartAreas { get; private set; }
         public LegendCollection Legends { get; private set; }
+        public TitleCollection Titles { get; private set; }
         public object DataSource { get; set; }
 
         public event EventHandler<CustomizeLegendEventArgs> CustomizeLegend;
@@ -102,7 +104,8 @@ namespace System.Web.UI.DataVisualization.Charting
                 }
             }
             string map = ClientID + "ImageMap";
-            writer.AddAttribute(HtmlTextWriterAttribute.Id, ClientID);
+            if (!string.IsNullOrEmpty(ClientID))
+                writer.AddAttribute(HtmlTextWriterAttribute.Id, ClientID);
             if (!string.IsNullOrEmpty(CssClass))
                 writer.AddAttribute(HtmlTextWriterAttribute.Class, CssClass);
             writer.AddAttribute(HtmlTextWriterAttribute.Src, "data:image/png;base64," + png);
@@ -171,7 +174,7 @@ namespace System.Web.UI.DataVisualization.Charting
                         items.Add(new LegendItem { Name = s.Name, Color = s.Color, Cells = LegendCells(legend, s, s.Points[0], total) });
                 }
                 if (CustomizeLegend != null)
-                    CustomizeLegend(this, new CustomizeLegendEventArgs(items, legend.Name));
+                    CustomizeLegend(this, new CustomizeLegendEventArgs(items));
                 if (items.Count > 0)
                     plot = DrawLegend(g, legend, items, plot);
             }

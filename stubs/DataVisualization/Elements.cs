@@ -49,14 +49,6 @@ namespace System.Web.UI.DataVisualization.Charting
                 throw new ArgumentException("No chart element is named '" + name + "'.");
             }
         }
-
-        public T FindByName(string name)
-        {
-            foreach (T item in this)
-                if (item.Name == name)
-                    return item;
-            return null;
-        }
     }
 
     public abstract class ChartNamedElement
@@ -88,6 +80,15 @@ namespace System.Web.UI.DataVisualization.Charting
     {
     }
 
+    public class TitleCollection : ChartNamedElementCollection<Title>
+    {
+    }
+
+    public class Title : ChartNamedElement
+    {
+        public Font Font { get; set; }
+    }
+
     public class Series : ChartNamedElement
     {
         private readonly Dictionary<string, string> _custom = new Dictionary<string, string>();
@@ -117,7 +118,7 @@ namespace System.Web.UI.DataVisualization.Charting
         public int BorderWidth { get; set; }
         public int MarkerSize { get; set; }
         public MarkerStyle MarkerStyle { get; set; }
-        public Color Color { get; set; }
+        internal Color Color { get; set; }
 
         /// <summary>A custom property such as PieLabelStyle.</summary>
         public string this[string name]
@@ -136,18 +137,18 @@ namespace System.Web.UI.DataVisualization.Charting
     {
         internal Series Series;
 
-        public DataPoint()
+        internal DataPoint()
         {
             YValues = new double[] { 0 };
         }
 
-        public double XValue { get; set; }
-        public double[] YValues { get; set; }
-        public string AxisLabel { get; set; }
+        internal double XValue { get; set; }
+        internal double[] YValues { get; set; }
+        internal string AxisLabel { get; set; }
         public Color Color { get; set; }
         public GradientStyle BackGradientStyle { get; set; }
         public Color BackSecondaryColor { get; set; }
-        public string ToolTip { get; set; }
+        internal string ToolTip { get; set; }
 
         internal string Label
         {
@@ -270,7 +271,6 @@ namespace System.Web.UI.DataVisualization.Charting
         public LabelStyle LabelStyle { get; private set; }
         public double Interval { get; set; }
         public LabelAutoFitStyles LabelAutoFitStyle { get; set; }
-        public string Title { get; set; }
     }
 
     public class Grid
@@ -330,8 +330,8 @@ namespace System.Web.UI.DataVisualization.Charting
 
     public class LegendItem
     {
-        public string Name { get; set; }
-        public Color Color { get; set; }
+        internal string Name { get; set; }
+        internal Color Color { get; set; }
         internal string[] Cells;
     }
 
@@ -349,13 +349,11 @@ namespace System.Web.UI.DataVisualization.Charting
 
     public class CustomizeLegendEventArgs : EventArgs
     {
-        public CustomizeLegendEventArgs(LegendItemsCollection legendItems, string legendName)
+        internal CustomizeLegendEventArgs(LegendItemsCollection legendItems)
         {
             LegendItems = legendItems;
-            LegendName = legendName;
         }
 
         public LegendItemsCollection LegendItems { get; private set; }
-        public string LegendName { get; private set; }
     }
 }

@@ -9,7 +9,7 @@ using System.Text;
 
 namespace Kent.Boogaart.KBCsv
 {
-    public class CsvReader : IDisposable
+    public class CsvReader
     {
         private TextReader _reader;
 
@@ -84,11 +84,6 @@ namespace Kent.Boogaart.KBCsv
                 _reader.Dispose();
                 _reader = null;
             }
-        }
-
-        public void Dispose()
-        {
-            Close();
         }
     }
 }

@@ -110,7 +110,7 @@ namespace DataTableExtensions
         /// <returns>A chart.</returns>
         public static Chart ToChart(this DataTable dataTable, int countIndex, int groupingIndex, string chartTitle,
             string xaxislabel, string yaxislabel, int chartWidth, int chartHeight, DateTime dashboardStart,
-            DateTime dashboardEnd, bool limitTen, string cType, bool? isTimeSeries)
+            DateTime dashboardEnd, bool limitTen, string cType, bool? isTimeSeries = null)
         {
             // Check to see if the datatable is empty.
             if (dataTable.Columns.Count == 0)

@@ -1,6 +1,9 @@
 // The dashboards a widget list belongs to; the number is what SMDashboard_Widgets.dashboardType,
 // SMDashboard_UserWidgets.dashboardType and UserSettings_DefaultSettings.dashboardType store.
-// Several pages name the same dashboard differently; those names share its number.
+// Several pages name the same dashboard differently; those names share its number. The widget
+// control (Dashboard_customcontrol_dashboardWidget) names the dashboards that host it by the names
+// of its chart sets: AirlineChart is the knowledge-base dashboard's, CityChart the ticketing
+// dashboard's, PlaceChart the asset dashboard's.
 namespace GarlaVoDashboard
 {
     public partial class Dashboard
@@ -17,10 +20,10 @@ namespace GarlaVoDashboard
             Asset = 3,
             ASSET = Asset,
             Assets = Asset,
-            AirlineChart = 4,
-            CityChart = 5,
-            PlaceChart = 6,
-            TravelAgentChart = 7
+            AirlineChart = KnowledgeBase,
+            CityChart = Ticketing,
+            PlaceChart = Asset,
+            TravelAgentChart = 4
         }
     }
 }

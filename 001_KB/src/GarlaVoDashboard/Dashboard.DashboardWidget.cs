@@ -6,7 +6,7 @@ namespace GarlaVoDashboard
     {
         /// <summary>
         /// One chart of a dashboard: its definition from SMDashboard_Widgets and the rows its query
-        /// returned (column 0 is X, column 1 is Y).
+        /// returned, one row an item (the chart counts them by the value of column 1).
         /// </summary>
         public class DashboardWidget
         {

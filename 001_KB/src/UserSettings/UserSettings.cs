@@ -27,7 +27,26 @@ namespace UserSettings
             DEFAULTSORTORDER = 6,
             AssetsDefaultSortField = 7,
             AssetsDefaultSortOrder = 8,
-            DefaultAssetFilterOptions = 9
+            DefaultAssetFilterOptions = 9,
+            // the names the ticket list and ticket pages use for the same settings
+            PageItems = TICKETSPERPAGE,
+            STickets = DEFAULTFILTER,
+            FilterId = DEFAULTFILTER,
+            TicketAndEventTab = STARTTAB,
+            CollapseChildren = COLLAPSECHILDREN,
+            SortField = DEFAULTSORTFIELD,
+            SortOrder = DEFAULTSORTORDER,
+            DashboardDefaultLayoutSelection = 10,
+            // the names of the main ticketing page (Ticketing.aspx) for the same settings
+            TicketsPerPage = TICKETSPERPAGE,
+            DefaultFilter = DEFAULTFILTER,
+            TicketsFilterID = DEFAULTFILTER,
+            DefaultSortField = DEFAULTSORTFIELD,
+            DefaultSortOrder = DEFAULTSORTORDER,
+            CollapseChildTicketsInPanel = COLLAPSECHILDREN,
+            Ticket_DefaultTab = STARTTAB,
+            LandingTab = STARTTAB,
+            User_Dashboard = STARTTAB
         }
         /// <summary>
         /// The numbers are meant for the STARTTAB setting value and stay fixed for the same reason.
@@ -237,7 +256,7 @@ namespace UserSettings
         /// row yet for this setting and dashboard type, otherwise later single-value reads see more
         /// than one row.
         /// </summary>
-        public static void InsertSettingID(int userid, UserSettings.SettingID settingid, int settingvalue, Dashboard.DashboardType dtype, int? customcontrolid)
+        public static void InsertSettingID(int userid, UserSettings.SettingID settingid, int settingvalue, Dashboard.DashboardType dtype, int? customcontrolid = null)
         {
             using (SqlConnection conn = new SqlConnection(Globals.ConnString))
             {
@@ -261,7 +280,7 @@ namespace UserSettings
         /// Deletes by user, setting and dashboard type. The row goes regardless of its custom
         /// control id.
         /// </summary>
-        public static void RemoveSettingID(int userid, UserSettings.SettingID settingid, Dashboard.DashboardType dtype, int? customcontrolid)
+        public static void RemoveSettingID(int userid, UserSettings.SettingID settingid, Dashboard.DashboardType dtype, int? customcontrolid = null)
         {
             using (SqlConnection conn = new SqlConnection(Globals.ConnString))
             {
@@ -278,7 +297,7 @@ namespace UserSettings
         /// Changes only settingValue. It does nothing if no matching row exists, so a setting the
         /// user never saved must be created with InsertSettingID.
         /// </summary>
-        public static void UpdateSettingID(int userid, UserSettings.SettingID settingid, int settingvalue, Dashboard.DashboardType dtype, int? customcontrolid)
+        public static void UpdateSettingID(int userid, UserSettings.SettingID settingid, int settingvalue, Dashboard.DashboardType dtype, int? customcontrolid = null)
         {
             using (SqlConnection conn = new SqlConnection(Globals.ConnString))
             {
@@ -317,7 +336,7 @@ namespace UserSettings
         /*
          * Fetch the value the user has stored for the given setting on the dashboard type, or -1 if none is stored.
          * */
-        public static int FetchDefaultSettingValue(int userid, UserSettings.SettingID settingid, Dashboard.DashboardType dtype, int? customcontrolid)
+        public static int FetchDefaultSettingValue(int userid, UserSettings.SettingID settingid, Dashboard.DashboardType dtype, int? customcontrolid = null)
         {
             int result = -1;
             using (SqlConnection conn = new SqlConnection(Globals.ConnString))

@@ -28,6 +28,15 @@ public static class Globals
     public static String SelectedDomain;
     public static RelayManager RelayManager;
 
+    /// <summary>Where the relay window sends the browser once its connection is up (LocalQueryService.GetCurrentRedirLoc).</summary>
+    public static String currentRedirectLocation;
+
+    /// <summary>The exit code of the last asset import run, which LocalQueryService.ImportReady hands to the results page.</summary>
+    public static String _exitcode;
+
+    /// <summary>Reports that are written: report guid to file extension (reportresults/guid.ext).</summary>
+    public static Dictionary<Guid, String> ReportResult = new Dictionary<Guid, String>();
+
     /// <summary>Users of the application: user pk to user name.</summary>
     public static Dictionary<String, String> Users = new Dictionary<String, String>();
 
@@ -105,4 +114,93 @@ public static class Globals
     public static String getAssetImportID() { return GetFeatureID("AssetImport_Text"); }
     public static String getDefaultID() { return GetFeatureID("Default_Text"); }
     public static String getTicketingFeatureID() { return GetFeatureID("Ticketing_AddEdit_Text"); }
+
+    /// <summary>Feature key (SMFeatures.PK_Feature) to the page the feature opens.</summary>
+    public static Dictionary<String, String> LocValues
+    {
+        get { return FeatureColumn("Feature_Location"); }
+    }
+
+    /// <summary>Feature key (SMFeatures.PK_Feature) to the feature's name (its resource key, e.g. "Dashboard_Text").</summary>
+    public static Dictionary<String, String> LocNames
+    {
+        get { return FeatureColumn("Feature_Name"); }
+    }
+
+    private static Dictionary<String, String> FeatureColumn(String column)
+    {
+        Dictionary<String, String> values = new Dictionary<String, String>();
+        using (SqlConnection conn = new SqlConnection(ConnString))
+        {
+            // column is one of the two names above
+            SqlCommand command = new SqlCommand("SELECT PK_Feature, " + column + " FROM SMFeatures ORDER BY PK_Feature", conn);
+            conn.Open();
+            SqlDataReader reader = command.ExecuteReader();
+            while (reader.Read())
+                values[reader.GetValue(0).ToString()] = Convert.ToString(reader.GetValue(1));
+            reader.Close();
+        }
+        return values;
+    }
+
+    /// <summary>A help topic of the master page's help panel: its title (Value1) and text (Value2).</summary>
+    public class HelpText
+    {
+        public String Value1, Value2;
+    }
+
+    /// <summary>The online help topics (SMOnlineHelp): topic key (the page file, e.g. "default.aspx") to its title and text.</summary>
+    public static Dictionary<String, HelpText> OnlineHelpTxts
+    {
+        get
+        {
+            Dictionary<String, HelpText> topics = new Dictionary<String, HelpText>();
+            using (SqlConnection conn = new SqlConnection(ConnString))
+            {
+                SqlCommand command = new SqlCommand("SELECT Topic_Key, Topic_Title, Topic_Content FROM SMOnlineHelp", conn);
+                conn.Open();
+                SqlDataReader reader = command.ExecuteReader();
+                while (reader.Read())
+                    topics[reader.GetString(0).ToLower()] = new HelpText { Value1 = Convert.ToString(reader.GetValue(1)), Value2 = Convert.ToString(reader.GetValue(2)) };
+                reader.Close();
+            }
+            return topics;
+        }
+    }
+
+    /// <summary>The ticket events (SMEvents): Event_ID to Event_Name, by name.</summary>
+    public static Dictionary<String, String> GetEvents()
+    {
+        Dictionary<String, String> events = new Dictionary<String, String>();
+        using (SqlConnection conn = new SqlConnection(ConnString))
+        {
+            SqlCommand command = new SqlCommand("SELECT Event_ID, Event_Name FROM SMEvents ORDER BY Event_Name", conn);
+            conn.Open();
+            SqlDataReader reader = command.ExecuteReader();
+            while (reader.Read())
+                events[reader.GetValue(0).ToString()] = Convert.ToString(reader.GetValue(1));
+            reader.Close();
+        }
+        return events;
+    }
+
+    /// <summary>
+    /// Makes the page's error popup (the modal popup of that behavior id) close when its OK button
+    /// is clicked, on the client.
+    /// </summary>
+    public static void modalsetup(String behaviorID, String okButtonClientID, System.Web.UI.Page page)
+    {
+        String script = "Sys.Application.add_load(function(){var b=document.getElementById('" + okButtonClientID + "');" +
+            "if(b){b.onclick=function(){var m=$find('" + behaviorID + "');if(m){m.hide();}return false;};}});";
+        System.Web.UI.ScriptManager.RegisterStartupScript(page, page.GetType(), "modalsetup_" + behaviorID, script, true);
+    }
+
+    /// <summary>Kinds of directory service, as SMDirectorySettings stores the type ("1" Active Directory).</summary>
+    public enum DirectoryType { None = 0, ActiveDirectory = 1, EDirectory = 2, OpenLdap = 3 }
+
+    /// <summary>True when the configured directory service is Active Directory.</summary>
+    public static bool IsAD
+    {
+        get { return GarlaVoDirectory.DirectoryServicesHelper.GetDirectoryType() == DirectoryType.ActiveDirectory.ToString("D"); }
+    }
 }

@@ -130,4 +130,35 @@ public static class UserDetails
         }
         return sites;
     }
+
+    /// <summary>The ids of the sites the current user's group may see (Access_Assignment).</summary>
+    public static List<String> GetSitesForThisUser()
+    {
+        List<String> sites = new List<String>();
+        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
+        {
+            SqlCommand command = new SqlCommand("SELECT A.FK_Site_ID FROM Access_Assignment A JOIN SMUsers u ON u.Pk_User_Type = A.FK_User_Type WHERE u.User_Name = @name AND A.isActive = 1", conn);
+            command.Parameters.AddWithValue("@name", GetCurrentUserName());
+            conn.Open();
+            SqlDataReader reader = command.ExecuteReader();
+            while (reader.Read())
+                sites.Add(reader.GetValue(0).ToString());
+            reader.Close();
+        }
+        return sites;
+    }
+
+    /// <summary>The asset owner (AssetOwner) of that login, or -1.</summary>
+    public static Int32 GetOwnerID(String login)
+    {
+        object owner = Scalar("SELECT Owner_ID FROM AssetOwner WHERE Owner = @login", "@login", login);
+        return owner == null ? -1 : Convert.ToInt32(owner);
+    }
+
+    /// <summary>The user's address when the user wants mail about ticket changes, else null.</summary>
+    public static String GetEmailAddressForTicketChanges(String userName)
+    {
+        object email = Scalar("SELECT Email FROM SMUsers WHERE User_Name = @name AND EmailTicketChanges = 1", "@name", userName);
+        return email == null || email.ToString() == String.Empty ? null : email.ToString();
+    }
 }

@@ -12,6 +12,8 @@ namespace GarlaVoDirectory
 
         /// <summary>Kinds of directory service: 1 is Active Directory.</summary>
         public enum DirectoryType { None = 0, AD = 1, ActiveDirectory = 1 }
+        /// <summary>The same kinds, by the name the ticketing page uses.</summary>
+        public enum DirectoryServiceType { None = 0, AD = 1, ActiveDirectory = 1 }
 
         public static String GetSetting(Settings setting)
         {

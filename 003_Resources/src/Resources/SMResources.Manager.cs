@@ -1,5 +1,5 @@
 // The resource manager of Resources.SMResources, which its property pieces call; it reads the
-// embedded SMResources.resx (web/Web.csproj gives it the logical name Resources.SMResources.resources).
+// embedded 003_Resources/src/SMResources.resx (web/Web.csproj gives it the logical name Resources.SMResources.resources).
 namespace Resources {
     using System;
     

@@ -2,7 +2,115 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using System.Net;
+using System.Net.Mail;
+using System.Text;
+using System.Text.RegularExpressions;
 
-public partial class EmailServer
+/// <summary>
+/// The mail the help desk sends about tickets, through the SMTP server of the EmailServer table
+/// (one row: Server, Port, FromAddress, UserName, Password, EnableSSL). Each mail takes the subject
+/// and text of an email template; its fields ({{TicketNum}}, {{Summary}}, {{SiteName}}, {{SiteLocation}}, {{User}},
+/// {{UserComment}}, {{TicketChanges}}, {{Link}} ...) are filled in, and the link is added when the template says so.
+/// Partial: other parts add the members they call in files of their own.
+/// </summary>
+public static partial class EmailServer
 {
+    private static DataRow Settings()
+    {
+        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
+        {
+            DataTable table = new DataTable();
+            new SqlDataAdapter(new SqlCommand("SELECT TOP 1 Server, Port, FromAddress, UserName, Password, EnableSSL FROM EmailServer", conn)).Fill(table);
+            return table.Rows.Count == 0 ? null : table.Rows[0];
+        }
+    }
+
+    /// <summary>Whether a mail server with a sender address is set up.</summary>
+    public static bool ServerConfigured
+    {
+        get
+        {
+            DataRow row = Settings();
+            return row != null && !String.IsNullOrEmpty(Convert.ToString(row["Server"])) && !String.IsNullOrEmpty(Convert.ToString(row["FromAddress"]));
+        }
+    }
+
+    public static bool ValidateEmail(string email)
+    {
+        return !String.IsNullOrEmpty(email) && Regex.IsMatch(email.Trim(), @"^[^@\s]+@[^@\s]+\.[^@\s]+$");
+    }
+
+    private static void Send(string to, string subject, string body, bool html)
+    {
+        DataRow row = Settings();
+        if (row == null || !ValidateEmail(to))
+            return;
+        using (MailMessage message = new MailMessage(Convert.ToString(row["FromAddress"]), to.Trim(), subject, body))
+        {
+            message.IsBodyHtml = html;
+            SmtpClient client = new SmtpClient(Convert.ToString(row["Server"]), row["Port"] == DBNull.Value ? 25 : Convert.ToInt32(row["Port"]));
+            client.EnableSsl = row["EnableSSL"] != DBNull.Value && Convert.ToBoolean(row["EnableSSL"]);
+            if (!String.IsNullOrEmpty(Convert.ToString(row["UserName"])))
+                client.Credentials = new NetworkCredential(Convert.ToString(row["UserName"]), Convert.ToString(row["Password"]));
+            try
+            {
+                client.Send(message);
+            }
+            catch (SmtpException ex)
+            {
+                Globals.writeToSysLog("Mail to " + to + " not sent: " + ex.Message);
+            }
+        }
+    }
+
+    /// <summary>Fills the template's fields; HTML text gets its values encoded.</summary>
+    private static string Fill(string text, Dictionary<string, string> values, bool html)
+    {
+        if (text == null)
+            return String.Empty;
+        foreach (KeyValuePair<string, string> value in values)
+            text = text.Replace("{{" + value.Key + "}}", html ? System.Web.HttpUtility.HtmlEncode(value.Value ?? String.Empty) : (value.Value ?? String.Empty));
+        return text;
+    }
+
+    private static void SendTemplate(string to, string subject, string message, string messageHTML, bool includeLink, string link, Dictionary<string, string> values)
+    {
+        bool html = !String.IsNullOrEmpty(messageHTML);
+        string body = Fill(html ? messageHTML : message, values, html);
+        if (includeLink && !String.IsNullOrEmpty(link))
+            body += html ? "<p><a href=\"" + System.Web.HttpUtility.HtmlAttributeEncode(link) + "\">" + System.Web.HttpUtility.HtmlEncode(link) + "</a></p>" : Environment.NewLine + link;
+        Send(to, Fill(subject, values, false), body, html);
+    }
+
+    public static void SendTicketClosedNotice(string to, string site, string location, int ticketID, string summary, string user, string subject, string message, string messageHTML, string comment, bool includeLink, string link)
+    {
+        SendTemplate(to, subject, message, messageHTML, includeLink, link, new Dictionary<string, string> {
+            { "TicketNum", ticketID.ToString() }, { "SiteName", site }, { "SiteLocation", location }, { "Summary", summary }, { "User", user }, { "UserComment", comment }, { "Link", link } });
+    }
+
+    public static void SendTicketChangeNotification(int ticketID, List<string> to, Dictionary<string, KeyValuePair<string, string>> changes, string user, string subject, string message, string messageHTML, string comment, bool includeLink, string link)
+    {
+        StringBuilder changeText = new StringBuilder();
+        if (changes != null)
+            foreach (KeyValuePair<string, KeyValuePair<string, string>> change in changes)
+                changeText.AppendLine(change.Key + ": " + change.Value.Key + " -> " + change.Value.Value);
+        Dictionary<string, string> values = new Dictionary<string, string> {
+            { "TicketNum", ticketID.ToString() }, { "Summary", Ticket.GetSummary(ticketID) }, { "User", user }, { "UserComment", comment }, { "TicketChanges", changeText.ToString() }, { "Link", link } };
+        foreach (string address in to)
+            SendTemplate(address, subject, message, messageHTML, includeLink, link, values);
+    }
+
+    public static void SendSelfServiceTicketNotification(List<string> to, string site, string location, string roomNumber, string eventType, string eventArea, string eventDefinition,
+        string assetName, string deviceName, string ipAddress, string summary, string user, string customerEmail, string customerPhone, DateTime opened, DateTime estimatedCompletion,
+        int ticketID, string subject, string message, string messageHTML, string comment, bool includeLink, string link)
+    {
+        Dictionary<string, string> values = new Dictionary<string, string> {
+            { "TicketNum", ticketID.ToString() }, { "SiteName", site }, { "SiteLocation", location }, { "RoomNumber", roomNumber }, { "EventType", eventType }, { "EventArea", eventArea },
+            { "EventDefinition", eventDefinition }, { "AssetName", assetName ?? deviceName }, { "DeviceName", deviceName }, { "AssetIP", ipAddress }, { "Summary", summary }, { "User", user },
+            { "CustomerEmail", customerEmail }, { "CustomerPhone", customerPhone }, { "Opened", opened.ToString("g") }, { "CompletionDate", estimatedCompletion.ToString("g") },
+            { "UserComment", comment }, { "Link", link } };
+        foreach (string address in to)
+            SendTemplate(address, subject, message, messageHTML, includeLink, link, values);
+    }
 }

@@ -27,5 +27,78 @@ namespace TicketFilter
             CloseDateTime = 11,
             TimeRemaining = 12
         }
+
+        private static DataTable Fill(string sql, params object[] nameValues)
+        {
+            using (SqlConnection conn = new SqlConnection(Globals.ConnString))
+            {
+                SqlCommand cmd = new SqlCommand(sql, conn);
+                for (int i = 0; i < nameValues.Length; i += 2)
+                    cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1] ?? DBNull.Value);
+                DataTable table = new DataTable();
+                new SqlDataAdapter(cmd).Fill(table);
+                return table;
+            }
+        }
+
+        private static string FilterColumn(FilterID filter, string column)
+        {
+            DataTable table = Fill("SELECT " + column + " FROM FILTERS WHERE FilterType = @type AND FilterID = @id", "@type", (int)GarlaVoFilter.Filter.FilterType.Tickets, "@id", (int)filter);
+            return table.Rows.Count == 0 ? String.Empty : Convert.ToString(table.Rows[0][0]);
+        }
+
+        /// <summary>The column of the ticket list the filter compares.</summary>
+        public static string GetFieldName(FilterID filter)
+        {
+            return FilterColumn(filter, "FieldName");
+        }
+
+        /// <summary>The table the filter's values come from.</summary>
+        public static string FetchFilterTable(FilterID filter)
+        {
+            return FilterColumn(filter, "FilterTable");
+        }
+
+        /// <summary>A stored filter value as it is shown: the status, priority, user, event or location it stands for.</summary>
+        public static string FetchFilterValueTranslationValue(FilterID filter, string value)
+        {
+            int number;
+            bool isNumber = int.TryParse(value, out number);
+            switch (filter)
+            {
+                case FilterID.Status:
+                    return Ticket.GetStatusTranslatedValue(value);
+                case FilterID.Priority:
+                    return isNumber ? Ticket.GetPriorityFromPriority_ID(number) : value;
+                case FilterID.GenerationType:
+                    return Ticket.GetTranslatedGenTypeName(value);
+                case FilterID.Assignee:
+                    return isNumber ? UserDetails.GetUserNameFromUserPk(value) : value;
+                case FilterID.Event:
+                    return isNumber ? SMEvent.GetEventNameForEventID(number) : value;
+                case FilterID.Location:
+                    return isNumber ? Location.GetLocationTextFromID(number) : value;
+                default:
+                    return value;
+            }
+        }
+
+        /// <summary>The user's saved filters of that type: filterID and filterName.</summary>
+        public static DataTable FetchUserFilters(int userID, GarlaVoFilter.Filter.FilterType filterType)
+        {
+            return Fill("SELECT filterID, filterName FROM UserSettings_CustomFilter WHERE userID = @user AND filterType = @type", "@user", userID, "@type", (int)filterType);
+        }
+
+        public static string FetchUserFilterName(int userID, GarlaVoFilter.Filter.FilterType filterType, int filterID)
+        {
+            DataTable table = Fill("SELECT filterName FROM UserSettings_CustomFilter WHERE userID = @user AND filterType = @type AND filterID = @id", "@user", userID, "@type", (int)filterType, "@id", filterID);
+            return table.Rows.Count == 0 ? String.Empty : Convert.ToString(table.Rows[0][0]);
+        }
+
+        /// <summary>The chosen values of a saved filter: nodeName (the filter) and nodeValue.</summary>
+        public static DataTable FetchUserFilterDetails(int filterID)
+        {
+            return Fill("SELECT nodeName, nodeValue FROM UserSettings_CustomFilterDetails WHERE filterID = @id", "@id", filterID);
+        }
     }
 }

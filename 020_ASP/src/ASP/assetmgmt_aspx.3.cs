@@ -7,7 +7,6 @@ namespace ASP {
     using System.Security.Cryptography.X509Certificates;
     using System.Web;
     using System.Web.Caching;
-    using System.Web.DataVisualization.Charting;
     using System.Web.DynamicData;
     using System.Web.Profile;
     using System.Web.Security;

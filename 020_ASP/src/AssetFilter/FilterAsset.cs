@@ -13,7 +13,6 @@ namespace AssetFilter
     {
         public enum FilterID
         {
-            Site = 1,
             Location = 2,
             Status = 3,
             Owner = 4,

@@ -5,7 +5,7 @@ using System.Data.SqlClient;
 namespace GarlaVoAudit
 {
     /// <summary>
-    /// Asset audits: an audit (AUDITS) holds the rows an auditor recorded (AUDITDETAILS); each row is
+    /// Asset audits: an audit (Audits) holds the rows an auditor recorded (Audit_Details); each row is
     /// matched to an asset by the audit's key field and reconciled into it.
     /// </summary>
     public partial class GarlaVoAudit
@@ -15,7 +15,7 @@ namespace GarlaVoAudit
         {
             using (SqlConnection con = new SqlConnection(Globals.ConnString))
             {
-                SqlCommand cmd = new SqlCommand("SELECT garlavoKey FROM AUDITS WHERE id = @auditID", con);
+                SqlCommand cmd = new SqlCommand("SELECT garlavoKey FROM Audits WHERE id = @auditID", con);
                 cmd.Parameters.AddWithValue("@auditID", auditID);
                 con.Open();
                 object key = cmd.ExecuteScalar();
@@ -75,7 +75,7 @@ namespace GarlaVoAudit
             DataTable dt = new DataTable();
             using (SqlConnection con = new SqlConnection(Globals.ConnString))
             {
-                SqlCommand cmd = new SqlCommand("SELECT * FROM AUDITDETAILS WHERE auditID = @auditID ORDER BY id", con);
+                SqlCommand cmd = new SqlCommand("SELECT * FROM Audit_Details WHERE auditID = @auditID ORDER BY id", con);
                 cmd.Parameters.AddWithValue("@auditID", auditID);
                 new SqlDataAdapter(cmd).Fill(dt);
             }
@@ -86,7 +86,7 @@ namespace GarlaVoAudit
         {
             using (SqlConnection con = new SqlConnection(Globals.ConnString))
             {
-                SqlCommand cmd = new SqlCommand("SELECT isReconciled FROM AUDITDETAILS WHERE id = @id", con);
+                SqlCommand cmd = new SqlCommand("SELECT isReconciled FROM Audit_Details WHERE id = @id", con);
                 cmd.Parameters.AddWithValue("@id", auditDetailID);
                 con.Open();
                 object done = cmd.ExecuteScalar();
@@ -96,18 +96,18 @@ namespace GarlaVoAudit
 
         public static void setAuditDetailReconciled(int auditDetailID)
         {
-            Execute("UPDATE AUDITDETAILS SET isReconciled = 1 WHERE id = @id", auditDetailID);
+            Execute("UPDATE Audit_Details SET isReconciled = 1 WHERE id = @id", auditDetailID);
         }
 
         public static void removeAuditDetail(int auditDetailID)
         {
-            Execute("DELETE FROM AUDITDETAILS WHERE id = @id", auditDetailID);
+            Execute("DELETE FROM Audit_Details WHERE id = @id", auditDetailID);
         }
 
         /// <summary>Marks the audit approved once it has been reconciled.</summary>
         public static void CompleteAudit(int auditID)
         {
-            Execute("UPDATE AUDITS SET isApproved = 1 WHERE id = @id", auditID);
+            Execute("UPDATE Audits SET isApproved = 1 WHERE id = @id", auditID);
         }
 
         private static void Execute(string sql, int id)

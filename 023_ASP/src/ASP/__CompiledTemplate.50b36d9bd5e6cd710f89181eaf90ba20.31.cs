@@ -20,7 +20,6 @@ namespace ASP {
         /// own row when several such panels stack.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private System.Web.UI.WebControls.Panel __BuildControlpanelWizardEventAreaList() {
                 System.Web.UI.WebControls.Panel @__ctrl;
                 @__ctrl = new System.Web.UI.WebControls.Panel();
@@ -55,7 +54,6 @@ namespace ASP {
         /// point.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private void __BuildControl__control90(System.Web.UI.Control __ctrl) {
                 System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
                 __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    "));
@@ -72,7 +70,6 @@ namespace ASP {
         /// then.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private System.Web.UI.UpdatePanel __BuildControlupWizardEventArea() {
                 System.Web.UI.UpdatePanel @__ctrl;
                 @__ctrl = new System.Web.UI.UpdatePanel();
@@ -86,7 +83,6 @@ namespace ASP {
             }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private System.Web.UI.WebControls.Label __BuildControllblWizardProblemDefinition() {
                 System.Web.UI.WebControls.Label @__ctrl;
                 @__ctrl = new System.Web.UI.WebControls.Label();
@@ -101,7 +97,6 @@ namespace ASP {
         /// chosen yet. Handlers that read SelectedValue see "0" rather than an empty string.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private System.Web.UI.WebControls.ListItem __BuildControl__control95() {
                 System.Web.UI.WebControls.ListItem @__ctrl;
                 @__ctrl = new System.Web.UI.WebControls.ListItem();
@@ -111,7 +106,6 @@ namespace ASP {
             }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private void __BuildControl__control94(System.Web.UI.WebControls.ListItemCollection __ctrl) {
                 System.Web.UI.WebControls.ListItem @__listitem1;
                 @__listitem1 = this.__BuildControl__control95();
@@ -123,7 +117,6 @@ namespace ASP {
         /// ddlWizardEventDefinitionList_OnSelectedIndexChanged.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private System.Web.UI.WebControls.DropDownList __BuildControlddlWizardEventDefinitionList() {
                 System.Web.UI.WebControls.DropDownList @__ctrl;
                 @__ctrl = new System.Web.UI.WebControls.DropDownList();
@@ -149,7 +142,6 @@ namespace ASP {
         /// drop-down.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private System.Web.UI.WebControls.Panel __BuildControlpanelWizardEventDefinitionList() {
                 System.Web.UI.WebControls.Panel @__ctrl;
                 @__ctrl = new System.Web.UI.WebControls.Panel();
@@ -174,7 +166,6 @@ namespace ASP {
             }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private void __BuildControl__control93(System.Web.UI.Control __ctrl) {
                 System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
                 __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    "));
@@ -189,7 +180,6 @@ namespace ASP {
         /// postbacks or an explicit Update().
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private System.Web.UI.UpdatePanel __BuildControlupWizardEventDefinition() {
                 System.Web.UI.UpdatePanel @__ctrl;
                 @__ctrl = new System.Web.UI.UpdatePanel();
@@ -205,7 +195,6 @@ namespace ASP {
         /// time.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private System.Web.UI.WebControls.Label __BuildControllblListOfComputersInLocation() {
                 System.Web.UI.WebControls.Label @__ctrl;
                 @__ctrl = new System.Web.UI.WebControls.Label();
@@ -222,7 +211,6 @@ namespace ASP {
         /// turn. No items or data source ID are set, so the list is filled in code.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private System.Web.UI.WebControls.DropDownList __BuildControlddlComputers() {
                 System.Web.UI.WebControls.DropDownList @__ctrl;
                 @__ctrl = new System.Web.UI.WebControls.DropDownList();
@@ -239,7 +227,6 @@ namespace ASP {
         /// procedure as a database null unless code sets DefaultValue before Select runs.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private System.Web.UI.WebControls.Parameter __BuildControl__control99() {
                 System.Web.UI.WebControls.Parameter @__ctrl;
                 @__ctrl = new System.Web.UI.WebControls.Parameter();
@@ -255,7 +242,6 @@ namespace ASP {
         /// the lookup. An empty selection becomes null.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private System.Web.UI.WebControls.ControlParameter __BuildControl__control100() {
                 System.Web.UI.WebControls.ControlParameter @__ctrl;
                 @__ctrl = new System.Web.UI.WebControls.ControlParameter();
@@ -271,7 +257,6 @@ namespace ASP {
         /// Same lookup for ddlLocation. An empty location is sent as null, not as "".
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private System.Web.UI.WebControls.ControlParameter __BuildControl__control101() {
                 System.Web.UI.WebControls.ControlParameter @__ctrl;
                 @__ctrl = new System.Web.UI.WebControls.ControlParameter();
@@ -288,7 +273,6 @@ namespace ASP {
         /// the data source, and it is not null because the string is not empty.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private System.Web.UI.WebControls.Parameter __BuildControl__control102() {
                 System.Web.UI.WebControls.Parameter @__ctrl;
                 @__ctrl = new System.Web.UI.WebControls.Parameter();
@@ -303,7 +287,6 @@ namespace ASP {
         /// round, so a query run without overrides selects by owner, not by room.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private System.Web.UI.WebControls.Parameter __BuildControl__control103() {
                 System.Web.UI.WebControls.Parameter @__ctrl;
                 @__ctrl = new System.Web.UI.WebControls.Parameter();
@@ -317,7 +300,6 @@ namespace ASP {
         /// showRetired defaults to "", which is sent as null.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private System.Web.UI.WebControls.Parameter __BuildControl__control104() {
                 System.Web.UI.WebControls.Parameter @__ctrl;
                 @__ctrl = new System.Web.UI.WebControls.Parameter();
@@ -332,7 +314,6 @@ namespace ASP {
         /// order does not matter to the call, but the names must match the procedure's exactly.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private void __BuildControl__control98(System.Web.UI.WebControls.ParameterCollection __ctrl) {
                 System.Web.UI.WebControls.Parameter @__parameter1;
                 @__parameter1 = this.__BuildControl__control99();
@@ -359,7 +340,6 @@ namespace ASP {
         /// usp_Fetch_Computers_By_Location_Or_Owner as a stored procedure.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private System.Web.UI.WebControls.SqlDataSource __BuildControlFetchComputersByLocationOrOwner() {
                 System.Web.UI.WebControls.SqlDataSource @__ctrl;
                 @__ctrl = new System.Web.UI.WebControls.SqlDataSource();
@@ -382,7 +362,6 @@ namespace ASP {
         /// rebuilt with the panel's template.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private void __BuildControl__control97(System.Web.UI.Control __ctrl) {
                 System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
                 __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
@@ -405,7 +384,6 @@ namespace ASP {
         /// lies outside this panel.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private System.Web.UI.AsyncPostBackTrigger __BuildControl__control106() {
                 System.Web.UI.AsyncPostBackTrigger @__ctrl;
                 @__ctrl = new System.Web.UI.AsyncPostBackTrigger();
@@ -418,7 +396,6 @@ namespace ASP {
         /// SiteID parameter.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private System.Web.UI.AsyncPostBackTrigger __BuildControl__control107() {
                 System.Web.UI.AsyncPostBackTrigger @__ctrl;
                 @__ctrl = new System.Web.UI.AsyncPostBackTrigger();
@@ -427,7 +404,6 @@ namespace ASP {
             }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private void __BuildControl__control105(System.Web.UI.UpdatePanelTriggerCollection __ctrl) {
                 System.Web.UI.AsyncPostBackTrigger @__trigger1;
                 @__trigger1 = this.__BuildControl__control106();
@@ -442,7 +418,6 @@ namespace ASP {
         /// Update() re-render it.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private System.Web.UI.UpdatePanel __BuildControlupComputers() {
                 System.Web.UI.UpdatePanel @__ctrl;
                 @__ctrl = new System.Web.UI.UpdatePanel();
@@ -457,7 +432,6 @@ namespace ASP {
             }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private System.Web.UI.WebControls.Panel __BuildControlPanelComputerList() {
                 System.Web.UI.WebControls.Panel @__ctrl;
                 @__ctrl = new System.Web.UI.WebControls.Panel();
@@ -479,7 +453,6 @@ namespace ASP {
         /// postback that re-renders upWizardAsset.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControldivAssetComputer() {
                 System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
                 @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
@@ -503,7 +476,6 @@ namespace ASP {
         /// label empty rather than throwing.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private System.Web.UI.WebControls.Label __BuildControllblListOfAssetsOnlyInLocation() {
                 System.Web.UI.WebControls.Label @__ctrl;
                 @__ctrl = new System.Web.UI.WebControls.Label();
@@ -520,7 +492,6 @@ namespace ASP {
         /// Same 188px width as ddlComputers. It is also filled in code.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private System.Web.UI.WebControls.DropDownList __BuildControlddlAssets() {
                 System.Web.UI.WebControls.DropDownList @__ctrl;
                 @__ctrl = new System.Web.UI.WebControls.DropDownList();
@@ -533,7 +504,6 @@ namespace ASP {
             }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private void __BuildControl__control108(System.Web.UI.Control __ctrl) {
                 System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
                 __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
@@ -551,7 +521,6 @@ namespace ASP {
         /// Location and site changes refresh upAssets in the same way they refresh upComputers.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private System.Web.UI.AsyncPostBackTrigger __BuildControl__control110() {
                 System.Web.UI.AsyncPostBackTrigger @__ctrl;
                 @__ctrl = new System.Web.UI.AsyncPostBackTrigger();
@@ -560,7 +529,6 @@ namespace ASP {
             }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private System.Web.UI.AsyncPostBackTrigger __BuildControl__control111() {
                 System.Web.UI.AsyncPostBackTrigger @__ctrl;
                 @__ctrl = new System.Web.UI.AsyncPostBackTrigger();
@@ -569,7 +537,6 @@ namespace ASP {
             }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private void __BuildControl__control109(System.Web.UI.UpdatePanelTriggerCollection __ctrl) {
                 System.Web.UI.AsyncPostBackTrigger @__trigger1;
                 @__trigger1 = this.__BuildControl__control110();
@@ -584,7 +551,6 @@ namespace ASP {
         /// upComputers, so both lists refresh together.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private System.Web.UI.UpdatePanel __BuildControlupAssets() {
                 System.Web.UI.UpdatePanel @__ctrl;
                 @__ctrl = new System.Web.UI.UpdatePanel();
@@ -597,7 +563,6 @@ namespace ASP {
             }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private System.Web.UI.WebControls.Panel __BuildControlpanelAssetUserDefined() {
                 System.Web.UI.WebControls.Panel @__ctrl;
                 @__ctrl = new System.Web.UI.WebControls.Panel();
@@ -618,7 +583,6 @@ namespace ASP {
         /// one of them.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControldivAssetUserDefined() {
                 System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
                 @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
@@ -639,7 +603,6 @@ namespace ASP {
         /// buttons and the tag box.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private System.Web.UI.WebControls.Label __BuildControllblWizardFilterBy() {
                 System.Web.UI.WebControls.Label @__ctrl;
                 @__ctrl = new System.Web.UI.WebControls.Label();
@@ -657,7 +620,6 @@ namespace ASP {
         /// its Value, so the labels read as the digits unless code sets Text.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private System.Web.UI.WebControls.ListItem __BuildControl__control113() {
                 System.Web.UI.WebControls.ListItem @__ctrl;
                 @__ctrl = new System.Web.UI.WebControls.ListItem();
@@ -666,7 +628,6 @@ namespace ASP {
             }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private System.Web.UI.WebControls.ListItem __BuildControl__control114() {
                 System.Web.UI.WebControls.ListItem @__ctrl;
                 @__ctrl = new System.Web.UI.WebControls.ListItem();
@@ -679,7 +640,6 @@ namespace ASP {
         /// anything.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private System.Web.UI.WebControls.ListItem __BuildControl__control115() {
                 System.Web.UI.WebControls.ListItem @__ctrl;
                 @__ctrl = new System.Web.UI.WebControls.ListItem();
@@ -689,7 +649,6 @@ namespace ASP {
             }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private System.Web.UI.WebControls.ListItem __BuildControl__control116() {
                 System.Web.UI.WebControls.ListItem @__ctrl;
                 @__ctrl = new System.Web.UI.WebControls.ListItem();
@@ -698,7 +657,6 @@ namespace ASP {
             }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private void __BuildControl__control112(System.Web.UI.WebControls.ListItemCollection __ctrl) {
                 System.Web.UI.WebControls.ListItem @__listitem1;
                 @__listitem1 = this.__BuildControl__control113();
@@ -719,7 +677,6 @@ namespace ASP {
         /// in a table. Each change posts back to rdoWizardAssetFilter_OnSelectedIndexChanged.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private System.Web.UI.WebControls.RadioButtonList __BuildControlrdoWizardAssetFilter() {
                 System.Web.UI.WebControls.RadioButtonList @__ctrl;
                 @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
@@ -740,7 +697,6 @@ namespace ASP {
         /// post its value.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private System.Web.UI.WebControls.TextBox __BuildControltxtAssetTag() {
                 System.Web.UI.WebControls.TextBox @__ctrl;
                 @__ctrl = new System.Web.UI.WebControls.TextBox();
@@ -763,7 +719,6 @@ namespace ASP {
         /// with the tag box.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private System.Web.UI.WebControls.ImageButton __BuildControlbtnSearchAssetTag() {
                 System.Web.UI.WebControls.ImageButton @__ctrl;
                 @__ctrl = new System.Web.UI.WebControls.ImageButton();
@@ -787,7 +742,6 @@ namespace ASP {
         /// takes 70% of the width, leaving room for the 20px-high button beside it.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private void __BuildControl__control117(System.Web.UI.Control __ctrl) {
                 System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
                 __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            <div style=\"position:relative;\">\r\n          " +
@@ -807,7 +761,6 @@ namespace ASP {
         /// is called, for example after the filter changes and the tag box is shown.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private System.Web.UI.UpdatePanel __BuildControlupAssetTag() {
                 System.Web.UI.UpdatePanel @__ctrl;
                 @__ctrl = new System.Web.UI.UpdatePanel();
@@ -823,7 +776,6 @@ namespace ASP {
         /// style are written as plain attributes on the div.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControldivAssetFilter() {
                 System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
                 @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
@@ -860,7 +812,6 @@ namespace ASP {
         /// the user-defined list and the filter block in that order.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private System.Web.UI.WebControls.Panel __BuildControlpanelWizardAsset() {
                 System.Web.UI.WebControls.Panel @__ctrl;
                 @__ctrl = new System.Web.UI.WebControls.Panel();
@@ -891,7 +842,6 @@ namespace ASP {
             }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private void __BuildControl__control96(System.Web.UI.Control __ctrl) {
                 System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
                 __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    "));
@@ -907,7 +857,6 @@ namespace ASP {
         /// an explicit Update() or one of its own child postbacks.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
         private System.Web.UI.UpdatePanel __BuildControlupWizardAsset() {
                 System.Web.UI.UpdatePanel @__ctrl;
                 @__ctrl = new System.Web.UI.UpdatePanel();

@@ -24,25 +24,31 @@ namespace AjaxControlToolkit.HTMLEditor
         bool IPostBackDataHandler.LoadPostData(string postDataKey, NameValueCollection postCollection)
         {
             string posted = postCollection[postDataKey];
-            if (posted == null || posted == Content)
+            if (posted == null)
                 return false;
-            Content = posted;
-            return true;
+            Content = HttpUtility.UrlDecode(posted);
+            return false;
         }
 
         void IPostBackDataHandler.RaisePostDataChangedEvent()
         {
         }
 
-        protected override void AddAttributesToRender(HtmlTextWriter writer)
+        // The text area itself is not posted: its text goes back URI-encoded in a hidden field, so
+        // that HTML in it passes ASP.NET's request validation.
+        protected override void Render(HtmlTextWriter writer)
         {
-            writer.AddAttribute(HtmlTextWriterAttribute.Name, UniqueID);
-            base.AddAttributesToRender(writer);
-        }
-
-        protected override void RenderContents(HtmlTextWriter writer)
-        {
+            string field = ClientID + "_Content";
+            writer.AddAttribute(HtmlTextWriterAttribute.Id, ClientID);
+            if (!string.IsNullOrEmpty(CssClass))
+                writer.AddAttribute(HtmlTextWriterAttribute.Class, CssClass);
+            writer.AddAttribute("oninput", "document.getElementById('" + field + "').value=encodeURIComponent(this.value);");
+            writer.AddStyleAttribute(HtmlTextWriterStyle.Width, Width.IsEmpty ? "100%" : Width.ToString());
+            writer.AddStyleAttribute(HtmlTextWriterStyle.Height, Height.IsEmpty ? "300px" : Height.ToString());
+            writer.RenderBeginTag(HtmlTextWriterTag.Textarea);
             writer.Write(HttpUtility.HtmlEncode(Content));
+            writer.RenderEndTag();
+            writer.Write("<input type=\"hidden\" name=\"" + UniqueID + "\" id=\"" + field + "\" value=\"" + HttpUtility.HtmlAttributeEncode(HttpUtility.UrlEncode(Content)) + "\" />");
         }
     }
 }

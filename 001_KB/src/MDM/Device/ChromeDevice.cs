@@ -4,7 +4,7 @@ using System.Web;
 
 namespace MDM.Device
 {
-    public class ChromeDevice
+    public partial class ChromeDevice
     {
         public int id { get; set; }
         public string kind { get; set; }

@@ -8,7 +8,7 @@ namespace MDM.Device
     /// creationTime is DateTime.MinValue rather than null. Only lastLoginTime and deletionTime can
     /// be null, so a missing value there can be told apart from a real time.
     /// </summary>
-    public class ChromeUser
+    public partial class ChromeUser
     {
         /// <summary>
         /// User Glassfish ID

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" Debug="false" CodeFile="~/Ticketing/_ticketDetails.aspx.cs" Inherits="Ticketing_ticketDetails" EnableEventValidation="true" EnableViewStateMac="true" AutoEventWireup="true" %>
+<%@ Page Language="C#" Debug="false" Inherits="Ticketing_ticketDetails" EnableEventValidation="true" EnableViewStateMac="true" AutoEventWireup="true" %>
 
 <!DOCTYPE html>
 <html lang="en">

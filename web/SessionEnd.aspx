@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/SMTemplate.master" AutoEventWireup="true" CodeFile="SessionEnd.aspx.cs" Inherits="SessionEnd" %>
+<%@ Page Language="C#" MasterPageFile="~/SMTemplate.master" AutoEventWireup="true" Inherits="SessionEnd" %>
 
 <asp:Content ID="headContent" ContentPlaceHolderID="headscript" Runat="Server">
 

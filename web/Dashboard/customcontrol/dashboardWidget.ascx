@@ -1,4 +1,4 @@
-<%@ Control Language="C#" AutoEventWireup="true" CodeFile="dashboardWidget.ascx.cs" Inherits="Dashboard_customcontrol_dashboardWidget" %>
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="Dashboard_customcontrol_dashboardWidget" %>
 <asp:UpdatePanel runat="server" UpdateMode="Conditional">
     <ContentTemplate>
 <asp:PlaceHolder ID="dashboardWidget" runat="server" />

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/SMTemplate.master" AutoEventWireup="true" CodeFile="SMError.aspx.cs" Inherits="SMError" %>
+<%@ Page Language="C#" MasterPageFile="~/SMTemplate.master" AutoEventWireup="true" Inherits="SMError" %>
 
 <asp:Content ID="headContent" ContentPlaceHolderID="headscript" Runat="Server">
 

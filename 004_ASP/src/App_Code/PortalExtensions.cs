@@ -1,8 +1,0 @@
-using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Data.SqlClient;
-
-public partial class PortalExtensions
-{
-}

@@ -1,0 +1,14 @@
+// Controls of SessionEnd.aspx that the code-behind names (the designer file of the page, written here from the markup).
+
+public partial class SessionEnd {
+    
+    protected global::System.Web.UI.WebControls.Literal Literal1;
+    
+    protected global::System.Web.UI.WebControls.Label lblMessage;
+    
+    protected global::System.Web.UI.WebControls.Button btnCloseWindow;
+    
+    protected global::System.Web.UI.WebControls.LinkButton lblMessage2;
+    
+    protected global::System.Web.UI.WebControls.Button logBackInBtn;
+}

@@ -1,0 +1,42 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Threading;
+using Xunit;
+
+namespace Tests.Programs
+{
+    public class WakeServiceTests
+    {
+        /// <summary>
+        /// mono-service starts WakeService in a folder whose wake.sitemgr.config names the running site's KeepAlive page;
+        /// the clock (faketime) starts just before a full hour, when the service makes its hourly request.
+        /// </summary>
+        [Fact]
+        public void HourlyRequestReachesKeepAlivePage()
+        {
+            var dir = Run.TempDir();
+            var marker = Guid.NewGuid().ToString("N");
+            File.WriteAllText(Path.Combine(dir, "wake.sitemgr.config"), Site.Root + "KeepAlive/KeepAlive.aspx?wake=" + marker + "\n");
+            var accessLog = Path.Combine(Run.Top, ".data", "web-" + new Uri(Site.Root).Port, "nginx-access.log");
+            var lockFile = Path.Combine(dir, "wake.lock");
+            var start = DateTime.Today.AddHours(10).AddMinutes(59).AddSeconds(57).ToString("yyyy-MM-dd HH:mm:ss");
+            var psi = new ProcessStartInfo("faketime", "\"" + start + "\" mono-service -l:" + lockFile + " -d:" + dir + " " + Path.Combine(Run.Top, "031_WakeService", "bin", "WakeService.exe")) { UseShellExecute = false };
+            using (var service = Process.Start(psi))
+            {
+                string line = null;
+                for (int i = 0; i < 40 && line == null; i++)
+                {
+                    Thread.Sleep(1000);
+                    if (File.Exists(accessLog))
+                        using (var r = new StreamReader(new FileStream(accessLog, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                            foreach (var l in r.ReadToEnd().Split('\n')) if (l.Contains(marker)) line = l;
+                }
+                if (File.Exists(lockFile)) Process.Start("kill", "-TERM " + File.ReadAllText(lockFile).Trim()).WaitForExit();
+                if (!service.WaitForExit(20000)) service.Kill();
+                Assert.NotNull(line);
+                Assert.Matches("\"GET /KeepAlive/KeepAlive.aspx\\?wake=" + marker + " HTTP/1.[01]\" 200 ", line);
+            }
+        }
+    }
+}
