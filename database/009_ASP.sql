@@ -71,3 +71,62 @@ INSERT INTO SMDashboard_Widgets (widgetID, dashboardType, title, xAxisTitle, yAx
 GO
 INSERT INTO SMDashboard_Widgets (widgetID, dashboardType, title, xAxisTitle, yAxisTitle, query) VALUES (3, 2, 'Tickets Modified', 'Date', 'Tickets', 'SELECT Ticket_ID, Modified_DT FROM SMTickets WHERE Modified_DT >= @start AND Modified_DT <= @end');
 GO
+
+-- The events a ticket is classified by (its type, then an area and a definition under it), which the ticket
+-- list, the new-ticket form and the dashboard join; kept here while no other file of database/ makes them.
+CREATE TABLE [dbo].[SMEvents] (
+    [Event_ID] [int] IDENTITY(1,1) NOT NULL,
+    [Event_Name] [nvarchar](255) NOT NULL,
+    [Priority_ID] [int] NULL,
+    [IsActive] [bit] NOT NULL CONSTRAINT [DF_SMEvents_IsActive] DEFAULT ((1)),
+    CONSTRAINT [PK_SMEvents] PRIMARY KEY CLUSTERED ([Event_ID] ASC)
+)
+GO
+
+-- an area (Parent_ID null) of an event type, or a definition (Parent_ID the area's ID)
+CREATE TABLE [dbo].[SMEventCategories] (
+    [ID] [int] IDENTITY(1,1) NOT NULL,
+    [Event_ID] [int] NOT NULL,
+    [Parent_ID] [int] NULL,
+    [Name] [nvarchar](255) NOT NULL,
+    [Priority_ID] [int] NULL,
+    CONSTRAINT [PK_SMEventCategories] PRIMARY KEY CLUSTERED ([ID] ASC)
+)
+GO
+
+-- the asset classifications an event type is restricted to (users see the events of their classifications)
+CREATE TABLE [dbo].[SMEventClassifications] (
+    [id] [int] IDENTITY(1,1) NOT NULL,
+    [eventID] [int] NOT NULL,
+    [classificationid] [int] NOT NULL,
+    CONSTRAINT [PK_SMEventClassifications] PRIMARY KEY CLUSTERED ([id] ASC)
+)
+GO
+
+-- the checklists of the portal, the event types each is offered for, and the filled checklists of tickets
+CREATE TABLE [dbo].[PORTAL_CHECKLIST] (
+    [id] [int] IDENTITY(1,1) NOT NULL,
+    [name] [nvarchar](255) NOT NULL,
+    [json] [nvarchar](max) NULL,
+    [status] [nvarchar](10) NOT NULL CONSTRAINT [DF_PORTAL_CHECKLIST_status] DEFAULT ('1'),
+    [hide_on_new] [nvarchar](10) NOT NULL CONSTRAINT [DF_PORTAL_CHECKLIST_hide_on_new] DEFAULT ('0'),
+    CONSTRAINT [PK_PORTAL_CHECKLIST] PRIMARY KEY CLUSTERED ([id] ASC)
+)
+GO
+
+CREATE TABLE [dbo].[PORTAL_CHECKLIST_EVENTS] (
+    [id] [int] IDENTITY(1,1) NOT NULL,
+    [checklistID] [int] NOT NULL,
+    [eventID] [int] NOT NULL,
+    CONSTRAINT [PK_PORTAL_CHECKLIST_EVENTS] PRIMARY KEY CLUSTERED ([id] ASC)
+)
+GO
+
+CREATE TABLE [dbo].[PORTAL_CHECKLIST_RESPONSE] (
+    [id] [int] IDENTITY(1,1) NOT NULL,
+    [ticketID] [int] NULL,
+    [json] [nvarchar](max) NULL,
+    [response] [nvarchar](max) NULL,
+    CONSTRAINT [PK_PORTAL_CHECKLIST_RESPONSE] PRIMARY KEY CLUSTERED ([id] ASC)
+)
+GO

@@ -43,7 +43,7 @@ start_mariadb() {
     mariadb-install-db --defaults-file="$CNF" --auth-root-authentication-method=normal --skip-test-db >"$DATA/mariadb-install.log" 2>&1
   fi
   if ! port_open $MPORT; then
-    nohup mariadbd --defaults-file="$CNF" >>"$DATA/mariadb.log" 2>&1 &
+    nohup mariadbd --defaults-file="$CNF" >>"$DATA/mariadb.log" 2>&1 9>&- &
     for i in $(seq 1 60); do port_open $MPORT && break; sleep 0.5; done
   fi
   port_open $MPORT || { echo "MariaDB did not start (see $DATA/mariadb.log)"; exit 1; }
@@ -51,13 +51,13 @@ start_mariadb() {
 
 build_standin() {
   if [ ! -f "$STANDIN/bin/SqlServerStandIn.dll" ] || [ -n "$(find "$STANDIN" -name '*.cs' -newer "$STANDIN/bin/SqlServerStandIn.dll" -not -path '*/obj/*' -not -path '*/bin/*')" ]; then
-    dotnet build "$STANDIN/SqlServerStandIn.csproj" -c Release -o "$STANDIN/bin" -nologo -v q >"$DATA/standin-build.log" 2>&1 || { cat "$DATA/standin-build.log"; exit 1; }
+    dotnet build "$STANDIN/SqlServerStandIn.csproj" -c Release -o "$STANDIN/bin" -nologo -v q >"$DATA/standin-build.log" 2>&1 9>&- || { cat "$DATA/standin-build.log"; exit 1; }
   fi
 }
 
 start_standin() {
   if ! port_open 1433; then
-    MARIADB="Server=$SOCK;Protocol=Unix;User ID=root;Password=;" nohup dotnet "$STANDIN/bin/SqlServerStandIn.dll" >>"$DATA/standin.log" 2>&1 &
+    MARIADB="Server=$SOCK;Protocol=Unix;User ID=root;Password=;" nohup dotnet "$STANDIN/bin/SqlServerStandIn.dll" >>"$DATA/standin.log" 2>&1 9>&- &
     echo $! > "$DATA/standin.pid"
     for i in $(seq 1 60); do port_open 1433 && break; sleep 0.5; done
   fi
@@ -68,7 +68,7 @@ load_schema() {
   if [ "$1" = reset ] || [ ! -d "$MDATA/syamdb" ]; then
     LOADER="$DATA/dbload.exe"
     if [ ! -f "$LOADER" ] || [ "$ROOT/scripts/dbload.cs" -nt "$LOADER" ]; then
-      mcs -nologo -out:"$LOADER" -r:System.Data.dll "$ROOT/scripts/dbload.cs"
+      mcs -nologo -out:"$LOADER" -r:System.Data.dll "$ROOT/scripts/dbload.cs" 9>&-
     fi
     mono "$LOADER" ${1:+--reset} "Data Source=127.0.0.1,1433;Initial Catalog=master;User ID=sa;Password=syamdb;Pooling=false" syamdb "$ROOT"/database/*.sql
   fi
@@ -80,6 +80,7 @@ stop() {
     for i in $(seq 1 40); do port_open $MPORT || break; sleep 0.5; done; fi
 }
 
+exec 9>"$DATA/db.lock"; flock 9   # one start at a time (the database is made once)
 case "$1" in
   start) start_mariadb; build_standin; start_standin; load_schema ;;
   reset) start_mariadb; build_standin; start_standin; load_schema reset ;;   # drops syamdb and loads database/*.sql again

@@ -1,5 +1,5 @@
 // Loads the schema files (database/*.sql, T-SQL, batches split on GO lines) into a database through
-// the SQL Server stand-in, with SqlClient as the program uses it.  Usage: dbload.exe [--reset] CONNSTRING DBNAME FILE...
+// the SQL Server stand-in, with SqlClient as the program uses it.  Usage: dbload.exe [--reset|--add] CONNSTRING DBNAME FILE...
 using System;
 using System.Data.SqlClient;
 using System.IO;
@@ -12,12 +12,13 @@ class DbLoad
     {
         int errors = 0;
         bool reset = args[0] == "--reset";
-        if (reset) args = args.Skip(1).ToArray();
+        bool add = args[0] == "--add";   // loads the files into the database that is there
+        if (reset || add) args = args.Skip(1).ToArray();
         using (var conn = new SqlConnection(args[0]))
         {
             conn.Open();
             if (reset) new SqlCommand("DROP DATABASE IF EXISTS [" + args[1] + "]", conn).ExecuteNonQuery();
-            new SqlCommand("CREATE DATABASE [" + args[1] + "]", conn).ExecuteNonQuery();
+            if (!add) new SqlCommand("CREATE DATABASE [" + args[1] + "]", conn).ExecuteNonQuery();
             conn.ChangeDatabase(args[1]);
             for (int i = 2; i < args.Length; i++)
             {

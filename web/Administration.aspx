@@ -4,7 +4,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="headscript" Runat="Server">
 </asp:Content>
 <asp:Content ID="Content2" ContentPlaceHolderID="title" Runat="Server">
-    <asp:Literal ID="litTitle" runat="server" Text="<%$ Resources:SMResources, AdministrationPageTitle %>" />
+    <asp:Literal ID="litTitle" runat="server" Text="Administration" />
 </asp:Content>
 <asp:Content ID="Content3" ContentPlaceHolderID="container" Runat="Server">
 <ajaxToolkit:TabContainer ID="tabcontainerMain" runat="server">
@@ -30,11 +30,11 @@
             <asp:ListItem Value="9" Text="9" />
             <asp:ListItem Value="10" Text="10" />
         </asp:DropDownList><br /><br />
-        <asp:Label ID="lblMaxFileSize" runat="server" Text="<%$ Resources:SMResources, Admin_TixAndEvts_MaxFileSize %>" />
+        <asp:Label ID="lblMaxFileSize" runat="server" Text="Maximum file size" />
         <asp:TextBox ID="txtMaxFileSize" runat="server" Width="50px" CausesValidation="true" AutoPostBack="true" OnTextChanged="txtMaxFileSize_OnTextChanged" />
         <asp:Label ID="lblKB" runat="server" Text="KB" /><br />
-        <asp:RequiredFieldValidator ID="RequiredFieldValidator1" runat="server" ControlToValidate="txtMaxFileSize" Display="Dynamic" ValidationGroup="Attachments" Text="<%$ Resources:SMResources, Admin_TixAndEvts_MaxFileSizeError %>" />
-        <asp:RangeValidator ID="RangeValidator1" runat="server" ControlToValidate="txtMaxFileSize" Display="Dynamic" Type="Integer" MinimumValue="1" MaximumValue="10000" ValidationGroup="Attachments" Text="<%$ Resources:SMResources, Admin_TixAndEvts_MaxFileSizeError %>" />
+        <asp:RequiredFieldValidator ID="RequiredFieldValidator1" runat="server" ControlToValidate="txtMaxFileSize" Display="Dynamic" ValidationGroup="Attachments" Text="Enter a size from 1 to 10000 KB" />
+        <asp:RangeValidator ID="RangeValidator1" runat="server" ControlToValidate="txtMaxFileSize" Display="Dynamic" Type="Integer" MinimumValue="1" MaximumValue="10000" ValidationGroup="Attachments" Text="Enter a size from 1 to 10000 KB" />
     </div>
     </ContentTemplate></asp:UpdatePanel>
     <asp:Label ID="Label11" runat="server" Text="<%$ Resources:SMResources, AdminPage_Settings_ParentChildOptions %>" />
@@ -82,6 +82,37 @@
             <asp:ListItem Value="customerinfo" Text="Customer" />
         </asp:CheckBoxList>
     </asp:Panel>
+    </ContentTemplate></asp:UpdatePanel>
+</ContentTemplate>
+</ajaxToolkit:TabPanel>
+<ajaxToolkit:TabPanel ID="tabEmail" runat="server" HeaderText="E-mail">
+<ContentTemplate>
+    <asp:UpdatePanel ID="upEmailTab" runat="server"><ContentTemplate>
+    <table>
+        <tr><td><asp:Label ID="lblEmailUsername" runat="server" Text="<%$ Resources:SMResources, AdminPage_Email_Username %>" /></td><td><asp:TextBox ID="txtEmailUsername" runat="server" /></td></tr>
+        <tr><td><asp:Label ID="lblEmailPassword" runat="server" Text="<%$ Resources:SMResources, AdminPage_Email_Password %>" /></td><td><asp:TextBox ID="txtEmailPassword" runat="server" TextMode="Password" /></td></tr>
+        <tr><td><asp:Label ID="lblEmailServer" runat="server" Text="<%$ Resources:SMResources, AdminPage_Email_Server %>" /></td><td><asp:TextBox ID="txtEmailServer" runat="server" />
+            <asp:RequiredFieldValidator ID="rfvEmailServer" runat="server" ControlToValidate="txtEmailServer" Text="*" ValidationGroup="Email" /></td></tr>
+        <tr><td><asp:Label ID="lblEmailSenderEmail" runat="server" Text="<%$ Resources:SMResources, AdminPage_Email_SenderEmail %>" /></td><td><asp:TextBox ID="txtEmailSenderEmail" runat="server" />
+            <asp:RequiredFieldValidator ID="rfvEmailSenderEmail" runat="server" ControlToValidate="txtEmailSenderEmail" Text="*" ValidationGroup="Email" />
+            <asp:CustomValidator ID="cvEmailSenderEmail" runat="server" ControlToValidate="txtEmailSenderEmail" Text="*" ValidationGroup="Email" OnServerValidate="txtEmailSenderEmail_ServerValidate" /></td></tr>
+        <tr><td><asp:Label ID="lblUseSSL" runat="server" Text="<%$ Resources:SMResources, AdminPage_Email_UseSSL %>" /></td><td><asp:CheckBox ID="cbUseSSL" runat="server" /></td></tr>
+        <tr><td><asp:Label ID="lblEmailPort" runat="server" Text="<%$ Resources:SMResources, AdminPage_Email_PortNumber %>" /></td><td><asp:TextBox ID="txtEmailPort" runat="server" Width="50px" />
+            <asp:RequiredFieldValidator ID="rfvEmailPort" runat="server" ControlToValidate="txtEmailPort" Text="*" ValidationGroup="Email" />
+            <asp:RangeValidator ID="rvEmailPort" runat="server" ControlToValidate="txtEmailPort" Text="*" Type="Integer" MinimumValue="0" MaximumValue="65535" ValidationGroup="Email" /></td></tr>
+    </table>
+    <asp:Button ID="btnSaveEmailSettings" runat="server" CssClass="btn" ValidationGroup="Email" Text="<%$ Resources:SMResources, ManageSitesSaveChangesBtn %>" OnClick="btnSaveEmailSettings_Click" />
+    <asp:Button ID="btnClearEmailSettings" runat="server" CssClass="btn" CausesValidation="false" Text="Clear" OnClick="btnClearEmailSettings_Click" />
+    <asp:Button ID="hdnBtn01" runat="server" Style="display:none" />
+    <ajaxToolkit:ModalPopupExtender ID="mpeEmailSettingsSaved" runat="server" TargetControlID="hdnBtn01" PopupControlID="PanelEmailSettingsSaved" OkControlID="btnEmailSettingsSaved" BackgroundCssClass="modalPopupBackground" DropShadow="true" />
+    <asp:Panel ID="PanelEmailSettingsSaved" runat="server" CssClass="modalPopup" Style="display:none">
+        <asp:Label ID="lblEmailSettingsSaved" runat="server" Text="Saved" />
+        <asp:Button ID="btnEmailSettingsSaved" runat="server" CssClass="btn" Text="<%$ Resources:SMResources, BtnLabelOk %>" />
+    </asp:Panel>
+    <br /><br />
+    <asp:TextBox ID="txtTestEmailAddress" runat="server" Width="200px" />
+    <asp:Button ID="btnSendTestEmail" runat="server" CssClass="btn" Text="<%$ Resources:SMResources, SendTestEmailText %>" OnClick="btnSendTestEmail_OnClick" />
+    <asp:Label ID="lblTestEmailResponse" runat="server" />
     </ContentTemplate></asp:UpdatePanel>
 </ContentTemplate>
 </ajaxToolkit:TabPanel>

@@ -2,7 +2,7 @@
 /// Texts of the health states a managed system reports (ManagedSystems.HealthState). Partial: other
 /// parts add the members they call in files of their own.
 /// </summary>
-public static partial class SystemSummaries
+public partial class SystemSummaries
 {
     /// <summary>The text of a health state; a number with no state gives "".</summary>
     public static string GetHealthStateText(int healthState)

@@ -6,6 +6,8 @@ public partial class Administration {
     
     protected global::System.Web.UI.WebControls.Button btnCreateNewTicket;
     
+    protected global::System.Web.UI.WebControls.CheckBox cbUseSSL;
+    
     protected global::System.Web.UI.HtmlControls.HtmlTableRow childtemplateheader;
     
     protected global::System.Web.UI.WebControls.CheckBoxList chkAutoPopulateFields;
@@ -220,6 +222,8 @@ public partial class Administration {
     
     protected global::System.Web.UI.WebControls.Label lblSelfServicePreviousTicketsHeading2;
     
+    protected global::System.Web.UI.WebControls.Label lblTestEmailResponse;
+    
     protected global::System.Web.UI.WebControls.Label lblWizardAddAttachments;
     
     protected global::System.Web.UI.WebControls.Label lblWizardAddlEmails;
@@ -324,6 +328,8 @@ public partial class Administration {
     
     protected global::System.Web.UI.WebControls.Label lblWizardSummaryAssetTag;
     
+    protected global::AjaxControlToolkit.ModalPopupExtender mpeEmailSettingsSaved;
+    
     protected global::System.Web.UI.WebControls.Panel panelCascadeFields;
     
     protected global::System.Web.UI.WebControls.Panel panelCascadeOptions;
@@ -354,9 +360,21 @@ public partial class Administration {
     
     protected global::System.Web.UI.WebControls.TextBox txtChildTemplate_Summary5;
     
+    protected global::System.Web.UI.WebControls.TextBox txtEmailPassword;
+    
+    protected global::System.Web.UI.WebControls.TextBox txtEmailPort;
+    
+    protected global::System.Web.UI.WebControls.TextBox txtEmailSenderEmail;
+    
+    protected global::System.Web.UI.WebControls.TextBox txtEmailServer;
+    
+    protected global::System.Web.UI.WebControls.TextBox txtEmailUsername;
+    
     protected global::System.Web.UI.WebControls.TextBox txtMaxFileSize;
     
     protected global::System.Web.UI.WebControls.TextBox txtTemplateDescription;
+    
+    protected global::System.Web.UI.WebControls.TextBox txtTestEmailAddress;
     
     protected global::System.Web.UI.UpdatePanel upCascadeFields;
     

@@ -20,6 +20,7 @@ public class Frame
     public int? Return;
     public bool Returned;
     public List<string> TableVars = new();
+    public List<string> TempTables;                  // #tables a procedure made: dropped when it ends
     public string ErrorMessage; public int ErrorNumber;
 }
 
@@ -99,11 +100,12 @@ public partial class Interpreter
 
     public MySqlCommand Cmd(string sql, Frame f)
     {
-        sql = Regex.Replace(sql, "\u0001(@[^\u0002\u0003]*)([\u0002\u0003])", m =>
+        sql = Regex.Replace(sql, "\u0001(@[^\u0002\u0003\u0004]*)([\u0002\u0003\u0004])", m =>
         {
             var n = m.Groups[1].Value;
             if (f.TableVars.Contains(n, StringComparer.OrdinalIgnoreCase)) return Translator.Q(n);
             var v = VarValue(n, f);
+            if (m.Groups[2].Value == "\u0004" && v is string sb && bool.TryParse(sb.Trim(), out var b)) v = b;
             if (m.Groups[2].Value == "\u0003" && v is string s && !Regex.IsMatch(s, @"^\s*\d{4}-") && DateTime.TryParse(s, Inv, System.Globalization.DateTimeStyles.None, out var d)) v = d;
             return Literal(v);
         });
@@ -425,7 +427,7 @@ public partial class Interpreter
                     try { NonQuery(sql, f); }
                     catch (SqlError e) when (e.Message.Contains("Row size too large"))
                     { NonQuery(Regex.Replace(sql, @"VARCHAR\((\d+)\)", m => int.Parse(m.Groups[1].Value) > 64 ? "TEXT" : m.Value), f); }
-                    if (temp) Tc.TempTables.Add(name); else SchemaChanged();
+                    if (temp) { Tc.TempTables.Add(name); f.TempTables?.Add(name); } else SchemaChanged();
                     return Flow.Normal;
                 }
             case DropTableStatement dt:
@@ -513,7 +515,7 @@ public partial class Interpreter
                 return Flow.Normal;
             case CreateTriggerStatement or AlterTriggerStatement or CreateLoginStatement or CreateUserStatement or AlterUserStatement or AlterLoginStatement
                 or GrantStatement or DenyStatement or RevokeStatement or AlterDatabaseSetStatement or AlterDatabaseModifyNameStatement or AlterAuthorizationStatement
-                or CreateRoleStatement or AlterRoleStatement or EnableDisableTriggerStatement or CreateTypeStatement or CheckpointStatement or WaitForStatement or LabelStatement or DropTriggerStatement or DropLoginStatement or DropUserStatement or CreateSchemaStatement:
+                or CreateRoleStatement or AlterRoleStatement or EnableDisableTriggerStatement or CreateTypeStatement or CheckpointStatement or DbccStatement or WaitForStatement or LabelStatement or DropTriggerStatement or DropLoginStatement or DropUserStatement or CreateSchemaStatement:
                 return Flow.Normal;
         }
         throw new SqlError(50000, st.GetType().Name.Replace("Statement", "") + " statements are not supported by the SQL Server stand-in");
@@ -555,7 +557,7 @@ public partial class Interpreter
         {
             var name = s.Into.BaseIdentifier.Value; bool temp = name.StartsWith("#");
             NonQuery("CREATE " + (temp ? "TEMPORARY " : "") + "TABLE " + Translator.Q(name) + " AS " + t.Select(s, null), f);
-            if (temp) Tc.TempTables.Add(name); else SchemaChanged();
+            if (temp) { Tc.TempTables.Add(name); f.TempTables?.Add(name); } else SchemaChanged();
             RowCount = Convert.ToInt64(Query("SELECT COUNT(*) FROM " + Translator.Q(name), f).rows[0][0]);
             Count(0xC1, RowCount);
             return;
@@ -830,10 +832,14 @@ public partial class Interpreter
             case "sp_executesql": return ExecuteSql(args);
             case "sp_tablecollations_100": case "sp_tablecollations_90": case "sp_tablecollations": return TableCollations(args);
             case "sp_addumpdevice": lock (dumpDevices) dumpDevices[Conv.ToText(args[1].Value)] = Conv.ToText(args[2].Value); return 0;
+            case "sp_addextendedproperty": case "sp_updateextendedproperty": case "sp_dropextendedproperty": case "sp_addrolemember": case "sp_droprolemember":
+            case "sp_grantlogin": case "sp_grantdbaccess": case "sp_changedbowner": case "sp_configure": case "sp_dboption": case "sp_addlogin": case "sp_adduser":
+            case "sp_defaultdb": case "sp_recompile": case "sp_updatestats": case "sp_refreshview":
+                return 0;
             case "sp_dropdevice": lock (dumpDevices) dumpDevices.Remove(Conv.ToText(args[0].Value) ?? ""); return 0;
         }
         var proc = LoadProc(name);
-        var f = new Frame();
+        var f = new Frame { TempTables = new List<string>() };
         var ps = proc.Parameters;
         for (int i = 0; i < ps.Count; i++)
         {
@@ -864,6 +870,8 @@ public partial class Interpreter
 
     public void DropTableVars(Frame f)
     {
+        if (f.TempTables != null)
+            foreach (var t in f.TempTables) { try { new MySqlCommand("DROP TEMPORARY TABLE IF EXISTS " + Translator.Q(t), Db).ExecuteNonQuery(); } catch (MySqlException) { } Tc.TempTables.Remove(t); }
         foreach (var t in f.TableVars) try { new MySqlCommand("DROP TEMPORARY TABLE IF EXISTS " + Translator.Q(t), Db).ExecuteNonQuery(); } catch (MySqlException) { }
         f.TableVars.Clear();
     }
@@ -873,7 +881,7 @@ public partial class Interpreter
     {
         var stmt = Conv.ToText(args.Count > 0 ? args[0].Value : null) ?? "";
         var decl = args.Count > 1 ? Conv.ToText(args[1].Value) ?? "" : "";
-        var f = new Frame();
+        var f = new Frame { TempTables = new List<string>() };
         var declared = new List<(string name, SqlType type, bool output)>();
         foreach (var part in SplitTop(decl))
         {
@@ -934,7 +942,7 @@ public partial class Interpreter
             case ExecutableStringList sl:
                 {
                     var sql = string.Concat(sl.Strings.Select(x => Conv.ToText(Eval(x, f))));
-                    var inner = new Frame();
+                    var inner = new Frame { TempTables = new List<string>() };
                     try { RunBatch(sql, inner); } finally { DropTableVars(inner); }
                     return;
                 }

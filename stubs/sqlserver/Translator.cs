@@ -92,13 +92,13 @@ public class Translator
             case WhereClause wc: return wc.SearchCondition == null ? "" : " WHERE " + Emit(wc.SearchCondition);
             case BooleanComparisonExpression bc:
                 {
-                    bool ld = IsDate(TypeOf(bc.FirstExpression)), rd = IsDate(TypeOf(bc.SecondExpression));
-                    return DateSide(bc.FirstExpression, rd) + " " + CompOp(bc.ComparisonType) + " " + DateSide(bc.SecondExpression, ld);
+                    var lt = TypeOf(bc.FirstExpression); var rt = TypeOf(bc.SecondExpression);
+                    return As(bc.FirstExpression, rt) + " " + CompOp(bc.ComparisonType) + " " + As(bc.SecondExpression, lt);
                 }
             case BooleanTernaryExpression bt when bt.TernaryExpressionType is BooleanTernaryExpressionType.Between or BooleanTernaryExpressionType.NotBetween:
                 {
-                    bool d = IsDate(TypeOf(bt.FirstExpression));
-                    return Emit(bt.FirstExpression) + (bt.TernaryExpressionType == BooleanTernaryExpressionType.NotBetween ? " NOT BETWEEN " : " BETWEEN ") + DateSide(bt.SecondExpression, d) + " AND " + DateSide(bt.ThirdExpression, d);
+                    var d = TypeOf(bt.FirstExpression);
+                    return Emit(bt.FirstExpression) + (bt.TernaryExpressionType == BooleanTernaryExpressionType.NotBetween ? " NOT BETWEEN " : " BETWEEN ") + As(bt.SecondExpression, d) + " AND " + As(bt.ThirdExpression, d);
                 }
             case BooleanBinaryExpression bb: return Emit(bb.FirstExpression) + (bb.BinaryExpressionType == BooleanBinaryExpressionType.And ? " AND " : " OR ") + Emit(bb.SecondExpression);
             case BooleanParenthesisExpression bp: return "(" + Emit(bp.Expression) + ")";
@@ -267,13 +267,20 @@ public class Translator
         if (e is BinaryExpression b && b.BinaryExpressionType == BinaryExpressionType.Add) { Flatten(b.FirstExpression, parts); Flatten(b.SecondExpression, parts); }
         else parts.Add(Emit(e));
     }
-    /// <summary>A string compared with a date: US-style date text ('12/13/2026') made an ISO literal, as SQL Server reads it.</summary>
-    string DateSide(ScalarExpression e, bool otherIsDate)
+    /// <summary>A string meeting a date or bit (compared, inserted, set): SQL Server converts it to that type —
+    /// US-style date text ('12/13/2026') becomes an ISO literal, 'True'/'False' become 1/0.</summary>
+    public string As(ScalarExpression e, SqlType other)
     {
-        if (otherIsDate && e is StringLiteral sl && !System.Text.RegularExpressions.Regex.IsMatch(sl.Value, @"^\s*\d{4}-") &&
-            DateTime.TryParse(sl.Value, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out var d))
-            return Lit(d.ToString("yyyy-MM-dd HH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture));
-        if (otherIsDate && !ctx.LocalVars && e is VariableReference v && ctx.VarType(v.Name)?.IsString == true) { ctx.UsedVars.Add(v.Name); return "\u0001" + v.Name + "\u0003"; }
+        bool date = IsDate(other), bit = other?.Name == "bit";
+        if (!date && !bit) return Emit(e);
+        if (e is StringLiteral sl)
+        {
+            if (bit && bool.TryParse(sl.Value.Trim(), out var b)) return b ? "1" : "0";
+            if (date && !System.Text.RegularExpressions.Regex.IsMatch(sl.Value, @"^\s*\d{4}-") &&
+                DateTime.TryParse(sl.Value, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out var d))
+                return Lit(d.ToString("yyyy-MM-dd HH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture));
+        }
+        if (!ctx.LocalVars && e is VariableReference v && ctx.VarType(v.Name)?.IsString == true) { ctx.UsedVars.Add(v.Name); return "\u0001" + v.Name + (date ? "\u0003" : "\u0004"); }
         return Emit(e);
     }
     static bool IsInt(SqlType t) => t != null && t.Name is "int" or "bigint" or "smallint" or "tinyint";
@@ -569,12 +576,14 @@ public class Translator
                     var h = new ColHint();
                     if (e is SelectScalarExpression s)
                     {
-                        h.NoName = s.ColumnName == null && s.Expression is not ColumnReferenceExpression;
                         var ex = s.Expression; while (ex is ParenthesisExpression pe) ex = pe.Expression;
+                        // a column in parentheses, as in SELECT distinct(event_name), keeps the column's name
+                        h.NoName = s.ColumnName == null && ex is not ColumnReferenceExpression;
                         if (ex is CastCall or ConvertCall or TryCastCall or TryConvertCall) h.Type = TypeOf(ex);
                         else if (ex is FunctionCall f && f.FunctionName.Value.ToUpperInvariant() is "SCOPE_IDENTITY" or "IDENT_CURRENT") h.Type = SqlType.Of("decimal", 0, 38, 0);
                         else if (ex is FunctionCall f2 && f2.FunctionName.Value.ToUpperInvariant() is "COUNT" or "LEN" or "CHARINDEX" or "DATEDIFF" or "DATEPART" or "ISNUMERIC") h.Type = SqlType.Of("int");
                         else if (ex is FunctionCall f3 && f3.FunctionName.Value.ToUpperInvariant() is "COUNT_BIG") h.Type = SqlType.Of("bigint");
+                        else if (ex is FunctionCall f5 && f5.FunctionName.Value.ToUpperInvariant() is "AVG" or "SUM" && f5.Parameters.Count == 1 && IsInt(TypeOf(f5.Parameters[0]))) h.Type = SqlType.Of(TypeOf(f5.Parameters[0]).Name == "bigint" ? "bigint" : "int");
                         else if (ex is FunctionCall f4 && f4.FunctionName.Value.ToUpperInvariant() is "NEWID") h.Type = SqlType.Of("uniqueidentifier");
                         else if (ex is VariableReference vr && ctx.VarType(vr.Name) is { } vt) h.Type = vt;
                         else if (ex is GlobalVariableExpression g && g.Name.ToUpperInvariant() == "@@IDENTITY") h.Type = SqlType.Of("decimal", 0, 38, 0);
@@ -611,7 +620,15 @@ public class Translator
         switch (s.InsertSource)
         {
             case ValuesInsertSource v when v.IsDefaultValues: sb.Append(s.Columns.Count > 0 ? "" : " ()").Append(" VALUES ()"); break;
-            case ValuesInsertSource v: sb.Append(" VALUES ").Append(string.Join(", ", v.RowValues.Select(r => "(" + string.Join(", ", r.ColumnValues.Select(Emit)) + ")"))); break;
+            case ValuesInsertSource v:
+                {
+                    var tcols = tn != null ? ctx.Schema?.Table(tn) : null;
+                    var names = s.Columns.Count > 0 ? s.Columns.Select(c => c.MultiPartIdentifier.Identifiers[^1].Value).ToList()
+                        : tcols?.Keys.Where(k => !(ctx.Schema.Identity.TryGetValue(tn, out var ic) && ic.Equals(k, StringComparison.OrdinalIgnoreCase))).ToList();
+                    SqlType ColT(int i) => tcols != null && names != null && i < names.Count && tcols.TryGetValue(names[i], out var ct) ? ct : null;
+                    sb.Append(" VALUES ").Append(string.Join(", ", v.RowValues.Select(r => "(" + string.Join(", ", r.ColumnValues.Select((x, i) => As(x, ColT(i)))) + ")")));
+                    break;
+                }
             case SelectInsertSource si: sb.Append(' ').Append(si.Select is QuerySpecification qs ? Query(qs, null) : Emit(si.Select)); break;
             default: throw new TranslationException("INSERT … EXEC is handled by the interpreter");
         }
@@ -677,7 +694,7 @@ public class Translator
         {
             if (a.Variable != null) throw new TranslationException("SET @var = … in UPDATE is not supported by the stand-in");
             var col = a.Column.MultiPartIdentifier.Identifiers.Count == 1 && qualifier != null ? Q(qualifier) + "." + Q(a.Column.MultiPartIdentifier.Identifiers[0].Value) : Emit(a.Column);
-            var val = Emit(a.NewValue);
+            var val = As(a.NewValue, TypeOf(a.Column));
             string op = a.AssignmentKind switch { AssignmentKind.AddEquals => "+", AssignmentKind.SubtractEquals => "-", AssignmentKind.MultiplyEquals => "*", AssignmentKind.DivideEquals => "/", _ => null };
             if (op == "+" && TypeOf(a.Column)?.IsString == true) return col + " = CONCAT(" + col + ", " + val + ")";
             return col + " = " + (op != null ? col + " " + op + " (" + val + ")" : val);

@@ -21,7 +21,9 @@ namespace ASP {
         public ticketing__ticketdetails_aspx() {
             this.AppRelativeVirtualPath = "~/Ticketing/_ticketDetails.aspx";
             if ((global::ASP.ticketing__ticketdetails_aspx.@__initialized == false)) {
-                global::ASP.ticketing__ticketdetails_aspx.@__stringResource = this.ReadStringResource();
+                // The page's string resource block (its long static markup, read by offset) was part of
+                // the compiled assembly, not of the sources: this build has none, so __stringResource stays
+                // null and the resource-based chunks render nothing (ReadStringResource would throw).
                 global::ASP.ticketing__ticketdetails_aspx.@__fileDependencies = this.GetWrappedFileDependencies(new string[] { "~/Ticketing/_ticketDetails.aspx" });
                 global::ASP.ticketing__ticketdetails_aspx.@__initialized = true;
             }

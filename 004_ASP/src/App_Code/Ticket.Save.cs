@@ -246,7 +246,7 @@ public partial class Ticket
     /// <summary>Deletes the ticket with its comments, history, attachments and asset links; its children lose their parent.</summary>
     public static void DeleteTicket(int ticketID)
     {
-        Execute("DELETE FROM SMTicket_Comments WHERE Pk_Ticket = @id; DELETE FROM SMTickets_History WHERE Ticket_ID = @id; DELETE FROM SMTickets_Attachments WHERE Pk_Ticket = @id; DELETE FROM AssetTicketAssign WHERE PK_Ticket = @id; UPDATE SMTickets SET parent_TicketID = NULL WHERE parent_TicketID = @id; DELETE FROM SMTickets WHERE Pk_Ticket = @id;",
+        Execute("DELETE FROM SMTicket_Comments WHERE Pk_Ticket = @id; DELETE FROM SMTickets_History WHERE Ticket_ID = @id; DELETE FROM SMTickets_Attachments WHERE Ticket_ID = @id; DELETE FROM AssetTicketAssign WHERE PK_Ticket = @id; UPDATE SMTickets SET parent_TicketID = NULL WHERE parent_TicketID = @id; DELETE FROM SMTickets WHERE Pk_Ticket = @id;",
             "@id", ticketID);
     }
 
@@ -257,17 +257,20 @@ public partial class Ticket
             Execute("IF NOT EXISTS (SELECT 1 FROM AssetTicketAssign WHERE PK_Ticket = @ticket AND Asset_ID = @asset) INSERT INTO AssetTicketAssign (PK_Ticket, Asset_ID) VALUES (@ticket, @asset)", "@ticket", ticketID, "@asset", assetID);
     }
 
-    /// <summary>Whether the event type has a ticket template (rows of SMEvent_TicketTemplate).</summary>
+    /// <summary>Whether the event type has an active ticket template (SMTicket_Templates) with child tickets.</summary>
     public static bool EventTemplateExists(int eventID)
     {
-        return Convert.ToInt32(Scalar("SELECT COUNT(*) FROM SMEvent_TicketTemplate WHERE Event_ID = @event", "@event", eventID)) > 0;
+        return Convert.ToInt32(Scalar("SELECT COUNT(*) FROM SMTicket_Templates T JOIN SMTicket_TemplateDetails2 D ON D.templateid = T.templateid WHERE T.eventid = @event AND T.templateStatus = 1", "@event", eventID)) > 0;
     }
 
-    /// <summary>The event type's ticket template: one row a field (setint, a TicketTemplateFields) with its value (setstr); four rows make one child ticket.</summary>
+    /// <summary>
+    /// The event type's active ticket template: one row a field (setint, a TicketTemplateFields) with
+    /// its value (setstr); the four rows of a child ticket (templatenum) come together.
+    /// </summary>
     public static DataSet GetTicketTemplateDetails(int eventID)
     {
         DataSet ds = new DataSet();
-        ds.Tables.Add(Fill("SELECT setint, setstr FROM SMEvent_TicketTemplate WHERE Event_ID = @event ORDER BY ID", "@event", eventID));
+        ds.Tables.Add(Fill("SELECT D.setint, D.setstr FROM SMTicket_Templates T JOIN SMTicket_TemplateDetails2 D ON D.templateid = T.templateid WHERE T.eventid = @event AND T.templateStatus = 1 ORDER BY T.templateid, D.templatenum, D.setint", "@event", eventID));
         return ds;
     }
 }

@@ -61,14 +61,17 @@ public partial class Ticket
         OnDemand = Manual
     }
 
-    /// <summary>The fields an event's ticket template sets (SMEvent_TicketTemplate.setint).</summary>
+    /// <summary>The fields a child ticket of an event's ticket template sets (SMTicket_TemplateDetails2.setint).</summary>
     public enum TicketTemplateFields
     {
-        Summary = 1,
-        EventType = 2,
-        EventArea = 3,
-        EventDefinition = 4,
-        Details = 5,
+        EventType = 1,
+        EventId = 1,
+        EventArea = 2,
+        CategoryId = 2,
+        EventDefinition = 3,
+        DefinitionId = 3,
+        Summary = 4,
+        Details = 4,
         AssignedTo = 6
     }
 
@@ -199,9 +202,10 @@ public partial class Ticket
     }
 
     /// <summary>The ticket list's columns for one ticket, or for every ticket when the id is -1.</summary>
+    /// <summary>The ticket (by its Ticket_ID, as the ticket lists' export passes it) as the export shows it; "-1" gives every ticket.</summary>
     public static DataTable FetchFormattedTicketInfo(string ticketID)
     {
-        return Fill("SELECT t.Pk_Ticket AS ticket_id, t.Summary AS summary, t.Opened_DT AS opened_dt, t.Est_Completion_Date AS est_completion_date, t.Priority_ID, t.Status_ID, E.Event_Name AS event_name, C.Name AS eventarea, C2.Name AS eventdefinition FROM SMTickets t LEFT JOIN SMEvents E ON E.Event_ID = t.Event_ID LEFT JOIN SMEventCategories C ON C.ID = t.Event_Area_ID LEFT JOIN SMEventCategories C2 ON C2.ID = t.Event_Definition_ID WHERE @id = -1 OR t.Pk_Ticket = @id ORDER BY t.Pk_Ticket DESC",
+        return Fill("SELECT t.Ticket_ID AS ticket_id, t.Summary AS summary, t.Opened_DT AS opened_dt, t.Est_Completion_Date AS est_completion_date, t.Priority_ID, t.Status_ID, E.Event_Name AS event_name, C.Name AS eventarea, C2.Name AS eventdefinition FROM SMTickets t LEFT JOIN SMEvents E ON E.Event_ID = t.Event_ID LEFT JOIN SMEventCategories C ON C.ID = t.Event_Area_ID LEFT JOIN SMEventCategories C2 ON C2.ID = t.Event_Definition_ID WHERE @id = -1 OR t.Ticket_ID = @id ORDER BY t.Pk_Ticket DESC",
             "@id", Convert.ToInt32(ticketID));
     }
 

@@ -5,7 +5,7 @@ using System.Data.SqlClient;
 namespace TicketFilter
 {
     /// <summary>
-    /// The ticket list's filters: each FilterID is a row of FILTERS (FilterType 1, tickets) that names
+    /// The ticket list's filters: each FilterID is a row of FILTERS (FilterType 1, tickets; ids from 101) that names
     /// the table and field it reads. A user's saved filters are UserSettings_CustomFilter rows, their
     /// chosen values UserSettings_CustomFilterValues rows. Partial: other parts add what they call.
     /// </summary>
@@ -14,18 +14,18 @@ namespace TicketFilter
         public enum FilterID
         {
             None = 0,
-            Status = 1,
-            Priority = 2,
-            Assignee = 3,
-            Event = 4,
-            Location = 5,
-            GenerationType = 6,
-            Customer = 7,
-            CustomerName = 8,
-            RoomNumber = 9,
-            OpenDateTime = 10,
-            CloseDateTime = 11,
-            TimeRemaining = 12
+            Status = 101,
+            Priority = 102,
+            Assignee = 103,
+            Event = 104,
+            Location = 105,
+            GenerationType = 106,
+            Customer = 107,
+            CustomerName = 108,
+            RoomNumber = 109,
+            OpenDateTime = 110,
+            CloseDateTime = 111,
+            TimeRemaining = 112
         }
 
         private static DataTable Fill(string sql, params object[] nameValues)

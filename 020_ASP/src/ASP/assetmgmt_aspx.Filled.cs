@@ -102,7 +102,7 @@ namespace ASP {
 
         private Label __BuildControlLabel75() {
             this.Label75 = Named(new Label(), "Label75");
-            this.Label75.Text = Res("AssetManagementFiltersText");
+            this.Label75.Text = Res("FilterNameText");
             return this.Label75;
         }
 
@@ -121,7 +121,7 @@ namespace ASP {
                 this.txtFilterName = Named(new TextBox(), "txtFilterName");
                 this.txtFilterName.MaxLength = 127;
                 this.hdnFilterNameID = Named(new HiddenField(), "hdnFilterNameID");
-                this.btnSaveFilter = NewButton("btnSaveFilter", Res("BtnSaveLabel"), new EventHandler(this.btnSaveFilters_Click));
+                this.btnSaveFilter = NewButton("btnSaveFilter", Res("AssetManagement_SaveFilters"), new EventHandler(this.btnSaveFilters_Click));
                 Add(c, this.txtFilterName, this.hdnFilterNameID, this.btnSaveFilter);
             });
             return this.upFilterSave;
@@ -129,7 +129,7 @@ namespace ASP {
 
         private UpdatePanel __BuildControlupFilterDelete() {
             this.upFilterDelete = NewUpdatePanel("upFilterDelete", c => {
-                this.btnDeleteFilter = NewButton("btnDeleteFilter", Res("BtnDeleteLabel"), null);
+                this.btnDeleteFilter = NewButton("btnDeleteFilter", Res("DeleteText"), null);
                 Add(c, this.btnDeleteFilter);
             });
             return this.upFilterDelete;
@@ -137,7 +137,7 @@ namespace ASP {
 
         private UpdatePanel __BuildControlupAssetFilterReset() {
             this.upAssetFilterReset = NewUpdatePanel("upAssetFilterReset", c => {
-                this.btnResetFilter = NewButton("btnResetFilter", "Reset", new EventHandler(this.btnResetFilter_OnClick));
+                this.btnResetFilter = NewButton("btnResetFilter", Res("AssetManagement_ResetFilters"), new EventHandler(this.btnResetFilter_OnClick));
                 Add(c, this.btnResetFilter);
             });
             return this.upAssetFilterReset;
@@ -146,7 +146,7 @@ namespace ASP {
         private UpdatePanel __BuildControlupFilterNameWarning() {
             this.upFilterNameWarning = NewUpdatePanel("upFilterNameWarning", c => {
                 this.lblFilterNameWarning = Named(new Label(), "lblFilterNameWarning");
-                this.lblFilterNameWarning.Text = Res("ErrorFieldsIncomplete");
+                this.lblFilterNameWarning.Text = Res("FilterNameRequiredText");
                 Add(c, this.lblFilterNameWarning);
             });
             return this.upFilterNameWarning;
@@ -174,7 +174,7 @@ namespace ASP {
                 this.btnDeleteSelectedAssets = NewImageButton("btnDeleteSelectedAssets", "~/images/icons/delete.png", "Delete", (s, e) => this.btnDeleteSelectedAssets_Click(s, EventArgs.Empty));
                 this.ConfirmButtonExtender1 = Named(new AjaxControlToolkit.ConfirmButtonExtender(), "ConfirmButtonExtender1");
                 this.ConfirmButtonExtender1.TargetControlID = "btnDeleteSelectedAssets";
-                this.ConfirmButtonExtender1.ConfirmText = Res("AssetManagementNewDataEntryConfirmRemove");
+                this.ConfirmButtonExtender1.ConfirmText = Res("AssetManagement_ConfirmDeleteAssets");
                 this.hdnBtnSettings = NewButton("hdnBtnSettings", "", new EventHandler(this.btnSettings_OnClick));
                 this.hdnBtnSettings.CssClass = "hide";
                 this.hdnBtnGenerateDashboard = NewButton("hdnBtnGenerateDashboard", "", new EventHandler(this.btnGenerateDashboard_OnClick));
@@ -204,9 +204,9 @@ namespace ASP {
         private UpdatePanel __BuildControlupSettings() {
             this.upSettings = NewUpdatePanel("upSettings", c => {
                 this.Label9 = Named(new Label(), "Label9");
-                this.Label9.Text = "Settings";
+                this.Label9.Text = Res("SettingsText");
                 this.Label4 = Named(new Label(), "Label4");
-                this.Label4.Text = "Available columns";
+                this.Label4.Text = Res("AvailableColumnsText");
                 this.upListAvail = NewUpdatePanel("upListAvail", p => {
                     this.lstAvailableColumns = Named(new ListBox(), "lstAvailableColumns");
                     Add(p, this.lstAvailableColumns);
@@ -217,7 +217,7 @@ namespace ASP {
                     Add(p, this.btnAddUserColumn, "<br />", this.btnRemoveUserColumn);
                 });
                 this.Label6 = Named(new Label(), "Label6");
-                this.Label6.Text = "Shown columns";
+                this.Label6.Text = Res("SelectedColumnsText");
                 this.upUserColumns = NewUpdatePanel("upUserColumns", p => {
                     this.lstUserColumns = Named(new ListBox(), "lstUserColumns");
                     Add(p, this.lstUserColumns);
@@ -245,7 +245,7 @@ namespace ASP {
                 });
                 this.upDefaultFilter = NewUpdatePanel("upDefaultFilter", p => {
                     this.Label17 = Named(new Label(), "Label17");
-                    this.Label17.Text = "Default filter";
+                    this.Label17.Text = Res("DefaultFilterText");
                     this.ddlDefaultFilters = Named(new DropDownList(), "ddlDefaultFilters");
                     Add(p, this.Label17, this.ddlDefaultFilters);
                 });
@@ -375,7 +375,6 @@ namespace ASP {
         private UpdatePanel __BuildControlupCreateTicket() {
             this.upCreateTicket = NewUpdatePanel("upCreateTicket", c => {
                 this.btnCreateTicket = NewButton("btnCreateTicket", "Create Ticket", null);
-                this.btnCreateTicket.OnClientClick = "window.location='Ticketing/_ticketDetails.aspx?assetid=' + document.getElementById('" + "hdnAsset_ID" + "').value; return false;";
                 Add(c, this.btnCreateTicket);
             });
             return this.upCreateTicket;
@@ -384,7 +383,7 @@ namespace ASP {
         /// <summary>The finance tab of the asset form: one row per field, its label then its input.</summary>
         private AjaxControlToolkit.TabPanel __BuildControl__control291() {
             AjaxControlToolkit.TabPanel @__ctrl = new AjaxControlToolkit.TabPanel();
-            @__ctrl.HeaderText = Res("AssetManagementFinancialTabText");
+            @__ctrl.HeaderText = Res("AssetManagementFinancialTabHeading");
             @__ctrl.ContentTemplate = new CompiledTemplateBuilder(c => {
                 Add(c, "\r\n<table class=\"assetForm\">",
                     "<tr><td>", this.__BuildControlLabel38(), "</td><td>", this.__BuildControltxtAssetValue(), "</td></tr>",
@@ -420,7 +419,7 @@ namespace ASP {
         private Label __BuildControlLabel63() {
             this.Label63 = Named(new Label(), "Label63");
             this.Label63.Font.Bold = true;
-            this.Label63.Text = Res("AssetManagementServiceContractNoLbl");
+            this.Label63.Text = Res("AssetManagementServiceContractNumLbl");
             return this.Label63;
         }
 

@@ -2,32 +2,35 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Reflection;
-using System.Web.Script.Serialization;
 
 namespace MDM.Device
 {
     /// <summary>
-    /// The Chrome devices and users the service brings in are kept as their json (MDM_Chrome_Devices,
-    /// MDM_Chrome_Users); loading one copies every property of its record into this object.
+    /// Chrome devices (MDM_CHROME_DEVICE) and users (MDM_CHROME_USER) as the service stores them: loading
+    /// one sets each property of this object from the column of the same name.
     /// </summary>
     internal static class ChromeRecord
     {
         internal static bool Load(object target, string sql, string name, object value)
         {
+            DataTable table = new DataTable();
             using (SqlConnection conn = new SqlConnection(Globals.ConnString))
             {
                 SqlCommand cmd = new SqlCommand(sql, conn);
                 cmd.Parameters.AddWithValue(name, value);
-                conn.Open();
-                object json = cmd.ExecuteScalar();
-                if (json == null || json == DBNull.Value)
-                    return false;
-                object record = new JavaScriptSerializer().Deserialize(json.ToString(), target.GetType());
-                foreach (PropertyInfo p in target.GetType().GetProperties())
-                    if (p.CanRead && p.CanWrite)
-                        p.SetValue(target, p.GetValue(record, null), null);
-                return true;
+                new SqlDataAdapter(cmd).Fill(table);
             }
+            if (table.Rows.Count == 0)
+                return false;
+            foreach (PropertyInfo p in target.GetType().GetProperties())
+            {
+                if (!p.CanWrite || !table.Columns.Contains(p.Name) || table.Rows[0][p.Name] == DBNull.Value)
+                    continue;
+                Type type = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
+                if (type == typeof(string) || type.IsPrimitive || type == typeof(DateTime))
+                    p.SetValue(target, Convert.ChangeType(table.Rows[0][p.Name], type), null);
+            }
+            return true;
         }
     }
 
@@ -35,7 +38,7 @@ namespace MDM.Device
     {
         public void Load(int deviceID)
         {
-            if (ChromeRecord.Load(this, "SELECT json FROM MDM_Chrome_Devices WHERE id = @id", "@id", deviceID))
+            if (ChromeRecord.Load(this, "SELECT * FROM MDM_CHROME_DEVICE WHERE ID = @id", "@id", deviceID))
                 id = deviceID;
         }
     }
@@ -44,7 +47,17 @@ namespace MDM.Device
     {
         public void Load(string email)
         {
-            ChromeRecord.Load(this, "SELECT json FROM MDM_Chrome_Users WHERE primaryEmail = @email", "@email", email);
+            if (ChromeRecord.Load(this, "SELECT * FROM MDM_CHROME_USER WHERE primaryEmail = @email", "@email", email))
+            {
+                DataTable table = new DataTable();
+                using (SqlConnection conn = new SqlConnection(Globals.ConnString))
+                {
+                    SqlCommand cmd = new SqlCommand("SELECT givenName, familyName, fullName FROM MDM_CHROME_USER WHERE primaryEmail = @email", conn);
+                    cmd.Parameters.AddWithValue("@email", email);
+                    new SqlDataAdapter(cmd).Fill(table);
+                }
+                name = new Name { givenName = Convert.ToString(table.Rows[0]["givenName"]), familyName = Convert.ToString(table.Rows[0]["familyName"]), fullName = Convert.ToString(table.Rows[0]["fullName"]) };
+            }
         }
     }
 }

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="AssetImport_results.aspx.cs" Inherits="AssetImport_results" %>
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="AssetImport_results" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 

@@ -1,5 +1,5 @@
 <%@ Page Language="C#" AutoEventWireup="true" EnableEventValidation="false"
-    CodeFile="selfservice.aspx.cs" Inherits="SelfService" %>
+    Inherits="SelfService" %>
 
 <%@ Register assembly="AjaxControlToolkit" namespace="AjaxControlToolkit" tagprefix="ajaxToolkit"%>
 

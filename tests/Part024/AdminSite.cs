@@ -1,0 +1,47 @@
+using System.Data.SqlClient;
+
+namespace Tests.Part024
+{
+    /// <summary>A browser signed in as an administrator of the site (a user of the Administrators type in SMUsers).</summary>
+    public static class AdminSite
+    {
+        public const string User = "SITEMANAGER\\admin024";
+
+        public static void EnsureAdministrator()
+        {
+            using (var conn = new SqlConnection(Site.ConnString))
+            {
+                conn.Open();
+                var cmd = new SqlCommand("IF NOT EXISTS (SELECT 1 FROM SMUsers WHERE User_Name = @name) INSERT INTO SMUsers (User_Name, Pk_User_Type, Email, EmailTicketChanges, Timeout, startupFeature, IsActive) SELECT @name, Pk_User_Type, '', 0, 20, '-1', 1 FROM SMUser_Types WHERE User_Type = 'Administrators'", conn);
+                cmd.Parameters.AddWithValue("@name", User);
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>Opens the page in a new session. A user still held by an earlier session is sent to SessionEnd.aspx?ps=1
+        /// once (and let go), so the page is asked for again in a session of its own.</summary>
+        public static Site Open(string path)
+        {
+            EnsureAdministrator();
+            var site = new Site(User);
+            site.Get(path);
+            if (site.Url.Contains("SessionEnd.aspx"))
+            {
+                site = new Site(User);
+                site.Get(path);
+            }
+            return site;
+        }
+
+        public static object Scalar(string sql, params SqlParameter[] parameters)
+        {
+            using (var conn = new SqlConnection(Site.ConnString))
+            {
+                conn.Open();
+                var cmd = new SqlCommand(sql, conn);
+                cmd.Parameters.AddRange(parameters);
+                return cmd.ExecuteScalar();
+            }
+        }
+    }
+}

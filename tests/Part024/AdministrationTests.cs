@@ -1,0 +1,73 @@
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Net;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Tests.Part024
+{
+    /// <summary>The administration page (~/Administration.aspx): its settings load and save through the database.</summary>
+    public class AdministrationTests
+    {
+        private const string Ticketing = "ctl00$container$tabcontainerMain$tabTicketing$";
+        private const string SelfService = "ctl00$container$tabcontainerMain$tabSelfService$";
+
+        private static object Attachment(string name)
+        {
+            return AdminSite.Scalar("SELECT settingValue FROM TicketAttachmentSettings WHERE settingName = @name", new SqlParameter("@name", name));
+        }
+
+        [Fact]
+        public void MaxAttachmentsChoiceIsSavedAndShownAgain()
+        {
+            var site = AdminSite.Open("Administration.aspx");
+            Assert.EndsWith("/Administration.aspx", site.Url);
+            site.PostBack(new Dictionary<string, string> { { Ticketing + "ddlMaxAttachments", "7" } }, Ticketing + "ddlMaxAttachments");
+            Assert.Equal(7, System.Convert.ToInt32(Attachment("MaxNumberOfAttachments")));
+
+            site = AdminSite.Open("Administration.aspx");
+            Assert.Matches("<option selected=\"selected\" value=\"7\"", site.Html);
+        }
+
+        [Fact]
+        public void MaxFileSizeIsSavedAndAnEmptySizeIsRefused()
+        {
+            var site = AdminSite.Open("Administration.aspx");
+            site.PostBack(new Dictionary<string, string> { { Ticketing + "txtMaxFileSize", "2048" } }, Ticketing + "txtMaxFileSize");
+            Assert.Equal(2048, System.Convert.ToInt32(Attachment("MaxAttachmentSize")));
+
+            site.PostBack(new Dictionary<string, string> { { Ticketing + "txtMaxFileSize", "" } }, Ticketing + "txtMaxFileSize");
+            Assert.Equal(HttpStatusCode.OK, site.Status);
+            Assert.Equal(2048, System.Convert.ToInt32(Attachment("MaxAttachmentSize")));
+            // The required-field validator shows its message (rendered visible) next to the box.
+            Assert.Matches("<span id=\"[^\"]*RequiredFieldValidator1\" style=\"color:Red;\">", site.Html);
+        }
+
+        [Fact]
+        public void ParentChildCascadeIsSavedAndEnablesItsOptions()
+        {
+            var site = AdminSite.Open("Administration.aspx");
+            site.PostBack(new Dictionary<string, string> { { Ticketing + "rdoParentChildRelationship", "0" } }, Ticketing + "rdoParentChildRelationship$0");
+            Assert.True(System.Convert.ToBoolean(AdminSite.Scalar("SELECT settingValue FROM TicketRelationshipSettings WHERE settingName = 'Cascade'")));
+            Assert.DoesNotMatch("<input[^>]*rdoAutoResolveChildren_0[^>]*disabled", site.Html);
+
+            site.PostBack(new Dictionary<string, string> { { Ticketing + "rdoParentChildRelationship", "1" } }, Ticketing + "rdoParentChildRelationship$1");
+            Assert.False(System.Convert.ToBoolean(AdminSite.Scalar("SELECT settingValue FROM TicketRelationshipSettings WHERE settingName = 'Cascade'")));
+        }
+
+        [Fact]
+        public void SelfServiceTextIsSavedShownAndCleared()
+        {
+            AdminSite.Scalar("DELETE FROM SelfServiceCustomText");
+            var site = AdminSite.Open("Administration.aspx");
+            site.PostBack(new Dictionary<string, string> { { SelfService + "hdnlblWizardIntro1", "Welcome to the desk" } }, SelfService + "btnSaveSelfServiceCustomText");
+            Assert.EndsWith("/Administration.aspx", site.Url);
+            Assert.Equal("Welcome to the desk", AdminSite.Scalar("SELECT textValue FROM SelfServiceCustomText WHERE textName = 'Intro1'"));
+            Assert.Contains("lblWizardIntro1\">Welcome to the desk<", site.Html);
+
+            site.PostBack(new Dictionary<string, string>(), SelfService + "btnClearSelfServiceCustomText");
+            Assert.Equal(0, System.Convert.ToInt32(AdminSite.Scalar("SELECT COUNT(*) FROM SelfServiceCustomText")));
+            Assert.Matches("lblWizardIntro1\">\\s*<", site.Html);
+        }
+    }
+}
