@@ -16,6 +16,7 @@ GO
 
 -- the files attached to a ticket (written as VALUES(ticket, file), so these two columns only)
 CREATE TABLE [dbo].[SMTickets_Attachments] (
+    [Attachment_ID] [int] IDENTITY(1,1) NOT NULL, -- the ticket page reads the row by position: key, ticket, file (004_ASP PopulateAttachments)
     [Ticket_ID] [int] NOT NULL,
     [Attachment_Url] [nvarchar](400) NOT NULL
 )
@@ -73,23 +74,26 @@ INSERT INTO SMDashboard_Widgets (widgetID, dashboardType, title, xAxisTitle, yAx
 GO
 
 -- The events a ticket is classified by (its type, then an area and a definition under it), which the ticket
--- list, the new-ticket form and the dashboard join; kept here while no other file of database/ makes them.
+-- list, the new-ticket form and the dashboard join (TimeToResolve: minutes to the SLA's due time); kept here while no
+-- other file of database/ makes them.
 CREATE TABLE [dbo].[SMEvents] (
     [Event_ID] [int] IDENTITY(1,1) NOT NULL,
     [Event_Name] [nvarchar](255) NOT NULL,
     [Priority_ID] [int] NULL,
+    [TimeToResolve] [int] NULL, -- minutes the SLA allows (001_KB SMEvent.TimeToResolve)
     [IsActive] [bit] NOT NULL CONSTRAINT [DF_SMEvents_IsActive] DEFAULT ((1)),
     CONSTRAINT [PK_SMEvents] PRIMARY KEY CLUSTERED ([Event_ID] ASC)
 )
 GO
 
--- an area (Parent_ID null) of an event type, or a definition (Parent_ID the area's ID)
+-- an area (Parent_ID null) of an event type, or a definition (Parent_ID the area's ID); TimeToResolve in minutes (the SLA's due time)
 CREATE TABLE [dbo].[SMEventCategories] (
     [ID] [int] IDENTITY(1,1) NOT NULL,
     [Event_ID] [int] NOT NULL,
     [Parent_ID] [int] NULL,
     [Name] [nvarchar](255) NOT NULL,
     [Priority_ID] [int] NULL,
+    [TimeToResolve] [int] NULL, -- minutes the SLA allows (001_KB SMEvent.TimeToResolve)
     CONSTRAINT [PK_SMEventCategories] PRIMARY KEY CLUSTERED ([ID] ASC)
 )
 GO

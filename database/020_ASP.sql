@@ -467,7 +467,9 @@ GO
 -- Policies an asset is covered by (the asset list shows their titles)
 CREATE TABLE APP_POLICY (
     id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    title nvarchar(255) NULL
+    title nvarchar(255) NULL,
+    effectiveStartDate datetime NULL, -- the period the policy covers (004_ASP's ticket asset details read them)
+    effectiveEndDate datetime NULL
 );
 GO
 CREATE TABLE APP_POLICY_ASSET_ASSIGNMENT (

@@ -6,6 +6,8 @@ top=$(cd "$(dirname "$0")/.." && pwd)
 port=${WEB_PORT:-8080}; fcgi=${FCGI_PORT:-9000}; root=${WEB_ROOT:-$top/web}
 data=$top/.data/web-$port; mkdir -p "$data"
 export MONO_IOMAP=all
+export TMPDIR=$data/tmp   # each site compiles its pages in a folder of its own
+mkdir -p "$TMPDIR"
 case "$1" in
 start)
     "$top/scripts/db.sh" start

@@ -91,6 +91,7 @@ public partial class CustomControl
         Ticket = TICKETING,
         TICKET = TICKETING,
         SERVICEMANAGER = TICKETING,
+        SelfService = SELFSERVICE,
     }
 
     /// <summary>

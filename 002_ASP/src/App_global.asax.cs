@@ -234,6 +234,7 @@ public class global_asax : System.Web.HttpApplication {
 				Session[Globals.UserInfo.UserPk.ToString()] = UserDetails.GetUserPkFromUserName(UserDetails.GetCurrentUserName());
 				Session[Globals.UserInfo.UserRightsGroup.ToString()] = UserDetails.GetRightsGroup(UserDetails.GetCurrentUserName());
 				Session[Globals.UserInfo.UserGroup.ToString()] = UserDetails.GetUserGroup(Session[Globals.UserInfo.UserPk.ToString()].ToString());
+				Session["user_type"] = Session[Globals.UserInfo.UserGroup.ToString()]; // the group the ticket page's site list is restricted by
 			}
 			return;
 		}
@@ -310,6 +311,7 @@ public class global_asax : System.Web.HttpApplication {
 							Session[Globals.UserInfo.UserPk.ToString()] = UserDetails.GetUserPkFromUserName(UserDetails.GetCurrentUserName());
 							Session[Globals.UserInfo.UserRightsGroup.ToString()] = UserDetails.GetRightsGroup(UserDetails.GetCurrentUserName());
 							Session[Globals.UserInfo.UserGroup.ToString()] = UserDetails.GetUserGroup(Session[Globals.UserInfo.UserPk.ToString()].ToString());
+							Session["user_type"] = Session[Globals.UserInfo.UserGroup.ToString()]; // the group the ticket page's site list is restricted by
                             UserDetails.UpdateLoginTime(uName);
 
 							if (Request.QueryString["Pk_Ticket"] != null && Request.QueryString["Pk_Ticket"].ToString() != string.Empty)

@@ -7,7 +7,7 @@ using System.Web.UI.WebControls;
 using System.Data;
 using System.Data.SqlClient;
 using GarlaVoDirectory;
-using Portal;
+using static Portal;
 using System.Linq;
 using System.Web.Services;
 using TicketRelationships;

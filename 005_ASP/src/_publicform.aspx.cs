@@ -4,7 +4,7 @@ using System.Linq;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using Portal;
+using static Portal;
 using System.Web.Services;
 using System.Web.Script.Serialization;
 

@@ -8,7 +8,6 @@ using System.Web.UI.HtmlControls;
 using System.Data.Sql;
 using System.Data.SqlClient;
 using AjaxControlToolkit;
-using Portal;
 using System.Web.Script.Serialization;
 
 public partial class Administration_cannedtext : System.Web.UI.Page {

@@ -11,7 +11,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using AjaxControlToolkit;
 using System.Collections.Generic;
-using Portal;
 using System.Web.Script.Serialization;
 using System.Web.Services;
 

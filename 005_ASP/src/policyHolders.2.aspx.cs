@@ -1,4 +1,4 @@
-using CPP;
+using static CPP;
 using SiteManagerAssets;
 using System;
 using System.Collections.Generic;

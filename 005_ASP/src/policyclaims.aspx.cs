@@ -8,7 +8,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using AjaxControlToolkit;
-using Portal;
 
 public partial class Administration_policyclaims : System.Web.UI.Page {
 	/// <summary>

@@ -8,7 +8,6 @@ using System.Web.UI.HtmlControls;
 using System.Data.Sql;
 using System.Data.SqlClient;
 using AjaxControlToolkit;
-using Portal;
 
 
 public partial class Administration_policyholders : System.Web.UI.Page {

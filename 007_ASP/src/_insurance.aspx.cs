@@ -3,7 +3,7 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Net.Mail;
-using CPP;
+using static CPP;
 
 
 public partial class Administration_insuranceImport : System.Web.UI.Page

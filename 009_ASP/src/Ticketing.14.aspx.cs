@@ -16,7 +16,6 @@ using System.Web.Security;
 
 using System.DirectoryServices;
 using System.IO.Compression;
-using Portal;
 
 
 using System.DirectoryServices.ActiveDirectory;

@@ -15,7 +15,7 @@ using System.Web.Hosting;
 
 
 
-public class KnowledgeBase_default : System.Web.UI.Page
+public partial class KnowledgeBase_default : System.Web.UI.Page
 {
     protected Literal Literal1;
     protected ImageButton btnCreateArticle;

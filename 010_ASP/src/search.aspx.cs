@@ -9,9 +9,7 @@ using System.Web.UI.HtmlControls;
 using System.Text.RegularExpressions;
 using System.Text;
 using KB;
-using KB.Categories.ShortcutDB;
 using KB.Categories;
-using KB.ReviewerDate;
 
 public partial class KnowledgeBase_search : System.Web.UI.Page
 {
@@ -61,8 +59,8 @@ public partial class KnowledgeBase_search : System.Web.UI.Page
 
         #region Check User Privilege
         String sUserName = UserDetails.GetCurrentUserName();
-        int nUserPK = UserDetails.GetUserPkFromUserName(sUserName);
-        String sUserGroup = UserDetails.GetUserGroup(nUserPK);
+        int nUserPK = Convert.ToInt32(UserDetails.GetUserPkFromUserName(sUserName));
+        String sUserGroup = UserDetails.GetUserGroup(nUserPK.ToString());
         if (sUserGroup == "Admin")
         {
             btnReview.Attributes.Remove("class");

@@ -13,7 +13,7 @@ using System.Web.Profile;
 using System.Security.Authentication;
 using System.IO;
 using System.DirectoryServices;
-using PortalExtensions;
+using static PortalExtensions;
 using GarlaVoDirectory;
 using System.Web.Services;
 using System.DirectoryServices.AccountManagement;

@@ -6,7 +6,7 @@ using System.Web.UI.WebControls;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Web.Script.Serialization;
-using CPP;
+using static CPP;
 
 public partial class SelfService_protectionplan : System.Web.UI.Page
 {

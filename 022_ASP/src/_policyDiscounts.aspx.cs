@@ -4,7 +4,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 
-using CPP;
+using static CPP;
 
 public partial class Administration_policyDiscounts : System.Web.UI.Page
 {

@@ -15,6 +15,16 @@ using Resources;
 #endregion
 public partial class SMTemplate : System.Web.UI.MasterPage
 {
+    // Set by a page (SitePage) in its OnInit: whether the signed-in user's name shows in the header.
+    public bool ShowUserName
+    {
+        get { return loggedInAsLbl.Visible; }
+        set { loggedInAsLbl.Visible = value; }
+    }
+
+    // The theme the pages on this template take in their PreInit; no theme is set for the site.
+    public string Theme { get; set; }
+
     #region Page Load
     protected void Page_Load(object sender, EventArgs e)
     {

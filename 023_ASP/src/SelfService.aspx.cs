@@ -98,7 +98,9 @@ public partial class SelfService : System.Web.UI.Page
 
     protected void WizardStep0_Activate(object sender, EventArgs e)
     {
-        hdnLblIssueAssignedPersonMissing.Visible = false;
+        // the first step opens on the first request, before the later steps' panels are built
+        if (hdnLblIssueAssignedPersonMissing != null)
+            hdnLblIssueAssignedPersonMissing.Visible = false;
     }
 
     protected void WizardStep1_Activate(object sender, EventArgs e)

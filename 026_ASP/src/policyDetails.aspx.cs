@@ -10,7 +10,7 @@ using System.Collections.Generic;
 using SiteManagerAssets;
 using System.Text;
 
-using CPP;
+using static CPP;
 
 public partial class Administration_policyDetails : System.Web.UI.Page
 {

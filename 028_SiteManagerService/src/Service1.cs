@@ -135,9 +135,9 @@ namespace SiteManagerService
                     processInfo.RedirectStandardOutput = true;
                     processInfo.UseShellExecute = false;
                     processInfo.WindowStyle = ProcessWindowStyle.Hidden;
-                    // The connection string is passed as the only argument, with one leading quote
-                    // and no closing one.
-                    processInfo.Arguments = "\"" + constring;
+                    // The connection string is passed as the only argument, in quotes (Mono refuses an
+                    // unclosed quote).
+                    processInfo.Arguments = "\"" + constring + "\"";
                     using (Process startedProcess = Process.Start(processInfo))
                     {
                         using (StreamReader reader = startedProcess.StandardOutput)

@@ -20,7 +20,7 @@ using HtmlAgilityPack;
 
 namespace SymeRex
 {
-    class Program
+    partial class Program
     {
         public static string constring;
         public static EmailClient ec;

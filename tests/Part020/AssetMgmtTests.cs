@@ -117,6 +117,19 @@ namespace Tests.Part020
         }
 
         [Fact]
+        public void EditingAnAssetStoresTheChange()
+        {
+            int id = AddAsset("p020-before", "P020-8");
+            var s = OpenList();
+            int index = Array.FindIndex(Regex.Split(s.Html, "name=\"[^\"]*cbSelectAsset\""), r => r.Contains("p020-before")) - 1;
+            s.PostBack(new Dictionary<string, string> { { "__EVENTARGUMENT", "Select$" + index } }, "ctl00$container$AssetManagementGrid");
+            Assert.Contains("value=\"p020-before\"", s.Html);
+            s.PostBack(new Dictionary<string, string> { { Form + "txtAssetName", "p020-after" }, { "ctl00$container$btnApplyAsset", "Apply" } });
+            Assert.Equal(HttpStatusCode.OK, s.Status);
+            Assert.Equal("p020-after", Scalar("SELECT MachineName FROM Assets WHERE Asset_ID = @id", "@id", id));
+        }
+
+        [Fact]
         public void DeletingTheCheckedAssetTakesItOffTheList()
         {
             int kept = AddAsset("p020-kept", "P020-3");

@@ -11,6 +11,7 @@ namespace Tests.Part024
     {
         private const string Ticketing = "ctl00$container$tabcontainerMain$tabTicketing$";
         private const string SelfService = "ctl00$container$tabcontainerMain$tabSelfService$";
+        private const string Email = "ctl00$container$tabcontainerMain$tabEmail$";
 
         private static object Attachment(string name)
         {
@@ -68,6 +69,27 @@ namespace Tests.Part024
             site.PostBack(new Dictionary<string, string>(), SelfService + "btnClearSelfServiceCustomText");
             Assert.Equal(0, System.Convert.ToInt32(AdminSite.Scalar("SELECT COUNT(*) FROM SelfServiceCustomText")));
             Assert.Matches("lblWizardIntro1\">\\s*<", site.Html);
+        }
+
+        [Fact]
+        public void MailServerIsSavedOnlyWithAValidSenderAndShownAgain()
+        {
+            AdminSite.Scalar("DELETE FROM EmailServer");
+            var site = AdminSite.Open("Administration.aspx");
+            var fields = new Dictionary<string, string>
+            {
+                { Email + "txtEmailServer", "127.0.0.1" }, { Email + "txtEmailPort", "2525" }, { Email + "txtEmailSenderEmail", "not-an-address" },
+                { Email + "txtEmailUsername", "" }, { Email + "txtEmailPassword", "" }, { Email + "btnSaveEmailSettings", "Save" }
+            };
+            site.PostBack(fields);
+            Assert.Equal(0, System.Convert.ToInt32(AdminSite.Scalar("SELECT COUNT(*) FROM EmailServer")));
+
+            fields[Email + "txtEmailSenderEmail"] = "helpdesk@sitemanager.local";
+            site.PostBack(fields);
+            Assert.Equal("helpdesk@sitemanager.local", AdminSite.Scalar("SELECT FromAddress FROM EmailServer WHERE Server = '127.0.0.1' AND Port = 2525"));
+
+            site = AdminSite.Open("Administration.aspx");
+            Assert.Matches("<input[^>]*value=\"127.0.0.1\"[^>]*txtEmailServer", site.Html);
         }
     }
 }

@@ -23,10 +23,10 @@ namespace Tests.Programs
             var offset = (60 - (now.Second <= 45 ? now : now.AddMinutes(1)).Minute) % 60;
             File.WriteAllText(Path.Combine(dir, "zone"), "Zone Wake 0:" + offset.ToString("00") + " - WAKE\n");
             string output;
-            Assert.Equal(0, Run.Command("zic", "-d " + dir + " zone", dir, out output));
+            Assert.Equal(0, Run.Command("/usr/sbin/zic", "-d " + dir + " zone", dir, out output));
             var accessLog = Path.Combine(Run.Top, ".data", "web-" + new Uri(Site.Root).Port, "nginx-access.log");
             var lockFile = Path.Combine(dir, "wake.lock");
-            var psi = new ProcessStartInfo("mono-service", "-l:" + lockFile + " -d:" + dir + " " + Path.Combine(Run.Top, "031_WakeService", "bin", "WakeService.exe")) { UseShellExecute = false, RedirectStandardError = true, RedirectStandardOutput = true };
+            var psi = new ProcessStartInfo("mono-service", "--no-daemon -l:" + lockFile + " -d:" + dir + " " + Path.Combine(Run.Top, "031_WakeService", "bin", "WakeService.exe")) { UseShellExecute = false, RedirectStandardError = true, RedirectStandardOutput = true };
             psi.EnvironmentVariables["TZ"] = Path.Combine(dir, "Wake");
             using (var service = Process.Start(psi))
             {

@@ -11,7 +11,11 @@ public class GlobalResourceProviderFactory : ResourceProviderFactory
 {
     public override IResourceProvider CreateGlobalResourceProvider(String classKey)
     {
-        return new Provider(new ResourceManager("Resources." + classKey, typeof(GlobalResourceProviderFactory).Assembly));
+        // markup's <%$ Resources:SMResources, key %> comes as "Resources.SMResources" under Mono
+        // (and as "Resources.Resources.SMResources" for a compiled page's GetGlobalResourceObject("SMResources", …)):
+        // the class is the last part of the key
+        String name = "Resources." + classKey.Substring(classKey.LastIndexOf('.') + 1);
+        return new Provider(new ResourceManager(name, typeof(GlobalResourceProviderFactory).Assembly));
     }
 
     public override IResourceProvider CreateLocalResourceProvider(String virtualPath)

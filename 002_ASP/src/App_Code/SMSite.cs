@@ -5,6 +5,12 @@ using System.Data.SqlClient;
 /// <summary>Managed sites (table Sites) and the users new tickets of a site go to (SiteDefaultTicketUsers).</summary>
 public static class SMSite
 {
+    /// <summary>A site's or system's location as a grid shows it: a blank location shows as the "none" text.</summary>
+    public static String translateBlankLocationText(String location)
+    {
+        return String.IsNullOrEmpty(location) ? Resources.SMResources.NoneText : location;
+    }
+
     public static List<int> GetDefaultTicketUsers(Guid siteId)
     {
         List<int> users = new List<int>();
@@ -85,15 +91,86 @@ public static class SMSite
         return users;
     }
 
-    /// <summary>The site that tickets with no site of their own go to (TicketDefaultSite), else the first site by name.</summary>
+    /// <summary>The site that tickets with no site of their own go to (DefaultTicketSite, which ManageSites saves); Guid.Empty while none is stored.</summary>
     public static Guid GetDefaultSiteForUnassignedTickets()
     {
         using (SqlConnection conn = new SqlConnection(Globals.ConnString))
         {
-            SqlCommand command = new SqlCommand("SELECT TOP 1 S.Site_ID FROM Sites S LEFT JOIN TicketDefaultSite D ON D.Site_ID = S.Site_ID ORDER BY CASE WHEN D.Site_ID IS NULL THEN 1 ELSE 0 END, S.Name", conn);
+            SqlCommand command = new SqlCommand("SELECT TOP 1 Site_ID FROM DefaultTicketSite", conn);
             conn.Open();
             object site = command.ExecuteScalar();
             return site == null || site == DBNull.Value ? Guid.Empty : new Guid(site.ToString());
+        }
+    }
+
+    /// <summary>
+    /// Disconnects the site from the application: its user-type access, default ticket users, auto-ticketing
+    /// rules, compliance templates and default-site rows go; the site itself is deleted (deleteSite) or left
+    /// unmanaged.
+    /// </summary>
+    public static void CompletelyDisconnectSite(Guid siteId, bool deleteSite)
+    {
+        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
+        {
+            SqlCommand command = new SqlCommand("DELETE FROM Access_Assignment WHERE FK_Site_ID = @site; DELETE FROM SiteDefaultTicketUsers WHERE Site_ID = @site; DELETE FROM SiteAutoTicketingRules WHERE Site_ID = @site; DELETE FROM ComplianceTemplateSiteAssign WHERE Site_ID = @site; DELETE FROM DefaultTicketSite WHERE Site_ID = @site; DELETE FROM DefaultMDMSite WHERE Site_ID = @site; " +
+                (deleteSite ? "DELETE FROM Sites WHERE Site_ID = @site;" : "UPDATE Sites SET isManaged = 0 WHERE Site_ID = @site;"), conn);
+            command.Parameters.AddWithValue("@site", siteId);
+            conn.Open();
+            command.ExecuteNonQuery();
+        }
+    }
+
+    /// <summary>The new tickets of the site go to these users (SiteDefaultTicketUsers).</summary>
+    public static void SetDefaultTicketUsers(Guid siteId, List<int> users)
+    {
+        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
+        {
+            conn.Open();
+            SqlCommand command = new SqlCommand("DELETE FROM SiteDefaultTicketUsers WHERE Site_ID = @site", conn);
+            command.Parameters.AddWithValue("@site", siteId);
+            command.ExecuteNonQuery();
+            foreach (int user in users)
+            {
+                command = new SqlCommand("INSERT INTO SiteDefaultTicketUsers (Site_ID, Pk_User) VALUES (@site, @user)", conn);
+                command.Parameters.AddWithValue("@site", siteId);
+                command.Parameters.AddWithValue("@user", user);
+                command.ExecuteNonQuery();
+            }
+        }
+    }
+
+    /// <summary>The event types whose events of the site become tickets (SiteAutoTicketEventTypes).</summary>
+    public static List<int> GetGarlaVoEventTypesToBeAutoTicketed(Guid siteId)
+    {
+        List<int> eventTypes = new List<int>();
+        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
+        {
+            SqlCommand command = new SqlCommand("SELECT EventType FROM SiteAutoTicketEventTypes WHERE Site_ID = @site", conn);
+            command.Parameters.AddWithValue("@site", siteId);
+            conn.Open();
+            SqlDataReader reader = command.ExecuteReader();
+            while (reader.Read())
+                eventTypes.Add(Convert.ToInt32(reader.GetValue(0)));
+            reader.Close();
+        }
+        return eventTypes;
+    }
+
+    public static void UpdateAutoTicketingSettings(Guid siteId, List<int> eventTypes)
+    {
+        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
+        {
+            conn.Open();
+            SqlCommand command = new SqlCommand("DELETE FROM SiteAutoTicketEventTypes WHERE Site_ID = @site", conn);
+            command.Parameters.AddWithValue("@site", siteId);
+            command.ExecuteNonQuery();
+            foreach (int eventType in eventTypes)
+            {
+                command = new SqlCommand("INSERT INTO SiteAutoTicketEventTypes (Site_ID, EventType) VALUES (@site, @type)", conn);
+                command.Parameters.AddWithValue("@site", siteId);
+                command.Parameters.AddWithValue("@type", eventType);
+                command.ExecuteNonQuery();
+            }
         }
     }
 }

@@ -86,4 +86,49 @@ public static class UserGroups
         }
         return groups;
     }
+
+    /// <summary>Every group: Pk_User_Type to User_Type.</summary>
+    public static Dictionary<int, String> FetchAllGroupsWithID()
+    {
+        Dictionary<int, String> groups = new Dictionary<int, String>();
+        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
+        {
+            SqlCommand command = new SqlCommand("SELECT Pk_User_Type, User_Type FROM SMUser_Types ORDER BY User_Type", conn);
+            conn.Open();
+            SqlDataReader reader = command.ExecuteReader();
+            while (reader.Read())
+                groups[Convert.ToInt32(reader.GetValue(0))] = reader.GetValue(1).ToString();
+            reader.Close();
+        }
+        return groups;
+    }
+
+    /// <summary>The groups assigned to the site (Access_Assignment): Pk_User_Type to User_Type.</summary>
+    public static Dictionary<int, String> FetchGroupsForSiteWithID(Guid siteId)
+    {
+        Dictionary<int, String> groups = new Dictionary<int, String>();
+        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
+        {
+            SqlCommand command = new SqlCommand("SELECT t.Pk_User_Type, t.User_Type FROM Access_Assignment A JOIN SMUser_Types t ON t.Pk_User_Type = A.FK_User_Type WHERE A.FK_Site_ID = @site AND A.isActive = 1", conn);
+            command.Parameters.AddWithValue("@site", siteId);
+            conn.Open();
+            SqlDataReader reader = command.ExecuteReader();
+            while (reader.Read())
+                groups[Convert.ToInt32(reader.GetValue(0))] = reader.GetValue(1).ToString();
+            reader.Close();
+        }
+        return groups;
+    }
+
+    /// <summary>Takes every group's access to the site away (Access_Assignment).</summary>
+    public static void RemoveSiteAssignment(Guid siteId)
+    {
+        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
+        {
+            SqlCommand command = new SqlCommand("DELETE FROM Access_Assignment WHERE FK_Site_ID = @site", conn);
+            command.Parameters.AddWithValue("@site", siteId);
+            conn.Open();
+            command.ExecuteNonQuery();
+        }
+    }
 }

@@ -23,7 +23,7 @@ public partial class Ticket
         {
             SqlCommand cmd = new SqlCommand("INSERT INTO SMTickets (Ticket_ID, Gen_Type, Site_ID, Opened_DT, Assignee, Priority_ID, Summary, System_Name, IP_Address, Status_ID, Event_ID, Event_Area_ID, Event_Definition_ID, Modified_DT, Est_Completion_Date, Suggested_Location, Customer_Name, Customer_Email, Customer_Phone, Customer_WinLogin, ReportedByName, RoomNumber, parent_TicketID, AssetDescription, AssetNumber, AsssetSerialNumber, AssetLocation, AssetOwner, AddlEmails) " +
                 "VALUES (0, @gen, @site, GETDATE(), @assignee, @priority, @summary, @system, @ip, 'N', @event, @area, @definition, GETDATE(), @est, @location, @cname, @cemail, @cphone, @clogin, @reportedby, @room, @parent, @adesc, @anumber, @aserial, @alocation, @aowner, @addl); SELECT CAST(SCOPE_IDENTITY() AS int);", conn);
-            cmd.Parameters.AddWithValue("@gen", genType.ToString());
+            cmd.Parameters.AddWithValue("@gen", ((int)genType).ToString());
             cmd.Parameters.AddWithValue("@site", siteID.ToString());
             cmd.Parameters.AddWithValue("@assignee", Db(assignees));
             cmd.Parameters.AddWithValue("@priority", (int)priority);

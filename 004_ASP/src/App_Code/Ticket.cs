@@ -25,13 +25,13 @@ public partial class Ticket
         Queued = New
     }
 
+    /// <summary>Priorities as SMTickets.Priority_ID stores them (the page's list values 1, 5, 9).</summary>
     public enum TicketPriority
     {
         Low = 1,
-        Normal = 2,
-        Medium = 2,
-        High = 3,
-        Critical = 4,
+        Normal = 5,
+        Medium = 5,
+        High = 9,
         None = 0
     }
 
@@ -209,10 +209,16 @@ public partial class Ticket
             "@id", Convert.ToInt32(ticketID));
     }
 
-    /// <summary>The tickets of the sites the user's group may see.</summary>
+    /// <summary>
+    /// The tickets of the sites the user's group may see, with the columns the list's filters are
+    /// matched against (event name, location, site name, time remaining in seconds: negative when overdue).
+    /// </summary>
     public static DataTable GetAccessibleTickets(int userID)
     {
-        return Fill("SELECT t.Pk_Ticket, t.Ticket_ID, t.Summary, t.Status_ID, t.Site_ID FROM SMTickets t JOIN Access_Assignment A ON A.FK_Site_ID = t.Site_ID AND A.isActive = 1 JOIN SMUsers u ON u.Pk_User_Type = A.FK_User_Type WHERE u.Pk_User = @user",
+        return Fill("SELECT t.Pk_Ticket, t.Ticket_ID, t.Summary, t.Status_ID, t.Priority_ID, t.Assignee, t.Gen_Type, t.Customer_Name, t.RoomNumber, t.Opened_DT, t.Closed_DT, E.Event_Name, L.Location AS location, S.Name, " +
+            "CAST(DATEDIFF(second, COALESCE(t.Closed_DT, GETDATE()), t.Est_Completion_Date) AS nvarchar(20)) AS TimeRemaining " +
+            "FROM SMTickets t JOIN Sites S ON S.Site_ID = t.Site_ID LEFT JOIN SMEvents E ON E.Event_ID = t.Event_ID LEFT JOIN AssetLocation L ON L.Location_ID = t.Suggested_Location " +
+            "WHERE t.Site_ID IN (SELECT A.FK_Site_ID FROM Access_Assignment A JOIN SMUsers u ON u.Pk_User_Type = A.FK_User_Type WHERE u.Pk_User = @user AND A.isActive = 1)",
             "@user", userID);
     }
 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 
-namespace Portal
+public partial class Portal
 {
     /// <summary>
     /// A checklist of the portal (PORTAL_CHECKLIST: its name and its form as json) and the event types

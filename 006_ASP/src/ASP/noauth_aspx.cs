@@ -31,7 +31,9 @@ namespace ASP {
             // Static state is filled once per type, so every later instance reuses the same string
             // resource and dependency list.
             if ((global::ASP.noauth_aspx.@__initialized == false)) {
-                global::ASP.noauth_aspx.@__stringResource = this.@ReadStringResource();
+                // The page's string resource block was part of the compiled assembly, not of the sources:
+                // this build has none, so __stringResource stays null (ReadStringResource would throw); the
+                // page reads no chunk of it.
                 // These four files decide when the page is rebuilt, so the list must grow if the
                 // page gains another markup or code file.
                 string[] @__dependencies = new string[4];

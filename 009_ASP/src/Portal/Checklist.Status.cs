@@ -1,4 +1,4 @@
-namespace Portal
+public partial class Portal
 {
     public partial class Checklist
     {

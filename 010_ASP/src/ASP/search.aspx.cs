@@ -287,9 +287,9 @@ namespace ASP {
         }
         
         [DebuggerNonUserCode()]
-        private global::knowledgebase_customcontrols_categorytree_ascx @__BuildControlctrlTreeView() {
-            global::knowledgebase_customcontrols_categorytree_ascx @__ctrl;
-            @__ctrl = new global::knowledgebase_customcontrols_categorytree_ascx();
+        private global::ASP.knowledgebase_customcontrols_categorytree_ascx @__BuildControlctrlTreeView() {
+            global::ASP.knowledgebase_customcontrols_categorytree_ascx @__ctrl;
+            @__ctrl = new global::ASP.knowledgebase_customcontrols_categorytree_ascx();
             this.ctrlTreeView = @__ctrl;
             // A user control created in code must be initialized against the page before it joins
             // the tree.
@@ -300,7 +300,7 @@ namespace ASP {
         
         [DebuggerNonUserCode()]
         private void @__BuildControl__control6(global::System.Web.UI.Control @__ctrl) {
-            global::knowledgebase_customcontrols_categorytree_ascx @__ctrl1;
+            global::ASP.knowledgebase_customcontrols_categorytree_ascx @__ctrl1;
             IParserAccessor @__parser = ((IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new LiteralControl("\r\n                    "));
             @__ctrl1 = this.@__BuildControlctrlTreeView();

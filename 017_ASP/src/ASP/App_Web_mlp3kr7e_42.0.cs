@@ -10,7 +10,6 @@ namespace ASP {
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using AjaxControlToolkit;
-    using CP;
     
     
     public class Global_asax : System.Web.HttpApplication {
@@ -31,8 +30,6 @@ namespace ASP.administration {
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using AjaxControlToolkit;
-    using CP;
-    using CustomControl;
     
     
     public class portaldetails : global::Administration_portaldetails {

@@ -15,6 +15,8 @@ namespace ASP {
         }
 
         private void @__BuildControlTree(selfservice_aspx @__ctrl) {
+            // the page directive's EnableEventValidation="false" (SelfService.aspx)
+            @__ctrl.EnableEventValidation = false;
             IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new LiteralControl("<!DOCTYPE html PUBLIC \"-//W3C//DTD XHTML 1.0 Transitional//EN\" \"http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd\">\r\n<html xmlns=\"http://www.w3.org/1999/xhtml\">\r\n"));
             @__parser.AddParsedSubObject(this.@__BuildControl__control2());

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="_policySettings.aspx.cs" Inherits="Administration_policySettings" %>
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="Administration_policySettings" %>
 
 <!DOCTYPE html>
 

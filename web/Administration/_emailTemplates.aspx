@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="_emailTemplates.aspx.cs" Inherits="Administration_emailTemplates" %>
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="Administration_emailTemplates" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajaxToolkit" %>
 
 <!DOCTYPE html>

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="_editSite.aspx.cs" Inherits="EditSite" EnableEventValidation="false" Culture="auto" UICulture="auto" %>
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="EditSite" EnableEventValidation="false" Culture="auto" UICulture="auto" %>
 
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="asp" %>
 <!DOCTYPE html>

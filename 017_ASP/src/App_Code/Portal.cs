@@ -1,0 +1,262 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+
+/// <summary>
+/// A self-service portal (PORTAL): its name, the directory groups allowed in (PORTAL_ADGROUPS), its
+/// options (PORTAL_OPTIONS: one row a setting and value), its colours (PORTAL_CSS), its own wording
+/// (PORTAL_CUSTOMTEXT) and the checklists it offers (PORTAL_CHECKLISTS).
+/// Partial: the checklists (004_ASP) and other parts add the members they call in files of their own.
+/// </summary>
+public partial class Portal
+{
+    public int id { get; set; }
+    public string name { get; set; }
+    public List<string> lstADGroupAccess { get; set; }
+    public List<TicketSettings.Option> OPTIONS { get; set; }
+    public List<TicketSettings.CustomCSS> CSS { get; set; }
+    public List<SelfServiceCustomText> CUSTOMTEXT { get; set; }
+    public List<Checklist> CHECKLISTS { get; set; }
+
+    public Portal()
+    {
+        lstADGroupAccess = new List<string>();
+        OPTIONS = new List<TicketSettings.Option>();
+        CSS = new List<TicketSettings.CustomCSS>();
+        CUSTOMTEXT = new List<SelfServiceCustomText>();
+        CHECKLISTS = new List<Checklist>();
+    }
+
+    /// <summary>The portal's settings: its options and its colour rules.</summary>
+    public class TicketSettings
+    {
+        public class Option
+        {
+            public enum Setting
+            {
+                AllowAttachments = 1,
+                DefaultAssetFilter = 2,
+                ShowRetiredAssets = 3,
+                DisplayEventList = 4,
+                ShowAdditionalCustomerControls = 5,
+                DefaultSite = 6,
+                SearchActiveDirectory = 7,
+                AllowSomeoneElse = 8,
+                DisplayDescription = 9,
+                DisplayOffice = 10,
+                ForceProtectionPlan = 11,
+                AssetFilterDisplayFormat = 12,
+                Event = 13,
+                Location = 14,
+                Logo = 15,
+                HeaderText = 16,
+                Policy = 17
+            }
+
+            public Setting setting { get; set; }
+            public string val { get; set; }
+        }
+
+        /// <summary>One colour rule: the option it comes from, the class it styles, the property and its value.</summary>
+        public class CustomCSS
+        {
+            public string optionName { get; set; }
+            public string className { get; set; }
+            public string prop { get; set; }
+            public string val { get; set; }
+        }
+    }
+
+    /// <summary>One text of the portal's pages, by its setting id.</summary>
+    public class SelfServiceCustomText
+    {
+        public enum SettingID
+        {
+            IntroText = 1, IntroText2, CreateTicketHeading, Location, Customer, ProblemDescription, Notification, Attachments,
+            EventType, EventArea, EventDefinition, SelectAsset, FilterLocation, FilterRoomNumber, FilterOwner, Owner, StartPage,
+            LocationHeading, LocationIntro, CustomerHeading, ADDescription, ADOffice, ProblemDescriptionHeading, ProblemType,
+            ChooseAsset, AdditionalProblemDescription, NotificationHeading, AttachmentsHeading, AddAttachment, YourTicketsHeading,
+            TicketDetailsHeading, Overview, TicketID, DateCreated, Status, Priority, ECD, EstimatedCompletionDate, CloseDate,
+            CustomerInformation, CustomerInformationHeading, Name, CustomerName, Email, CustomerEmail, WindowsLogin,
+            CustomerWindowsLogin, PhoneNumber, CustomerPhoneNumber, SiteName, CustomerSiteName, CustomerTab, LocationDetail,
+            RoomNumber, RoomNumberDetail, ProblemSummary, EventDetail, AffectedAssetDetail, ProblemDescriptionDetail,
+            AttachmentsDetail, CommentsDetail, SettingsHeading, Settings_ShowClosedTickets, GeneralSettings, Who, NameSetting,
+            SiteNameSetting, EmailSetting, PhoneSetting, ChooseSite, LocationSetting, RoomNumberSetting, NotifyMe, NotifyUsers,
+            NotifyOtherUsers, CloseTicketHeading, CloseTicketConfirm, CloseTicketWarning, CloseTicketAddComment,
+            CommentsHeading, TicketCreated, Save, Save_Comments, SubmitTicket, CPP_FORM_CUSTOM_TEXT, CPP_FORM_CONFIRMATION_MESSAGE
+        }
+
+        public SettingID customTextID { get; set; }
+        public string customTextValue { get; set; }
+    }
+
+    public static class Utility
+    {
+        /// <summary>Every text with its default wording (PORTAL_CUSTOMTEXT_DEFAULTS; empty where none is stored).</summary>
+        public static List<SelfServiceCustomText> LoadDefaultCustomText()
+        {
+            DataTable table = Checklist.Fill("SELECT customTextID, customTextValue FROM PORTAL_CUSTOMTEXT_DEFAULTS");
+            List<SelfServiceCustomText> texts = new List<SelfServiceCustomText>();
+            foreach (SelfServiceCustomText.SettingID settingId in Enum.GetValues(typeof(SelfServiceCustomText.SettingID)))
+            {
+                DataRow[] rows = table.Select("customTextID = " + (int)settingId);
+                texts.Add(new SelfServiceCustomText { customTextID = settingId, customTextValue = rows.Length > 0 ? Convert.ToString(rows[0]["customTextValue"]) : string.Empty });
+            }
+            return texts;
+        }
+    }
+
+    /// <summary>Every portal with its name and options.</summary>
+    public static void LoadAll(List<Portal> portals)
+    {
+        foreach (DataRow row in Checklist.Fill("SELECT id FROM PORTAL ORDER BY id").Rows)
+        {
+            Portal portal = new Portal();
+            PortalExtensions.Load(portal, Convert.ToInt32(row["id"]));
+            portals.Add(portal);
+        }
+    }
+
+    public static void LoadCustomText(Portal portal)
+    {
+        PortalExtensions.LoadCustomText(portal);
+    }
+
+    public static void SaveCustomText(Portal portal)
+    {
+        PortalExtensions.SaveCustomText(portal);
+    }
+}
+
+/// <summary>Loading and saving a portal and its parts, and the lists its details page offers.</summary>
+public static partial class PortalExtensions
+{
+    public static void Load(this Portal p, int portalId)
+    {
+        DataTable table = Portal.Checklist.Fill("SELECT id, name FROM PORTAL WHERE id = @id", "@id", portalId);
+        if (table.Rows.Count == 0)
+            return;
+        p.id = Convert.ToInt32(table.Rows[0]["id"]);
+        p.name = Convert.ToString(table.Rows[0]["name"]);
+        p.lstADGroupAccess = new List<string>();
+        foreach (DataRow row in Portal.Checklist.Fill("SELECT groupName FROM PORTAL_ADGROUPS WHERE portalID = @id ORDER BY id", "@id", p.id).Rows)
+            p.lstADGroupAccess.Add(Convert.ToString(row["groupName"]));
+        LoadOptions(p);
+        LoadChecklists(p);
+    }
+
+    public static void LoadOptions(this Portal p)
+    {
+        p.OPTIONS = new List<Portal.TicketSettings.Option>();
+        foreach (DataRow row in Portal.Checklist.Fill("SELECT setting, val FROM PORTAL_OPTIONS WHERE portalID = @id ORDER BY id", "@id", p.id).Rows)
+            p.OPTIONS.Add(new Portal.TicketSettings.Option { setting = (Portal.TicketSettings.Option.Setting)Convert.ToInt32(row["setting"]), val = Convert.ToString(row["val"]) });
+    }
+
+    public static void LoadCss(this Portal p)
+    {
+        p.CSS = new List<Portal.TicketSettings.CustomCSS>();
+        foreach (DataRow row in Portal.Checklist.Fill("SELECT optionName, className, selectorProperty, selectorValue FROM PORTAL_CSS WHERE portalID = @id ORDER BY id", "@id", p.id).Rows)
+            p.CSS.Add(new Portal.TicketSettings.CustomCSS { optionName = Convert.ToString(row["optionName"]), className = Convert.ToString(row["className"]), prop = Convert.ToString(row["selectorProperty"]), val = Convert.ToString(row["selectorValue"]) });
+    }
+
+    public static void LoadChecklists(this Portal p)
+    {
+        p.CHECKLISTS = new List<Portal.Checklist>();
+        foreach (DataRow row in Portal.Checklist.Fill("SELECT checklistID FROM PORTAL_CHECKLISTS WHERE portalID = @id ORDER BY id", "@id", p.id).Rows)
+        {
+            Portal.Checklist checklist = new Portal.Checklist();
+            checklist.Load(Convert.ToInt32(row["checklistID"]));
+            p.CHECKLISTS.Add(checklist);
+        }
+    }
+
+    /// <summary>The portal's own texts; a text never saved takes its default wording.</summary>
+    public static void LoadCustomText(this Portal p)
+    {
+        List<Portal.SelfServiceCustomText> texts = Portal.Utility.LoadDefaultCustomText();
+        foreach (DataRow row in Portal.Checklist.Fill("SELECT customTextID, customTextValue FROM PORTAL_CUSTOMTEXT WHERE portalID = @id", "@id", p.id).Rows)
+        {
+            Portal.SelfServiceCustomText.SettingID settingId = (Portal.SelfServiceCustomText.SettingID)Convert.ToInt32(row["customTextID"]);
+            texts.RemoveAll(t => t.customTextID == settingId);
+            texts.Add(new Portal.SelfServiceCustomText { customTextID = settingId, customTextValue = Convert.ToString(row["customTextValue"]) });
+        }
+        p.CUSTOMTEXT = texts;
+    }
+
+    public static void SaveCustomText(this Portal p)
+    {
+        DeleteCustomText(p);
+        foreach (Portal.SelfServiceCustomText text in p.CUSTOMTEXT)
+            Portal.Checklist.Fill("INSERT INTO PORTAL_CUSTOMTEXT (portalID, customTextID, customTextValue) VALUES (@id, @text, @value)",
+                "@id", p.id, "@text", (int)text.customTextID, "@value", text.customTextValue);
+    }
+
+    public static void DeleteCustomText(this Portal p)
+    {
+        Portal.Checklist.Fill("DELETE FROM PORTAL_CUSTOMTEXT WHERE portalID = @id", "@id", p.id);
+    }
+
+    /// <summary>Stores the portal's name, groups, options, colours and checklists as they are now.</summary>
+    public static void Save(this Portal p)
+    {
+        Portal.Checklist.Fill("UPDATE PORTAL SET name = @name WHERE id = @id; DELETE FROM PORTAL_ADGROUPS WHERE portalID = @id; DELETE FROM PORTAL_OPTIONS WHERE portalID = @id; DELETE FROM PORTAL_CSS WHERE portalID = @id; DELETE FROM PORTAL_CHECKLISTS WHERE portalID = @id",
+            "@name", p.name, "@id", p.id);
+        foreach (string group in p.lstADGroupAccess)
+            if (!string.IsNullOrEmpty(group))
+                Portal.Checklist.Fill("INSERT INTO PORTAL_ADGROUPS (portalID, groupName) VALUES (@id, @group)", "@id", p.id, "@group", group);
+        foreach (Portal.TicketSettings.Option option in p.OPTIONS)
+            Portal.Checklist.Fill("INSERT INTO PORTAL_OPTIONS (portalID, setting, val) VALUES (@id, @setting, @val)", "@id", p.id, "@setting", (int)option.setting, "@val", option.val);
+        foreach (Portal.TicketSettings.CustomCSS css in p.CSS)
+            Portal.Checklist.Fill("INSERT INTO PORTAL_CSS (portalID, optionName, className, selectorProperty, selectorValue) VALUES (@id, @option, @class, @prop, @val)",
+                "@id", p.id, "@option", css.optionName, "@class", css.className, "@prop", css.prop, "@val", css.val);
+        foreach (Portal.Checklist checklist in p.CHECKLISTS)
+            Portal.Checklist.Fill("INSERT INTO PORTAL_CHECKLISTS (portalID, checklistID) VALUES (@id, @checklist)", "@id", p.id, "@checklist", checklist.id);
+    }
+
+    public static partial class Utility
+    {
+        /// <summary>The directory groups other portals already let in.</summary>
+        public static List<string> GetGroupsUnavailable(int portalId)
+        {
+            List<string> groups = new List<string>();
+            foreach (DataRow row in Portal.Checklist.Fill("SELECT DISTINCT groupName FROM PORTAL_ADGROUPS WHERE portalID <> @id", "@id", portalId).Rows)
+                groups.Add(Convert.ToString(row["groupName"]));
+            return groups;
+        }
+
+        /// <summary>The managed sites: Site_ID to name.</summary>
+        public static Dictionary<string, string> LoadSiteList()
+        {
+            Dictionary<string, string> sites = new Dictionary<string, string>();
+            foreach (DataRow row in Portal.Checklist.Fill("SELECT Site_ID, Name FROM Sites WHERE isManaged = 1 ORDER BY Name").Rows)
+                sites[Convert.ToString(row["Site_ID"])] = Convert.ToString(row["Name"]);
+            return sites;
+        }
+
+        /// <summary>The active event types a portal of the site can offer: name to Event_ID.</summary>
+        public static Dictionary<string, string> LoadAllEvents(string siteId)
+        {
+            Dictionary<string, string> events = new Dictionary<string, string>();
+            foreach (DataRow row in Portal.Checklist.Fill("SELECT Event_ID, Event_Name FROM SMEvents WHERE IsActive = 1 ORDER BY Event_Name").Rows)
+                events[Convert.ToString(row["Event_Name"])] = Convert.ToString(row["Event_ID"]);
+            return events;
+        }
+
+        /// <summary>The asset locations a portal of the site can offer: name to Location_ID.</summary>
+        public static Dictionary<string, string> LoadAllLocations(string siteId)
+        {
+            Dictionary<string, string> locations = new Dictionary<string, string>();
+            foreach (DataRow row in Portal.Checklist.Fill("SELECT Location_ID, Location FROM AssetLocation ORDER BY Location").Rows)
+                locations[Convert.ToString(row["Location"])] = Convert.ToString(row["Location_ID"]);
+            return locations;
+        }
+
+        /// <summary>The form (json) of the checklist, or an empty string.</summary>
+        public static string GetChecklistJSON(int checklistId)
+        {
+            DataTable table = Portal.Checklist.Fill("SELECT json FROM PORTAL_CHECKLIST WHERE id = @id", "@id", checklistId);
+            return table.Rows.Count == 0 ? string.Empty : Convert.ToString(table.Rows[0]["json"]);
+        }
+    }
+}

@@ -1,0 +1,204 @@
+using System;
+using System.Collections.Generic;
+using System.Net;
+using Xunit;
+
+namespace Tests.Part004
+{
+    /// <summary>
+    /// The ticket details page, the ticket list and the ticketing dashboard (part 004) driven over HTTP as a
+    /// technician works them, each job checked in the database.
+    /// </summary>
+    public class TicketingTests : IDisposable
+    {
+        private readonly TicketDesk desk = new TicketDesk();
+
+        public void Dispose()
+        {
+            desk.Dispose();
+        }
+
+        private string Summary(string what)
+        {
+            return desk.Tag + " " + what;
+        }
+
+        [Fact]
+        public void NewTicketIsSavedWithItsSiteEventAssigneeCustomerAndAsset()
+        {
+            var site = desk.CreateTicket(Summary("printer jams"));
+            Assert.Equal(HttpStatusCode.OK, site.Status);
+
+            int ticket = desk.TicketOf(Summary("printer jams"));
+            Assert.NotEqual(0, ticket);
+            Assert.Equal("N", TicketDesk.Scalar("SELECT Status_ID FROM SMTickets WHERE Pk_Ticket = @t", "@t", ticket));
+            Assert.Equal(desk.EventID, Convert.ToInt32(TicketDesk.Scalar("SELECT Event_ID FROM SMTickets WHERE Pk_Ticket = @t", "@t", ticket)));
+            Assert.Equal(desk.UserPk.ToString(), TicketDesk.Scalar("SELECT Assignee FROM SMTickets WHERE Pk_Ticket = @t", "@t", ticket));
+            Assert.Equal("Jane Doe", TicketDesk.Scalar("SELECT Customer_Name FROM SMTickets WHERE Pk_Ticket = @t", "@t", ticket));
+            Assert.Equal(desk.AssetID, Convert.ToInt32(TicketDesk.Scalar("SELECT Asset_ID FROM AssetTicketAssign WHERE Pk_Ticket = @t", "@t", ticket)));
+        }
+
+        [Fact]
+        public void TicketWithAMalformedCustomerEmailIsNotSaved()
+        {
+            desk.CreateTicket(Summary("bad email"), "jane-at-example");
+            Assert.Equal(0, desk.TicketOf(Summary("bad email")));
+        }
+
+        [Fact]
+        public void SavedTicketOpensWithItsSummary()
+        {
+            desk.CreateTicket(Summary("load me"));
+            int ticket = desk.TicketOf(Summary("load me"));
+
+            var site = desk.Open(TicketDesk.Details + "?ticketid=" + ticket);
+            Assert.Equal(HttpStatusCode.OK, site.Status);
+            Assert.Contains(Summary("load me"), site.Html);
+        }
+
+        [Fact]
+        public void CommentIsStoredAndOpensANewTicket()
+        {
+            desk.CreateTicket(Summary("comment"));
+            int ticket = desk.TicketOf(Summary("comment"));
+
+            var site = desk.Open(TicketDesk.Details + "?ticketid=" + ticket);
+            site.PostBack(new Dictionary<string, string> {
+                { TicketDesk.Comments + "txtTicket_NewComment", "Replaced the fuser" },
+                { TicketDesk.Comments + "txtTicket_ActualTimeSpent", "2" },
+                { TicketDesk.Comments + "btnTicket_ApplyNewComment", "Apply" } });
+
+            Assert.Equal("Replaced the fuser", TicketDesk.Scalar("SELECT Comment FROM SMTicket_Comments WHERE Pk_Ticket = @t", "@t", ticket));
+            Assert.Equal(2, Convert.ToInt32(TicketDesk.Scalar("SELECT Hours_Spent FROM SMTicket_Comments WHERE Pk_Ticket = @t", "@t", ticket)));
+            Assert.Equal("O", TicketDesk.Scalar("SELECT Status_ID FROM SMTickets WHERE Pk_Ticket = @t", "@t", ticket));
+        }
+
+        [Fact]
+        public void TicketIsClosedAndReopened()
+        {
+            desk.CreateTicket(Summary("close"));
+            int ticket = desk.TicketOf(Summary("close"));
+            var site = desk.Open(TicketDesk.Details + "?ticketid=" + ticket);
+            var keep = new Dictionary<string, string> { { TicketDesk.Tab + "ddlTicket_EventType", desk.EventID.ToString() }, { TicketDesk.Tab + "lbTicket_Users", desk.UserPk.ToString() } };
+
+            site.PostBack(new Dictionary<string, string>(keep) { { "btnConfirmClose", "OK" } });
+            Assert.Equal("C", TicketDesk.Scalar("SELECT Status_ID FROM SMTickets WHERE Pk_Ticket = @t", "@t", ticket));
+            Assert.NotNull(TicketDesk.Scalar("SELECT Closed_DT FROM SMTickets WHERE Pk_Ticket = @t", "@t", ticket));
+
+            site.PostBack(new Dictionary<string, string>(keep) { { "btnReopeningTicketOk", "OK" } });
+            Assert.Equal("O", TicketDesk.Scalar("SELECT Status_ID FROM SMTickets WHERE Pk_Ticket = @t", "@t", ticket));
+            Assert.Null(TicketDesk.Scalar("SELECT Closed_DT FROM SMTickets WHERE Pk_Ticket = @t", "@t", ticket));
+        }
+
+        [Fact]
+        public void TicketIsDeleted()
+        {
+            desk.CreateTicket(Summary("delete"));
+            int ticket = desk.TicketOf(Summary("delete"));
+            var site = desk.Open(TicketDesk.Details + "?ticketid=" + ticket);
+
+            site.PostBack(new Dictionary<string, string> { { "btnConfirmDeleteTicket", "Delete" } });
+
+            Assert.Equal(0, Convert.ToInt32(TicketDesk.Scalar("SELECT COUNT(*) FROM SMTickets WHERE Pk_Ticket = @t", "@t", ticket)));
+        }
+
+        [Fact]
+        public void ParentTicketIsCheckedThenAssociated()
+        {
+            desk.CreateTicket(Summary("parent"));
+            desk.CreateTicket(Summary("child"));
+            int parent = desk.TicketOf(Summary("parent")), child = desk.TicketOf(Summary("child"));
+            var site = desk.Open(TicketDesk.Details + "?ticketid=" + child);
+
+            site.PostBack(new Dictionary<string, string> { { TicketDesk.Comments + "txtParentTicketID", "no-such" }, { TicketDesk.Comments + "btnAssociateParentTicket", "Associate" } });
+            Assert.Contains("Ticket does not exist.", site.Html);
+            Assert.Null(TicketDesk.Scalar("SELECT parent_TicketID FROM SMTickets WHERE Pk_Ticket = @t", "@t", child));
+
+            site.PostBack(new Dictionary<string, string> { { TicketDesk.Comments + "txtParentTicketID", parent.ToString() }, { TicketDesk.Comments + "btnAssociateParentTicket", "Associate" } });
+            Assert.Equal(parent, Convert.ToInt32(TicketDesk.Scalar("SELECT parent_TicketID FROM SMTickets WHERE Pk_Ticket = @t", "@t", child)));
+        }
+
+        [Fact]
+        public void CannedTextOfTheTechnicianIsStored()
+        {
+            var site = desk.Open(TicketDesk.Details);
+            site.PostBack(new Dictionary<string, string> { { "txtResponse", desk.Tag + " please restart the printer" }, { "txtDescription", "restart" }, { "btnAddCannedResponse", "Add" } });
+
+            Assert.Equal(desk.UserPk, Convert.ToInt32(TicketDesk.Scalar("SELECT userid FROM CANNEDTEXT WHERE response = @r AND isPublic = 0", "@r", desk.Tag + " please restart the printer")));
+            TicketDesk.Scalar("DELETE FROM CANNEDTEXT WHERE response = @r", "@r", desk.Tag + " please restart the printer");
+        }
+
+        [Fact]
+        public void TicketPrintsFromTheDefaultTemplate()
+        {
+            desk.CreateTicket(Summary("print"));
+            int ticket = desk.TicketOf(Summary("print"));
+
+            string text = TicketDesk.PageMethod(TicketDesk.Details + "/getPrintText", "{\"emailtemplate\":-11,\"ticketid\":" + ticket + "}");
+
+            Assert.Contains(Summary("print"), text);
+            Assert.Contains(desk.Tag + " site", text);
+        }
+
+        [Fact]
+        public void TicketListShowsTheTicketsOfTheChosenStatus()
+        {
+            desk.CreateTicket(Summary("listed"));
+            var site = desk.Open("Ticketing/ticketing.aspx");
+            Assert.Equal(HttpStatusCode.OK, site.Status);
+
+            site.PostBack(new Dictionary<string, string> { { "btnHdnLoadTickets", "Load" }, { "hdnOU", "[{\"filterID\":\"101\",\"filterValue\":\"N\",\"filterCondition\":\" AND\"}]" } });
+            Assert.Contains(Summary("listed"), site.Html);
+
+            site.PostBack(new Dictionary<string, string> { { "btnHdnLoadTickets", "Load" }, { "hdnOU", "[{\"filterID\":\"101\",\"filterValue\":\"C\",\"filterCondition\":\" AND\"}]" } });
+            Assert.DoesNotContain(Summary("listed"), site.Html);
+        }
+
+        [Fact]
+        public void DashboardCountsTheOpenTickets()
+        {
+            int before = Convert.ToInt32(TicketDesk.PageMethod("Ticketing/dashboard.aspx/FetchOpenTicketCount", "{}"));
+            desk.CreateTicket(Summary("count"));
+
+            int after = Convert.ToInt32(TicketDesk.PageMethod("Ticketing/dashboard.aspx/FetchOpenTicketCount", "{}"));
+
+            Assert.Equal(before + 1, after);
+        }
+
+        [Fact]
+        public void AssetSearchFillsTheTicketsAssetFields()
+        {
+            var site = desk.Open(TicketDesk.Details);
+            site.PostBack(new Dictionary<string, string> { { TicketDesk.Tab + "ddlSearchAssetType", "1" }, { TicketDesk.Tab + "txtSearchAsset", desk.Tag + "-prn" }, { TicketDesk.Tab + "btnSearchAsset", "Search" } });
+
+            Assert.Matches("value=\"" + desk.Tag + "-prn\"[^>]*name=\"" + System.Text.RegularExpressions.Regex.Escape(TicketDesk.Tab) + "txtTicket_AssetName\"", site.Html);
+        }
+
+        [Fact]
+        public void AttachmentIsListedAndDeleted()
+        {
+            desk.CreateTicket(Summary("attachment"));
+            int ticket = desk.TicketOf(Summary("attachment"));
+            string file = Guid.NewGuid() + "_" + desk.Tag + ".txt";
+            TicketDesk.Scalar("INSERT INTO SMTickets_Attachments (Ticket_ID, Attachment_Url) VALUES (@t, @f)", "@t", ticket, "@f", file);
+
+            var site = desk.Open(TicketDesk.Details + "?ticketid=" + ticket);
+            Assert.Contains(desk.Tag + ".txt", site.Html);
+            site.PostBack(new Dictionary<string, string> { { TicketDesk.Comments + "hdnFileName", file }, { TicketDesk.Comments + "btnDeleteAttachment", "Delete" } });
+
+            Assert.Equal(0, Convert.ToInt32(TicketDesk.Scalar("SELECT COUNT(*) FROM SMTickets_Attachments WHERE Ticket_ID = @t", "@t", ticket)));
+        }
+
+        [Fact]
+        public void MobileTicketListFindsTheTicketBySearchText()
+        {
+            desk.CreateTicket(Summary("mobile"));
+
+            string json = TicketDesk.PageMethod("Ticketing/ticketing.aspx/LoadMoreTickets",
+                "{\"pageIndex\":1,\"pageSize\":25,\"searchtext\":\"" + Summary("mobile") + "\",\"hdnOU\":\"[]\",\"sortfield\":\"1\",\"sortorder\":\"1\"}");
+
+            Assert.Contains(Summary("mobile"), json);
+            Assert.Contains("\"eventType\":\"" + desk.Tag + " printer\"", json);
+        }
+    }
+}

@@ -1,0 +1,212 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Net;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Tests.Part009
+{
+    /// <summary>
+    /// The main ticketing page (Ticketing.aspx, part 009) driven over HTTP as its user works it: a site of
+    /// the test's own with a location, a managed system and its asset, an event type and an open ticket on
+    /// that asset, seen by users of a group of the test's own with the administrators' rights (one user a
+    /// test: the site keeps one session a user).
+    /// </summary>
+    public class TicketingTests : IDisposable
+    {
+        private const string Page = "Ticketing.aspx";
+        private const string C = "ctl00$container$";
+        private const string Tab = C + "TabContainer1$TabPanel1$";
+        private readonly Guid site = Guid.NewGuid();
+        private readonly string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+        private readonly List<string> users = new List<string>();
+        private readonly int group, location, eventID, asset, ticketPk, ticketID;
+
+        public TicketingTests()
+        {
+            Scalar("INSERT INTO Sites (Site_ID, Name, isManaged) VALUES (@site, @name, 1)", "@site", site, "@name", "P009 site " + tag);
+            // a group of the test's own with the administrators' rights, which may open tickets for this site only
+            group = Convert.ToInt32(Scalar("INSERT INTO SMUser_Types (User_Type, Rights) SELECT @g, Rights FROM SMUser_Types WHERE User_Type = 'Administrators'; SELECT MAX(Pk_User_Type) FROM SMUser_Types WHERE User_Type = @g", "@g", "P009 group " + tag));
+            Scalar("INSERT INTO Access_Assignment (FK_User_Type, FK_Site_ID, isActive) VALUES (@g, @site, 1)", "@g", group, "@site", site);
+            location = Convert.ToInt32(Scalar("INSERT INTO AssetLocation (Location) VALUES (@l); SELECT MAX(Location_ID) FROM AssetLocation", "@l", "P009 floor " + tag));
+            eventID = Convert.ToInt32(Scalar("INSERT INTO SMEvents (Event_Name, Priority_ID, IsActive) VALUES (@e, 5, 1); SELECT MAX(Event_ID) FROM SMEvents", "@e", "P009 event " + tag));
+            Scalar("INSERT INTO ManagedSystems (ManagedSystem_ID, Site_ID, OperatingSystem, Name, IPAddress, OverallHealth) VALUES (@ms, @site, 'Windows 10', @name, '127.0.0.1', 1)",
+                "@ms", "MS-" + tag, "@site", site, "@name", "pc-" + tag);
+            asset = Convert.ToInt32(Scalar("INSERT INTO Assets (Site_ID, Is_Managed, MachineName, Location_ID, ManagedSystem_ID) VALUES (@site, 1, @name, @loc, @ms); SELECT MAX(Asset_ID) FROM Assets WHERE Site_ID = @site",
+                "@site", site, "@name", "pc-" + tag, "@loc", location, "@ms", "MS-" + tag));
+            ticketID = 900000 + new Random().Next(99999);
+            ticketPk = Convert.ToInt32(Scalar("INSERT INTO SMTickets (Ticket_ID, Gen_Type, Site_ID, Opened_DT, Modified_DT, Assignee, Priority_ID, Summary, Status_ID, Event_ID, Customer_Name) " +
+                "VALUES (@id, 'Manual', @site, GETDATE(), GETDATE(), '', 5, @summary, 'O', @event, 'Ann Smith'); SELECT MAX(Pk_Ticket) FROM SMTickets WHERE Site_ID = @site",
+                "@id", ticketID, "@site", site, "@summary", "Printer jams " + tag, "@event", eventID));
+            Scalar("INSERT INTO AssetTicketAssign (Asset_ID, Pk_Ticket) VALUES (@asset, @ticket)", "@asset", asset, "@ticket", ticketPk);
+        }
+
+        public void Dispose()
+        {
+            foreach (var sql in new[] {
+                "DELETE FROM SMTicket_Comments WHERE Pk_Ticket IN (SELECT Pk_Ticket FROM SMTickets WHERE Site_ID = @site)",
+                "DELETE FROM SMTickets_History WHERE Ticket_ID IN (SELECT Ticket_ID FROM SMTickets WHERE Site_ID = @site)",
+                "DELETE FROM AssetTicketAssign WHERE Asset_ID IN (SELECT Asset_ID FROM Assets WHERE Site_ID = @site)",
+                "DELETE FROM SMTickets WHERE Site_ID = @site",
+                "DELETE FROM Assets WHERE Site_ID = @site",
+                "DELETE FROM ManagedSystems WHERE Site_ID = @site",
+                "DELETE FROM SMUser_Access_Location_Assignment WHERE siteid = @site",
+                "DELETE FROM Access_Assignment WHERE FK_Site_ID = @site",
+                "DELETE FROM Sites WHERE Site_ID = @site" })
+                Scalar(sql, "@site", site);
+            Scalar("DELETE FROM AssetLocation WHERE Location_ID = @l", "@l", location);
+            Scalar("DELETE FROM SMEvents WHERE Event_ID = @e", "@e", eventID);
+            Scalar("DELETE FROM SMUser_Types WHERE Pk_User_Type = @g", "@g", group);
+            foreach (var u in users)
+            {
+                Scalar("DELETE FROM SMDashboard_UserWidgets WHERE userID IN (SELECT Pk_User FROM SMUsers WHERE User_Name = @u)", "@u", u);
+                Scalar("DELETE FROM SMUsers WHERE User_Name = @u", "@u", u);
+            }
+        }
+
+        private static object Scalar(string sql, params object[] nameValues)
+        {
+            using (var conn = new SqlConnection(Site.ConnString))
+            {
+                var cmd = new SqlCommand(sql, conn);
+                for (int i = 0; i < nameValues.Length; i += 2)
+                    cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1]);
+                conn.Open();
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        /// <summary>The page opened by a new user of the test's group who may see the test's site and its location.</summary>
+        private Site Open(string job)
+        {
+            string user = "p009" + job + tag;
+            users.Add(user);
+            Scalar("INSERT INTO SMUsers (User_Name, Pk_User_Type, IsActive) VALUES (@user, @g, 1)", "@user", user, "@g", group);
+            Scalar("INSERT INTO SMUser_Access_Location_Assignment (userid, siteid, locationid) SELECT Pk_User, @site, NULL FROM SMUsers WHERE User_Name = @user; " +
+                   "INSERT INTO SMUser_Access_Location_Assignment (userid, siteid, locationid) SELECT Pk_User, @site, @loc FROM SMUsers WHERE User_Name = @user",
+                   "@user", user, "@site", site, "@loc", location);
+            var s = new Site(user);
+            s.Get(Page);
+            Assert.Equal(HttpStatusCode.OK, s.Status);
+            Assert.EndsWith("/" + Page, s.Url);
+            return s;
+        }
+
+        private static Dictionary<string, string> Image(string button)
+        {
+            return new Dictionary<string, string> { { C + button + ".x", "3" }, { C + button + ".y", "3" } };
+        }
+
+        private static string Field(Site s, string nameEnd)
+        {
+            return Regex.Match(s.Html, "name=\"([^\"]*" + Regex.Escape(nameEnd) + ")\"").Groups[1].Value;
+        }
+
+        /// <summary>The check box of the ticket's row of the list (the row whose hidden cbTicketID holds its Pk_Ticket).</summary>
+        private string RowBox(Site s, int pk)
+        {
+            string row = Regex.Match(s.Html, "name=\"([^\"]*\\$)cbTicketID\" value=\"" + pk + "\"").Groups[1].Value;
+            Assert.NotEqual("", row);
+            return row + "cbSelectTicket";
+        }
+
+        [Fact]
+        public void ListShowsTheTicketAndTheSearchNarrowsIt()
+        {
+            var s = Open("list");
+            Assert.Contains("Printer jams " + tag, s.Html);
+            s.PostBack(new Dictionary<string, string> { { C + "txtAssetNameFilter", "Printer jams " + tag }, { C + "btnApplyNameFilter", "Search" } });
+            Assert.Contains("Printer jams " + tag, s.Html);
+            s.PostBack(new Dictionary<string, string> { { C + "txtAssetNameFilter", "no such ticket " + tag }, { C + "btnApplyNameFilter", "Search" } });
+            Assert.Equal(HttpStatusCode.OK, s.Status);
+            Assert.DoesNotContain("Printer jams " + tag, s.Html);
+        }
+
+        [Fact]
+        public void SystemDetailsShowTheTicketsManagedSystem()
+        {
+            var s = Open("sys");
+            s.PostBack(new Dictionary<string, string> { { C + "hdnAssetID", ticketPk.ToString() }, { C + "hdnBtnShowSystemDetails", "x" } });
+            Assert.Equal(HttpStatusCode.OK, s.Status);
+            string details = Regex.Match(s.Html, "detailPopupInnerDiv_SystemDetails\">(.*?)</div>", RegexOptions.Singleline).Groups[1].Value;
+            Assert.Contains("pc-" + tag, details);
+            Assert.Contains("Windows 10", details);
+        }
+
+        [Fact]
+        public void ExportGivesTheListedTicketsAsCsv()
+        {
+            var s = Open("csv");
+            s.PostBack(Image("btnExportTickets"));
+            Assert.Equal(HttpStatusCode.OK, s.Status);
+            string[] lines = s.Html.Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
+            Assert.StartsWith("ticket_id,summary,", lines[0]);
+            string row = Array.Find(lines, l => l.StartsWith(ticketID + ","));
+            Assert.NotNull(row);
+            Assert.Contains("Printer jams " + tag, row);
+        }
+
+        [Fact]
+        public void ChartGivesTheUserTheTicketWidgetsAndDrawsOne()
+        {
+            var s = Open("chart");
+            s.PostBack(Image("btnGenerateDashboard"));
+            Assert.Equal(HttpStatusCode.OK, s.Status);
+            Assert.True(Convert.ToInt32(Scalar("SELECT COUNT(*) FROM SMDashboard_UserWidgets W JOIN SMUsers U ON U.Pk_User = W.userID WHERE U.User_Name = @u AND W.dashboardType = 2", "@u", users[0])) > 0);
+            s.PostBack(new Dictionary<string, string> { { C + "hdnWidgetID", "1" }, { C + "hdnchartdisplaywidth", "600" },
+                { C + "txtDashboardStart", DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd") }, { C + "txtDashboardEnd", DateTime.Today.AddDays(1).ToString("yyyy-MM-dd") }, { C + "btnExpandChart", "Expand" } });
+            Assert.Equal(HttpStatusCode.OK, s.Status);
+            Assert.Contains("chartPanel", s.Html);
+        }
+
+        [Fact]
+        public void ClosingTheCheckedTicketClosesItAndNoneCheckedClosesNothing()
+        {
+            int other = Convert.ToInt32(Scalar("INSERT INTO SMTickets (Ticket_ID, Gen_Type, Site_ID, Opened_DT, Modified_DT, Assignee, Priority_ID, Summary, Status_ID, Event_ID) " +
+                "VALUES (@id, 'Manual', @site, GETDATE(), GETDATE(), '', 5, @summary, 'O', @event); SELECT MAX(Pk_Ticket) FROM SMTickets WHERE Site_ID = @site",
+                "@id", ticketID + 1, "@site", site, "@summary", "Still open " + tag, "@event", eventID));
+            var s = Open("close");
+
+            // the mistake its code checks for: confirming with no ticket checked closes nothing
+            s.PostBack(Image("btnCloseTickets"));
+            s.PostBack(new Dictionary<string, string> { { C + "txtCloseComment", "nothing checked" }, { C + "btnConfirmCloseTickets", "OK" } });
+            Assert.Equal(HttpStatusCode.OK, s.Status);
+            Assert.Equal("O", Scalar("SELECT Status_ID FROM SMTickets WHERE Pk_Ticket = @t", "@t", ticketPk));
+
+            s.PostBack(Image("btnCloseTickets"));
+            s.PostBack(new Dictionary<string, string> { { RowBox(s, ticketPk), "on" }, { C + "txtCloseComment", "Fixed the rollers" }, { C + "btnConfirmCloseTickets", "OK" } });
+            Assert.Equal(HttpStatusCode.OK, s.Status);
+            Assert.Equal("C", Scalar("SELECT Status_ID FROM SMTickets WHERE Pk_Ticket = @t", "@t", ticketPk));
+            Assert.Equal("Fixed the rollers", Scalar("SELECT Comment FROM SMTicket_Comments WHERE Pk_Ticket = @t", "@t", ticketPk));
+            Assert.Equal("O", Scalar("SELECT Status_ID FROM SMTickets WHERE Pk_Ticket = @t", "@t", other));
+        }
+
+        [Fact]
+        public void AssigningTheCheckedTicketStoresTheTechnician()
+        {
+            var s = Open("assign");
+            string tech = Convert.ToString(Scalar("SELECT Pk_User FROM SMUsers WHERE User_Name = @u", "@u", users[0]));
+            s.PostBack(new Dictionary<string, string> { { RowBox(s, ticketPk), "on" }, { Field(s, "lbUpdateTechnicians"), tech }, { C + "btnUpdateTicket", "Update" } });
+            Assert.Equal(HttpStatusCode.OK, s.Status);
+            Assert.Equal(tech, Scalar("SELECT Assignee FROM SMTickets WHERE Pk_Ticket = @t", "@t", ticketPk));
+        }
+
+        [Fact]
+        public void NewTicketIsStoredForTheChosenSite()
+        {
+            var s = Open("new");
+            s.PostBack(Image("btnCreateTicket"));
+            Assert.Equal(HttpStatusCode.OK, s.Status);
+            s.PostBack(new Dictionary<string, string> { { Tab + "ddlTicket_Sites", site.ToString() } }, Tab + "ddlTicket_Sites");
+            Assert.Contains("pc-" + tag, s.Html);
+            s.PostBack(new Dictionary<string, string> {
+                { Tab + "ddlTicket_Sites", site.ToString() }, { Tab + "ddlTicket_Location", location.ToString() },
+                { Tab + "ddlTicket_EventType", eventID.ToString() }, { Tab + "ddlTicket_Priority", "5" },
+                { Tab + "txtTicket_Summary", "Keyboard broken " + tag }, { Tab + "lbTicket_AssociatedAssets", asset.ToString() },
+                { C + "btnTicket_SaveTicket", "Save" } });
+            Assert.Equal(HttpStatusCode.OK, s.Status);
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM SMTickets WHERE Site_ID = @site AND Summary LIKE @s", "@site", site, "@s", "Keyboard broken " + tag + "%")));
+        }
+    }
+}
