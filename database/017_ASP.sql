@@ -3,11 +3,11 @@
 -- policy template covers; the site fields the edit site page shows and edits, the event types whose events
 -- become tickets, the procedures the edit site page calls; the built-in e-mail templates the lists offer.
 
--- the site's licence, contacts, address and notes (edit site)
+-- the site's licence (activated when the site first reports), contacts, address and notes (edit site)
 ALTER TABLE [dbo].[Sites] ADD
     [licSerial] [nvarchar](255) NULL,
-    [licActivationDate] [datetime] NULL,
-    [activationDate] [datetime] NULL,
+    [licActivationDate] [datetime] NOT NULL CONSTRAINT [DF_Sites_licActivationDate] DEFAULT (getdate()),
+    [activationDate] [datetime] NOT NULL CONSTRAINT [DF_Sites_activationDate] DEFAULT (getdate()),
     [Servers] [int] NULL,
     [Desktops] [int] NULL,
     [webLinkUrl] [nvarchar](1024) NULL,

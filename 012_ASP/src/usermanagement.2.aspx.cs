@@ -11,7 +11,7 @@ using System.Xml.Xsl;
 using System.DirectoryServices;
 using System.DirectoryServices.AccountManagement;
 
-using SecurityManager;
+
 
 #endregion
 

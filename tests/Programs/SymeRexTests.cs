@@ -27,6 +27,7 @@ namespace Tests.Programs
             Assert.True(Run.Command(Path.Combine(Run.Top, "scripts", "imap.sh"), "start", Run.Top, out output) == 0, output);
             foreach (var sub in new[] { "new", "cur" })
                 foreach (var f in Directory.GetFiles(Path.Combine(Inbox, sub))) File.Delete(f);
+            Sql("IF NOT EXISTS (SELECT * FROM Sites) INSERT INTO Sites (Name) VALUES (N'Main Campus'); IF NOT EXISTS (SELECT * FROM SMEvents) INSERT INTO SMEvents (Event_Name) VALUES (N'Email request')");
             Sql("DELETE FROM EmailClient; INSERT INTO EmailClient (pollinginterval, defaultsiteid, defaulteventid, allowattachments, alloweddomains, domainexceptions, servermessages, baseurl, server, port, usessl, username, password) " +
                 "VALUES (@interval, (SELECT TOP 1 Site_ID FROM Sites), (SELECT MIN(Event_ID) FROM SMEvents), 0, N'[\"Helpdesk Staff\"]', N'[\"*@allowed.test\"]', N'[]', @baseurl, N'127.0.0.1', @port, 0, N'helpdesk', @password)",
                 new SqlParameter("@interval", pollingInterval), new SqlParameter("@baseurl", Site.Root), new SqlParameter("@port", int.Parse(Environment.GetEnvironmentVariable("IMAP_PORT") ?? "1143")), new SqlParameter("@password", Encrypt("helpdesk")));

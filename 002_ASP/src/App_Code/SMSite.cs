@@ -173,4 +173,36 @@ public static class SMSite
             }
         }
     }
+
+    /// <summary>The ids of the managed sites, as text.</summary>
+    public static List<String> GetActiveSites()
+    {
+        List<String> sites = new List<String>();
+        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
+        {
+            SqlCommand command = new SqlCommand("SELECT Site_ID FROM Sites WHERE IsManaged = 1", conn);
+            conn.Open();
+            SqlDataReader reader = command.ExecuteReader();
+            while (reader.Read())
+                sites.Add(reader.GetValue(0).ToString());
+            reader.Close();
+        }
+        return sites;
+    }
+
+    /// <summary>The users that are a default ticket user of any site.</summary>
+    public static List<int> GetAllDefaultTicketUsers()
+    {
+        List<int> users = new List<int>();
+        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
+        {
+            SqlCommand command = new SqlCommand("SELECT DISTINCT Pk_User FROM SiteDefaultTicketUsers", conn);
+            conn.Open();
+            SqlDataReader reader = command.ExecuteReader();
+            while (reader.Read())
+                users.Add(Convert.ToInt32(reader.GetValue(0)));
+            reader.Close();
+        }
+        return users;
+    }
 }

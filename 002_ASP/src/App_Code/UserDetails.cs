@@ -46,7 +46,7 @@ public static class UserDetails
             Scalar("INSERT INTO SMUsers (User_Name, Pk_User_Type, Timeout, Email, EmailTicketChanges, startupFeature, IsActive) VALUES (@name, @group, @timeout, @email, @notify, @home, 1)",
                 "@name", userName, "@group", groupPk, "@timeout", timeout, "@email", email, "@notify", emailTicketChanges, "@home", homePage.ToString());
         else
-            Scalar("UPDATE SMUsers SET Pk_User_Type = @group, Timeout = @timeout, Email = @email, EmailTicketChanges = @notify, startupFeature = @home, IsActive = 1 WHERE User_Name = @name",
+            Scalar("UPDATE SMUsers SET Pk_User_Type = @group, Timeout = @timeout, Email = @email, EmailTicketChanges = @notify, startupFeature = @home, IsActive = 1, LastModified = GETDATE() WHERE User_Name = @name",
                 "@name", userName, "@group", groupPk, "@timeout", timeout, "@email", email, "@notify", emailTicketChanges, "@home", homePage.ToString());
     }
 
@@ -160,5 +160,87 @@ public static class UserDetails
     {
         object email = Scalar("SELECT Email FROM SMUsers WHERE User_Name = @name AND EmailTicketChanges = 1", "@name", userName);
         return email == null || email.ToString() == String.Empty ? null : email.ToString();
+    }
+
+    /// <summary>True when an active user of that name exists.</summary>
+    public static bool Exists(String userName)
+    {
+        return Convert.ToInt32(Scalar("SELECT COUNT(*) FROM SMUsers WHERE User_Name = @name AND IsActive = 1", "@name", userName)) > 0;
+    }
+
+    public static bool IsActive(String userName)
+    {
+        return Exists(userName);
+    }
+
+    /// <summary>True when the user is in the administrators' group.</summary>
+    public static bool IsAdmin(String userName)
+    {
+        return Convert.ToInt32(Scalar("SELECT COUNT(*) FROM SMUsers u JOIN SMUser_Types t ON t.Pk_User_Type = u.Pk_User_Type WHERE u.User_Name = @name AND t.User_Type = @group",
+            "@name", userName, "@group", Globals.AdminGroupName)) > 0;
+    }
+
+    /// <summary>The number of active users of the administrators' group.</summary>
+    public static Int32 NumberOfAdmins
+    {
+        get
+        {
+            return Convert.ToInt32(Scalar("SELECT COUNT(*) FROM SMUsers u JOIN SMUser_Types t ON t.Pk_User_Type = u.Pk_User_Type WHERE t.User_Type = @group AND u.IsActive = 1", "@group", Globals.AdminGroupName));
+        }
+    }
+
+    /// <summary>The ids of the tickets assigned to the user that are not closed.</summary>
+    public static List<Int32> OpenTicketsAssigned(String userName)
+    {
+        List<Int32> tickets = new List<Int32>();
+        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
+        {
+            SqlCommand command = new SqlCommand("SELECT Pk_Ticket FROM SMTickets WHERE Assignee = @name AND (Status_ID IS NULL OR Status_ID <> 'C')", conn);
+            command.Parameters.AddWithValue("@name", userName);
+            conn.Open();
+            SqlDataReader reader = command.ExecuteReader();
+            while (reader.Read())
+                tickets.Add(Convert.ToInt32(reader.GetValue(0)));
+            reader.Close();
+        }
+        return tickets;
+    }
+
+    public static bool HasOpenTickets(Int32 userPk)
+    {
+        return OpenTicketsAssigned(GetUserNameFromUserPk(userPk.ToString())).Count > 0;
+    }
+
+    /// <summary>True when an auto-ticketing rule of a site gives its tickets to the user.</summary>
+    public static bool AutoEventsExist(Int32 userPk)
+    {
+        return Convert.ToInt32(Scalar("SELECT COUNT(*) FROM SiteAutoTicketingRules WHERE Pk_User = @pk", "@pk", userPk)) > 0;
+    }
+
+    public static bool HasAutoTickets(Int32 userPk)
+    {
+        return AutoEventsExist(userPk);
+    }
+
+    public static bool HasAutoeventsConfigured(String userName)
+    {
+        int pk;
+        return Int32.TryParse(GetUserPkFromUserName(userName), out pk) && AutoEventsExist(pk);
+    }
+
+    /// <summary>Deactivates the user (the row stays for the tickets and history that name it).</summary>
+    public static void RemoveUser(String userName)
+    {
+        Scalar("UPDATE SMUsers SET IsActive = 0, LastModified = GETDATE() WHERE User_Name = @name", "@name", userName);
+    }
+
+    /// <summary>A new user of the administrators' group may reach every classification and location of every site.</summary>
+    public static void AddEventsAndLocationsForNewAdmin(String userName)
+    {
+        int pk;
+        if (!IsAdmin(userName) || !Int32.TryParse(GetUserPkFromUserName(userName), out pk))
+            return;
+        Scalar("INSERT INTO SMUser_Access_Assignment (userid, siteid, classificationid) SELECT @pk, S.Site_ID, C.Classification_ID FROM Sites S CROSS JOIN AssetClassification C WHERE NOT EXISTS (SELECT 1 FROM SMUser_Access_Assignment A WHERE A.userid = @pk AND A.siteid = S.Site_ID AND A.classificationid = C.Classification_ID)", "@pk", pk);
+        Scalar("INSERT INTO SMUser_Access_Location_Assignment (userid, siteid, locationid) SELECT @pk, S.Site_ID, L.Location_ID FROM Sites S CROSS JOIN AssetLocation L WHERE NOT EXISTS (SELECT 1 FROM SMUser_Access_Location_Assignment A WHERE A.userid = @pk AND A.siteid = S.Site_ID AND A.locationid = L.Location_ID)", "@pk", pk);
     }
 }

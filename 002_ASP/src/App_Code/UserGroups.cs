@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Data.SqlClient;
 
 /// <summary>User groups (SMUser_Types) and the features (SMFeatures) their rights name.</summary>
@@ -129,6 +130,128 @@ public static class UserGroups
             command.Parameters.AddWithValue("@site", siteId);
             conn.Open();
             command.ExecuteNonQuery();
+        }
+    }
+
+    private static DataTable Fill(String sql, params object[] nameValues)
+    {
+        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
+        {
+            SqlCommand command = new SqlCommand(sql, conn);
+            for (int i = 0; i < nameValues.Length; i += 2)
+                command.Parameters.AddWithValue((String)nameValues[i], nameValues[i + 1] ?? DBNull.Value);
+            DataTable table = new DataTable();
+            new SqlDataAdapter(command).Fill(table);
+            return table;
+        }
+    }
+
+    private static object Scalar(String sql, params object[] nameValues)
+    {
+        DataTable table = Fill(sql, nameValues);
+        return table.Rows.Count == 0 || table.Rows[0][0] == DBNull.Value ? null : table.Rows[0][0];
+    }
+
+    /// <summary>The groups (all, or those assigned to the site): id, groupName, groupDescription, groupStatus, groupRights, groupLastModifiedDate.</summary>
+    public static DataTable FetchGroupInfo(String siteid)
+    {
+        String sql = "SELECT t.Pk_User_Type AS id, t.User_Type AS groupName, t.Description AS groupDescription, CASE WHEN t.isActive = 1 THEN 'True' ELSE 'False' END AS groupStatus, t.Rights AS groupRights, t.LastModified AS groupLastModifiedDate FROM SMUser_Types t";
+        if (String.IsNullOrEmpty(siteid))
+            return Fill(sql + " ORDER BY t.User_Type");
+        return Fill(sql + " JOIN Access_Assignment A ON A.FK_User_Type = t.Pk_User_Type WHERE CAST(A.FK_Site_ID AS nvarchar(50)) = @site AND A.isActive = 1 ORDER BY t.User_Type", "@site", siteid);
+    }
+
+    /// <summary>The active users (all, or those of the group): id, userName, userGroup, email, startupfeature, ticketNotification, userTimeout, lastlogin, lastModifiedDate, status.</summary>
+    public static DataTable FetchUserInfo(int? groupid)
+    {
+        String sql = "SELECT u.Pk_User AS id, u.User_Name AS userName, t.User_Type AS userGroup, u.Email AS email, u.startupFeature AS startupfeature, u.EmailTicketChanges AS ticketNotification, COALESCE(u.Timeout, -1) AS userTimeout, COALESCE(u.LastLogin, u.LastModified) AS lastlogin, u.LastModified AS lastModifiedDate, CASE WHEN u.IsActive = 1 THEN 'True' ELSE 'False' END AS status FROM SMUsers u LEFT JOIN SMUser_Types t ON t.Pk_User_Type = u.Pk_User_Type WHERE u.IsActive = 1";
+        if (groupid == null)
+            return Fill(sql + " ORDER BY u.User_Name");
+        return Fill(sql + " AND u.Pk_User_Type = @group ORDER BY u.User_Name", "@group", groupid.Value);
+    }
+
+    /// <summary>The names of every group.</summary>
+    public static List<String> FetchAllGroups()
+    {
+        List<String> groups = new List<String>();
+        foreach (DataRow row in Fill("SELECT User_Type FROM SMUser_Types ORDER BY User_Type").Rows)
+            groups.Add(row[0].ToString());
+        return groups;
+    }
+
+    /// <summary>The comma-separated feature keys of the group of that name.</summary>
+    public static String GetRightsGroup(String groupName)
+    {
+        object rights = Scalar("SELECT Rights FROM SMUser_Types WHERE User_Type = @name", "@name", groupName);
+        return rights == null ? String.Empty : rights.ToString();
+    }
+
+    private static String GetFeatureKey(String featureName)
+    {
+        object key = Scalar("SELECT PK_Feature FROM SMFeatures WHERE Feature_Name = @name", "@name", featureName);
+        return key == null ? String.Empty : key.ToString();
+    }
+
+    public static String GetReportsFeatureID() { return GetFeatureKey("ReportsText"); }
+    public static String GetUserManagementFeatureID() { return GetFeatureKey("ManageUsersGroups_Text"); }
+    public static String GetTicketingFeatureID() { return GetFeatureKey("Ticketing_AddEdit_Text"); }
+
+    /// <summary>The ids of the sites the group of that name (or id) may reach, each quoted, comma-separated.</summary>
+    public static String GetAccessibleSites(String group)
+    {
+        List<String> sites = new List<String>();
+        foreach (DataRow row in Fill("SELECT A.FK_Site_ID FROM Access_Assignment A JOIN SMUser_Types t ON t.Pk_User_Type = A.FK_User_Type WHERE (t.User_Type = @group OR CAST(t.Pk_User_Type AS nvarchar(20)) = @group) AND A.isActive = 1", "@group", group).Rows)
+            sites.Add("'" + row[0].ToString() + "'");
+        return String.Join(",", sites.ToArray());
+    }
+
+    /// <summary>True when a group of that name exists.</summary>
+    public static bool Exists(String groupName)
+    {
+        return Convert.ToInt32(Scalar("SELECT COUNT(*) FROM SMUser_Types WHERE User_Type = @name", "@name", groupName)) > 0;
+    }
+
+    /// <summary>True when the group of that name still has active users (it can't be removed then).</summary>
+    public static bool IsEmpty(String groupName)
+    {
+        return FetchUsersInGroup(groupName).Count > 0;
+    }
+
+    public static void AddNewUserGroup(String groupName, String description, String rights, String sites)
+    {
+        Fill("INSERT INTO SMUser_Types (User_Type, Description, Rights, isActive, isManaged, LastModified) VALUES (@name, @description, @rights, 1, 1, GETDATE())",
+            "@name", groupName, "@description", description, "@rights", rights);
+    }
+
+    public static void EditUserGroup(int groupid, String groupName, String description, String rights, String sites, String status)
+    {
+        Fill("UPDATE SMUser_Types SET User_Type = @name, Description = @description, Rights = @rights, isActive = @active, LastModified = GETDATE() WHERE Pk_User_Type = @group",
+            "@name", groupName, "@description", description, "@rights", rights, "@active", status != "False", "@group", groupid);
+    }
+
+    public static void RemoveGroup(String groupName)
+    {
+        int groupid = GetGroupIDFromGroupName(groupName);
+        Fill("DELETE FROM Access_Assignment WHERE FK_User_Type = @group", "@group", groupid);
+        Fill("DELETE FROM SMUserType_Toolbar WHERE Pk_User_Type = @group", "@group", groupid);
+        Fill("DELETE FROM SMUser_Types WHERE Pk_User_Type = @group", "@group", groupid);
+    }
+
+    /// <summary>Drops the groups' rights to features that no longer exist.</summary>
+    public static void RefreshFeatures()
+    {
+        List<String> features = new List<String>();
+        foreach (DataRow row in Fill("SELECT PK_Feature FROM SMFeatures").Rows)
+            features.Add(row[0].ToString());
+        foreach (DataRow row in Fill("SELECT Pk_User_Type, Rights FROM SMUser_Types").Rows)
+        {
+            List<String> rights = new List<String>();
+            foreach (String right in row[1].ToString().Split(','))
+                if (features.Contains(right) && !rights.Contains(right))
+                    rights.Add(right);
+            String joined = String.Join(",", rights.ToArray());
+            if (joined != row[1].ToString())
+                Fill("UPDATE SMUser_Types SET Rights = @rights WHERE Pk_User_Type = @group", "@rights", joined, "@group", Convert.ToInt32(row[0]));
         }
     }
 }

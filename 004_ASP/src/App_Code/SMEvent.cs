@@ -83,9 +83,11 @@ public partial class SMEvent
     }
 
     /// <summary>Every event type: columns event_id and eventname.</summary>
-    public static DataTable LoadAllEvents()
+    public static SMEventList LoadAllEvents()
     {
-        return Fill("SELECT Event_ID AS event_id, Event_Name AS eventname FROM SMEvents ORDER BY Event_Name");
+        SMEventList events = new SMEventList();
+        events.Merge(Fill("SELECT Event_ID AS event_id, Event_Name AS eventname FROM SMEvents ORDER BY Event_Name"));
+        return events;
     }
 
     /// <summary>The priority for new tickets of the event type, as the value of the priority list ("2", normal, when none is set).</summary>

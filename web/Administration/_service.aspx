@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="_service.aspx.cs" Inherits="Administration_service" %>
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="Administration_service" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajaxToolkit" %>
 
 <!DOCTYPE html>
