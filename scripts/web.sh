@@ -12,6 +12,11 @@ case "$1" in
 start)
     "$top/scripts/db.sh" start
     "$0" stop >/dev/null 2>&1 || true
+    # the SMTP stand-in on 127.0.0.1:2525 keeps the site's mail in .data/mail (one file a message)
+    if ! (exec 3<>/dev/tcp/127.0.0.1/2525) 2>/dev/null; then
+        dotnet build "$top/stubs/smtp/SmtpStandIn.csproj" -v:q -o "$top/stubs/smtp/bin" > "$data/smtp-build.log" 2>&1
+        nohup dotnet "$top/stubs/smtp/bin/SmtpStandIn.dll" "$top/.data/mail" 2525 > "$top/.data/smtp.log" 2>&1 &
+    fi
     mkdir -p "$root/Logs"
     sed -e "s|@DATA@|$data|g" -e "s|@PORT@|$port|g" -e "s|@ROOT@|$root|g" -e "s|@FCGIPORT@|$fcgi|g" "$top/scripts/nginx.conf.in" > "$data/nginx.conf"
     nohup fastcgi-mono-server4 /applications=/:"$root"/ /socket=tcp:127.0.0.1:$fcgi /printlog=False > "$data/fastcgi.log" 2>&1 &
