@@ -53,3 +53,65 @@ CREATE TABLE [dbo].[SelfServiceCSS] (
     CONSTRAINT [PK_SelfServiceCSS] PRIMARY KEY CLUSTERED ([id] ASC)
 )
 GO
+
+-- user management, site access: one row a classification (name, pk), one column a user of the group (named
+-- after the user) holding how many access rows the user has for that classification on the site
+CREATE PROCEDURE [dbo].[usp_Fetch_User_Access_Assignment]
+    @userType int,
+    @SiteID uniqueidentifier
+AS
+BEGIN
+    DECLARE @sql nvarchar(max), @pk int, @name nvarchar(255)
+    SET @sql = N'SELECT c.Classification AS Classification, c.Classification_ID AS pk'
+    SET @pk = (SELECT MIN(Pk_User) FROM SMUsers WHERE Pk_User_Type = @userType AND IsActive = 1)
+    WHILE @pk IS NOT NULL
+    BEGIN
+        SET @name = (SELECT User_Name FROM SMUsers WHERE Pk_User = @pk)
+        SET @sql = @sql + N', (SELECT COUNT(*) FROM SMUser_Access_Assignment a WHERE a.userid = ' + CAST(@pk AS nvarchar(20)) + N' AND a.classificationid = c.Classification_ID AND a.siteid = @site) AS [' + REPLACE(@name, N']', N']]') + N']'
+        SET @pk = (SELECT MIN(Pk_User) FROM SMUsers WHERE Pk_User_Type = @userType AND IsActive = 1 AND Pk_User > @pk)
+    END
+    SET @sql = @sql + N' FROM AssetClassification c WHERE EXISTS (SELECT 1 FROM SMUsers WHERE Pk_User_Type = @userType AND IsActive = 1) ORDER BY c.Classification'
+    EXEC sp_executesql @sql, N'@site uniqueidentifier, @userType int', @site = @SiteID, @userType = @userType
+END
+GO
+
+-- the same by location (name, pk; the locations of the site's assets)
+CREATE PROCEDURE [dbo].[usp_Fetch_User_Access_Location_Assignment]
+    @userType int,
+    @SiteID uniqueidentifier
+AS
+BEGIN
+    DECLARE @sql nvarchar(max), @pk int, @name nvarchar(255)
+    SET @sql = N'SELECT l.Location AS Location, l.Location_ID AS pk'
+    SET @pk = (SELECT MIN(Pk_User) FROM SMUsers WHERE Pk_User_Type = @userType AND IsActive = 1)
+    WHILE @pk IS NOT NULL
+    BEGIN
+        SET @name = (SELECT User_Name FROM SMUsers WHERE Pk_User = @pk)
+        SET @sql = @sql + N', (SELECT COUNT(*) FROM SMUser_Access_Location_Assignment a WHERE a.userid = ' + CAST(@pk AS nvarchar(20)) + N' AND a.locationid = l.Location_ID AND a.siteid = @site) AS [' + REPLACE(@name, N']', N']]') + N']'
+        SET @pk = (SELECT MIN(Pk_User) FROM SMUsers WHERE Pk_User_Type = @userType AND IsActive = 1 AND Pk_User > @pk)
+    END
+    SET @sql = @sql + N' FROM AssetLocation l WHERE l.Location_ID IN (SELECT Location_ID FROM Assets WHERE Site_ID = @site) AND EXISTS (SELECT 1 FROM SMUsers WHERE Pk_User_Type = @userType AND IsActive = 1) ORDER BY l.Location'
+    EXEC sp_executesql @sql, N'@site uniqueidentifier, @userType int', @site = @SiteID, @userType = @userType
+END
+GO
+
+-- one row, one column a user of the group: 1 when the site's auto-created tickets go to the user
+CREATE PROCEDURE [dbo].[usp_Fetch_AutoTicketing_Assignment]
+    @userType int,
+    @siteid uniqueidentifier
+AS
+BEGIN
+    DECLARE @sql nvarchar(max), @pk int, @name nvarchar(255)
+    SET @sql = N''
+    SET @pk = (SELECT MIN(Pk_User) FROM SMUsers WHERE Pk_User_Type = @userType AND IsActive = 1)
+    WHILE @pk IS NOT NULL
+    BEGIN
+        SET @name = (SELECT User_Name FROM SMUsers WHERE Pk_User = @pk)
+        SET @sql = @sql + CASE WHEN @sql = N'' THEN N'SELECT ' ELSE N', ' END + N'(SELECT COUNT(*) FROM SMUser_AutoTicketingAssignment a WHERE a.userid = ' + CAST(@pk AS nvarchar(20)) + N' AND a.siteid = @site) AS [' + REPLACE(@name, N']', N']]') + N']'
+        SET @pk = (SELECT MIN(Pk_User) FROM SMUsers WHERE Pk_User_Type = @userType AND IsActive = 1 AND Pk_User > @pk)
+    END
+    IF @sql = N''
+        SET @sql = N'SELECT 0 AS none WHERE 1 = 0'
+    EXEC sp_executesql @sql, N'@site uniqueidentifier', @site = @siteid
+END
+GO

@@ -92,6 +92,7 @@ public partial class CustomControl
         TICKET = TICKETING,
         SERVICEMANAGER = TICKETING,
         SelfService = SELFSERVICE,
+        TICKETS = TICKETING,
     }
 
     /// <summary>

@@ -71,7 +71,7 @@ public partial class KnowledgeBase_Dashboard : System.Web.UI.Page
 		}
 
         string currUser = UserDetails.GetCurrentUserName();
-        int usr = UserDetails.GetUserPkFromUserName(currUser);
+        string usr = UserDetails.GetUserPkFromUserName(currUser);
         string userGroup = UserDetails.GetUserGroup(usr);
 
         if (userGroup == "Admin")

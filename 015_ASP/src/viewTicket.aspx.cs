@@ -7,12 +7,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Text;
-using KB.SavedSearches;
-using KB.Articles;
-using KB.History;
-using Nortalio.Domain.Modules.SystemManager.Core.Types;
-using Nortalio.Domain.Modules.SystemManager.Core.Bll;
-using Nortalio.SystemConfig;
 
 
 public partial class KnowledgeBase_viewTicket : System.Web.UI.Page

@@ -12,7 +12,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Text;
 
 using GarlaVoDirectory;
-using GarlaVoPasswordHash;
 
 using Resources;
 

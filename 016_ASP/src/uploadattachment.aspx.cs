@@ -9,7 +9,7 @@ using TicketAttachmentSettings;
 using Resources;
 
 
-public partial class UploadAttachment : System.Web.UI.Page
+public partial class SelfService_UploadAttachment : System.Web.UI.Page
 {
     protected void Page_Load(object sender, EventArgs e)
     {        

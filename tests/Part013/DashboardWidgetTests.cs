@@ -24,6 +24,7 @@ namespace Tests.Part013
 
             var site = KbSite.Open("KnowledgeBase/Dashboard.aspx");
             Assert.Equal(HttpStatusCode.OK, site.Status);
+            Assert.EndsWith("/KnowledgeBase/Dashboard.aspx", site.Url);
             Assert.Equal(1, System.Convert.ToInt32(KbSite.Scalar("SELECT COUNT(*) FROM SMDashboard_UserWidgets WHERE userID = @u AND dashboardType = 1 AND widgetID = 1", new SqlParameter("@u", user))));
             // The widget's panel and its chart, whose points name the widget and today's count.
             Assert.Contains("class=\"masterWidget list-group-item\"", site.Html);

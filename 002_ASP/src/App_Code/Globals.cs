@@ -26,6 +26,29 @@ public static class Globals
     public static Int32 BuildVendorID;
     public static bool DEBUGMODE, LEGACYMODE;
     public static String SelectedDomain;
+
+    /// <summary>The directory server's address and port last saved on the directory services page (-1: no port).</summary>
+    public static String serverIP;
+    public static Int32 serverPort;
+
+    /// <summary>The licence keys (SALs) stored in table Licenses.</summary>
+    public static List<String> Licenses
+    {
+        get
+        {
+            List<String> licenses = new List<String>();
+            using (SqlConnection conn = new SqlConnection(ConnString))
+            {
+                SqlCommand command = new SqlCommand("SELECT sal FROM Licenses", conn);
+                conn.Open();
+                SqlDataReader reader = command.ExecuteReader();
+                while (reader.Read())
+                    licenses.Add(reader.GetString(0));
+                reader.Close();
+            }
+            return licenses;
+        }
+    }
     public static RelayManager RelayManager;
 
     /// <summary>Where the relay window sends the browser once its connection is up (LocalQueryService.GetCurrentRedirLoc).</summary>

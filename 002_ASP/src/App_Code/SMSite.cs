@@ -56,6 +56,22 @@ public static class SMSite
         return sites;
     }
 
+    /// <summary>The managed sites: Site_ID to name (the MDM web service's site list).</summary>
+    public static Dictionary<string, string> GetActiveSitesDict()
+    {
+        Dictionary<string, string> sites = new Dictionary<string, string>();
+        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
+        {
+            SqlCommand command = new SqlCommand("SELECT Site_ID, Name FROM Sites WHERE IsManaged = 1 ORDER BY Name", conn);
+            conn.Open();
+            SqlDataReader reader = command.ExecuteReader();
+            while (reader.Read())
+                sites[reader.GetGuid(0).ToString()] = Convert.ToString(reader[1]);
+            reader.Close();
+        }
+        return sites;
+    }
+
     public static String GetSiteName(Guid siteId)
     {
         using (SqlConnection conn = new SqlConnection(Globals.ConnString))
@@ -65,6 +81,22 @@ public static class SMSite
             conn.Open();
             object name = command.ExecuteScalar();
             return name == null || name == DBNull.Value ? String.Empty : name.ToString();
+        }
+    }
+
+    /// <summary>The site given by its Site_ID (as text) or its name; Guid.Empty when there is none.</summary>
+    public static Guid GetSiteID(String site)
+    {
+        Guid siteId;
+        if (Guid.TryParse(site, out siteId))
+            return siteId;
+        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
+        {
+            SqlCommand command = new SqlCommand("SELECT Site_ID FROM Sites WHERE Name = @name", conn);
+            command.Parameters.AddWithValue("@name", site ?? String.Empty);
+            conn.Open();
+            object id = command.ExecuteScalar();
+            return id == null || id == DBNull.Value ? Guid.Empty : (Guid)id;
         }
     }
 

@@ -50,5 +50,31 @@ namespace GarlaVoDirectory
             int port;
             return Int32.TryParse(GetSetting(Settings.DirectoryPort), out port) ? port : 389;
         }
+
+        /// <summary>
+        /// Stores the directory settings of the directory services page: out of a directory ("0") the type
+        /// becomes None; in one, the type, server address, port and domain.
+        /// </summary>
+        public static bool Save(String inDirectory, String directoryType, String directoryIp, String directoryPort, String directoryDomain)
+        {
+            String type = inDirectory == "1" ? directoryType : ((int)DirectoryType.None).ToString();
+            using (SqlConnection conn = new SqlConnection(Globals.ConnString))
+            {
+                conn.Open();
+                SaveSetting(conn, Settings.DirectoryType, type);
+                SaveSetting(conn, Settings.DirectoryIp, directoryIp);
+                SaveSetting(conn, Settings.DirectoryPort, directoryPort);
+                SaveSetting(conn, Settings.DomainName, directoryDomain);
+            }
+            return true;
+        }
+
+        private static void SaveSetting(SqlConnection conn, Settings setting, String value)
+        {
+            SqlCommand command = new SqlCommand("DELETE FROM SMDirectorySettings WHERE setint=@setint; INSERT INTO SMDirectorySettings (setint, setval) VALUES (@setint, @setval)", conn);
+            command.Parameters.AddWithValue("@setint", (int)setting);
+            command.Parameters.AddWithValue("@setval", (object)value ?? DBNull.Value);
+            command.ExecuteNonQuery();
+        }
     }
 }

@@ -24,7 +24,11 @@ public partial class SMEvent
         Open = OpenTicket,
         Update = UpdateTicket,
         Close = TicketClosed,
-        NEW_COMMENT = 5
+        NEW_COMMENT = 5,
+        // the names of the mail web service (014_part)
+        OPEN = OpenTicket,
+        DISTRIBUTION = UpdateTicket,
+        CLOSE = TicketClosed
     }
 
     private static DataTable Fill(string sql, params object[] nameValues)

@@ -42,6 +42,7 @@ public partial class Ticket
         PUBLIC = 1,
         Customer = 1,
         PublicCustomer = 1,
+        UserComment = 1,
         Internal = 2,
         INTERNAL = 2,
         Private = 2,
@@ -99,13 +100,14 @@ public partial class Ticket
     public string deviceName;
     public string customerPhone;
     public DateTime? estimatedCompletionDate;
+    public string reportedByName;
 
     /// <summary>Reads the ticket of that Pk_Ticket into this object.</summary>
     public void Load(int ticketID)
     {
         using (SqlConnection conn = new SqlConnection(Globals.ConnString))
         {
-            SqlCommand cmd = new SqlCommand("SELECT t.Pk_Ticket, t.Summary, t.Status_ID, t.Event_ID, t.Event_Area_ID, t.Event_Definition_ID, t.Suggested_Location, t.RoomNumber, S.Name, t.System_Name, t.Customer_Phone, t.Est_Completion_Date FROM SMTickets t LEFT JOIN Sites S ON S.Site_ID = t.Site_ID WHERE t.Pk_Ticket = @id", conn);
+            SqlCommand cmd = new SqlCommand("SELECT t.Pk_Ticket, t.Summary, t.Status_ID, t.Event_ID, t.Event_Area_ID, t.Event_Definition_ID, t.Suggested_Location, t.RoomNumber, S.Name, t.System_Name, t.Customer_Phone, t.Est_Completion_Date, t.ReportedByName FROM SMTickets t LEFT JOIN Sites S ON S.Site_ID = t.Site_ID WHERE t.Pk_Ticket = @id", conn);
             cmd.Parameters.AddWithValue("@id", ticketID);
             conn.Open();
             using (SqlDataReader r = cmd.ExecuteReader())
@@ -124,6 +126,7 @@ public partial class Ticket
                 deviceName = Convert.ToString(r["System_Name"]);
                 customerPhone = Convert.ToString(r["Customer_Phone"]);
                 estimatedCompletionDate = r["Est_Completion_Date"] == DBNull.Value ? (DateTime?)null : Convert.ToDateTime(r["Est_Completion_Date"]);
+                reportedByName = Convert.ToString(r["ReportedByName"]);
             }
         }
     }

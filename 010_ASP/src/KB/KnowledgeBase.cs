@@ -167,10 +167,12 @@ namespace KB {
             using (SqlConnection conn = new SqlConnection(Globals.ConnString))
             {
                 conn.Open();
-                SqlCommand cmd = new SqlCommand("INSERT INTO KB_Article (title, categoryID, approval, author) VALUES (@title, @categoryID, 0, @author); SELECT SCOPE_IDENTITY();", conn);
+                SqlCommand cmd = new SqlCommand("INSERT INTO KB_Article (title, categoryID, approval, author) VALUES (@title, @categoryID, @approval, @author); SELECT SCOPE_IDENTITY();", conn);
                 cmd.Parameters.AddWithValue("@title", title);
                 cmd.Parameters.AddWithValue("@categoryID", categoryID > 0 ? (object)categoryID : DBNull.Value);
                 cmd.Parameters.AddWithValue("@author", author);
+                // waits for an administrator's approval (reviewArticles.aspx) when the knowledge base asks for it
+                cmd.Parameters.AddWithValue("@approval", ArticleRequiresApproval() ? 1 : 0);
                 articleID = Convert.ToInt32(cmd.ExecuteScalar());
 
                 cmd = new SqlCommand("INSERT INTO KB_ArticleSection (articleID, sectionContent, createDate) VALUES (@articleID, @content, @createDate)", conn);
@@ -259,6 +261,81 @@ namespace KB {
                 conn.Open();
                 cmd.ExecuteNonQuery();
             }
+        }
+        #endregion
+
+        #region Review
+        /// <summary>Whether new articles wait for an administrator's approval (KB_Settings RequireApproval = 1).</summary>
+        public static bool ArticleRequiresApproval()
+        {
+            using (SqlConnection conn = new SqlConnection(Globals.ConnString))
+            {
+                SqlCommand cmd = new SqlCommand("SELECT settingValue FROM KB_Settings WHERE settingName = 'RequireApproval'", conn);
+                conn.Open();
+                object value = cmd.ExecuteScalar();
+                return value != null && value != DBNull.Value && value.ToString() == "1";
+            }
+        }
+
+        public static void SetApproval(bool requireApproval)
+        {
+            using (SqlConnection conn = new SqlConnection(Globals.ConnString))
+            {
+                SqlCommand cmd = new SqlCommand("UPDATE KB_Settings SET settingValue = @value WHERE settingName = 'RequireApproval'; " +
+                                                "IF @@ROWCOUNT = 0 INSERT INTO KB_Settings (settingName, settingValue) VALUES ('RequireApproval', @value);", conn);
+                cmd.Parameters.AddWithValue("@value", requireApproval ? "1" : "0");
+                conn.Open();
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>The articles waiting for approval (approval = 1): categoryID, title, author, createDate, articleID.</summary>
+        public static DataTable GetArticlesPendingApproval()
+        {
+            return Query("SELECT a.categoryID, a.title, a.author, s.createDate, a.articleID FROM KB_Article a " +
+                         "INNER JOIN KB_ArticleSection s ON s.articleID = a.articleID WHERE a.approval = 1 ORDER BY s.createDate", new List<SqlParameter>()).Tables[0];
+        }
+
+        /// <summary>Every article, approved or not: articleID, categoryID, title, author, createDate, approval (0: approved).</summary>
+        public static DataTable FetchAllArticles()
+        {
+            return Query("SELECT a.articleID, a.categoryID, a.title, a.author, s.createDate, a.approval FROM KB_Article a " +
+                         "INNER JOIN KB_ArticleSection s ON s.articleID = a.articleID ORDER BY s.createDate DESC", new List<SqlParameter>()).Tables[0];
+        }
+
+        public static void ApproveArticle(int articleID)
+        {
+            Execute("UPDATE KB_Article SET approval = 0 WHERE articleID = @articleID", articleID);
+        }
+
+        public static string GetArticleTitle(int articleID)
+        {
+            DataTable article = GetArticle(articleID);
+            return article.Rows.Count > 0 ? Convert.ToString(article.Rows[0]["title"]) : string.Empty;
+        }
+
+        /// <summary>Moves the article to the category (-1 or 0: the knowledge base itself).</summary>
+        public static void UpdateArticleCategory(int articleID, int categoryID)
+        {
+            using (SqlConnection conn = new SqlConnection(Globals.ConnString))
+            {
+                SqlCommand cmd = new SqlCommand("UPDATE KB_Article SET categoryID = @categoryID WHERE articleID = @articleID", conn);
+                cmd.Parameters.AddWithValue("@categoryID", categoryID > 0 ? (object)categoryID : DBNull.Value);
+                cmd.Parameters.AddWithValue("@articleID", articleID);
+                conn.Open();
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>Puts the article back at the knowledge base itself (no category).</summary>
+        public static void RemoveArticleCategory(int articleID)
+        {
+            Execute("UPDATE KB_Article SET categoryID = NULL WHERE articleID = @articleID", articleID);
+        }
+
+        public static void DeleteALLArticleAttachments(int articleID)
+        {
+            Execute("DELETE FROM KB_ArticleAttachments WHERE articleID = @articleID", articleID);
         }
         #endregion
 

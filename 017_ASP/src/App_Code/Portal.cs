@@ -51,7 +51,16 @@ public partial class Portal
                 Location = 14,
                 Logo = 15,
                 HeaderText = 16,
-                Policy = 17
+                Policy = 17,
+                ATTACHMENTS = AllowAttachments,
+                // the names the self-service pages (016_ASP) read the same settings by
+                STAB = HeaderText, CustomerName = HeaderText, LOGO = Logo, CustomerLogo = Logo,
+                SitePreference = DefaultSite, LocationPreference = Location, EventPreference = Event,
+                AssetFilterInactive = ShowRetiredAssets, EnableADSearch = SearchActiveDirectory, AllowOtherUserInfo = AllowSomeoneElse,
+                ShowADDescription = DisplayDescription, ShowADOffice = DisplayOffice, ForceCPP = ForceProtectionPlan,
+                ProtectionPlanPreference = Policy, PortalCPPTemplate = Policy, ExpandEvent = DisplayEventList,
+                TicketCustomerLocationConfig = ShowAdditionalCustomerControls,
+                EventAssetSearchPast = 18
             }
 
             public Setting setting { get; set; }
@@ -84,7 +93,34 @@ public partial class Portal
             AttachmentsDetail, CommentsDetail, SettingsHeading, Settings_ShowClosedTickets, GeneralSettings, Who, NameSetting,
             SiteNameSetting, EmailSetting, PhoneSetting, ChooseSite, LocationSetting, RoomNumberSetting, NotifyMe, NotifyUsers,
             NotifyOtherUsers, CloseTicketHeading, CloseTicketConfirm, CloseTicketWarning, CloseTicketAddComment,
-            CommentsHeading, TicketCreated, Save, Save_Comments, SubmitTicket, CPP_FORM_CUSTOM_TEXT, CPP_FORM_CONFIRMATION_MESSAGE
+            CommentsHeading, TicketCreated, Save, Save_Comments, SubmitTicket, CPP_FORM_CUSTOM_TEXT, CPP_FORM_CONFIRMATION_MESSAGE,
+            // the names the self-service pages (016_ASP) read the same texts by
+            customTextDeleteConfirm,
+            customTextIntroductionText = IntroText, customTextCreateTicketHeading = CreateTicketHeading, customTextAttachments = Attachments,
+            customTextLocationHeading = LocationHeading, customTextProblemType = ProblemType, customTextChooseAsset = ChooseAsset,
+            customTextAdditionalProblemDescription = AdditionalProblemDescription, customTextEventTypeLabel = EventType,
+            customTextEventAreaLabel = EventArea, customTextEventDefinitionLabel = EventDefinition, customTextSelectAsset = SelectAsset,
+            customTextAssetFilterLocation = FilterLocation, customTextAssetFilterRoomNumber = FilterRoomNumber,
+            customTextAssetFilterOwner = FilterOwner, customTextStartPage = StartPage, customTextCustomerHeading = CustomerHeading,
+            customTextADDescription = ADDescription, customTextADOffice = ADOffice, customTextNotificationHeading = NotificationHeading,
+            customTextYourTicketsHeading = YourTicketsHeading, customTextYourTicketsHeadingLink = TicketDetailsHeading,
+            customTextOverview = Overview, customTextTicketID = TicketID, customTextDateCreated = DateCreated, customTextStatus = Status,
+            customTextPriority = Priority, customTextECD = ECD, customTextCloseDate = CloseDate,
+            customTextCustomerInformation = CustomerInformation, customTextName = Name, customTextEmail = Email,
+            customTextWindowsLogin = WindowsLogin, customTextPhoneNumber = PhoneNumber, customTextSite = SiteName,
+            customTextLocation = LocationDetail, customTextRoomNumber = RoomNumberDetail, customTextProblemSummary = ProblemSummary,
+            customTextEventDetail = EventDetail, customTextAffectedAssetDetail = AffectedAssetDetail,
+            customTextProblemDescriptionDetail = ProblemDescriptionDetail, customTextAttachmentDetail = AttachmentsDetail,
+            customTextCommentDetail = CommentsDetail, customTextSettingsHeading = SettingsHeading,
+            customTextSettings_ShowClosedTickets = Settings_ShowClosedTickets, customTextGeneralSettings = GeneralSettings,
+            customTextWho = Who, customTextNameLabel = NameSetting, customTextSiteNameLabel = SiteNameSetting,
+            customTextEmailLabel = EmailSetting, customTextPhoneLabel = PhoneSetting, customTextSiteHeading = ChooseSite,
+            customTextLocationLabel = LocationSetting, customTextRoomNumberHeading = RoomNumberSetting,
+            customTextNotificationNotifyMe = NotifyMe, customTextNotificationNotifyUsers = NotifyUsers,
+            customTextCloseTicketHeading = CloseTicketHeading, customTextCloseTicketConfirm = CloseTicketConfirm,
+            customTextCloseTicketWarning = CloseTicketWarning, customTextCloseTicketAddComment = CloseTicketAddComment,
+            customTextCommentsHeading = CommentsHeading, customTextTicketCreated = TicketCreated, customTextSave = Save,
+            customTextCPPConfirmation = CPP_FORM_CONFIRMATION_MESSAGE, ProtectionPlanIntro = CPP_FORM_CUSTOM_TEXT
         }
 
         public SettingID customTextID { get; set; }

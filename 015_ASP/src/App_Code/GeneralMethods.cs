@@ -1,0 +1,5 @@
+// The general helper the view-asset page (KnowledgeBase_viewAsset) keeps as a field; the page calls
+// none of its members, so the class has none.
+public class GeneralMethods
+{
+}
