@@ -15,3 +15,7 @@ CREATE TABLE [dbo].[APP_SUBSCRIBER] (
     CONSTRAINT [PK_APP_SUBSCRIBER] PRIMARY KEY CLUSTERED ([id] ASC)
 )
 GO
+
+-- the portal the self-service pages open when no other is set up ("should be at least one, portal 0")
+INSERT INTO PORTAL (name) VALUES (N'Self Service');
+GO

@@ -13,7 +13,7 @@ namespace Tests.Part017
     /// <summary>
     /// Part 017's pages, signed in as an administrator: e-mail templates, policy settings and asset protection plan
     /// (~/Administration/), a portal's details (~/Administration/portaldetails.aspx) and edit site (~/EditSite.aspx,
-    /// where the manage-sites page sends a site it adds).
+    /// where the manage-sites page sends a site it adds, and ~/Administration/EditSite.aspx).
     /// </summary>
     public class AdministrationPagesTests : IDisposable
     {
@@ -180,7 +180,8 @@ namespace Tests.Part017
         [Fact]
         public void EditSiteWithoutASiteIsRefused()
         {
-            var site = AdminSite.Open("EditSite.aspx");
+            // the page's address under the administration pages (~/Administration/_manageSites.aspx sends there)
+            var site = AdminSite.Open("Administration/EditSite.aspx");
             Assert.Contains("SMError.aspx", site.Url);
         }
     }

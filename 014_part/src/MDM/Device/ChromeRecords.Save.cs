@@ -26,7 +26,8 @@ namespace MDM.Device
                     Type type = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
                     if (string.Equals(p.Name, identity, StringComparison.OrdinalIgnoreCase) || !schema.Columns.Contains(p.Name) || values.ContainsKey(p.Name) || !(type == typeof(string) || type.IsPrimitive || type == typeof(DateTime)))
                         continue;
-                    values[p.Name] = p.GetValue(source, null);
+                    object value = p.GetValue(source, null);
+                    values[p.Name] = value is DateTime && (DateTime)value == DateTime.MinValue ? null : value;   // an unset date is stored as none
                 }
 
                 SqlCommand find = new SqlCommand("SELECT TOP 1 " + identity + " FROM " + table + " WHERE " + keyColumn + " = @key", con);
