@@ -50,6 +50,12 @@ namespace Tests
             return Send(new Uri(Url).PathAndQuery.TrimStart('/'), body.ToArray(), "multipart/form-data; boundary=" + boundary);
         }
 
+        /// <summary>Calls a page method ([WebMethod]) the way the page's script does: a JSON POST to page.aspx/Method.</summary>
+        public string PostJson(string path, string json)
+        {
+            return Send(path, Encoding.UTF8.GetBytes(json), "application/json; charset=utf-8");
+        }
+
         /// <summary>The last page's hidden fields, the given fields and the event target.</summary>
         private Dictionary<string, string> Form(Dictionary<string, string> fields, string eventTarget)
         {

@@ -235,6 +235,7 @@ public class global_asax : System.Web.HttpApplication {
 				Session[Globals.UserInfo.UserRightsGroup.ToString()] = UserDetails.GetRightsGroup(UserDetails.GetCurrentUserName());
 				Session[Globals.UserInfo.UserGroup.ToString()] = UserDetails.GetUserGroup(Session[Globals.UserInfo.UserPk.ToString()].ToString());
 				Session["user_type"] = Session[Globals.UserInfo.UserGroup.ToString()]; // the group the ticket page's site list is restricted by
+				Session["Pk_User"] = Session[Globals.UserInfo.UserPk.ToString()]; // the user's pk under the name the view-asset page's ticket list (KnowledgeBase/viewAsset.aspx) reads
 			}
 			return;
 		}
@@ -312,6 +313,7 @@ public class global_asax : System.Web.HttpApplication {
 							Session[Globals.UserInfo.UserRightsGroup.ToString()] = UserDetails.GetRightsGroup(UserDetails.GetCurrentUserName());
 							Session[Globals.UserInfo.UserGroup.ToString()] = UserDetails.GetUserGroup(Session[Globals.UserInfo.UserPk.ToString()].ToString());
 							Session["user_type"] = Session[Globals.UserInfo.UserGroup.ToString()]; // the group the ticket page's site list is restricted by
+							Session["Pk_User"] = Session[Globals.UserInfo.UserPk.ToString()]; // the user's pk under the name the view-asset page's ticket list (KnowledgeBase/viewAsset.aspx) reads
                             UserDetails.UpdateLoginTime(uName);
 
 							if (Request.QueryString["Pk_Ticket"] != null && Request.QueryString["Pk_Ticket"].ToString() != string.Empty)

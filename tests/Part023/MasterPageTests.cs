@@ -5,6 +5,8 @@ using Xunit;
 namespace Tests.Part023
 {
     /// <summary>The master page ~/SMTemplate.master that frames the pages (here the event log's page).</summary>
+    // one session of the test user at a time: the application lets a user hold one session
+    [Collection("Part023")]
     public class MasterPageTests
     {
         [Fact]

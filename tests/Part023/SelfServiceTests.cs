@@ -7,6 +7,8 @@ using Xunit;
 namespace Tests.Part023
 {
     /// <summary>The self-service page ~/SelfService.aspx: the wizard that turns a user's report into a ticket.</summary>
+    // one session of the test user at a time: the application lets a user hold one session
+    [Collection("Part023")]
     public class SelfServiceTests
     {
         private static Site Step(Site site, Dictionary<string, string> changes, string eventTarget = "")
@@ -63,7 +65,8 @@ namespace Tests.Part023
                 using (var r = cmd.ExecuteReader())
                 {
                     Assert.True(r.Read());
-                    Assert.Equal("SelfService", r["Gen_Type"]);
+                    // made by self-service (Ticket.TicketGenerationType.SelfService = 3)
+                    Assert.Equal("3", r["Gen_Type"]);
                     Assert.Equal(new object[] { eventId, areaId, definitionId }, new object[] { r["Event_ID"], r["Event_Area_ID"], r["Event_Definition_ID"] });
                     Assert.Equal(Site023.User, r["Customer_Name"]);
                     Assert.Equal("555-0100", r["Customer_Phone"]);

@@ -10,6 +10,8 @@ using Xunit;
 namespace Tests.Part023
 {
     /// <summary>The attachment upload page, the relay window, the local query web service, the asset import results and default2.</summary>
+    // one session of the test user at a time: the application lets a user hold one session
+    [Collection("Part023")]
     public class SmallPagesTests
     {
         /// <summary>Posts a file through the upload page's form (the page's hidden fields, its upload button).</summary>

@@ -84,7 +84,7 @@ namespace Tests.Programs
         [Fact]
         public void ReplyAddsComment()
         {
-            var ticket = Convert.ToInt32(Sql("INSERT INTO SMTickets (Gen_Type, Opened_DT, Summary, Status_ID, Customer_Name, Customer_Email) VALUES ('E', GETDATE(), N'reply test', 'N', N'Bob', N'bob@customer.test'); SELECT SCOPE_IDENTITY()"));
+            var ticket = Convert.ToInt32(Sql("INSERT INTO SMTickets (Gen_Type, Opened_DT, Summary, Status_ID, Customer_Name, Customer_Email, Event_ID, Est_Completion_Date) VALUES ('E', GETDATE(), N'reply test', 'N', N'Bob', N'bob@customer.test', (SELECT MIN(Event_ID) FROM SMEvents), GETDATE()); SELECT SCOPE_IDENTITY()"));
             var mail = Deliver("Bob <bob@customer.test>", "RE: Ticket #" + ticket);
             SymeRex("\"" + SymeRexConnString + "\"");
             AssertSeen(mail);

@@ -237,21 +237,11 @@ public static class UserGroups
         Fill("DELETE FROM SMUser_Types WHERE Pk_User_Type = @group", "@group", groupid);
     }
 
-    /// <summary>Drops the groups' rights to features that no longer exist.</summary>
+    /// <summary>
+    /// Called after a group is added so the features the groups' rights name are current; Features reads
+    /// SMFeatures on every use, so nothing is held that needs reloading.
+    /// </summary>
     public static void RefreshFeatures()
     {
-        List<String> features = new List<String>();
-        foreach (DataRow row in Fill("SELECT PK_Feature FROM SMFeatures").Rows)
-            features.Add(row[0].ToString());
-        foreach (DataRow row in Fill("SELECT Pk_User_Type, Rights FROM SMUser_Types").Rows)
-        {
-            List<String> rights = new List<String>();
-            foreach (String right in row[1].ToString().Split(','))
-                if (features.Contains(right) && !rights.Contains(right))
-                    rights.Add(right);
-            String joined = String.Join(",", rights.ToArray());
-            if (joined != row[1].ToString())
-                Fill("UPDATE SMUser_Types SET Rights = @rights WHERE Pk_User_Type = @group", "@rights", joined, "@group", Convert.ToInt32(row[0]));
-        }
     }
 }

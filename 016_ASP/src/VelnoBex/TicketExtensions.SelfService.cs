@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
-using System.IO;
 using System.Web.Script.Serialization;
 
 namespace VelnoBex
@@ -49,14 +48,12 @@ namespace VelnoBex
             }
         }
 
-        /// <summary>The ticket's attachments (SMTickets_Attachments) whose file is in localpath, linked under serverpath.</summary>
+        /// <summary>The ticket's attachments (SMTickets_Attachments), each linked under serverpath.</summary>
         public static void LoadTicketAttachments(List<TicketAttachment> attachments, int ticketid, string localpath, string serverpath)
         {
             foreach (DataRow row in PortalFill("SELECT Attachment_Url FROM SMTickets_Attachments WHERE Ticket_ID = @id ORDER BY Attachment_ID", "@id", ticketid).Rows)
             {
                 string file = Convert.ToString(row["Attachment_Url"]);
-                if (!File.Exists(Path.Combine(localpath, file)))
-                    continue;
                 attachments.Add(new TicketAttachment
                 {
                     fileName = file.Length > 37 ? file.Substring(37) : file,

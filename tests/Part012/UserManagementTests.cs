@@ -1,0 +1,197 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.IO;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Web;
+using Tests.Part024;
+using Xunit;
+
+namespace Tests.Part012
+{
+    /// <summary>The user management page (~/Administration/_userManagement.aspx): users, groups and site access in the database.</summary>
+    public class UserManagementTests
+    {
+        private const string Page = "Administration/_userManagement.aspx";
+
+        private static object Scalar(string sql, params object[] nameValues)
+        {
+            var parameters = new List<SqlParameter>();
+            for (int i = 0; i < nameValues.Length; i += 2) parameters.Add(new SqlParameter((string)nameValues[i], nameValues[i + 1]));
+            return AdminSite.Scalar(sql, parameters.ToArray());
+        }
+
+        /// <summary>What a browser posts besides the hidden fields: every text box, the chosen option of every list, the ticked boxes.</summary>
+        internal static Dictionary<string, string> Fields(string html)
+        {
+            var fields = new Dictionary<string, string>();
+            foreach (Match m in Regex.Matches(html, "<input[^>]*>"))
+            {
+                var name = Regex.Match(m.Value, "name=\"([^\"]*)\"").Groups[1].Value;
+                var type = Regex.Match(m.Value, "type=\"([^\"]*)\"").Groups[1].Value;
+                if (name == "") continue;
+                if (type == "text") fields[name] = HttpUtility.HtmlDecode(Regex.Match(m.Value, "value=\"([^\"]*)\"").Groups[1].Value);
+                if (type == "checkbox" && m.Value.Contains("checked=\"checked\"")) fields[name] = "on";
+            }
+            foreach (Match m in Regex.Matches(html, "<select name=\"([^\"]*)\".*?</select>", RegexOptions.Singleline))
+            {
+                var selected = Regex.Match(m.Value, "<option selected=\"selected\" value=\"([^\"]*)\"");
+                var first = Regex.Match(m.Value, "<option[^>]*value=\"([^\"]*)\"");
+                if (selected.Success || first.Success) fields[m.Groups[1].Value] = HttpUtility.HtmlDecode((selected.Success ? selected : first).Groups[1].Value);
+            }
+            return fields;
+        }
+
+        /// <summary>The users grid's row prefix (grdUsers$ctlNN$) of the user of that name.</summary>
+        private static string UserRow(string html, string user)
+        {
+            var m = Regex.Match(html, "value=\"" + Regex.Escape(HttpUtility.HtmlEncode(user)) + "\" name=\"(grdUsers\\$ctl\\d+\\$)userName\"");
+            Assert.True(m.Success, "the users grid lists " + user);
+            return m.Groups[1].Value;
+        }
+
+        private static string NewUser(string email)
+        {
+            var name = "SITEMANAGER\\u012" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Scalar("INSERT INTO SMUsers (User_Name, Pk_User_Type, Email, EmailTicketChanges, Timeout, startupFeature, IsActive, LastModified) SELECT @name, Pk_User_Type, @email, 0, 5, '-1', 1, GETDATE() FROM SMUser_Types WHERE User_Type = 'Administrators'",
+                "@name", name, "@email", email);
+            return name;
+        }
+
+        [Fact]
+        public void AddUserStoresItAndATakenNameIsRefused()
+        {
+            var name = "SITEMANAGER\\new012" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var site = AdminSite.Open(Page);
+            Assert.EndsWith("/_userManagement.aspx", site.Url);
+            var fields = new Dictionary<string, string> { { "txtUserName", name }, { "groupDropDownList", "Administrators" }, { "ddlUserTimeoutSelect", "10" }, { "txtUserEmail", "new012@example.com" }, { "btnUAdd", "Add" } };
+            site.PostBack(fields);
+            Assert.Equal("new012@example.com", Scalar("SELECT Email FROM SMUsers WHERE User_Name = @name", "@name", name));
+            Assert.Equal(10, Convert.ToInt32(Scalar("SELECT Timeout FROM SMUsers WHERE User_Name = @name", "@name", name)));
+            Assert.Contains(HttpUtility.HtmlEncode(name), site.Html);
+
+            fields["txtUserEmail"] = "other012@example.com";
+            site.PostBack(fields);
+            Assert.Contains("The user already exists.", site.Html);
+            Assert.Equal("new012@example.com", Scalar("SELECT Email FROM SMUsers WHERE User_Name = @name", "@name", name));
+        }
+
+        [Fact]
+        public void SaveUsersStoresTheEditedEmailAndRefusesABadOne()
+        {
+            var name = NewUser("old012@example.com");
+            var site = AdminSite.Open(Page);
+            var row = UserRow(site.Html, name);
+            var fields = Fields(site.Html);
+            fields[row + "cbSelectUser"] = "on";
+            fields[row + "userEmail"] = "edited012@example.com";
+            fields["btnSaveUsers"] = "Save";
+            site.PostBack(fields);
+            Assert.Equal("edited012@example.com", Scalar("SELECT Email FROM SMUsers WHERE User_Name = @name", "@name", name));
+
+            site = AdminSite.Open(Page);
+            row = UserRow(site.Html, name);
+            fields = Fields(site.Html);
+            fields[row + "cbSelectUser"] = "on";
+            fields[row + "userEmail"] = "not an address";
+            fields["btnSaveUsers"] = "Save";
+            site.PostBack(fields);
+            Assert.Contains("The e-mail address is not valid.", site.Html);
+            Assert.Equal("edited012@example.com", Scalar("SELECT Email FROM SMUsers WHERE User_Name = @name", "@name", name));
+        }
+
+        [Fact]
+        public void RemoveUsersDeactivatesAUserButNotOneself()
+        {
+            var name = NewUser("");
+            var site = AdminSite.Open(Page);
+            var fields = Fields(site.Html);
+            fields[UserRow(site.Html, name) + "cbSelectUser"] = "on";
+            fields[UserRow(site.Html, AdminSite.User) + "cbSelectUser"] = "on";
+            fields["btnRemoveUsers"] = "Delete";
+            site.PostBack(fields);
+            Assert.False(Convert.ToBoolean(Scalar("SELECT IsActive FROM SMUsers WHERE User_Name = @name", "@name", name)));
+            Assert.True(Convert.ToBoolean(Scalar("SELECT IsActive FROM SMUsers WHERE User_Name = @name", "@name", AdminSite.User)));
+            Assert.Contains("You cannot remove yourself.", site.Html);
+            Assert.DoesNotContain(HttpUtility.HtmlEncode(name), site.Html);
+        }
+
+        [Fact]
+        public void AddGroupStoresItsRightsAndATakenNameIsRefused()
+        {
+            var group = "Group012 " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var site = AdminSite.Open(Page);
+            var fields = new Dictionary<string, string> { { "txtGroupName", group }, { "txtGroupDescription", "Help desk staff" }, { "featureList$0", "1" }, { "featureList$1", "2" }, { "btnAddNewGroup", "Add" } };
+            site.PostBack(fields);
+            // Administration (1) and Ticketing (2); the latter brings its dependent right 14
+            Assert.Equal("1,2,14", Scalar("SELECT Rights FROM SMUser_Types WHERE User_Type = @name", "@name", group));
+            Assert.Equal("Help desk staff", Scalar("SELECT Description FROM SMUser_Types WHERE User_Type = @name", "@name", group));
+
+            site.PostBack(fields);
+            Assert.Contains("The group already exists.", site.Html);
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM SMUser_Types WHERE User_Type = @name", "@name", group)));
+        }
+
+        [Fact]
+        public void SiteAccessOfAGroupsUserIsSaved()
+        {
+            var siteId = Guid.NewGuid();
+            var classification = "Servers012 " + siteId.ToString("N").Substring(0, 6);
+            Scalar("INSERT INTO Sites (Site_ID, Name, isManaged) VALUES (@id, @name, 1)", "@id", siteId, "@name", "p012 Site " + siteId.ToString("N").Substring(0, 6));
+            Scalar("INSERT INTO Access_Assignment (FK_User_Type, FK_Site_ID, isActive) SELECT Pk_User_Type, @id, 1 FROM SMUser_Types WHERE User_Type = 'Administrators'", "@id", siteId);
+            Scalar("INSERT INTO AssetClassification (Classification) VALUES (@name)", "@name", classification);
+            var classificationId = Convert.ToInt32(Scalar("SELECT Classification_ID FROM AssetClassification WHERE Classification = @name", "@name", classification));
+            var groupId = Scalar("SELECT Pk_User_Type FROM SMUser_Types WHERE User_Type = 'Administrators'").ToString();
+
+            var site = AdminSite.Open(Page);
+            site.PostBack(new Dictionary<string, string> { { "ddlSiteSelect", siteId.ToString() } }, "ddlSiteSelect");
+            Assert.Matches("<option value=\"" + groupId + "\">Administrators</option>", site.Html);
+            site.PostBack(new Dictionary<string, string> { { "ddlSiteSelect", siteId.ToString() }, { "ddlGroupSelect", groupId } }, "ddlGroupSelect");
+            // the classifications grid: a row a classification, a column a user of the group (its hidden pk column has no header cell)
+            var box = Regex.Match(site.Html, "name=\"(grdAccessAssignment\\$ctl\\d+\\$cbUser_" + classificationId + "_(\\d+))\"");
+            Assert.True(box.Success);
+            var header = Regex.Matches(Regex.Match(site.Html, "<table[^>]*id=\"grdAccessAssignment\".*?</tr>", RegexOptions.Singleline).Value, "<th[^>]*>(.*?)</th>", RegexOptions.Singleline);
+            var user = HttpUtility.HtmlDecode(Regex.Replace(header[int.Parse(box.Groups[2].Value) - 1].Groups[1].Value, "<[^>]+>|&nbsp;", "").Trim());
+
+            site.PostBack(new Dictionary<string, string> { { "ddlSiteSelect", siteId.ToString() }, { "ddlGroupSelect", groupId }, { box.Groups[1].Value, "on" }, { "btnSaveAssignment", "Save" } });
+            Assert.Contains("Your changes have been saved.", site.Html);
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM SMUser_Access_Assignment a JOIN SMUsers u ON u.Pk_User = a.userid WHERE a.siteid = @site AND a.classificationid = @c AND u.User_Name = @user",
+                "@site", siteId, "@c", classificationId, "@user", user)));
+        }
+
+        [Fact]
+        public void LoggedInUsersPageMethodNamesTheSignedInAdministrator()
+        {
+            Assert.Contains(AdminSite.User, PageMethod(Page, Page + "/GetLoggedInUsers", "{}").Split(','));
+        }
+
+        /// <summary>Calls a page method as the page's script does, in a session that opened the page first.</summary>
+        internal static string PageMethod(string page, string path, string json)
+        {
+            AdminSite.EnsureAdministrator();
+            var cookies = new CookieContainer();
+            for (int i = 0; i < 3; i++)
+                using (var response = (HttpWebResponse)Request(Site.Root + page, cookies).GetResponse())
+                    if (!response.ResponseUri.ToString().Contains("SessionEnd"))
+                        break;
+            var request = Request(Site.Root + path, cookies);
+            request.Method = "POST";
+            request.ContentType = "application/json; charset=utf-8";
+            byte[] body = Encoding.UTF8.GetBytes(json);
+            using (var s = request.GetRequestStream()) s.Write(body, 0, body.Length);
+            using (var response = (HttpWebResponse)request.GetResponse())
+            using (var reader = new StreamReader(response.GetResponseStream()))
+                return Regex.Unescape(Regex.Match(reader.ReadToEnd(), "^\\{\"d\":\"(.*)\"\\}$", RegexOptions.Singleline).Groups[1].Value);
+        }
+
+        private static HttpWebRequest Request(string url, CookieContainer cookies)
+        {
+            var request = (HttpWebRequest)WebRequest.Create(url);
+            request.CookieContainer = cookies;
+            request.Headers["Authorization"] = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(AdminSite.User + ":"));
+            return request;
+        }
+    }
+}

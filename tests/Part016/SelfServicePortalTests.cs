@@ -1,0 +1,149 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using Tests.Part024;
+using Xunit;
+
+namespace Tests.Part016
+{
+    /// <summary>
+    /// The self-service portal (SelfService/index.aspx and its page methods, _portallist.aspx, protectionplan.aspx,
+    /// uploadattachment.aspx), run against a portal of its own ("p016 …") with the site signed in as a known user.
+    /// </summary>
+    public class SelfServicePortalTests : IDisposable
+    {
+        const string Index = "SelfService/index.aspx";
+        readonly int portal;
+        readonly string siteId, eventId;
+
+        public SelfServicePortalTests()
+        {
+            Cleanup();
+            portal = Convert.ToInt32(Sql("INSERT INTO PORTAL (name) VALUES ('p016 Students'); SELECT CAST(SCOPE_IDENTITY() AS int)"));
+            siteId = Convert.ToString(Sql("IF NOT EXISTS (SELECT 1 FROM Sites WHERE Name = 'p016 School') INSERT INTO Sites (Site_ID, Name, isManaged) VALUES (NEWID(), 'p016 School', 1); SELECT Site_ID FROM Sites WHERE Name = 'p016 School'"));
+            eventId = Convert.ToString(Sql("INSERT INTO SMEvents (Event_Name, Priority_ID, IsActive) VALUES ('p016 Printer', 2, 1); SELECT CAST(SCOPE_IDENTITY() AS int)"));
+            // the portal's header text (16), its event types (13) and its introduction text (1)
+            Sql("INSERT INTO PORTAL_OPTIONS (portalID, setting, val) VALUES (@p, 16, 'p016 Help Desk'); INSERT INTO PORTAL_OPTIONS (portalID, setting, val) VALUES (@p, 13, @e); " +
+                "INSERT INTO PORTAL_CUSTOMTEXT (portalID, customTextID, customTextValue) VALUES (@p, 1, 'Welcome to p016')", "@p", portal, "@e", eventId);
+        }
+
+        public void Dispose() { Cleanup(); }
+
+        static void Cleanup()
+        {
+            Sql("DELETE FROM PORTAL_OPTIONS WHERE portalID IN (SELECT id FROM PORTAL WHERE name LIKE 'p016 %'); DELETE FROM PORTAL_CUSTOMTEXT WHERE portalID IN (SELECT id FROM PORTAL WHERE name LIKE 'p016 %'); " +
+                "DELETE FROM PORTAL_CSS WHERE portalID IN (SELECT id FROM PORTAL WHERE name LIKE 'p016 %'); DELETE FROM PORTAL WHERE name LIKE 'p016 %'; DELETE FROM SMEvents WHERE Event_Name LIKE 'p016 %'");
+        }
+
+        static object Sql(string sql, params object[] nameValues)
+        {
+            using (var conn = new SqlConnection(Site.ConnString))
+            {
+                conn.Open();
+                var cmd = new SqlCommand(sql, conn);
+                for (int i = 0; i < nameValues.Length; i += 2) cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1]);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        Site OpenPortal() { return AdminSite.Open(Index + "?portalid=" + portal); }
+
+        /// <summary>The text a page method answered ({"d": …}), unescaped.</summary>
+        static string Call(Site site, string method, string json)
+        {
+            var answer = site.PostJson(Index + "/" + method, json);
+            Assert.Equal(HttpStatusCode.OK, site.Status);
+            var m = Regex.Match(answer, "^\\{\"d\":\"(.*)\"\\}$", RegexOptions.Singleline);
+            return m.Success ? Regex.Unescape(m.Groups[1].Value) : answer;
+        }
+
+        [Fact]
+        public void PortalPageShowsThePortalsTextsAndStyles()
+        {
+            Sql("INSERT INTO PORTAL_CSS (portalID, optionName, className, selectorProperty, selectorValue) VALUES (@p, 'header', 'p016head', 'background-color', '#FF0000')", "@p", portal);
+            var site = OpenPortal();
+            Assert.Equal(HttpStatusCode.OK, site.Status);
+            Assert.Contains("<h1>p016 Help Desk</h1>", site.Html);
+            Assert.Contains("Welcome to p016", site.Html);
+            Assert.Contains(".p016head {background-color:Red;}", site.Html);
+            Assert.Contains("name=\"hdnPortalID\" value=\"" + portal + "\"", site.Html);
+        }
+
+        [Fact]
+        public void TicketSavedThroughThePageMethodsIsStoredCommentedAndClosed()
+        {
+            var site = OpenPortal();
+            var id = Call(site, "SaveTicket", "{\"ticket\":{\"siteName\":\"" + siteId + "\",\"summary\":\"p016 printer jams\",\"customerName\":\"" + AdminSite.User.Replace("\\", "\\\\") +
+                "\",\"customerEmail\":\"pupil016@example.com\",\"roomNumber\":\"12\",\"priority\":\"2\",\"eventType\":\"" + eventId + "\"},\"tempdir\":null," +
+                "\"lstNotification\":[{\"ccEmail\":\"teacher016@example.com\"}],\"checklistid\":null,\"response\":null,\"customfields\":{}}");
+            Assert.Equal("p016 printer jams", Sql("SELECT Summary FROM SMTickets WHERE Pk_Ticket = @id", "@id", Convert.ToInt32(id)));
+            Assert.Equal("N", Sql("SELECT Status_ID FROM SMTickets WHERE Pk_Ticket = @id", "@id", Convert.ToInt32(id)));
+
+            Assert.Contains("\"summary\":\"p016 printer jams\"", Call(site, "LoadTicketDetails", "{\"ticketid\":" + id + "}"));
+            Assert.Contains("\"id\":" + id + ",", Call(site, "LoadTickets", "{\"showclose\":0,\"sort\":0}"));
+
+            Call(site, "AddComment", "{\"ticketid\":" + id + ",\"comment\":\"p016 still jammed\"}");
+            Assert.Contains("p016 still jammed", Call(site, "LoadTicketComments", "{\"ticketid\":" + id + "}"));
+
+            Call(site, "CloseTicket", "{\"ticketid\":" + id + "}");
+            Assert.Equal("C", Sql("SELECT Status_ID FROM SMTickets WHERE Pk_Ticket = @id", "@id", Convert.ToInt32(id)));
+            Assert.DoesNotContain("\"id\":" + id + ",", Call(site, "LoadTickets", "{\"showclose\":0,\"sort\":0}"));
+        }
+
+        [Fact]
+        public void LookUpsAnswerWithThePortalsChoices()
+        {
+            var site = OpenPortal();
+            Assert.Contains("\"" + siteId + "\":\"p016 School\"", Call(site, "LoadSiteNames", "{}"));
+            Assert.Contains("{\"Key\":\"" + eventId + "\",\"Value\":\"p016 Printer\"}", Call(site, "LoadEventTypes", "{\"siteid\":\"" + siteId + "\"}"));
+            Assert.Contains("\"p016 Printer\":\"" + eventId + "\"", Call(site, "LoadEventTADs", "{\"siteid\":\"" + siteId + "\"}"));
+            // no site chosen yet (-1): no locations
+            Assert.Equal("", Call(site, "LoadLocationNames", "{\"siteid\":\"-1\"}"));
+        }
+
+        [Fact]
+        public void PortalListLinksEachPortalWithItsTitle()
+        {
+            var site = AdminSite.Open("SelfService/_portallist.aspx?mn=a%26b");
+            Assert.Equal(HttpStatusCode.OK, site.Status);
+            Assert.Contains("<a href='index.aspx?portalid=" + portal + "&amp;mn=a%26b'>", site.Html);
+            Assert.Contains("<h3 class='media-heading'>p016 Help Desk</h3>", site.Html);
+        }
+
+        [Fact]
+        public void ProtectionPlanPageShowsItsPortalsText()
+        {
+            Sql("INSERT INTO PORTAL_CUSTOMTEXT (portalID, customTextID, customTextValue) VALUES (@p, 85, 'p016 Protect your laptop')", "@p", portal);
+            var site = AdminSite.Open("SelfService/protectionplan.aspx?portalid=" + portal);
+            Assert.Equal(HttpStatusCode.OK, site.Status);
+            Assert.Contains("p016 Protect your laptop", site.Html);
+        }
+
+        [Fact]
+        public void UploadedAttachmentGoesWithTheNewTicket()
+        {
+            var site = OpenPortal();
+            var temp = Call(site, "CreateTempDirectory", "{}");
+            site.Get("SelfService/uploadattachment.aspx?TempDirectory=" + temp);
+
+            // no file chosen: the page says so
+            site.PostBack(new Dictionary<string, string> { { "btnUploadAttachment", "Upload" } });
+            Assert.Contains("HideLoading()", site.Html);
+            // a program file is refused
+            site.PostBackFile(new Dictionary<string, string> { { "btnUploadAttachment", "Upload" } }, "fileUploadAttachment", "p016.exe", Encoding.UTF8.GetBytes("MZ"));
+            Assert.Contains("parent.hideLoading()", site.Html);
+
+            site.PostBackFile(new Dictionary<string, string> { { "btnUploadAttachment", "Upload" } }, "fileUploadAttachment", "p016 note.txt", Encoding.UTF8.GetBytes("paper tray"));
+            Assert.Contains("RefreshParent()", site.Html);
+            Assert.Contains("p016 note.txt", Call(site, "LoadTempAttachments", "{\"tempDirectoryName\":\"" + temp + "\"}"));
+
+            var id = Call(site, "SaveTicket", "{\"ticket\":{\"siteName\":\"" + siteId + "\",\"summary\":\"p016 with a note\",\"customerName\":\"p016 pupil\",\"priority\":\"2\",\"eventType\":\"" + eventId + "\"}," +
+                "\"tempdir\":\"" + temp + "\",\"lstNotification\":[],\"checklistid\":null,\"response\":null,\"customfields\":{}}");
+            Assert.EndsWith("_p016 note.txt", Convert.ToString(Sql("SELECT Attachment_Url FROM SMTickets_Attachments WHERE Ticket_ID = @id", "@id", Convert.ToInt32(id))));
+            Assert.Contains("p016 note.txt", Call(site, "LoadTicketAttachments", "{\"ticketid\":" + id + "}"));
+        }
+    }
+}
