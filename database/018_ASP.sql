@@ -40,3 +40,47 @@ BEGIN
     EXEC (@sql)
 END
 GO
+
+-- the policy number a policy is known by (the policies page's import finds a policy by it; other parts read it
+-- too, and may add it before this file: each column of APP_POLICY is added in a batch of its own, so that a
+-- column already there fails alone)
+ALTER TABLE [dbo].[APP_POLICY] ADD [policyid] [nvarchar](255) NULL
+GO
+
+-- the subscriber's name parts and address (the policies page's import), a column a batch (other parts may add some)
+ALTER TABLE [dbo].[APP_SUBSCRIBER] ADD [firstname] [nvarchar](255) NULL
+GO
+ALTER TABLE [dbo].[APP_SUBSCRIBER] ADD [middlename] [nvarchar](255) NULL
+GO
+ALTER TABLE [dbo].[APP_SUBSCRIBER] ADD [lastname] [nvarchar](255) NULL
+GO
+ALTER TABLE [dbo].[APP_SUBSCRIBER] ADD [title] [nvarchar](255) NULL
+GO
+ALTER TABLE [dbo].[APP_SUBSCRIBER] ADD [address1] [nvarchar](255) NULL
+GO
+ALTER TABLE [dbo].[APP_SUBSCRIBER] ADD [address2] [nvarchar](255) NULL
+GO
+ALTER TABLE [dbo].[APP_SUBSCRIBER] ADD [city] [nvarchar](255) NULL
+GO
+ALTER TABLE [dbo].[APP_SUBSCRIBER] ADD [state] [nvarchar](255) NULL
+GO
+ALTER TABLE [dbo].[APP_SUBSCRIBER] ADD [zipcode] [nvarchar](50) NULL
+GO
+
+-- a policy template's terms (the policy configuration page); description, premium and premiumInterval are 026_ASP's
+ALTER TABLE [dbo].[APP_POLICY] ADD [maxpayout] [decimal](18, 2) NULL
+GO
+ALTER TABLE [dbo].[APP_POLICY] ADD [maxclaims] [int] NULL
+GO
+ALTER TABLE [dbo].[APP_POLICY] ADD [term] [int] NULL
+GO
+ALTER TABLE [dbo].[APP_POLICY] ADD [isActive] [bit] NULL
+GO
+ALTER TABLE [dbo].[APP_POLICY] ADD [coverage] [nvarchar](max) NULL
+GO
+ALTER TABLE [dbo].[APP_POLICY] ADD [basis] [int] NULL
+GO
+ALTER TABLE [dbo].[APP_POLICY] ADD [isDeductibleAbsorbed] [bit] NULL
+GO
+ALTER TABLE [dbo].[APP_POLICY] ADD [isWarrantyFeeAbsorbed] [bit] NULL
+GO

@@ -469,7 +469,9 @@ CREATE TABLE APP_POLICY (
     id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     title nvarchar(255) NULL,
     effectiveStartDate datetime NULL, -- the period the policy covers (004_ASP's ticket asset details read them)
-    effectiveEndDate datetime NULL
+    effectiveEndDate datetime NULL,
+    maxpayout decimal(18,2) NULL, -- the most the policy pays out and the most claims it allows (007_ASP's policy invoice details)
+    maxclaims int NULL
 );
 GO
 CREATE TABLE APP_POLICY_ASSET_ASSIGNMENT (

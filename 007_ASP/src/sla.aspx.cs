@@ -6,9 +6,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.WebControls.Expressions;
 
-using SystemDB;
-using DDay.iCal;
-using AdminMode_v2;
 
 partial class Administration_sla : System.Web.UI.Page
 {

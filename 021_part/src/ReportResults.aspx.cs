@@ -17,7 +17,7 @@ using System.Threading;
 using System.Data;
 using ReportsLib;
 
-public class reportresults : System.Web.UI.Page
+public partial class reportresults : System.Web.UI.Page
 {
     protected Literal Literal1;
     protected HiddenField hdnReportGuid;

@@ -1,7 +1,6 @@
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using SiteManager;
 using System.Web.Services;
 using System.Web.Configuration;
 using Resources;

@@ -11,6 +11,7 @@ using SiteManagerAssets;
 using System.Text;
 
 using static CPP;
+using Asset = SiteManagerAssets.Asset;
 
 public partial class Administration_policyDetails : System.Web.UI.Page
 {

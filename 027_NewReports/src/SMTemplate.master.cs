@@ -11,8 +11,6 @@ using System.Data.SqlClient;
 using System.Net.Mail;
 using System.Timers;
 using System.Security.Cryptography;
-using System.Web.UI.WebControls.DataVisualization.Charting;
-using System.Windows.Forms.DataVisualization.Charting;
 using Telerik.Charting;
 
 public partial class MasterPage : System.Web.UI.MasterPage

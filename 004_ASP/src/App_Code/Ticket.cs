@@ -59,7 +59,8 @@ public partial class Ticket
         Auto = 2,
         System = 2,
         SelfService = 3,
-        OnDemand = Manual
+        OnDemand = Manual,
+        ValueCombined = Manual | Auto
     }
 
     /// <summary>The fields a child ticket of an event's ticket template sets (SMTicket_TemplateDetails2.setint).</summary>

@@ -27,6 +27,7 @@ public partial class Portal
         public int EventTypeID
         {
             get { return events != null && events.Count > 0 ? events[0].id : 0; }
+            set { events = new List<ChecklistEvent> { new ChecklistEvent { id = value } }; }
         }
 
         public Checklist()

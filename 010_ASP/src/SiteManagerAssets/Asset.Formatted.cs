@@ -10,6 +10,7 @@ namespace SiteManagerAssets
         public class RawAsset
         {
             public DataRow Row;
+            public int AssetID;
         }
 
         /// <summary>An asset's fields as the pages show them.</summary>
@@ -18,6 +19,8 @@ namespace SiteManagerAssets
             public string Classification = string.Empty;
             public string IPAddress = string.Empty;
             public string SerialNumber = string.Empty;
+            public string Manufacturer = string.Empty;
+            public string MachineName = string.Empty;
         }
 
         public static RawAsset GetAssetInfo(int assetID)
@@ -31,6 +34,7 @@ namespace SiteManagerAssets
             }
             RawAsset raw = new RawAsset();
             raw.Row = table.Rows.Count > 0 ? table.Rows[0] : null;
+            raw.AssetID = assetID;
             return raw;
         }
 
@@ -42,6 +46,7 @@ namespace SiteManagerAssets
                 formatted.Classification = Convert.ToString(raw.Row["Classification"]);
                 formatted.IPAddress = Convert.ToString(raw.Row["IPAddress"]);
                 formatted.SerialNumber = Convert.ToString(raw.Row["Serial_Number"]);
+                formatted.MachineName = Convert.ToString(raw.Row["MachineName"]);
             }
             return formatted;
         }

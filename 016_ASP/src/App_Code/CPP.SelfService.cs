@@ -52,6 +52,9 @@ public partial class CPP
             }
         }
 
+        /// <summary>The name and address parts of the subscriber (the policies page's import, 018_ASP), stored when given.</summary>
+        partial void SaveDetails();
+
         /// <summary>Adds or updates the subscriber, and stores each new policy with its assets.</summary>
         public void Save()
         {
@@ -60,12 +63,13 @@ public partial class CPP
                 id = Convert.ToInt32(Fill("INSERT INTO APP_SUBSCRIBER (fullname, subscriberid, email, telephone, isActive, parentName, parentEmail) VALUES (@fullname, @subscriberid, @email, @telephone, @active, @parentName, @parentEmail); SELECT CAST(SCOPE_IDENTITY() AS int);", values).Rows[0][0]);
             else
                 Fill("UPDATE APP_SUBSCRIBER SET fullname = @fullname, subscriberid = @subscriberid, email = @email, telephone = @telephone, isActive = @active, parentName = @parentName, parentEmail = @parentEmail WHERE id = @id", values);
+            SaveDetails();
             foreach (Policy policy in policies)
             {
                 if (policy.id > 0)
                     continue;
                 policy.id = Convert.ToInt32(Fill("INSERT INTO APP_POLICY (title, effectiveStartDate, effectiveEndDate) VALUES (@title, @start, @end); SELECT CAST(SCOPE_IDENTITY() AS int);",
-                    "@title", policy.title, "@start", policy.effectiveStartDate, "@end", policy.effectiveEndDate).Rows[0][0]);
+                    "@title", policy.title, "@start", policy.effectiveStartDate == DateTime.MinValue ? (object)null : policy.effectiveStartDate, "@end", policy.effectiveEndDate == DateTime.MinValue ? (object)null : policy.effectiveEndDate).Rows[0][0]);
                 Fill("INSERT INTO APP_SUBSCRIBER_POLICY_ASSIGNMENT (policyid, subscriberid) VALUES (@policy, @subscriber)", "@policy", policy.id, "@subscriber", id);
                 foreach (int asset in policy.assets)
                     Fill("INSERT INTO APP_POLICY_ASSET_ASSIGNMENT (AssetID, PolicyID) VALUES (@asset, @policy)", "@asset", asset, "@policy", policy.id);
@@ -78,8 +82,8 @@ public partial class CPP
     {
         public int id { get; set; }
         public string title { get; set; }
-        public DateTime? effectiveStartDate { get; set; }
-        public DateTime? effectiveEndDate { get; set; }
+        public DateTime effectiveStartDate { get; set; }
+        public DateTime effectiveEndDate { get; set; }
         public List<int> assets { get; set; }
 
         public Policy()
@@ -94,11 +98,12 @@ public partial class CPP
                 return;
             id = policyId;
             title = Convert.ToString(table.Rows[0]["title"]);
-            effectiveStartDate = table.Rows[0]["effectiveStartDate"] == DBNull.Value ? (DateTime?)null : Convert.ToDateTime(table.Rows[0]["effectiveStartDate"]);
-            effectiveEndDate = table.Rows[0]["effectiveEndDate"] == DBNull.Value ? (DateTime?)null : Convert.ToDateTime(table.Rows[0]["effectiveEndDate"]);
+            effectiveStartDate = table.Rows[0]["effectiveStartDate"] == DBNull.Value ? DateTime.MinValue : Convert.ToDateTime(table.Rows[0]["effectiveStartDate"]);
+            effectiveEndDate = table.Rows[0]["effectiveEndDate"] == DBNull.Value ? DateTime.MinValue : Convert.ToDateTime(table.Rows[0]["effectiveEndDate"]);
             assets = new List<int>();
             foreach (DataRow row in Fill("SELECT AssetID FROM APP_POLICY_ASSET_ASSIGNMENT WHERE PolicyID = @id", "@id", policyId).Rows)
                 assets.Add(Convert.ToInt32(row["AssetID"]));
+            LoadTerms();
         }
 
         /// <summary>A new policy (not yet stored) with the template's title and period.</summary>
@@ -123,6 +128,7 @@ public partial class CPP
             Classification = formatted.Classification;
             IPAddress = formatted.IPAddress;
             SerialNumber = formatted.SerialNumber;
+            MachineName = formatted.MachineName;
         }
     }
 

@@ -60,7 +60,11 @@ public partial class Portal
                 ShowADDescription = DisplayDescription, ShowADOffice = DisplayOffice, ForceCPP = ForceProtectionPlan,
                 ProtectionPlanPreference = Policy, PortalCPPTemplate = Policy, ExpandEvent = DisplayEventList,
                 TicketCustomerLocationConfig = ShowAdditionalCustomerControls,
-                EventAssetSearchPast = 18
+                EventAssetSearchPast = 18,
+                // the names the portal preview (018_ASP) reads the header title and logo by
+                paneltitle = HeaderText, panellogo = Logo,
+                // the name the portal list (022_ASP) reads the logo by
+                LOGOIMAGE = Logo
             }
 
             public Setting setting { get; set; }
@@ -120,7 +124,38 @@ public partial class Portal
             customTextCloseTicketHeading = CloseTicketHeading, customTextCloseTicketConfirm = CloseTicketConfirm,
             customTextCloseTicketWarning = CloseTicketWarning, customTextCloseTicketAddComment = CloseTicketAddComment,
             customTextCommentsHeading = CommentsHeading, customTextTicketCreated = TicketCreated, customTextSave = Save,
-            customTextCPPConfirmation = CPP_FORM_CONFIRMATION_MESSAGE, ProtectionPlanIntro = CPP_FORM_CUSTOM_TEXT
+            customTextCPPConfirmation = CPP_FORM_CONFIRMATION_MESSAGE, ProtectionPlanIntro = CPP_FORM_CUSTOM_TEXT,
+            // the back links of the portal's pages; the names the portal preview (018_ASP) reads the texts by
+            Back = 88,
+            selfservice_back = Back, selfservice_save = Save, selfservice_introtext = IntroText,
+            selfservice_createticketheading = CreateTicketHeading, selfservice_attachments = Attachments,
+            selfservice_set1_locationHeading = LocationHeading, selfservice_problemtype = ProblemType,
+            selfservice_set1_fillinadditionaldetails = ChooseAsset, selfservice_set1_additionalproblemdescription = AdditionalProblemDescription,
+            selfservice_set2_problemdescription = ProblemDescription, selfservice_eventarea = EventArea,
+            selfservice_eventdefinition = EventDefinition, selfservice_set3_selectAsset = SelectAsset,
+            selfservice_filterlocation = FilterLocation, selfservice_filterroomnumber = FilterRoomNumber,
+            selfservice_filterowner = FilterOwner, selfservice_startpage = StartPage, selfservice_AD_Description = ADDescription,
+            selfservice_AD_Office = ADOffice, selfservice_notificationheading = NotificationHeading,
+            selfservice_yourtickets = YourTicketsHeading, selfservice_ticketdetailsheading = TicketDetailsHeading,
+            selfservice_overview = Overview, selfservice_ticketid = TicketID, selfservice_datecreated = DateCreated,
+            selfservice_status = Status, selfservice_priority = Priority, selfservice_ecd = ECD, selfservice_closedate = CloseDate,
+            selfservice_customerinformation = CustomerInformation, selfservice_name = Name, selfservice_email = Email,
+            selfservice_windowslogin = WindowsLogin, selfservice_phonenumber = PhoneNumber, selfservice_site = SiteName,
+            selfservice_locationdetail = LocationDetail, selfservice_roomNumber = RoomNumberDetail,
+            selfservice_problemsummary = ProblemSummary, selfservice_gridheader_eventdetail = EventDetail,
+            selfservice_gridheader_affectedassetdetail = AffectedAssetDetail, selfservice_gridheader_problemdescription = ProblemDescriptionDetail,
+            selfservice_gridheader_attachmentsdetail = AttachmentsDetail, selfservice_gridheader_commentsdetail = CommentsDetail,
+            selfservice_settingsheading = SettingsHeading, selfservice_showclosedtickets = Settings_ShowClosedTickets,
+            selfservice_generalsettings = GeneralSettings, selfservice_settings_who = Who, selfservice_settings_name = NameSetting,
+            selfservice_settings_location = SiteNameSetting, selfservice_settings_email = EmailSetting,
+            selfservice_settings_phonenumber = PhoneSetting, selfservice_settings_portalLocation = ChooseSite,
+            selfservice_settings_portalLocationDetail = LocationSetting, selfservice_settings_notifyme = NotifyMe,
+            selfservice_settings_notifyotherusers = NotifyUsers, selfservice_closeticketheading = CloseTicketHeading,
+            selfservice_closeticket_confirmation = CloseTicketConfirm, selfservice_closeticket_warning = CloseTicketWarning,
+            selfservice_closeticket_addcomment = CloseTicketAddComment, selfservice_commentsheading = CommentsHeading,
+            selfservice_createdticket_message = TicketCreated,
+            // the customer heading, which the portal preview reads by its number
+            selfservice_customerheading = 128
         }
 
         public SettingID customTextID { get; set; }
@@ -170,11 +205,12 @@ public static partial class PortalExtensions
 {
     public static void Load(this Portal p, int portalId)
     {
-        DataTable table = Portal.Checklist.Fill("SELECT id, name FROM PORTAL WHERE id = @id", "@id", portalId);
+        DataTable table = Portal.Checklist.Fill("SELECT id, name, description FROM PORTAL WHERE id = @id", "@id", portalId);
         if (table.Rows.Count == 0)
             return;
         p.id = Convert.ToInt32(table.Rows[0]["id"]);
         p.name = Convert.ToString(table.Rows[0]["name"]);
+        p.description = Convert.ToString(table.Rows[0]["description"]);
         p.lstADGroupAccess = new List<string>();
         foreach (DataRow row in Portal.Checklist.Fill("SELECT groupName FROM PORTAL_ADGROUPS WHERE portalID = @id ORDER BY id", "@id", p.id).Rows)
             p.lstADGroupAccess.Add(Convert.ToString(row["groupName"]));
@@ -236,6 +272,10 @@ public static partial class PortalExtensions
     /// <summary>Stores the portal's name, groups, options, colours and checklists as they are now.</summary>
     public static void Save(this Portal p)
     {
+        if (p.id < 1)
+            p.id = Convert.ToInt32(Portal.Checklist.Fill("INSERT INTO PORTAL (name, description, dateCreated, userid) VALUES (@name, @description, @created, @user); SELECT CAST(SCOPE_IDENTITY() AS int);",
+                "@name", p.name, "@description", p.description, "@created", p.dateCreated, "@user", p.userid).Rows[0][0]);
+        Portal.Checklist.Fill("UPDATE PORTAL SET description = @description WHERE id = @id", "@description", p.description, "@id", p.id);
         Portal.Checklist.Fill("UPDATE PORTAL SET name = @name WHERE id = @id; DELETE FROM PORTAL_ADGROUPS WHERE portalID = @id; DELETE FROM PORTAL_OPTIONS WHERE portalID = @id; DELETE FROM PORTAL_CSS WHERE portalID = @id; DELETE FROM PORTAL_CHECKLISTS WHERE portalID = @id",
             "@name", p.name, "@id", p.id);
         foreach (string group in p.lstADGroupAccess)

@@ -10,7 +10,7 @@ namespace ASP {
     using System.Web.UI.WebControls;
     
     
-    public class administration__policyinvoices_aspx : global::Administration_policyInvoices, System.Web.IHttpHandler {
+    public class administration__policyinvoices_aspx : global::ASP.Administration_policyInvoices, System.Web.IHttpHandler {
         
         private static bool @__initialized;
         

@@ -1,0 +1,174 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Text.RegularExpressions;
+using Tests.Part024;
+using Xunit;
+
+namespace Tests.Part005
+{
+    /// <summary>
+    /// Part 005's administration pages: canned texts (~/Administration/_cannedtext.aspx), checklists
+    /// (_checklists.aspx), the public form (_publicform.aspx), policy claims (_policyClaims.aspx) and policy
+    /// holders (_policyHolders.aspx).
+    /// </summary>
+    public class AdministrationTests
+    {
+        private static string Tag()
+        {
+            return "p005" + Guid.NewGuid().ToString("N").Substring(0, 6);
+        }
+
+        private static object Sql(string sql, params object[] nameValues)
+        {
+            var parameters = new List<SqlParameter>();
+            for (int i = 0; i < nameValues.Length; i += 2) parameters.Add(new SqlParameter((string)nameValues[i], nameValues[i + 1]));
+            return AdminSite.Scalar(sql, parameters.ToArray());
+        }
+
+        private static int NewEvent(string name)
+        {
+            return Convert.ToInt32(Sql("INSERT INTO SMEvents (Event_Name) VALUES (@name); SELECT SCOPE_IDENTITY()", "@name", name));
+        }
+
+        /// <summary>The name prefix of the grid row whose hidden field holds that value (e.g. grdCannedText$ctl02).</summary>
+        private static string Row(string html, string hidden, object value)
+        {
+            var m = Regex.Match(html, "name=\"([^\"]+)\\$" + hidden + "\"[^>]*value=\"" + value + "\"");
+            Assert.True(m.Success, "no grid row with " + hidden + " = " + value);
+            return m.Groups[1].Value;
+        }
+
+        [Fact]
+        public void CannedTextIsAddedEditedAndDeleted()
+        {
+            var tag = Tag();
+            var site = AdminSite.Open("Administration/_cannedtext.aspx");
+            Assert.EndsWith("/_cannedtext.aspx", site.Url);
+            // no event chosen: the text is stored without one
+            site.PostBack(new Dictionary<string, string> { { "txtResponse", "Please restart " + tag }, { "txtDescription", tag }, { "ddlEventList", "" }, { "btnAddCannedResponse", "Add" } });
+            var id = Convert.ToInt32(Sql("SELECT id FROM CANNEDTEXT WHERE description = @d AND isPublic = 1 AND eventid IS NULL", "@d", tag));
+            Assert.Contains("Please restart " + tag, site.Html);
+
+            var row = Row(site.Html, "hdnCTID", id);
+            site.PostBack(new Dictionary<string, string> { { row + "$cbSelect", "on" }, { row + "$txtCTResponse", "Please reboot " + tag }, { row + "$txtCTDescription", tag }, { row + "$ddlCTEvent", "" }, { "btnSaveCannedText", "Save" } });
+            Assert.Equal("Please reboot " + tag, Sql("SELECT response FROM CANNEDTEXT WHERE id = @id", "@id", id));
+
+            row = Row(site.Html, "hdnCTID", id);
+            site.PostBack(new Dictionary<string, string> { { row + "$cbSelect", "on" }, { "btnDeleteCannedText", "Delete" } });
+            Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM CANNEDTEXT WHERE id = @id", "@id", id)));
+        }
+
+        [Fact]
+        public void ChecklistIsSavedForItsEventAndDeleted()
+        {
+            var tag = Tag();
+            var eventId = NewEvent("Event " + tag);
+            var site = AdminSite.Open("Administration/_checklists.aspx");
+            Assert.Contains("<option value=\"" + eventId + "\">Event " + tag + "</option>", site.Html);
+            // a name of blanks is stored empty, and the list shows the event type's name instead
+            site.PostBack(new Dictionary<string, string> { { "txtChecklistName", "   " }, { "ddlEventChecklist", eventId.ToString() }, { "hdnChecklistID", "" }, { "hdnFormData", "[{\"type\":\"header\",\"label\":\"" + tag + "\"}]" }, { "btnSaveEventChecklist", "" } });
+            var id = Convert.ToInt32(Sql("SELECT c.id FROM PORTAL_CHECKLIST c INNER JOIN PORTAL_CHECKLIST_EVENTS e ON e.checklistID = c.id WHERE e.eventID = @e AND c.name = ''", "@e", eventId));
+            Assert.Contains("data-checklistid='" + id + "'>Event " + tag + "</div>", site.Html);
+            Assert.Contains(tag, (string)Sql("SELECT json FROM PORTAL_CHECKLIST WHERE id = @id", "@id", id));
+
+            site.PostBack(new Dictionary<string, string> { { "hdnChecklistID", id.ToString() }, { "ddlEventChecklist", eventId.ToString() }, { "btnDeleteChecklist", "Delete" } });
+            Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM PORTAL_CHECKLIST WHERE id = @id", "@id", id)));
+
+            // the page method the form builder's script asks for the event types
+            Assert.Contains("\"label\":\"Event " + tag + "\"", Tests.Part012.UserManagementTests.PageMethod("Administration/_checklists.aspx", "Administration/_checklists.aspx/FetchEvents", "{}"));
+        }
+
+        [Fact]
+        public void PublicFormIsSavedOnlyWithAChecklistAndDeletedByItsPageMethod()
+        {
+            var tag = Tag();
+            var eventId = NewEvent("Event " + tag);
+            var checklistId = Convert.ToInt32(Sql("INSERT INTO PORTAL_CHECKLIST (name, json) VALUES (@n, '[]'); SELECT SCOPE_IDENTITY()", "@n", "List " + tag));
+            var site = AdminSite.Open("Administration/_publicform.aspx");
+            var siteId = Regex.Match(site.Html, "<select name=\"ddlEmailSite\"[\\s\\S]*?<option value=\"([0-9a-fA-F-]{36})\"").Groups[1].Value;
+            Assert.NotEqual("", siteId);
+
+            // no checklist chosen: nothing is stored
+            site.PostBack(new Dictionary<string, string> { { "ddlChecklist", "" }, { "ddlEmailEvent", eventId.ToString() }, { "ddlEmailSite", siteId }, { "txtFormResponse", "Thanks " + tag }, { "btnSavePublicForm", "Save" } });
+            Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM PUBLICFORM WHERE responsetext = @t", "@t", "Thanks " + tag)));
+
+            site.PostBack(new Dictionary<string, string> { { "ddlChecklist", checklistId.ToString() }, { "ddlEmailEvent", eventId.ToString() }, { "ddlEmailSite", siteId }, { "txtFormResponse", " Thanks " + tag + " " }, { "btnSavePublicForm", "Save" } });
+            var id = Convert.ToInt32(Sql("SELECT id FROM PUBLICFORM WHERE responsetext = @t AND checklistid = @c AND defaulteventid = @e AND siteid = @s", "@t", "Thanks " + tag, "@c", checklistId, "@e", eventId, "@s", siteId));
+
+            Assert.Contains("Thanks " + tag, Tests.Part012.UserManagementTests.PageMethod("Administration/_publicform.aspx", "Administration/_publicform.aspx/GetForms", "{}"));
+            Tests.Part012.UserManagementTests.PageMethod("Administration/_publicform.aspx", "Administration/_publicform.aspx/DeleteForm", "{\"id\":\"" + id + "\"}");
+            Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM PUBLICFORM WHERE id = @id", "@id", id)));
+        }
+
+        [Fact]
+        public void PolicyClaimsListTheTicketsOfCoveredEvents()
+        {
+            var tag = Tag();
+            var eventId = NewEvent("Event " + tag);
+            var otherEvent = NewEvent("Other " + tag);
+            var policy = Convert.ToInt32(Sql("INSERT INTO APP_POLICY (title, effectiveStartDate, effectiveEndDate) VALUES (@t, DATEADD(day, -10, GETDATE()), DATEADD(day, 10, GETDATE())); SELECT SCOPE_IDENTITY()", "@t", tag));
+            var asset = new Random().Next(800000, 900000);
+            Sql("INSERT INTO APP_POLICY_ASSET_ASSIGNMENT (AssetID, PolicyID) VALUES (@a, @p)", "@a", asset, "@p", policy);
+            Sql("INSERT INTO APP_POLICY_EVENT (policyID, eventName) VALUES (@p, @n)", "@p", policy, "@n", "Event " + tag);
+            var covered = Convert.ToInt32(Sql("INSERT INTO SMTickets (Opened_DT, Summary, Status_ID, Event_ID) VALUES (GETDATE(), @s, 'O', @e); SELECT SCOPE_IDENTITY()", "@s", tag, "@e", eventId));
+            var notCovered = Convert.ToInt32(Sql("INSERT INTO SMTickets (Opened_DT, Summary, Status_ID, Event_ID) VALUES (GETDATE(), @s, 'O', @e); SELECT SCOPE_IDENTITY()", "@s", tag, "@e", otherEvent));
+            Sql("INSERT INTO AssetTicketAssign (Asset_ID, Pk_Ticket) VALUES (@a, @t1); INSERT INTO AssetTicketAssign (Asset_ID, Pk_Ticket) VALUES (@a, @t2)", "@a", asset, "@t1", covered, "@t2", notCovered);
+
+            var site = AdminSite.Open("Administration/_policyClaims.aspx?policyid=" + policy);
+            Assert.Contains("data-claimid='" + covered + "'", site.Html);
+            Assert.Contains("<h4 class='list-group-item-heading'>Event " + tag + "</h4>", site.Html);
+            Assert.DoesNotContain("data-claimid='" + notCovered + "'", site.Html);
+
+            // a policy id that is no number lists nothing
+            site = AdminSite.Open("Administration/_policyClaims.aspx?policyid=x" + policy);
+            Assert.DoesNotContain("data-claimid=", site.Html);
+        }
+
+        [Fact]
+        public void PolicyHolderIsAddedOnlyWithASubscriberIdFoundEditedAndDeleted()
+        {
+            var tag = Tag();
+            var site = AdminSite.Open("Administration/_policyHolders.aspx");
+            Assert.Contains("id=\"txtSearchSubscriber\"", site.Html);
+            var fields = new Dictionary<string, string> { { "hdnSubscriberID", "" }, { "txtSubscriberID", "" }, { "txtFullName", "Student " + tag }, { "txtEmail", tag + "@school.test" }, { "btnSaveSubscriber", "Save" } };
+            // no subscriber ID: nothing is stored
+            site.PostBack(fields);
+            Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM APP_SUBSCRIBER WHERE fullname = @n", "@n", "Student " + tag)));
+
+            fields["txtSubscriberID"] = tag;
+            site.PostBack(fields);
+            var id = Convert.ToInt32(Sql("SELECT id FROM APP_SUBSCRIBER WHERE subscriberid = @s AND fullname = @n AND email = @e", "@s", tag, "@n", "Student " + tag, "@e", tag + "@school.test"));
+
+            site.PostBack(new Dictionary<string, string> { { "txtSearchSubscriber", tag }, { "btnSearchSubscriber", "Search" } });
+            Assert.Contains("Student " + tag, site.Html);
+
+            fields["hdnSubscriberID"] = id.ToString();
+            fields["txtEmail"] = tag + "@home.test";
+            site.PostBack(fields);
+            Assert.Equal(tag + "@home.test", Sql("SELECT email FROM APP_SUBSCRIBER WHERE id = @id", "@id", id));
+
+            site.PostBack(new Dictionary<string, string> { { "hdnSubscriberID", id + "," }, { "btnDeleteSubscriber", "Delete" } });
+            Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM APP_SUBSCRIBER WHERE id = @id", "@id", id)));
+        }
+
+        [Fact]
+        public void PolicyHoldersAreImportedFromACsvFileButNotFromAnotherFormat()
+        {
+            var tag = Tag();
+            var site = AdminSite.Open("Administration/_policyHolders.aspx");
+            var csv = System.Text.Encoding.UTF8.GetBytes("subscriberid,fullname,studentemail\r\n" + tag + ",Imported " + tag + "," + tag + "@import.test\r\n");
+            // not a .csv file: refused with the page's message
+            site.PostBackFile(new Dictionary<string, string> { { "btnImportSubscribers", "Import" } }, "fuUploadSubscribers", "subscribers.txt", csv);
+            Assert.Contains("The file format is not valid. Please choose a .csv file.", site.Html);
+
+            site.PostBackFile(new Dictionary<string, string> { { "btnImportSubscribers", "Import" } }, "fuUploadSubscribers", "subscribers.csv", csv);
+            var mapping = new Dictionary<string, string> { { "btnSaveImport", "Save" } };
+            foreach (Match m in Regex.Matches(site.Html, "<select name=\"([^\"]*ddlSubscriberData)\"[\\s\\S]*?<option selected=\"selected\" value=\"([^\"]*)\""))
+                mapping[m.Groups[1].Value] = m.Groups[2].Value;
+            Assert.Equal(new[] { "subscriberid", "fullname", "studentemail" }, new List<string>(mapping.Values).GetRange(1, 3).ToArray());
+            site.PostBack(mapping);
+            Assert.Equal(tag + "@import.test", Sql("SELECT email FROM APP_SUBSCRIBER WHERE subscriberid = @s AND fullname = @n", "@s", tag, "@n", "Imported " + tag));
+        }
+    }
+}
