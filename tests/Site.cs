@@ -81,6 +81,7 @@ namespace Tests
             request.CookieContainer = cookies;
             request.AllowAutoRedirect = false; // followed below, so that the redirected request is signed in too
             request.Timeout = 120000;
+            request.Headers["Accept-Language"] = "en-US"; // as a browser sends it (the report pages read Request.UserLanguages)
             if (user != null)
                 request.Headers["Authorization"] = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(user + ":"));
             if (form != null)

@@ -9,7 +9,6 @@ using System.Web.UI.HtmlControls;
 using System.Data.SqlClient;
 using System.Net.Mail;
 using Kent.Boogaart.KBCsv;
-using BarcodeLib;
 using System.Drawing.Imaging;
 using System.Globalization;
 

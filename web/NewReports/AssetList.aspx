@@ -1,5 +1,5 @@
 <%@ Page Language="C#" MasterPageFile="~/SMTemplate.master" AutoEventWireup="true" Inherits="NewReports_Assetlist" %>
-<%-- Plain markup of this page (the first commit has only its code-behind): the controls its code names, laid out as the sibling report pages of the first commit. --%>
+<%-- Plain markup of this page (the first commit has only its code-behind): the controls its code names, laid out as the sibling report pages of the first commit, the grid's columns those of the page's own query. --%>
 <%@ Register Assembly="Telerik.Web.UI" Namespace="Telerik.Web.UI" TagPrefix="telerik" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="headscript" runat="server">
@@ -126,39 +126,15 @@
                     <ExpandCollapseColumn FilterControlAltText="Filter ExpandColumn column">
                     </ExpandCollapseColumn>
                     <Columns>
-                        <telerik:GridBoundColumn DataField="SiteName" FilterControlAltText="Filter column3 column" HeaderText="Site Name" UniqueName="Site Name">
+                        <telerik:GridBoundColumn DataField="Site_Name" HeaderText="Site Name" UniqueName="Site Name">
                         </telerik:GridBoundColumn>
-                        <telerik:GridBoundColumn DataField="Name" FilterControlAltText="Filter column3 column" HeaderText="Name" UniqueName="Name">
+                        <telerik:GridBoundColumn DataField="MName" HeaderText="Name" UniqueName="Name">
                         </telerik:GridBoundColumn>
-                        <telerik:GridBoundColumn DataField="IPAddress" FilterControlAltText="Filter column3 column" SortExpression="numericip" HeaderText="IP Address" UniqueName="IP Address">
+                        <telerik:GridBoundColumn DataField="IPAddress" SortExpression="numericip" HeaderText="IP Address" UniqueName="IP Address">
                         </telerik:GridBoundColumn>
-                        <telerik:GridBoundColumn DataField="OperatingSystem" FilterControlAltText="Filter column1 column" HeaderText="Operating System" UniqueName="Operating System">
+                        <telerik:GridBoundColumn DataField="OperatingSystem" HeaderText="Operating System" UniqueName="Operating System">
                         </telerik:GridBoundColumn>
-                        <telerik:GridBoundColumn DataField="OSServicePack" FilterControlAltText="Filter column column" HeaderText="OS Service Pack" UniqueName="OS ServicePack">
-                        </telerik:GridBoundColumn>
-                        <telerik:GridBoundColumn DataField="Location" FilterControlAltText="Filter column column" HeaderText="Location" UniqueName="Location">
-                        </telerik:GridBoundColumn>
-                        <telerik:GridBoundColumn DataField="AssetFunction" FilterControlAltText="Filter column column" HeaderText="Asset Function" UniqueName="Asset Function">
-                        </telerik:GridBoundColumn>
-                        <telerik:GridBoundColumn DataField="AssetNumber" FilterControlAltText="Filter column column" HeaderText="Asset Number" UniqueName="Asset Number">
-                        </telerik:GridBoundColumn>
-                        <telerik:GridBoundColumn DataField="Owner" FilterControlAltText="Filter column column" HeaderText="Owner" UniqueName="Owner">
-                        </telerik:GridBoundColumn>
-                        <telerik:GridBoundColumn DataField="Model" FilterControlAltText="Filter column column" HeaderText="Model" UniqueName="Model">
-                        </telerik:GridBoundColumn>
-                        <telerik:GridBoundColumn DataField="Manufacturer" FilterControlAltText="Filter column column" HeaderText="Manufacturer" UniqueName="Manufacturer">
-                        </telerik:GridBoundColumn>
-                        <telerik:GridBoundColumn DataField="NumProcessors" FilterControlAltText="Filter column column" HeaderText="Number of Logical CPUs" UniqueName="Number of Logical CPUs">
-                        </telerik:GridBoundColumn>
-                        <telerik:GridBoundColumn DataField="ProcessorModel" FilterControlAltText="Filter column column" HeaderText="Processor Model" UniqueName="Processor Model">
-                        </telerik:GridBoundColumn>
-                        <telerik:GridBoundColumn DataField="PhysicalMemorySize" FilterControlAltText="Filter column column" HeaderText="Physical Memory Size (MB)" UniqueName="Physical Memory Size">
-                        </telerik:GridBoundColumn>
-                        <telerik:GridBoundColumn DataField="VirtualMemorySize" FilterControlAltText="Filter column column" HeaderText="Virtual Memory Size (MB)" UniqueName="Virtual Memory Size">
-                        </telerik:GridBoundColumn>
-                        <telerik:GridBoundColumn DataField="TotalDiskCapacityAvailable" FilterControlAltText="Filter column column" HeaderText="Total Disk Capacity (GB)" UniqueName="Total Disk Capacity">
-                        </telerik:GridBoundColumn>
-                        <telerik:GridBoundColumn DataField="InstalledApplication" FilterControlAltText="Filter column column" HeaderText="Installed Applications" UniqueName="Installed Applications">
+                        <telerik:GridBoundColumn DataField="loc" HeaderText="Location" UniqueName="Location">
                         </telerik:GridBoundColumn>
                     </Columns>
                     <EditFormSettings>

@@ -1,0 +1,10 @@
+namespace eWorld.UI
+{
+    /// <summary>
+    /// Stand-in for the outside library's page base that Administration_templates_selfservice
+    /// derives from (selfservice.2.aspx.cs); the page calls none of its members, so it is a plain page.
+    /// </summary>
+    public class CryptoPage : System.Web.UI.Page
+    {
+    }
+}

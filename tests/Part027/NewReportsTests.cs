@@ -1,0 +1,148 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Text.RegularExpressions;
+using Tests.Part024;
+using Xunit;
+
+namespace Tests.Part027
+{
+    /// <summary>
+    /// The report builders of ~/NewReports/ (part 027) driven over HTTP by an administrator: rows of a site of
+    /// the test's own shown by the asset list, the operating system summary, the ticketing summary and the
+    /// transaction report, and a report saved under a name (Save_Report).
+    /// </summary>
+    public class NewReportsTests : IDisposable
+    {
+        private const string Form = "ctl00$container$";
+        private readonly Guid site = Guid.NewGuid();
+        private readonly string tag = "P027" + Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        public NewReportsTests()
+        {
+            Exec("INSERT INTO Sites (Site_ID, Name, isManaged) VALUES (@site, @name, 1)", "@site", site, "@name", tag + " site");
+        }
+
+        public void Dispose()
+        {
+            Exec("DELETE FROM Assets WHERE Site_ID = @site", "@site", site);
+            Exec("DELETE FROM ManagedSystems WHERE Site_ID = @site", "@site", site);
+            Exec("DELETE FROM SMTickets WHERE Site_ID = @site", "@site", site);
+            Exec("DELETE FROM SMTransactions WHERE Details LIKE @tag", "@tag", tag + "%");
+            Exec("DELETE FROM Save_Report WHERE Report_Name LIKE @tag", "@tag", tag + "%");
+            Exec("DELETE FROM Sites WHERE Site_ID = @site", "@site", site);
+        }
+
+        [Fact]
+        public void ReportsHomeOpensTheAssetList()
+        {
+            var browser = AdminSite.Open("NewReports/Default.aspx");
+            Assert.EndsWith("/NewReports/AssetList.aspx", browser.Url);
+            Assert.Contains("Asset List Report", browser.Html);
+        }
+
+        [Fact]
+        public void AssetListShowsManagedAssetsAndThePreviouslyManagedOnesOnlyWhenAsked()
+        {
+            Exec("INSERT INTO Assets (Site_ID, Is_Managed, MachineName) VALUES (@site, 1, @name)", "@site", site, "@name", tag + "-managed");
+            Exec("INSERT INTO Assets (Site_ID, Is_Managed, MachineName) VALUES (@site, 0, @name)", "@site", site, "@name", tag + "-retired");
+
+            var browser = AdminSite.Open("NewReports/AssetList.aspx");
+            Assert.Contains(tag + "-managed", browser.Html);
+            Assert.DoesNotContain(tag + "-retired", browser.Html);
+
+            browser.PostBack(new Dictionary<string, string> { { Form + "cbxShowPreviouslyManaged", "on" } }, Form + "cbxShowPreviouslyManaged");
+            Assert.Contains(tag + "-retired", browser.Html);
+        }
+
+        [Fact]
+        public void AssetListExportsItsRowsToPdf()
+        {
+            Exec("INSERT INTO Assets (Site_ID, Is_Managed, MachineName) VALUES (@site, 1, @name)", "@site", site, "@name", tag + "-exported");
+
+            var browser = AdminSite.Open("NewReports/AssetList.aspx");
+            browser.PostBack(new Dictionary<string, string>(), Form + "RadGrid1$ci$DownloadPDF");
+            Assert.StartsWith("%PDF", browser.Html);
+            Assert.Contains(tag + "-exported", browser.Html);
+        }
+
+        [Fact]
+        public void SaveAsStoresTheReportUnderItsNameAndAnEmptyNameIsRefused()
+        {
+            var browser = AdminSite.Open("NewReports/AssetList.aspx");
+            browser.PostBack(new Dictionary<string, string> { { Form + "txtreportname", "" } }, Form + "btnsaveas");
+            Assert.Contains("Please Select Report Name", browser.Html);
+
+            browser.PostBack(new Dictionary<string, string> { { Form + "txtreportname", tag + " report" } }, Form + "btnsaveas");
+            Assert.Contains("Saved", browser.Html);
+            Assert.Equal("Assetlist", Scalar("SELECT Page_Name FROM Save_Report WHERE Report_Name = @name", "@name", tag + " report"));
+        }
+
+        [Fact]
+        public void ASavedReportOpensFromTheTreeOfCustomReports()
+        {
+            var browser = AdminSite.Open("NewReports/AssetList.aspx");
+            browser.PostBack(new Dictionary<string, string> { { Form + "txtreportname", tag + " saved" } }, Form + "btnsaveas");
+
+            browser = AdminSite.Open("NewReports/AssetList.aspx");
+            var node = Regex.Match(browser.Html, "rtvClick\\('ctl00\\$container\\$RadTreeView1','([0-9_]+)',event\\)\">" + tag + " saved<");
+            Assert.True(node.Success, "the saved report is not in the tree");
+            browser.PostBack(new Dictionary<string, string> { { "__EVENTARGUMENT", "click$" + node.Groups[1].Value } }, Form + "RadTreeView1");
+            Assert.Matches("id=\"ctl00_container_Label1\"[^>]*>" + tag + " saved<", browser.Html);
+        }
+
+        [Fact]
+        public void OperatingSystemSummaryCountsTheSystemsOfEachSystem()
+        {
+            for (int i = 0; i < 2; i++)
+            {
+                Exec("INSERT INTO ManagedSystems (ManagedSystem_ID, Site_ID, OperatingSystem, OSVersion, OSServicePack, Name) VALUES (@id, @site, @os, '10.0', 'SP1', @id)",
+                    "@id", tag + "-" + i, "@site", site, "@os", tag + " OS");
+                Exec("INSERT INTO Assets (Site_ID, Is_Managed, ManagedSystem_ID, MachineName) VALUES (@site, 1, @id, @id)", "@id", tag + "-" + i, "@site", site);
+            }
+
+            var browser = AdminSite.Open("NewReports/OperatingSystem_Summary.aspx");
+            var row = Regex.Match(browser.Html, "<tr[^>]*>(?:(?!</tr>).)*" + tag + " OS(?:(?!</tr>).)*</tr>", RegexOptions.Singleline);
+            Assert.True(row.Success, "no row of the test's operating system");
+            Assert.Matches(">\\s*2\\s*<", row.Value);
+        }
+
+        [Fact]
+        public void TicketingSummaryListsTheTickets()
+        {
+            var user = Scalar("SELECT MIN(Pk_User) FROM SMUsers WHERE IsActive = 1", null, null).ToString();
+            // the lowest ticket number, so that the summary binds it first
+            Exec("INSERT INTO SMTickets (Ticket_ID, Gen_Type, Site_ID, Opened_DT, Assignee, Priority_ID, Summary, Status_ID) VALUES (-27027, 'M', @site, GETDATE(), @user, 5, @summary, 'O')",
+                "@site", site, "@user", user, "@summary", tag + " printer jam");
+
+            var browser = AdminSite.Open("NewReports/Ticketing%20Summary.aspx");
+            Assert.Contains("Ticketing Summary Report", browser.Html);
+            Assert.Contains(tag + " printer jam", browser.Html);
+        }
+
+        [Fact]
+        public void TransactionReportListsTheTransactionLog()
+        {
+            // the oldest entry, so that the report binds it first
+            Exec("INSERT INTO SMTransactions (Log_Date, Details, Fk_User) VALUES ('2001-01-02 03:04:05', @details, 0)", "@details", tag + " changed a site");
+
+            var browser = AdminSite.Open("NewReports/TransactionReport.aspx");
+            Assert.Contains("Transaction Report", browser.Html);
+            Assert.Contains(tag + " changed a site", browser.Html);
+        }
+
+        private static void Exec(string sql, params object[] nameValues) { Scalar(sql, nameValues); }
+
+        private static object Scalar(string sql, params object[] nameValues)
+        {
+            using (var conn = new SqlConnection(Site.ConnString))
+            {
+                conn.Open();
+                var cmd = new SqlCommand(sql, conn);
+                for (int i = 0; nameValues != null && i + 1 < nameValues.Length; i += 2)
+                    if (nameValues[i] != null) cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1]);
+                return cmd.ExecuteScalar();
+            }
+        }
+    }
+}
