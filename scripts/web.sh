@@ -11,6 +11,7 @@ mkdir -p "$TMPDIR"
 case "$1" in
 start)
     "$top/scripts/db.sh" start
+    "$top/scripts/ldap.sh" start   # the Active Directory stand-in (slapd) on 127.0.0.1:3890
     "$0" stop >/dev/null 2>&1 || true
     # the SMTP stand-in on 127.0.0.1:2525 keeps the site's mail in .data/mail (one file a message)
     if ! (exec 3<>/dev/tcp/127.0.0.1/2525) 2>/dev/null; then

@@ -51,7 +51,7 @@ public static class Check
         var list = new List<string>();
         using var c = new MySqlConnection(Program.MariaDb + ";Database=" + db);
         c.Open();
-        using var r = new MySqlCommand("SELECT name, body FROM __procs", c).ExecuteReader();
+        using var r = new MySqlCommand("SELECT name, body FROM __procs WHERE type = 'P'", c).ExecuteReader();
         while (r.Read())
         {
             var script = Interpreter.Parse(r.GetString(1));

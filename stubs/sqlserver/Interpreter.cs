@@ -81,7 +81,14 @@ public partial class Interpreter
         return Tc;
     }
 
-    Translator Tr(Frame f, TSqlFragment st) { NewCtx(f); var t = new Translator(Tc); t.Prepare(st); return t; }
+    Translator Tr(Frame f, TSqlFragment st)
+    {
+        var made = new List<(TSqlFragment, TvfTable)>();
+        foreach (var (r, outer) in TvfCalls(st)) if (RunTvf(r, outer, f) is { } tv) made.Add((r, tv));
+        NewCtx(f);
+        Tc.Tvfs.Clear(); foreach (var (r, tv) in made) Tc.Tvfs[r] = tv;
+        var t = new Translator(Tc); t.Prepare(st); return t;
+    }
 
     object VarValue(string name, Frame f)
     {
@@ -106,7 +113,7 @@ public partial class Interpreter
             if (f.TableVars.Contains(n, StringComparer.OrdinalIgnoreCase)) return Translator.Q(n);
             var v = VarValue(n, f);
             if (m.Groups[2].Value == "\u0004" && v is string sb && bool.TryParse(sb.Trim(), out var b)) v = b;
-            if (m.Groups[2].Value == "\u0003" && v is string s && !Regex.IsMatch(s, @"^\s*\d{4}-") && DateTime.TryParse(s, Inv, System.Globalization.DateTimeStyles.None, out var d)) v = d;
+            if (m.Groups[2].Value == "\u0003" && v is string s && Translator.DateText(s, out var d)) v = d;
             return Literal(v);
         });
         Log(sql);
@@ -245,7 +252,7 @@ public partial class Interpreter
                 case "varbinary": case "binary": case "image": return v is byte[] ? v : Encoding.UTF8.GetBytes(Conv.ToText(v));
                 default:
                     {
-                        var str = v is DateTime d ? d.ToString("MMM d yyyy h:mmtt", System.Globalization.CultureInfo.InvariantCulture) : Conv.ToText(v);
+                        var str = v is DateTime d ? d.ToString("MMM ", Inv) + d.Day.ToString().PadLeft(2) + d.ToString(" yyyy ", Inv) + d.ToString("h:mmtt", Inv).PadLeft(7) : Conv.ToText(v);
                         if (t.Length > 0 && str.Length > t.Length) str = str.Substring(0, t.Length);
                         return str;
                     }
@@ -511,7 +518,7 @@ public partial class Interpreter
             case FunctionStatementBody fb when st is CreateFunctionStatement or AlterFunctionStatement or CreateOrAlterFunctionStatement:
                 CreateFunction(fb, f); return Flow.Normal;
             case DropFunctionStatement df:
-                foreach (var o in df.Objects) NonQuery("DROP FUNCTION IF EXISTS " + Translator.Q(o.BaseIdentifier.Value), f);
+                foreach (var o in df.Objects) { NonQuery("DROP FUNCTION IF EXISTS " + Translator.Q(o.BaseIdentifier.Value), f); NonQuery("DELETE FROM `__procs` WHERE `type` = 'TF' AND `name` = " + Translator.Lit(o.BaseIdentifier.Value), f); }
                 return Flow.Normal;
             case CreateTriggerStatement or AlterTriggerStatement or CreateLoginStatement or CreateUserStatement or AlterUserStatement or AlterLoginStatement
                 or GrantStatement or DenyStatement or RevokeStatement or AlterDatabaseSetStatement or AlterDatabaseModifyNameStatement or AlterAuthorizationStatement
@@ -691,10 +698,95 @@ public partial class Interpreter
         lock (procCache) procCache.Remove(Database + "." + name);
     }
 
+    // ------------------------------------------------------------------ table-valued functions (kept in T-SQL, run before the statement that calls them)
+    class TvfFinder : TSqlFragmentVisitor
+    {
+        public readonly List<(SchemaObjectFunctionTableReference, QuerySpecification)> Found = new();
+        readonly Stack<QuerySpecification> specs = new();
+        public override void ExplicitVisit(QuerySpecification n) { specs.Push(n); base.ExplicitVisit(n); specs.Pop(); }
+        public override void Visit(SchemaObjectFunctionTableReference n) => Found.Add((n, specs.Count > 1 ? specs.ElementAt(1) : null));
+    }
+    class ColumnFinder : TSqlFragmentVisitor
+    {
+        public bool Found;
+        public override void Visit(ColumnReferenceExpression n) { if (n.MultiPartIdentifier == null || !n.MultiPartIdentifier.Identifiers[0].Value.StartsWith("@")) Found = true; }
+    }
+    static List<(SchemaObjectFunctionTableReference, QuerySpecification)> TvfCalls(TSqlFragment st)
+    {
+        if (st is not (StatementWithCtesAndXmlNamespaces or QueryExpression or BooleanExpression or ScalarExpression)) return new();
+        var v = new TvfFinder(); st.Accept(v); return v.Found;
+    }
+    int tvfDepth;
+
+    /// <summary>Runs a table-valued function into a temporary table: once, or once per distinct argument list the outer
+    /// query gives when the arguments name its columns (the call then matches its rows by the argument columns).</summary>
+    TvfTable RunTvf(SchemaObjectFunctionTableReference r, QuerySpecification outer, Frame f)
+    {
+        var name = r.SchemaObject.BaseIdentifier.Value;
+        string body;
+        using (var c = new MySqlCommand("SELECT `body` FROM `__procs` WHERE `name` = @n AND `type` = 'TF'", Db))
+        {
+            c.Parameters.AddWithValue("@n", name);
+            try { body = c.ExecuteScalar() as string; } catch (MySqlException) { return null; }
+        }
+        if (body == null) return null;
+        var fb = Parse(body).Batches.SelectMany(b => b.Statements).OfType<FunctionStatementBody>().First();
+        var cf = new ColumnFinder(); foreach (var a in r.Parameters) a.Accept(cf);
+        List<object[]> tuples;
+        if (!cf.Found) tuples = new() { r.Parameters.Select(a => Eval(a, f)).ToArray() };
+        else
+        {
+            if (outer?.FromClause == null) throw new SqlError(50000, "table-valued function " + name + " takes columns of no outer query");
+            NewCtx(f); var t = new Translator(Tc); t.Prepare(outer);
+            tuples = Query("SELECT DISTINCT " + string.Join(", ", r.Parameters.Select(t.Emit)) + t.Emit(outer.FromClause), f).rows
+                .Select(row => row.Select(v => v is DBNull ? null : v).ToArray()).ToList();
+        }
+        var table = "__tvf_" + name + "_" + r.FirstTokenIndex + "_" + tvfDepth;
+        NonQuery("DROP TEMPORARY TABLE IF EXISTS " + Translator.Q(table), f);
+        bool empty = tuples.Count == 0, first = true;
+        if (empty) tuples.Add(new object[r.Parameters.Count]);
+        var types = fb.Parameters.Select(p => SqlType.Parse(TypeText(p.DataType))).ToList();
+        var saved = capture; long rc = RowCount; bool nc = NoCount;
+        capture = new List<object[]>(); tvfDepth++;
+        try
+        {
+            foreach (var tup in tuples)
+            {
+                var ff = new Frame { TempTables = new List<string>() };
+                for (int i = 0; i < fb.Parameters.Count; i++)
+                    ff.Vars[fb.Parameters[i].VariableName.Value] = new Variable { Type = types[i], Value = Coerce(i < tup.Length ? tup[i] : fb.Parameters[i].Value != null ? Eval(fb.Parameters[i].Value, ff) : null, types[i]) };
+                string source;
+                try
+                {
+                    if (fb.ReturnType is TableValuedFunctionReturnType tv)
+                    {
+                        var tvn = tv.DeclareTableVariableBody.VariableName.Value;
+                        NonQuery("DROP TEMPORARY TABLE IF EXISTS " + Translator.Q(tvn), ff);
+                        NonQuery(Tr(ff, tv.DeclareTableVariableBody).CreateTable(tvn, tv.DeclareTableVariableBody.Definition, true), ff);
+                        ff.TableVars.Add(tvn);
+                        ExecList(fb.StatementList?.Statements ?? new List<TSqlStatement>(), ff);
+                        source = "SELECT * FROM " + Translator.Q(tvn);
+                    }
+                    else if (fb.ReturnType is SelectFunctionReturnType sr) source = Tr(ff, sr.SelectStatement).Select(sr.SelectStatement, null);
+                    else return null;
+                    var args = string.Concat(tup.Select((v, i) => Literal(v) + " AS " + Translator.Q("__a" + i) + ", "));
+                    var defs = string.Join(", ", types.Select((pt, i) => Translator.Q("__a" + i) + " " + (pt.IsString ? "LONGTEXT" : Translator.MyType(pt, false).Replace(" DEFAULT 0", ""))));
+                    NonQuery((first ? "CREATE TEMPORARY TABLE " + Translator.Q(table) + (defs != "" ? " (" + defs + ")" : "") : "INSERT INTO " + Translator.Q(table))
+                        + " SELECT " + args + "s.* FROM (" + source + ") AS s" + (empty ? " LIMIT 0" : ""), ff);
+                    first = false;
+                }
+                finally { DropTableVars(ff); }
+            }
+        }
+        finally { capture = saved; RowCount = rc; NoCount = nc; tvfDepth--; }
+        var cols = Query("SELECT * FROM " + Translator.Q(table) + " LIMIT 0", f).cols.Select(c => c.name).Where(n => !n.StartsWith("__a")).ToList();
+        return new TvfTable { Table = table, Alias = r.Alias?.Value ?? name, Cols = cols, Args = cf.Found ? r.Parameters.ToList() : null };
+    }
+
     // ------------------------------------------------------------------ scalar functions (made MariaDB stored functions)
     void CreateFunction(FunctionStatementBody fb, Frame f)
     {
-        if (fb.ReturnType is not ScalarFunctionReturnType rt) throw new SqlError(50000, "only scalar functions are supported by the stand-in (" + fb.Name.BaseIdentifier.Value + ")");
+        if (fb.ReturnType is not ScalarFunctionReturnType rt) { SaveProc(fb.Name.BaseIdentifier.Value, GetText(fb), "TF", f); return; }
         var name = fb.Name.BaseIdentifier.Value;
         NewCtx(f);
         Tc.LocalVars = true;
@@ -809,7 +901,7 @@ public partial class Interpreter
         string body = null;
         try
         {
-            using var c = new MySqlCommand("SELECT `body` FROM `__procs` WHERE `name` = @n", Db);
+            using var c = new MySqlCommand("SELECT `body` FROM `__procs` WHERE `name` = @n AND `type` = 'P'", Db);
             c.Parameters.AddWithValue("@n", name);
             body = c.ExecuteScalar() as string;
         }

@@ -14,7 +14,12 @@ public class TranslateContext
     public HashSet<string> UsedVars = new(StringComparer.OrdinalIgnoreCase);
     public bool LocalVars;                                   // inside a MariaDB stored function: @x is the local `v_x`
     public Dictionary<string, string> Extra = new(StringComparer.OrdinalIgnoreCase); // synthetic parameters (@@ROWCOUNT …)
+    public Dictionary<TSqlFragment, TvfTable> Tvfs = new(ReferenceEqualityComparer.Instance); // table-valued function calls run before the statement
 }
+
+/// <summary>A table-valued function call of a statement, run beforehand into a temporary table: one row set per distinct
+/// argument list, the arguments kept in columns __a0, __a1 … (matched against the call's arguments when they name columns).</summary>
+public class TvfTable { public string Table, Alias; public List<string> Cols; public List<ScalarExpression> Args; }
 
 /// <summary>A column type/name the T-SQL fixes for a result column (CAST(x AS bit), COUNT(*) …).</summary>
 public class ColHint { public SqlType Type; public bool NoName; }
@@ -83,6 +88,7 @@ public class Translator
             case SelectStarExpression ss: return ss.Qualifier != null ? MultiPart(ss.Qualifier) + ".*" : "*";
             case SelectSetVariable sv: return Emit(sv.Expression);
             case NamedTableReference nt: return NamedTable(nt);
+            case SchemaObjectFunctionTableReference tf when ctx.Tvfs.TryGetValue(tf, out var tv): return Q(tv.Table) + " AS " + Q(tv.Alias);
             case VariableTableReference vt: ctx.UsedVars.Remove(vt.Variable.Name); return Ident(vt.Variable.Name) + (vt.Alias != null ? " AS " + Ident(vt.Alias.Value) : "");
             case QueryDerivedTable qd: return "(" + Emit(qd.QueryExpression) + ")" + " AS " + Ident(qd.Alias?.Value ?? "t" + qd.FirstTokenIndex);
             case QualifiedJoin qj: return Emit(qj.FirstTableReference) + (qj.QualifiedJoinType switch { QualifiedJoinType.LeftOuter => " LEFT JOIN ", QualifiedJoinType.RightOuter => " RIGHT JOIN ", QualifiedJoinType.FullOuter => throw new TranslationException("FULL OUTER JOIN is not supported by the stand-in"), _ => " JOIN " }) + Emit(qj.SecondTableReference) + " ON " + Emit(qj.SearchCondition);
@@ -276,12 +282,19 @@ public class Translator
         if (e is StringLiteral sl)
         {
             if (bit && bool.TryParse(sl.Value.Trim(), out var b)) return b ? "1" : "0";
-            if (date && !System.Text.RegularExpressions.Regex.IsMatch(sl.Value, @"^\s*\d{4}-") &&
-                DateTime.TryParse(sl.Value, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out var d))
+            if (date && DateText(sl.Value, out var d))
                 return Lit(d.ToString("yyyy-MM-dd HH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture));
         }
         if (!ctx.LocalVars && e is VariableReference v && ctx.VarType(v.Name)?.IsString == true) { ctx.UsedVars.Add(v.Name); return "\u0001" + v.Name + (date ? "\u0003" : "\u0004"); }
         return Emit(e);
+    }
+    /// <summary>Date text MariaDB doesn't read itself ('12/13/2026', '2030-Feb-10', '10 Feb 2030' …) as SQL Server reads it;
+    /// numeric ISO text ('2030-02-10 …') is left to MariaDB.</summary>
+    public static bool DateText(string s, out DateTime d)
+    {
+        d = default;
+        return !System.Text.RegularExpressions.Regex.IsMatch(s, @"^\s*\d{4}-\d") &&
+            DateTime.TryParse(s, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out d);
     }
     static bool IsInt(SqlType t) => t != null && t.Name is "int" or "bigint" or "smallint" or "tinyint";
     static bool IsDate(SqlType t) => t != null && t.Name is "datetime" or "smalldatetime" or "datetime2" or "date";
@@ -482,6 +495,16 @@ public class Translator
         [13] = "%d %b %Y %H:%i:%s:%f", [113] = "%d %b %Y %H:%i:%s:%f", [14] = "%H:%i:%s:%f", [114] = "%H:%i:%s:%f", [22] = "%m/%d/%y %l:%i:%s %p",
     };
 
+    /// <summary>DATE_FORMAT as SQL Server's styles write dates: day (%e) and 12-hour (%l) padded to 2 characters with a space,
+    /// milliseconds (%f) 3 digits.</summary>
+    static string DateFormat(string x, string fmt) => "CONCAT(" + string.Join(", ", System.Text.RegularExpressions.Regex.Split(fmt, "(%[elf])").Where(p => p != "").Select(p => p switch
+    {
+        "%e" => "LPAD(DAY(" + x + "), 2, ' ')",
+        "%l" => "LPAD(DATE_FORMAT(" + x + ", '%l'), 2, ' ')",
+        "%f" => "LEFT(DATE_FORMAT(" + x + ", '%f'), 3)",
+        _ => "DATE_FORMAT(" + x + ", '" + p + "')"
+    })) + ")";
+
     string Cast(DataTypeReference dt, ScalarExpression e, ScalarExpression style)
     {
         var t = SqlType.Parse(TypeText(dt));
@@ -492,14 +515,11 @@ public class Translator
         {
             if (st >= 0 && dateStyles.TryGetValue(st, out var fmt) && (srcT == null || !srcT.IsString))
             {
-                var f = "DATE_FORMAT(" + x + ", '" + fmt + "')";
-                if (fmt.EndsWith("%f")) f = "LEFT(" + f + ", CHAR_LENGTH(" + f + ") - 3)";
-                if (st is 0 or 100 or 9 or 109) f = "REPLACE(REPLACE(" + f + ", 'AM', 'AM'), 'PM', 'PM')";
-                if (st is 0 or 100 && x != null) f = "(CASE WHEN DAY(" + x + ") < 10 THEN REPLACE(" + f + ", CONCAT(' ', DAY(" + x + "), ' '), CONCAT('  ', DAY(" + x + "), ' ')) ELSE " + f + " END)";
+                var f = DateFormat(x, fmt);
                 return t.Length > 0 ? "LEFT(" + f + ", " + t.Length + ")" : f;
             }
             if (srcT != null && srcT.Name == "uniqueidentifier") x = "UPPER(" + x + ")";
-            if (srcT != null && IsDate(srcT) && st < 0) x = "DATE_FORMAT(" + x + ", '%b %e %Y %l:%i%p')";
+            if (srcT != null && IsDate(srcT) && st < 0) x = DateFormat(x, dateStyles[0]);
             if (srcT?.Name is "float" or "real") x = "CAST(" + x + " AS CHAR)";
             return t.Length > 0 ? "LEFT(CAST(" + x + " AS CHAR), " + t.Length + ")" : "CAST(" + x + " AS CHAR)";
         }
@@ -513,12 +533,11 @@ public class Translator
             case "float": case "real": return "CAST(" + x + " AS DOUBLE)";
             case "date":
                 if (st >= 0 && dateStyles.TryGetValue(st, out var df) && srcT?.IsString == true) return "DATE(STR_TO_DATE(" + x + ", '" + df + "'))";
-                return "CAST(" + x + " AS DATE)";
+                return "CAST(" + As(e, t) + " AS DATE)";
             case "time": return "CAST(" + x + " AS TIME)";
             case "datetime": case "smalldatetime": case "datetime2": case "datetimeoffset":
                 if (st >= 0 && dateStyles.TryGetValue(st, out var tf) && (srcT == null || srcT.IsString)) return "STR_TO_DATE(" + x + ", '" + tf + "')";
-                if (srcT != null && srcT.IsString || e is StringLiteral || srcT == null) return "CAST(" + x + " AS DATETIME(3))";
-                return "CAST(" + x + " AS DATETIME(3))";
+                return "CAST(" + As(e, t) + " AS DATETIME(3))";
             case "uniqueidentifier": return "CAST(" + x + " AS CHAR(36))";
             case "varbinary": case "binary": case "image": return "CAST(" + x + " AS BINARY)";
             case "xml": return "CAST(" + x + " AS CHAR)";
@@ -557,6 +576,14 @@ public class Translator
     {
         var sb = new StringBuilder("SELECT ");
         bool xml = q.ForClause is XmlForClause;
+        var tvfs = new List<TvfTable>();
+        void Tvfs(TableReference r)
+        {
+            if (r is SchemaObjectFunctionTableReference f && ctx.Tvfs.TryGetValue(f, out var tv)) tvfs.Add(tv);
+            else if (r is JoinTableReference j) { Tvfs(j.FirstTableReference); Tvfs(j.SecondTableReference); }
+            else if (r is JoinParenthesisTableReference jp) Tvfs(jp.Join);
+        }
+        if (q.FromClause != null) foreach (var r in q.FromClause.TableReferences) Tvfs(r);
         if (q.UniqueRowFilter == UniqueRowFilter.Distinct && !xml) sb.Append("DISTINCT ");
         if (xml)
         {
@@ -570,7 +597,8 @@ public class Translator
             var parts = new List<string>();
             foreach (var e in q.SelectElements)
             {
-                parts.Add(Emit(e));
+                var star = e is SelectStarExpression ss ? tvfs.FirstOrDefault(t => ss.Qualifier == null ? q.FromClause.TableReferences.Count == 1 && q.FromClause.TableReferences[0] is SchemaObjectFunctionTableReference : string.Equals(ss.Qualifier.Identifiers[^1].Value, t.Alias, StringComparison.OrdinalIgnoreCase)) : null;
+                parts.Add(star != null ? string.Join(", ", star.Cols.Select(c => Q(star.Alias) + "." + Q(c))) : Emit(e));
                 if (hints != null)
                 {
                     var h = new ColHint();
@@ -595,7 +623,9 @@ public class Translator
             sb.Append(string.Join(", ", parts));
         }
         if (q.FromClause != null) sb.Append(Emit(q.FromClause));
-        if (q.WhereClause != null) sb.Append(Emit(q.WhereClause));
+        var match = tvfs.Where(t => t.Args != null).SelectMany(t => t.Args.Select((a, i) => Q(t.Alias) + "." + Q("__a" + i) + " <=> (" + Emit(a) + ")")).ToList();
+        if (match.Count > 0) sb.Append(" WHERE ").Append(string.Join(" AND ", match)).Append(q.WhereClause?.SearchCondition != null ? " AND (" + Emit(q.WhereClause.SearchCondition) + ")" : "");
+        else if (q.WhereClause != null) sb.Append(Emit(q.WhereClause));
         if (q.GroupByClause != null) sb.Append(Emit(q.GroupByClause));
         if (q.HavingClause != null) sb.Append(Emit(q.HavingClause));
         if (q.OrderByClause != null && !xml) sb.Append(Emit(q.OrderByClause));

@@ -65,8 +65,7 @@ namespace Tests.Part020
 
         private Site OpenList()
         {
-            var s = new Site(User);
-            s.Get(Page);
+            var s = Part024.AdminSite.Open(Page, User);
             Assert.Equal(HttpStatusCode.OK, s.Status);
             s.PostBack(new Dictionary<string, string> { { "ctl00$container$btnFilterAssets", "Filter" } });
             Assert.Equal(HttpStatusCode.OK, s.Status);
@@ -189,8 +188,7 @@ namespace Tests.Part020
         [Fact]
         public void EventLogPageListsTheUsersSites()
         {
-            var s = new Site(User);
-            s.Get("EventLog.aspx");
+            var s = Part024.AdminSite.Open("EventLog.aspx", User);
             Assert.Equal(HttpStatusCode.OK, s.Status);
             Assert.Contains(">P020 site</option>", s.Html);
         }
@@ -198,8 +196,7 @@ namespace Tests.Part020
         [Fact]
         public void ReportsPageListsSitesAndUsers()
         {
-            var s = new Site(User);
-            s.Get("Reports.aspx");
+            var s = Part024.AdminSite.Open("Reports.aspx", User);
             Assert.Equal(HttpStatusCode.OK, s.Status);
             Assert.Contains(">P020 site</option>", s.Html);
             Assert.Contains(">" + User + "</option>", s.Html);

@@ -23,11 +23,17 @@ namespace Tests.Part024
         public static Site Open(string path)
         {
             EnsureAdministrator();
-            var site = new Site(User);
+            return Open(path, User);
+        }
+
+        /// <summary>Opens the page as the user in a new session; the session the user had before ends first.</summary>
+        public static Site Open(string path, string user)
+        {
+            var site = new Site(user);
             site.Get(path);
             if (site.Url.Contains("SessionEnd.aspx"))
             {
-                site = new Site(User);
+                site = new Site(user);
                 site.Get(path);
             }
             return site;

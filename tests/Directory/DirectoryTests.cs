@@ -1,0 +1,58 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Web;
+using Tests.Part004;
+using Xunit;
+
+namespace Tests.Ldap
+{
+    /// <summary>
+    /// The Active Directory stand-in (scripts/ldap.sh: slapd with the users of scripts/ldap/users.ldif, started by
+    /// scripts/web.sh) reached through the site's own directory settings (SMDirectorySettings), which the test sets
+    /// and puts back.
+    /// </summary>
+    public class DirectoryTests : IDisposable
+    {
+        private readonly DataTable saved = new DataTable();
+
+        public DirectoryTests()
+        {
+            using (var adapter = new SqlDataAdapter("SELECT setint, setval FROM SMDirectorySettings", Site.ConnString))
+                adapter.Fill(saved);
+            Set(new Dictionary<int, string> { { 1, "1" }, { 2, "127.0.0.1" }, { 3, "3890" }, { 5, "sitemanager.local" },
+                { 6, "dc=sitemanager,dc=local" }, { 7, "127.0.0.1:3890/dc=sitemanager,dc=local" } });
+        }
+
+        public void Dispose()
+        {
+            var old = new Dictionary<int, string>();
+            foreach (DataRow r in saved.Rows) old[Convert.ToInt32(r["setint"])] = r["setval"] as string;
+            Set(old);
+        }
+
+        private static void Set(Dictionary<int, string> settings)
+        {
+            TicketDesk.Scalar("DELETE FROM SMDirectorySettings");
+            foreach (var s in settings)
+                TicketDesk.Scalar("INSERT INTO SMDirectorySettings (setint, setval) VALUES (@setint, @setval)", "@setint", s.Key, "@setval", s.Value);
+        }
+
+        [Fact]
+        public void TicketCustomerSearchListsTheDirectoryUsersOfThatName()
+        {
+            using (var desk = new TicketDesk())
+            {
+                var site = desk.Open(TicketDesk.Details);
+                site.PostBack(new Dictionary<string, string> {
+                    { TicketDesk.Tab + "txtCustName", "Ann" },
+                    { TicketDesk.Tab + "btnSearchName", "Search" } });
+
+                string html = HttpUtility.HtmlDecode(site.Html);
+                Assert.Contains("Ann Lee * ann.lee@sitemanager.local * alee * 555-0101 * Main Office", html);
+                Assert.DoesNotContain("bob.ray@sitemanager.local", html);
+            }
+        }
+    }
+}
