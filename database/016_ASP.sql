@@ -16,6 +16,4 @@ CREATE TABLE [dbo].[APP_SUBSCRIBER] (
 )
 GO
 
--- the portal the self-service pages open when no other is set up ("should be at least one, portal 0")
-INSERT INTO PORTAL (name) VALUES (N'Self Service');
-GO
+-- the default portal row the self-service pages need is inserted by 017_ASP.sql, which creates PORTAL.

@@ -74,6 +74,10 @@ CREATE TABLE PORTAL (
     name nvarchar(255) NULL
 );
 GO
+
+-- the portal the self-service pages open when no other is set up ("should be at least one, portal 0")
+INSERT INTO PORTAL (name) VALUES (N'Self Service');
+GO
 CREATE TABLE PORTAL_ADGROUPS (
     id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     portalID int NOT NULL,

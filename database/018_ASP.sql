@@ -41,6 +41,17 @@ BEGIN
 END
 GO
 
+-- Policies an asset is covered by (the asset list shows their titles)
+CREATE TABLE APP_POLICY (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    title nvarchar(255) NULL,
+    effectiveStartDate datetime NULL, -- the period the policy covers (004_ASP's ticket asset details read them)
+    effectiveEndDate datetime NULL,
+    maxpayout decimal(18,2) NULL, -- the most the policy pays out and the most claims it allows (007_ASP's policy invoice details)
+    maxclaims int NULL
+);
+GO
+
 -- the policy number a policy is known by (the policies page's import finds a policy by it; other parts read it
 -- too, and may add it before this file: each column of APP_POLICY is added in a batch of its own, so that a
 -- column already there fails alone)
@@ -68,10 +79,6 @@ ALTER TABLE [dbo].[APP_SUBSCRIBER] ADD [zipcode] [nvarchar](50) NULL
 GO
 
 -- a policy template's terms (the policy configuration page); description, premium and premiumInterval are 026_ASP's
-ALTER TABLE [dbo].[APP_POLICY] ADD [maxpayout] [decimal](18, 2) NULL
-GO
-ALTER TABLE [dbo].[APP_POLICY] ADD [maxclaims] [int] NULL
-GO
 ALTER TABLE [dbo].[APP_POLICY] ADD [term] [int] NULL
 GO
 ALTER TABLE [dbo].[APP_POLICY] ADD [isActive] [bit] NULL

@@ -464,16 +464,7 @@ CREATE TABLE CUSTOMCONTROL_RESPONSE_TICKET_ASSIGNMENT (
 );
 GO
 
--- Policies an asset is covered by (the asset list shows their titles)
-CREATE TABLE APP_POLICY (
-    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    title nvarchar(255) NULL,
-    effectiveStartDate datetime NULL, -- the period the policy covers (004_ASP's ticket asset details read them)
-    effectiveEndDate datetime NULL,
-    maxpayout decimal(18,2) NULL, -- the most the policy pays out and the most claims it allows (007_ASP's policy invoice details)
-    maxclaims int NULL
-);
-GO
+-- APP_POLICY (policies an asset is covered by) is created in 018_ASP.sql, which loads first and adds its columns.
 CREATE TABLE APP_POLICY_ASSET_ASSIGNMENT (
     id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     AssetID int NOT NULL,

@@ -22,7 +22,7 @@ namespace Tests.Ldap
             using (var adapter = new SqlDataAdapter("SELECT setint, setval FROM SMDirectorySettings", Site.ConnString))
                 adapter.Fill(saved);
             Set(new Dictionary<int, string> { { 1, "1" }, { 2, "127.0.0.1" }, { 3, "3890" }, { 5, "sitemanager.local" },
-                { 6, "dc=sitemanager,dc=local" }, { 7, "127.0.0.1:3890/dc=sitemanager,dc=local" } });
+                { 6, "127.0.0.1:3890/dc=sitemanager,dc=local" }, { 7, "127.0.0.1:3890/dc=sitemanager,dc=local" } });
         }
 
         public void Dispose()

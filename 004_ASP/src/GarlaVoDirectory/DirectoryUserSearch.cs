@@ -15,7 +15,7 @@ namespace GarlaVoDirectory
         internal static List<SearchResult> Find(string filter)
         {
             List<SearchResult> results = new List<SearchResult>();
-            string path = "LDAP://" + DirectoryServicesHelper.GetDirectoryIp() + ":" + DirectoryServicesHelper.GetDirectoryPort() + "/" + DirectoryServicesHelper.GetSetting(DirectoryServicesHelper.Settings.DomainPath);
+            string path = "LDAP://" + DirectoryServicesHelper.GetSetting(DirectoryServicesHelper.Settings.DomainPath); // as the mail service builds it
             using (DirectoryEntry root = new DirectoryEntry(path))
             using (DirectorySearcher searcher = new DirectorySearcher(root, filter, Properties))
             {

@@ -38,7 +38,7 @@ namespace GarlaVoDirectory
             if (login == String.Empty)
                 return groups;
 
-            string path = "LDAP://" + DirectoryServicesHelper.GetDirectoryIp() + ":" + DirectoryServicesHelper.GetDirectoryPort() + "/" + DirectoryServicesHelper.GetSetting(DirectoryServicesHelper.Settings.DomainPath);
+            string path = "LDAP://" + DirectoryServicesHelper.GetSetting(DirectoryServicesHelper.Settings.DomainPath); // as the mail service builds it
             using (DirectoryEntry root = new DirectoryEntry(path))
             using (DirectorySearcher searcher = new DirectorySearcher(root, "(&(objectClass=person)(sAMAccountName=" + DirectorySearch.Escape(login) + "))", new string[] { "memberOf" }))
             {

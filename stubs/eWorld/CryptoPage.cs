@@ -1,3 +1,5 @@
+// Stand-in for the eWorld.UI library (not served by NuGet), written for this project: only the page base class
+// Administration_templates_selfservice derives from (005_ASP/src/selfservice.2.aspx.cs), which calls none of its members.
 namespace eWorld.UI
 {
     /// <summary>
