@@ -124,12 +124,15 @@ namespace Tests.Part019
         [Fact]
         public void PagingShowsTenRowsAPage()
         {
+            for (int i = 3; i <= 12; i++) // more assets than one page holds, whatever other tests leave
+                Exec("INSERT INTO Assets (Site_ID, Is_Managed, MachineName, AssetNumber) VALUES (@site, 1, @name, @number)",
+                    "@name", tag + " pc" + i, "@number", tag + "-A" + i);
             var site = AdminSite.Open(AssetPage);
             Post(site, Grid, "ChangePageSize$10");
             var total = int.Parse(Regex.Match(site.Html, @"(\d+) items in \d+ pages").Groups[1].Value);
-            Assert.Equal(Math.Min(total, 10), Rows(site.Html).Count);
+            Assert.Equal(10, Rows(site.Html).Count);
             Post(site, Grid, "Page$2");
-            Assert.Equal(total - 10, Rows(site.Html).Count);
+            Assert.Equal(Math.Min(total - 10, 10), Rows(site.Html).Count);
         }
 
         [Fact]
