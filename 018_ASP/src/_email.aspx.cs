@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.IO;
 using System.Net.Security;
 using System.Net.Sockets;
@@ -60,34 +59,23 @@ public partial class Administration_email : System.Web.UI.Page, System.Web.Sessi
         return null;
     }
 
+    private EmailServer.SettingsForm EmailSettingsForm
+    {
+        get { return new EmailServer.SettingsForm(txtEmailServer, txtEmailPort, txtEmailSenderEmail, txtEmailUsername, txtEmailPassword, cbUseSSL); }
+    }
+
     protected void Page_Load(object sender, EventArgs e)
     {
         if (!IsPostBack)
         {
-            using (SqlConnection conn = new SqlConnection(Globals.ConnString))
-            {
-                DataTable table = new DataTable();
-                new SqlDataAdapter(new SqlCommand("SELECT TOP 1 Server, Port, FromAddress, UserName, Password, EnableSSL FROM EmailServer", conn)).Fill(table);
-                if (table.Rows.Count > 0)
-                {
-                    DataRow row = table.Rows[0];
-                    txtEmailServer.Text = Convert.ToString(row["Server"]);
-                    txtEmailPort.Text = Convert.ToString(row["Port"]);
-                    txtEmailSenderEmail.Text = Convert.ToString(row["FromAddress"]);
-                    txtEmailUsername.Text = Convert.ToString(row["UserName"]);
-                    // A password box does not show its Text; the saved password stays in the box as its value.
-                    txtEmailPassword.Attributes["value"] = Convert.ToString(row["Password"]);
-                    cbUseSSL.Checked = row["EnableSSL"] != DBNull.Value && Convert.ToBoolean(row["EnableSSL"]);
-                }
+            EmailSettingsForm.Show();
 
-                DataTable imap = new DataTable();
-                new SqlDataAdapter(new SqlCommand("SELECT TOP 1 server, port, usessl FROM EmailClient", conn)).Fill(imap);
-                if (imap.Rows.Count > 0)
-                {
-                    txtImapServer.Text = Convert.ToString(imap.Rows[0]["server"]);
-                    txtImapPort.Text = Convert.ToString(imap.Rows[0]["port"]);
-                    cbImapSSL.Checked = imap.Rows[0]["usessl"] != DBNull.Value && Convert.ToBoolean(imap.Rows[0]["usessl"]);
-                }
+            DataTable imap = DbHelper.Fill("SELECT TOP 1 server, port, usessl FROM EmailClient");
+            if (imap.Rows.Count > 0)
+            {
+                txtImapServer.Text = Convert.ToString(imap.Rows[0]["server"]);
+                txtImapPort.Text = Convert.ToString(imap.Rows[0]["port"]);
+                cbImapSSL.Checked = imap.Rows[0]["usessl"] != DBNull.Value && Convert.ToBoolean(imap.Rows[0]["usessl"]);
             }
         }
     }
@@ -101,60 +89,26 @@ public partial class Administration_email : System.Web.UI.Page, System.Web.Sessi
     {
         if (!Page.IsValid)
             return;
-        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
-        {
-            conn.Open();
-            SqlCommand cmd = new SqlCommand("DELETE FROM EmailServer; INSERT INTO EmailServer (Server, Port, FromAddress, UserName, Password, EnableSSL) VALUES (@server, @port, @from, @user, @password, @ssl);", conn);
-            cmd.Parameters.AddWithValue("@server", txtEmailServer.Text.Trim());
-            cmd.Parameters.AddWithValue("@port", Convert.ToInt32(txtEmailPort.Text));
-            cmd.Parameters.AddWithValue("@from", txtEmailSenderEmail.Text.Trim());
-            cmd.Parameters.AddWithValue("@user", txtEmailUsername.Text.Trim());
-            cmd.Parameters.AddWithValue("@password", txtEmailPassword.Text);
-            cmd.Parameters.AddWithValue("@ssl", cbUseSSL.Checked);
-            cmd.ExecuteNonQuery();
+        EmailSettingsForm.Save();
 
-            // The incoming server goes to the mail-to-ticket program's settings row (made when there is none).
-            SqlCommand count = new SqlCommand("SELECT COUNT(*) FROM EmailClient", conn);
-            string sql = Convert.ToInt32(count.ExecuteScalar()) == 0
-                ? "INSERT INTO EmailClient (server, port, usessl, username) VALUES (@server, @port, @ssl, @user)"
-                : "UPDATE EmailClient SET server = @server, port = @port, usessl = @ssl, username = @user";
-            int imapPort;
-            SqlCommand imap = new SqlCommand(sql, conn);
-            imap.Parameters.AddWithValue("@server", txtImapServer.Text.Trim());
-            imap.Parameters.AddWithValue("@port", Int32.TryParse(txtImapPort.Text, out imapPort) ? (object)imapPort : DBNull.Value);
-            imap.Parameters.AddWithValue("@ssl", cbImapSSL.Checked);
-            imap.Parameters.AddWithValue("@user", txtEmailUsername.Text.Trim());
-            imap.ExecuteNonQuery();
-        }
-        txtEmailPassword.Attributes["value"] = txtEmailPassword.Text;
+        // The incoming server goes to the mail-to-ticket program's settings row (made when there is none).
+        string sql = Convert.ToInt32(DbHelper.Scalar("SELECT COUNT(*) FROM EmailClient")) == 0
+            ? "INSERT INTO EmailClient (server, port, usessl, username) VALUES (@server, @port, @ssl, @user)"
+            : "UPDATE EmailClient SET server = @server, port = @port, usessl = @ssl, username = @user";
+        int imapPort;
+        DbHelper.Execute(sql, "@server", txtImapServer.Text.Trim(), "@port", Int32.TryParse(txtImapPort.Text, out imapPort) ? (object)imapPort : DBNull.Value,
+            "@ssl", cbImapSSL.Checked, "@user", txtEmailUsername.Text.Trim());
         ScriptManager.RegisterStartupScript(this, GetType(), "saved", "showModalEmailSettingsSaved();", true);
     }
 
     protected void btnClearEmailSettings_Click(object sender, EventArgs e)
     {
-        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
-        {
-            SqlCommand cmd = new SqlCommand("DELETE FROM EmailServer", conn);
-            conn.Open();
-            cmd.ExecuteNonQuery();
-        }
-        txtEmailServer.Text = String.Empty;
-        txtEmailPort.Text = String.Empty;
-        txtEmailSenderEmail.Text = String.Empty;
-        txtEmailUsername.Text = String.Empty;
-        txtEmailPassword.Attributes["value"] = String.Empty;
-        cbUseSSL.Checked = false;
+        EmailSettingsForm.Clear();
     }
 
     protected void btnSendTestEmail_OnClick(object sender, EventArgs e)
     {
-        string to = txtTestEmailAddress.Text.Trim();
-        if (EmailServer.SendTestEmail(to, Resources.SMResources.SendTestEmailText, Resources.SMResources.TestEmailFromSiteManagerText))
-            lblTestEmailResponse.Text = String.Format(Resources.SMResources.TestEmailSucceededText, to, txtEmailSenderEmail.Text,
-                txtEmailServer.Text, txtEmailPort.Text, String.IsNullOrEmpty(txtEmailUsername.Text) ? Resources.SMResources.NoneText : txtEmailUsername.Text,
-                cbUseSSL.Checked ? Resources.SMResources.YesText : Resources.SMResources.NoText);
-        else
-            lblTestEmailResponse.Text = Resources.SMResources.FailureSendingEmailText;
+        lblTestEmailResponse.Text = EmailSettingsForm.SendTestEmail(txtTestEmailAddress.Text.Trim());
     }
 
     /// <summary>Connects to the incoming server of the form and shows its greeting, or why it could not be reached.</summary>

@@ -12,9 +12,9 @@ namespace Tests.Part001
         {
             get
             {
-                Scalar("IF NOT EXISTS (SELECT 1 FROM SMUsers WHERE User_Name = @name) INSERT INTO SMUsers (User_Name, Pk_User_Type, Email, EmailTicketChanges, Timeout, startupFeature, IsActive) SELECT @name, Pk_User_Type, '', 0, 20, '-1', 1 FROM SMUser_Types WHERE User_Type = 'Administrators'",
+                Db.Scalar("IF NOT EXISTS (SELECT 1 FROM SMUsers WHERE User_Name = @name) INSERT INTO SMUsers (User_Name, Pk_User_Type, Email, EmailTicketChanges, Timeout, startupFeature, IsActive) SELECT @name, Pk_User_Type, '', 0, 20, '-1', 1 FROM SMUser_Types WHERE User_Type = 'Administrators'",
                     new SqlParameter("@name", User));
-                return System.Convert.ToInt32(Scalar("SELECT Pk_User FROM SMUsers WHERE User_Name = @name", new SqlParameter("@name", User)));
+                return System.Convert.ToInt32(Db.Scalar("SELECT Pk_User FROM SMUsers WHERE User_Name = @name", new SqlParameter("@name", User)));
             }
         }
 
@@ -23,25 +23,7 @@ namespace Tests.Part001
         public static Site Open(string path)
         {
             int pk = UserPk;
-            var site = new Site(User);
-            site.Get(path);
-            if (site.Url.Contains("SessionEnd.aspx"))
-            {
-                site = new Site(User);
-                site.Get(path);
-            }
-            return site;
-        }
-
-        public static object Scalar(string sql, params SqlParameter[] parameters)
-        {
-            using (var conn = new SqlConnection(Site.ConnString))
-            {
-                conn.Open();
-                var cmd = new SqlCommand(sql, conn);
-                cmd.Parameters.AddRange(parameters);
-                return cmd.ExecuteScalar();
-            }
+            return Part024.AdminSite.Open(path, User);
         }
     }
 }

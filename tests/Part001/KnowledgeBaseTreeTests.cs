@@ -9,9 +9,9 @@ namespace Tests.Part001
     {
         private static int Category(string name, object parent)
         {
-            KbSite.Scalar("DELETE FROM KB_Category WHERE name = @name", new SqlParameter("@name", name));
-            KbSite.Scalar("EXEC usp_KBCreateCategory @parentid, @name", new SqlParameter("@parentid", parent), new SqlParameter("@name", name));
-            return System.Convert.ToInt32(KbSite.Scalar("SELECT id FROM KB_Category WHERE name = @name", new SqlParameter("@name", name)));
+            Db.Scalar("DELETE FROM KB_Category WHERE name = @name", new SqlParameter("@name", name));
+            Db.Scalar("EXEC usp_KBCreateCategory @parentid, @name", new SqlParameter("@parentid", parent), new SqlParameter("@name", name));
+            return System.Convert.ToInt32(Db.Scalar("SELECT id FROM KB_Category WHERE name = @name", new SqlParameter("@name", name)));
         }
 
         [Fact]
@@ -21,8 +21,8 @@ namespace Tests.Part001
             int laser = Category("P001 Laser", printers);
             // A category whose parent is gone is shown at the top level.
             int orphan = Category("P001 Orphan", 987654);
-            KbSite.Scalar("DELETE FROM KB_Article WHERE title = 'P001 Toner guide'");
-            int article = System.Convert.ToInt32(KbSite.Scalar("INSERT INTO KB_Article (title, categoryID, approval, author) OUTPUT INSERTED.articleID VALUES ('P001 Toner guide', @cat, 0, 'kb001')",
+            Db.Scalar("DELETE FROM KB_Article WHERE title = 'P001 Toner guide'");
+            int article = System.Convert.ToInt32(Db.Scalar("INSERT INTO KB_Article (title, categoryID, approval, author) OUTPUT INSERTED.articleID VALUES ('P001 Toner guide', @cat, 0, 'kb001')",
                 new SqlParameter("@cat", laser)));
 
             var site = KbSite.Open("KnowledgeBase/default.aspx");

@@ -22,7 +22,7 @@ namespace Tests.Part001
         private static object Saved(int user)
         {
             // settingID 1 is the tickets-per-page setting, dashboard type 2 the ticketing dashboard.
-            return KbSite.Scalar("SELECT settingValue FROM UserSettings_DefaultSettings WHERE userID = @u AND settingID = 1 AND dashboardType = 2",
+            return Db.Scalar("SELECT settingValue FROM UserSettings_DefaultSettings WHERE userID = @u AND settingID = 1 AND dashboardType = 2",
                 new SqlParameter("@u", user));
         }
 
@@ -36,7 +36,7 @@ namespace Tests.Part001
         public void TicketsPerPageIsSavedAndShownAgain()
         {
             int user = desk.UserPk;
-            KbSite.Scalar("DELETE FROM UserSettings_DefaultSettings WHERE userID = @u", new SqlParameter("@u", user));
+            Db.Scalar("DELETE FROM UserSettings_DefaultSettings WHERE userID = @u", new SqlParameter("@u", user));
 
             var site = desk.Open("Ticketing/ticketing.aspx");
             Assert.Equal(HttpStatusCode.OK, site.Status);
@@ -48,7 +48,7 @@ namespace Tests.Part001
             // A second choice updates the same row.
             site.PostBack(new Dictionary<string, string> { { "ddlDefaultTicketsPerPage", "100" } }, "ddlDefaultTicketsPerPage");
             Assert.Equal(100, System.Convert.ToInt32(Saved(user)));
-            Assert.Equal(1, System.Convert.ToInt32(KbSite.Scalar("SELECT COUNT(*) FROM UserSettings_DefaultSettings WHERE userID = @u AND settingID = 1", new SqlParameter("@u", user))));
+            Assert.Equal(1, System.Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM UserSettings_DefaultSettings WHERE userID = @u AND settingID = 1", new SqlParameter("@u", user))));
 
             // Opened again, the list shows the saved page size.
             site = desk.Open("Ticketing/ticketing.aspx");

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.IO;
 using System.Net;
 using System.Text;
@@ -69,15 +68,8 @@ namespace Tests.Part004
 
         public static object Scalar(string sql, params object[] nameValues)
         {
-            using (var conn = new SqlConnection(Site.ConnString))
-            {
-                var cmd = new SqlCommand(sql, conn);
-                for (int i = 0; i < nameValues.Length; i += 2)
-                    cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1] ?? DBNull.Value);
-                conn.Open();
-                object value = cmd.ExecuteScalar();
-                return value == DBNull.Value ? null : value;
-            }
+            object value = Db.Scalar(sql, nameValues);
+            return value == DBNull.Value ? null : value;
         }
 
         private static int Id(string insert, params object[] nameValues)
@@ -91,14 +83,7 @@ namespace Tests.Part004
         /// </summary>
         public Site Open(string path)
         {
-            Site site = null;
-            for (int i = 0; i < 3; i++)
-            {
-                site = new Site(User);
-                site.Get("Ticketing/dashboard.aspx");
-                if (site.Status == HttpStatusCode.OK && !site.Url.Contains("SessionEnd"))
-                    break;
-            }
+            Site site = Part024.AdminSite.Open("Ticketing/dashboard.aspx", User);
             site.Get(path);
             return site;
         }
@@ -135,35 +120,9 @@ namespace Tests.Part004
         /// </summary>
         public static string PageMethod(string path, string json)
         {
-            var cookies = new CookieContainer();
-            for (int i = 0; i < 3; i++)
-            {
-                var open = Request(Site.Root + "Ticketing/dashboard.aspx", cookies);
-                using (var response = (HttpWebResponse)open.GetResponse())
-                    if (!response.ResponseUri.ToString().Contains("SessionEnd"))
-                        break;
-            }
-            var request = Request(Site.Root + path, cookies);
-            request.Method = "POST";
-            request.ContentType = "application/json; charset=utf-8";
-            byte[] body = Encoding.UTF8.GetBytes(json);
-            using (var s = request.GetRequestStream()) s.Write(body, 0, body.Length);
-            using (var response = (HttpWebResponse)request.GetResponse())
-            using (var reader = new StreamReader(response.GetResponseStream()))
-            {
-                string text = reader.ReadToEnd();
-                Match d = Regex.Match(text, "^\\{\"d\":(.*)\\}$", RegexOptions.Singleline);
-                return d.Success ? System.Web.HttpUtility.HtmlDecode(Regex.Unescape(d.Groups[1].Value.Trim('"'))) : text;
-            }
-        }
-
-        private static HttpWebRequest Request(string url, CookieContainer cookies)
-        {
-            var request = (HttpWebRequest)WebRequest.Create(url);
-            request.CookieContainer = cookies;
-            request.Timeout = 120000;
-            request.Headers["Authorization"] = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(User + ":"));
-            return request;
+            string text = Part024.AdminSite.Open("Ticketing/dashboard.aspx", User).PostJson(path, json);
+            Match d = Regex.Match(text, "^\\{\"d\":(.*)\\}$", RegexOptions.Singleline);
+            return d.Success ? System.Web.HttpUtility.HtmlDecode(Regex.Unescape(d.Groups[1].Value.Trim('"'))) : text;
         }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.Text.RegularExpressions;
 using Tests.Part024;
 using Xunit;
@@ -19,16 +18,9 @@ namespace Tests.Part005
             return "p005" + Guid.NewGuid().ToString("N").Substring(0, 6);
         }
 
-        private static object Sql(string sql, params object[] nameValues)
-        {
-            var parameters = new List<SqlParameter>();
-            for (int i = 0; i < nameValues.Length; i += 2) parameters.Add(new SqlParameter((string)nameValues[i], nameValues[i + 1]));
-            return AdminSite.Scalar(sql, parameters.ToArray());
-        }
-
         private static int NewEvent(string name)
         {
-            return Convert.ToInt32(Sql("INSERT INTO SMEvents (Event_Name) VALUES (@name); SELECT SCOPE_IDENTITY()", "@name", name));
+            return Convert.ToInt32(Db.Scalar("INSERT INTO SMEvents (Event_Name) VALUES (@name); SELECT SCOPE_IDENTITY()", "@name", name));
         }
 
         /// <summary>The name prefix of the grid row whose hidden field holds that value (e.g. grdCannedText$ctl02).</summary>
@@ -47,16 +39,16 @@ namespace Tests.Part005
             Assert.EndsWith("/_cannedtext.aspx", site.Url);
             // no event chosen: the text is stored without one
             site.PostBack(new Dictionary<string, string> { { "txtResponse", "Please restart " + tag }, { "txtDescription", tag }, { "ddlEventList", "" }, { "btnAddCannedResponse", "Add" } });
-            var id = Convert.ToInt32(Sql("SELECT id FROM CANNEDTEXT WHERE description = @d AND isPublic = 1 AND eventid IS NULL", "@d", tag));
+            var id = Convert.ToInt32(Db.Scalar("SELECT id FROM CANNEDTEXT WHERE description = @d AND isPublic = 1 AND eventid IS NULL", "@d", tag));
             Assert.Contains("Please restart " + tag, site.Html);
 
             var row = Row(site.Html, "hdnCTID", id);
             site.PostBack(new Dictionary<string, string> { { row + "$cbSelect", "on" }, { row + "$txtCTResponse", "Please reboot " + tag }, { row + "$txtCTDescription", tag }, { row + "$ddlCTEvent", "" }, { "btnSaveCannedText", "Save" } });
-            Assert.Equal("Please reboot " + tag, Sql("SELECT response FROM CANNEDTEXT WHERE id = @id", "@id", id));
+            Assert.Equal("Please reboot " + tag, Db.Scalar("SELECT response FROM CANNEDTEXT WHERE id = @id", "@id", id));
 
             row = Row(site.Html, "hdnCTID", id);
             site.PostBack(new Dictionary<string, string> { { row + "$cbSelect", "on" }, { "btnDeleteCannedText", "Delete" } });
-            Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM CANNEDTEXT WHERE id = @id", "@id", id)));
+            Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM CANNEDTEXT WHERE id = @id", "@id", id)));
         }
 
         [Fact]
@@ -68,12 +60,12 @@ namespace Tests.Part005
             Assert.Contains("<option value=\"" + eventId + "\">Event " + tag + "</option>", site.Html);
             // a name of blanks is stored empty, and the list shows the event type's name instead
             site.PostBack(new Dictionary<string, string> { { "txtChecklistName", "   " }, { "ddlEventChecklist", eventId.ToString() }, { "hdnChecklistID", "" }, { "hdnFormData", "[{\"type\":\"header\",\"label\":\"" + tag + "\"}]" }, { "btnSaveEventChecklist", "" } });
-            var id = Convert.ToInt32(Sql("SELECT c.id FROM PORTAL_CHECKLIST c INNER JOIN PORTAL_CHECKLIST_EVENTS e ON e.checklistID = c.id WHERE e.eventID = @e AND c.name = ''", "@e", eventId));
+            var id = Convert.ToInt32(Db.Scalar("SELECT c.id FROM PORTAL_CHECKLIST c INNER JOIN PORTAL_CHECKLIST_EVENTS e ON e.checklistID = c.id WHERE e.eventID = @e AND c.name = ''", "@e", eventId));
             Assert.Contains("data-checklistid='" + id + "'>Event " + tag + "</div>", site.Html);
-            Assert.Contains(tag, (string)Sql("SELECT json FROM PORTAL_CHECKLIST WHERE id = @id", "@id", id));
+            Assert.Contains(tag, (string)Db.Scalar("SELECT json FROM PORTAL_CHECKLIST WHERE id = @id", "@id", id));
 
             site.PostBack(new Dictionary<string, string> { { "hdnChecklistID", id.ToString() }, { "ddlEventChecklist", eventId.ToString() }, { "btnDeleteChecklist", "Delete" } });
-            Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM PORTAL_CHECKLIST WHERE id = @id", "@id", id)));
+            Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM PORTAL_CHECKLIST WHERE id = @id", "@id", id)));
 
             // the page method the form builder's script asks for the event types
             Assert.Contains("\"label\":\"Event " + tag + "\"", Tests.Part012.UserManagementTests.PageMethod("Administration/_checklists.aspx", "Administration/_checklists.aspx/FetchEvents", "{}"));
@@ -84,21 +76,21 @@ namespace Tests.Part005
         {
             var tag = Tag();
             var eventId = NewEvent("Event " + tag);
-            var checklistId = Convert.ToInt32(Sql("INSERT INTO PORTAL_CHECKLIST (name, json) VALUES (@n, '[]'); SELECT SCOPE_IDENTITY()", "@n", "List " + tag));
+            var checklistId = Convert.ToInt32(Db.Scalar("INSERT INTO PORTAL_CHECKLIST (name, json) VALUES (@n, '[]'); SELECT SCOPE_IDENTITY()", "@n", "List " + tag));
             var site = AdminSite.Open("Administration/_publicform.aspx");
             var siteId = Regex.Match(site.Html, "<select name=\"ddlEmailSite\"[\\s\\S]*?<option value=\"([0-9a-fA-F-]{36})\"").Groups[1].Value;
             Assert.NotEqual("", siteId);
 
             // no checklist chosen: nothing is stored
             site.PostBack(new Dictionary<string, string> { { "ddlChecklist", "" }, { "ddlEmailEvent", eventId.ToString() }, { "ddlEmailSite", siteId }, { "txtFormResponse", "Thanks " + tag }, { "btnSavePublicForm", "Save" } });
-            Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM PUBLICFORM WHERE responsetext = @t", "@t", "Thanks " + tag)));
+            Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM PUBLICFORM WHERE responsetext = @t", "@t", "Thanks " + tag)));
 
             site.PostBack(new Dictionary<string, string> { { "ddlChecklist", checklistId.ToString() }, { "ddlEmailEvent", eventId.ToString() }, { "ddlEmailSite", siteId }, { "txtFormResponse", " Thanks " + tag + " " }, { "btnSavePublicForm", "Save" } });
-            var id = Convert.ToInt32(Sql("SELECT id FROM PUBLICFORM WHERE responsetext = @t AND checklistid = @c AND defaulteventid = @e AND siteid = @s", "@t", "Thanks " + tag, "@c", checklistId, "@e", eventId, "@s", siteId));
+            var id = Convert.ToInt32(Db.Scalar("SELECT id FROM PUBLICFORM WHERE responsetext = @t AND checklistid = @c AND defaulteventid = @e AND siteid = @s", "@t", "Thanks " + tag, "@c", checklistId, "@e", eventId, "@s", siteId));
 
             Assert.Contains("Thanks " + tag, Tests.Part012.UserManagementTests.PageMethod("Administration/_publicform.aspx", "Administration/_publicform.aspx/GetForms", "{}"));
             Tests.Part012.UserManagementTests.PageMethod("Administration/_publicform.aspx", "Administration/_publicform.aspx/DeleteForm", "{\"id\":\"" + id + "\"}");
-            Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM PUBLICFORM WHERE id = @id", "@id", id)));
+            Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM PUBLICFORM WHERE id = @id", "@id", id)));
         }
 
         [Fact]
@@ -107,13 +99,13 @@ namespace Tests.Part005
             var tag = Tag();
             var eventId = NewEvent("Event " + tag);
             var otherEvent = NewEvent("Other " + tag);
-            var policy = Convert.ToInt32(Sql("INSERT INTO APP_POLICY (title, effectiveStartDate, effectiveEndDate) VALUES (@t, DATEADD(day, -10, GETDATE()), DATEADD(day, 10, GETDATE())); SELECT SCOPE_IDENTITY()", "@t", tag));
+            var policy = Convert.ToInt32(Db.Scalar("INSERT INTO APP_POLICY (title, effectiveStartDate, effectiveEndDate) VALUES (@t, DATEADD(day, -10, GETDATE()), DATEADD(day, 10, GETDATE())); SELECT SCOPE_IDENTITY()", "@t", tag));
             var asset = new Random().Next(800000, 900000);
-            Sql("INSERT INTO APP_POLICY_ASSET_ASSIGNMENT (AssetID, PolicyID) VALUES (@a, @p)", "@a", asset, "@p", policy);
-            Sql("INSERT INTO APP_POLICY_EVENT (policyID, eventName) VALUES (@p, @n)", "@p", policy, "@n", "Event " + tag);
-            var covered = Convert.ToInt32(Sql("INSERT INTO SMTickets (Opened_DT, Summary, Status_ID, Event_ID) VALUES (GETDATE(), @s, 'O', @e); SELECT SCOPE_IDENTITY()", "@s", tag, "@e", eventId));
-            var notCovered = Convert.ToInt32(Sql("INSERT INTO SMTickets (Opened_DT, Summary, Status_ID, Event_ID) VALUES (GETDATE(), @s, 'O', @e); SELECT SCOPE_IDENTITY()", "@s", tag, "@e", otherEvent));
-            Sql("INSERT INTO AssetTicketAssign (Asset_ID, Pk_Ticket) VALUES (@a, @t1); INSERT INTO AssetTicketAssign (Asset_ID, Pk_Ticket) VALUES (@a, @t2)", "@a", asset, "@t1", covered, "@t2", notCovered);
+            Db.Scalar("INSERT INTO APP_POLICY_ASSET_ASSIGNMENT (AssetID, PolicyID) VALUES (@a, @p)", "@a", asset, "@p", policy);
+            Db.Scalar("INSERT INTO APP_POLICY_EVENT (policyID, eventName) VALUES (@p, @n)", "@p", policy, "@n", "Event " + tag);
+            var covered = Convert.ToInt32(Db.Scalar("INSERT INTO SMTickets (Opened_DT, Summary, Status_ID, Event_ID) VALUES (GETDATE(), @s, 'O', @e); SELECT SCOPE_IDENTITY()", "@s", tag, "@e", eventId));
+            var notCovered = Convert.ToInt32(Db.Scalar("INSERT INTO SMTickets (Opened_DT, Summary, Status_ID, Event_ID) VALUES (GETDATE(), @s, 'O', @e); SELECT SCOPE_IDENTITY()", "@s", tag, "@e", otherEvent));
+            Db.Scalar("INSERT INTO AssetTicketAssign (Asset_ID, Pk_Ticket) VALUES (@a, @t1); INSERT INTO AssetTicketAssign (Asset_ID, Pk_Ticket) VALUES (@a, @t2)", "@a", asset, "@t1", covered, "@t2", notCovered);
 
             var site = AdminSite.Open("Administration/_policyClaims.aspx?policyid=" + policy);
             Assert.Contains("data-claimid='" + covered + "'", site.Html);
@@ -134,11 +126,11 @@ namespace Tests.Part005
             var fields = new Dictionary<string, string> { { "hdnSubscriberID", "" }, { "txtSubscriberID", "" }, { "txtFullName", "Student " + tag }, { "txtEmail", tag + "@school.test" }, { "btnSaveSubscriber", "Save" } };
             // no subscriber ID: nothing is stored
             site.PostBack(fields);
-            Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM APP_SUBSCRIBER WHERE fullname = @n", "@n", "Student " + tag)));
+            Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM APP_SUBSCRIBER WHERE fullname = @n", "@n", "Student " + tag)));
 
             fields["txtSubscriberID"] = tag;
             site.PostBack(fields);
-            var id = Convert.ToInt32(Sql("SELECT id FROM APP_SUBSCRIBER WHERE subscriberid = @s AND fullname = @n AND email = @e", "@s", tag, "@n", "Student " + tag, "@e", tag + "@school.test"));
+            var id = Convert.ToInt32(Db.Scalar("SELECT id FROM APP_SUBSCRIBER WHERE subscriberid = @s AND fullname = @n AND email = @e", "@s", tag, "@n", "Student " + tag, "@e", tag + "@school.test"));
 
             site.PostBack(new Dictionary<string, string> { { "txtSearchSubscriber", tag }, { "btnSearchSubscriber", "Search" } });
             Assert.Contains("Student " + tag, site.Html);
@@ -146,10 +138,10 @@ namespace Tests.Part005
             fields["hdnSubscriberID"] = id.ToString();
             fields["txtEmail"] = tag + "@home.test";
             site.PostBack(fields);
-            Assert.Equal(tag + "@home.test", Sql("SELECT email FROM APP_SUBSCRIBER WHERE id = @id", "@id", id));
+            Assert.Equal(tag + "@home.test", Db.Scalar("SELECT email FROM APP_SUBSCRIBER WHERE id = @id", "@id", id));
 
             site.PostBack(new Dictionary<string, string> { { "hdnSubscriberID", id + "," }, { "btnDeleteSubscriber", "Delete" } });
-            Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM APP_SUBSCRIBER WHERE id = @id", "@id", id)));
+            Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM APP_SUBSCRIBER WHERE id = @id", "@id", id)));
         }
 
         [Fact]
@@ -168,7 +160,7 @@ namespace Tests.Part005
                 mapping[m.Groups[1].Value] = m.Groups[2].Value;
             Assert.Equal(new[] { "subscriberid", "fullname", "studentemail" }, new List<string>(mapping.Values).GetRange(1, 3).ToArray());
             site.PostBack(mapping);
-            Assert.Equal(tag + "@import.test", Sql("SELECT email FROM APP_SUBSCRIBER WHERE subscriberid = @s AND fullname = @n", "@s", tag, "@n", "Imported " + tag));
+            Assert.Equal(tag + "@import.test", Db.Scalar("SELECT email FROM APP_SUBSCRIBER WHERE subscriberid = @s AND fullname = @n", "@s", tag, "@n", "Imported " + tag));
         }
     }
 }

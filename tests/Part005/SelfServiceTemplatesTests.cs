@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using Tests.Part024;
 using Xunit;
 
@@ -12,30 +11,23 @@ namespace Tests.Part005
     /// </summary>
     public class SelfServiceTemplatesTests
     {
-        private static object Sql(string sql, params object[] nameValues)
-        {
-            var parameters = new List<SqlParameter>();
-            for (int i = 0; i < nameValues.Length; i += 2) parameters.Add(new SqlParameter((string)nameValues[i], nameValues[i + 1]));
-            return AdminSite.Scalar(sql, parameters.ToArray());
-        }
-
         [Fact]
         public void ChecklistTemplateIsSavedWithItsQuestions()
         {
             var tag = "p005ss" + Guid.NewGuid().ToString("N").Substring(0, 6);
-            var eventId = Convert.ToInt32(Sql("INSERT INTO SMEvents (Event_Name) VALUES (@name); SELECT SCOPE_IDENTITY()", "@name", "Event " + tag));
+            var eventId = Convert.ToInt32(Db.Scalar("INSERT INTO SMEvents (Event_Name) VALUES (@name); SELECT SCOPE_IDENTITY()", "@name", "Event " + tag));
             var site = AdminSite.Open("Administration/templates/selfservice.aspx");
             Assert.Contains("<option value=\"" + eventId + "\">Event " + tag + "</option>", site.Html);
 
             // no event chosen: the warning shows and nothing is saved
             site.PostBack(new Dictionary<string, string> { { "ddlSelfServiceChecklist", "" }, { "txtSelfServiceChecklistDescription", tag }, { "txtSelfServiceChecklistQuestion1", "Is it on?" }, { "btnSelfServiceChecklistSave", "Save Checklist" } });
             Assert.Contains("id=\"lblSelfServiceChecklistWarning2\" style=\"color:Red;\"", site.Html);
-            Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM SMTicket_SelfServiceChecklist WHERE selfServiceChecklistDesc = @d", "@d", tag)));
+            Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM SMTicket_SelfServiceChecklist WHERE selfServiceChecklistDesc = @d", "@d", tag)));
 
             site.PostBack(new Dictionary<string, string> { { "ddlSelfServiceChecklist", eventId.ToString() }, { "txtSelfServiceChecklistDescription", tag }, { "txtSelfServiceChecklistQuestion1", "Is it on " + tag + "?" }, { "ddlSelfServiceQuestion1", "radio" }, { "txtSelfServiceChecklistQuestion3", "Which room?" }, { "ddlSelfServiceQuestion3", "textbox" }, { "btnSelfServiceChecklistSave", "Save Checklist" } });
-            var id = Convert.ToInt32(Sql("SELECT selfServiceChecklistID FROM SMTicket_SelfServiceChecklist WHERE selfServiceChecklistDesc = @d AND eventid = @e AND selfServiceChecklistStatus = 1", "@d", tag, "@e", eventId));
-            Assert.Equal(2, Convert.ToInt32(Sql("SELECT COUNT(*) FROM SMTicket_SelfServiceChecklistDetails WHERE selfserviceChecklistID = @id", "@id", id)));
-            Assert.Equal("textbox", Sql("SELECT selfserviceChecklistDetailsQuestionType FROM SMTicket_SelfServiceChecklistDetails WHERE selfserviceChecklistID = @id AND selfserviceChecklistDetailsQuestion = 'Which room?'", "@id", id));
+            var id = Convert.ToInt32(Db.Scalar("SELECT selfServiceChecklistID FROM SMTicket_SelfServiceChecklist WHERE selfServiceChecklistDesc = @d AND eventid = @e AND selfServiceChecklistStatus = 1", "@d", tag, "@e", eventId));
+            Assert.Equal(2, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM SMTicket_SelfServiceChecklistDetails WHERE selfserviceChecklistID = @id", "@id", id)));
+            Assert.Equal("textbox", Db.Scalar("SELECT selfserviceChecklistDetailsQuestionType FROM SMTicket_SelfServiceChecklistDetails WHERE selfserviceChecklistID = @id AND selfserviceChecklistDetailsQuestion = 'Which room?'", "@id", id));
             // the saved questions are previewed
             Assert.Contains("Is it on " + tag + "?", site.Html);
         }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -14,51 +13,34 @@ namespace Tests.Part006
         /// <summary>Removes the sites the test made (named "p006 …") with what refers to them.</summary>
         public void Dispose()
         {
-            Sql("DELETE FROM Access_Assignment WHERE FK_Site_ID IN (SELECT Site_ID FROM Sites WHERE Name LIKE 'p006 %'); " +
+            Db.Scalar("DELETE FROM Access_Assignment WHERE FK_Site_ID IN (SELECT Site_ID FROM Sites WHERE Name LIKE 'p006 %'); " +
                 "DELETE FROM SiteDefaultTicketUsers WHERE Site_ID IN (SELECT Site_ID FROM Sites WHERE Name LIKE 'p006 %'); " +
                 "DELETE FROM DefaultTicketSite WHERE Site_ID IN (SELECT Site_ID FROM Sites WHERE Name LIKE 'p006 %'); " +
                 "DELETE FROM DefaultMDMSite WHERE Site_ID IN (SELECT Site_ID FROM Sites WHERE Name LIKE 'p006 %'); " +
                 "DELETE FROM SMTickets WHERE Summary = 'p006 open ticket'; DELETE FROM Sites WHERE Name LIKE 'p006 %'");
         }
 
-        private static object Sql(string sql, params object[] nameValues)
-        {
-            using (var conn = new SqlConnection(Site.ConnString))
-            {
-                conn.Open();
-                var cmd = new SqlCommand(sql, conn);
-                for (int i = 0; i < nameValues.Length; i += 2) cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1]);
-                return cmd.ExecuteScalar();
-            }
-        }
-
         /// <summary>A site of the test's own (managed or waiting to be added); administrators may open tickets for it when managed.</summary>
         private static Guid NewSite(string name, bool managed)
         {
             var id = Guid.NewGuid();
-            Sql("INSERT INTO Sites (Site_ID, Name, SiteLocation, isManaged) VALUES (@id, @name, 'p006 room', @managed)", "@id", id, "@name", name, "@managed", managed);
+            Db.Scalar("INSERT INTO Sites (Site_ID, Name, SiteLocation, isManaged) VALUES (@id, @name, 'p006 room', @managed)", "@id", id, "@name", name, "@managed", managed);
             if (managed)
-                Sql("INSERT INTO Access_Assignment (FK_User_Type, FK_Site_ID, isActive) SELECT Pk_User_Type, @id, 1 FROM SMUser_Types WHERE User_Type = 'Administrators'", "@id", id);
+                Db.Scalar("INSERT INTO Access_Assignment (FK_User_Type, FK_Site_ID, isActive) SELECT Pk_User_Type, @id, 1 FROM SMUser_Types WHERE User_Type = 'Administrators'", "@id", id);
             return id;
         }
 
         /// <summary>The administrator of these tests (with one there, the web start makes no newcomer an administrator).</summary>
         private static void EnsureAdmin()
         {
-            Sql("IF NOT EXISTS (SELECT 1 FROM SMUsers WHERE User_Name = @name) INSERT INTO SMUsers (User_Name, Pk_User_Type, Email, EmailTicketChanges, Timeout, startupFeature, IsActive) SELECT @name, Pk_User_Type, '', 0, 20, '-1', 1 FROM SMUser_Types WHERE User_Type = 'Administrators'", "@name", Admin);
+            Db.Scalar("IF NOT EXISTS (SELECT 1 FROM SMUsers WHERE User_Name = @name) INSERT INTO SMUsers (User_Name, Pk_User_Type, Email, EmailTicketChanges, Timeout, startupFeature, IsActive) SELECT @name, Pk_User_Type, '', 0, 20, '-1', 1 FROM SMUser_Types WHERE User_Type = 'Administrators'", "@name", Admin);
         }
 
         /// <summary>The manage-sites page in a session of the administrator's own (a user still held by an earlier session is let go once).</summary>
         private static Site OpenAsAdmin()
         {
             EnsureAdmin();
-            var site = new Site(Admin);
-            site.Get("ManageSites.aspx");
-            if (site.Url.Contains("SessionEnd.aspx"))
-            {
-                site = new Site(Admin);
-                site.Get("ManageSites.aspx");
-            }
+            var site = Part024.AdminSite.Open("ManageSites.aspx", Admin);
             Assert.EndsWith("/ManageSites.aspx", site.Url);
             return site;
         }
@@ -71,7 +53,7 @@ namespace Tests.Part006
             return int.Parse(m.Groups[1].Value) - 2;
         }
 
-        private static int Count(string sql, Guid id) { return Convert.ToInt32(Sql(sql, "@id", id)); }
+        private static int Count(string sql, Guid id) { return Convert.ToInt32(Db.Scalar(sql, "@id", id)); }
 
         [Fact]
         public void UserWithoutAccessIsSentToTheNoAccessPage()
@@ -125,19 +107,19 @@ namespace Tests.Part006
             Assert.Equal(0, Count("SELECT COUNT(*) FROM Sites WHERE Site_ID = @id", id));
             Assert.Equal(0, Count("SELECT COUNT(*) FROM Access_Assignment WHERE FK_Site_ID = @id", id));
             Assert.Equal(0, Count("SELECT COUNT(*) FROM SiteDefaultTicketUsers WHERE Site_ID = @id", id));
-            Assert.Equal(1, Convert.ToInt32(Sql("SELECT COUNT(*) FROM SMTransactions WHERE Details = @details", "@details", "User " + Admin + " removed site p006 remove managed (ID " + id + ")")));
+            Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM SMTransactions WHERE Details = @details", "@details", "User " + Admin + " removed site p006 remove managed (ID " + id + ")")));
         }
 
         private static void AddDefaultTicketUser(Guid id)
         {
-            Sql("INSERT INTO SiteDefaultTicketUsers (Site_ID, Pk_User) SELECT TOP 1 @id, Pk_User FROM SMUsers", "@id", id);
+            Db.Scalar("INSERT INTO SiteDefaultTicketUsers (Site_ID, Pk_User) SELECT TOP 1 @id, Pk_User FROM SMUsers", "@id", id);
         }
 
         [Fact]
         public void RemovingAWaitingSiteClosesItsTicketsAndDeletesIt()
         {
             var id = NewSite("p006 remove waiting", false);
-            Sql("INSERT INTO SMTickets (Ticket_ID, Site_ID, Status_ID, Summary, Opened_DT) VALUES (60006, @id, 'O', 'p006 open ticket', GETDATE())", "@id", id);
+            Db.Scalar("INSERT INTO SMTickets (Ticket_ID, Site_ID, Status_ID, Summary, Opened_DT) VALUES (60006, @id, 'O', 'p006 open ticket', GETDATE())", "@id", id);
             var site = OpenAsAdmin();
             string button = "GridView1$ctl" + (RowOf(site, id) + 2).ToString("00") + "$removeBtn";
             site.PostBack(new Dictionary<string, string> { { button, "Remove" } });
@@ -156,7 +138,7 @@ namespace Tests.Part006
             site.PostBack(new Dictionary<string, string> { { "ddlDefaultSite", id.ToString() } }, "ddlDefaultSite");
             Assert.Matches("<input type=\"submit\" name=\"btnSaveDefaultSite\" value=\"Save Changes\" id=\"btnSaveDefaultSite\"", site.Html);
             site.PostBack(new Dictionary<string, string> { { "ddlDefaultSite", id.ToString() }, { "btnSaveDefaultSite", "Save Changes" } });
-            Assert.Equal(id, (Guid)Sql("SELECT Site_ID FROM DefaultTicketSite"));
+            Assert.Equal(id, (Guid)Db.Scalar("SELECT Site_ID FROM DefaultTicketSite"));
             Assert.Contains(">Changes saved.</span>", site.Html);
         }
 
@@ -166,7 +148,7 @@ namespace Tests.Part006
             var id = NewSite("p006 mdm", true);
             var site = OpenAsAdmin();
             site.PostBack(new Dictionary<string, string> { { "ddlDefaultMDMSite", id.ToString() }, { "btnSaveDefaultMDMSite", "Save Changes" } });
-            Assert.Equal(id, (Guid)Sql("SELECT Site_ID FROM DefaultMDMSite"));
+            Assert.Equal(id, (Guid)Db.Scalar("SELECT Site_ID FROM DefaultMDMSite"));
             Assert.Matches("<span id=\"lblMDMChangedSaved\"[^>]*>Changes saved.</span>", site.Html);
         }
 

@@ -12,15 +12,15 @@ namespace Tests.Part008
 
         public CategoryTreeTests()
         {
-            KnowledgeBaseTests.Scalar("IF NOT EXISTS (SELECT 1 FROM SMUsers WHERE User_Name = 'p010tester') " +
+            Db.Scalar("IF NOT EXISTS (SELECT 1 FROM SMUsers WHERE User_Name = 'p010tester') " +
                 "INSERT INTO SMUsers (User_Name, Pk_User_Type, IsActive) SELECT 'p010tester', MIN(Pk_User_Type), 1 FROM SMUser_Types WHERE User_Type = 'Administrators'");
-            parent = Convert.ToInt32(KnowledgeBaseTests.Scalar("INSERT INTO KB_Category (name, parentID) VALUES (@n, NULL); SELECT SCOPE_IDENTITY()", "@n", mark + " hardware"));
-            child = Convert.ToInt32(KnowledgeBaseTests.Scalar("INSERT INTO KB_Category (name, parentID) VALUES (@n, @p); SELECT SCOPE_IDENTITY()", "@n", mark + " monitors", "@p", parent));
+            parent = Convert.ToInt32(Db.Scalar("INSERT INTO KB_Category (name, parentID) VALUES (@n, NULL); SELECT SCOPE_IDENTITY()", "@n", mark + " hardware"));
+            child = Convert.ToInt32(Db.Scalar("INSERT INTO KB_Category (name, parentID) VALUES (@n, @p); SELECT SCOPE_IDENTITY()", "@n", mark + " monitors", "@p", parent));
         }
 
         public void Dispose()
         {
-            KnowledgeBaseTests.Scalar("DELETE FROM KB_Category WHERE id IN (@p, @c)", "@p", parent, "@c", child);
+            Db.Scalar("DELETE FROM KB_Category WHERE id IN (@p, @c)", "@p", parent, "@c", child);
         }
 
         [Fact]

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.Net;
 using System.Text.RegularExpressions;
 using Xunit;
@@ -25,21 +24,21 @@ namespace Tests.Part009
 
         public TicketingTests()
         {
-            Scalar("INSERT INTO Sites (Site_ID, Name, isManaged) VALUES (@site, @name, 1)", "@site", site, "@name", "P009 site " + tag);
+            Db.Scalar("INSERT INTO Sites (Site_ID, Name, isManaged) VALUES (@site, @name, 1)", "@site", site, "@name", "P009 site " + tag);
             // a group of the test's own with the administrators' rights, which may open tickets for this site only
-            group = Convert.ToInt32(Scalar("INSERT INTO SMUser_Types (User_Type, Rights) SELECT @g, Rights FROM SMUser_Types WHERE User_Type = 'Administrators'; SELECT MAX(Pk_User_Type) FROM SMUser_Types WHERE User_Type = @g", "@g", "P009 group " + tag));
-            Scalar("INSERT INTO Access_Assignment (FK_User_Type, FK_Site_ID, isActive) VALUES (@g, @site, 1)", "@g", group, "@site", site);
-            location = Convert.ToInt32(Scalar("INSERT INTO AssetLocation (Location) VALUES (@l); SELECT MAX(Location_ID) FROM AssetLocation", "@l", "P009 floor " + tag));
-            eventID = Convert.ToInt32(Scalar("INSERT INTO SMEvents (Event_Name, Priority_ID, IsActive) VALUES (@e, 5, 1); SELECT MAX(Event_ID) FROM SMEvents", "@e", "P009 event " + tag));
-            Scalar("INSERT INTO ManagedSystems (ManagedSystem_ID, Site_ID, OperatingSystem, Name, IPAddress, OverallHealth) VALUES (@ms, @site, 'Windows 10', @name, '127.0.0.1', 1)",
+            group = Convert.ToInt32(Db.Scalar("INSERT INTO SMUser_Types (User_Type, Rights) SELECT @g, Rights FROM SMUser_Types WHERE User_Type = 'Administrators'; SELECT MAX(Pk_User_Type) FROM SMUser_Types WHERE User_Type = @g", "@g", "P009 group " + tag));
+            Db.Scalar("INSERT INTO Access_Assignment (FK_User_Type, FK_Site_ID, isActive) VALUES (@g, @site, 1)", "@g", group, "@site", site);
+            location = Convert.ToInt32(Db.Scalar("INSERT INTO AssetLocation (Location) VALUES (@l); SELECT MAX(Location_ID) FROM AssetLocation", "@l", "P009 floor " + tag));
+            eventID = Convert.ToInt32(Db.Scalar("INSERT INTO SMEvents (Event_Name, Priority_ID, IsActive) VALUES (@e, 5, 1); SELECT MAX(Event_ID) FROM SMEvents", "@e", "P009 event " + tag));
+            Db.Scalar("INSERT INTO ManagedSystems (ManagedSystem_ID, Site_ID, OperatingSystem, Name, IPAddress, OverallHealth) VALUES (@ms, @site, 'Windows 10', @name, '127.0.0.1', 1)",
                 "@ms", "MS-" + tag, "@site", site, "@name", "pc-" + tag);
-            asset = Convert.ToInt32(Scalar("INSERT INTO Assets (Site_ID, Is_Managed, MachineName, Location_ID, ManagedSystem_ID) VALUES (@site, 1, @name, @loc, @ms); SELECT MAX(Asset_ID) FROM Assets WHERE Site_ID = @site",
+            asset = Convert.ToInt32(Db.Scalar("INSERT INTO Assets (Site_ID, Is_Managed, MachineName, Location_ID, ManagedSystem_ID) VALUES (@site, 1, @name, @loc, @ms); SELECT MAX(Asset_ID) FROM Assets WHERE Site_ID = @site",
                 "@site", site, "@name", "pc-" + tag, "@loc", location, "@ms", "MS-" + tag));
             ticketID = 900000 + new Random().Next(99999);
-            ticketPk = Convert.ToInt32(Scalar("INSERT INTO SMTickets (Ticket_ID, Gen_Type, Site_ID, Opened_DT, Modified_DT, Assignee, Priority_ID, Summary, Status_ID, Event_ID, Customer_Name) " +
+            ticketPk = Convert.ToInt32(Db.Scalar("INSERT INTO SMTickets (Ticket_ID, Gen_Type, Site_ID, Opened_DT, Modified_DT, Assignee, Priority_ID, Summary, Status_ID, Event_ID, Customer_Name) " +
                 "VALUES (@id, 'Manual', @site, GETDATE(), GETDATE(), '', 5, @summary, 'O', @event, 'Ann Smith'); SELECT MAX(Pk_Ticket) FROM SMTickets WHERE Site_ID = @site",
                 "@id", ticketID, "@site", site, "@summary", "Printer jams " + tag, "@event", eventID));
-            Scalar("INSERT INTO AssetTicketAssign (Asset_ID, Pk_Ticket) VALUES (@asset, @ticket)", "@asset", asset, "@ticket", ticketPk);
+            Db.Scalar("INSERT INTO AssetTicketAssign (Asset_ID, Pk_Ticket) VALUES (@asset, @ticket)", "@asset", asset, "@ticket", ticketPk);
         }
 
         public void Dispose()
@@ -54,26 +53,14 @@ namespace Tests.Part009
                 "DELETE FROM SMUser_Access_Location_Assignment WHERE siteid = @site",
                 "DELETE FROM Access_Assignment WHERE FK_Site_ID = @site",
                 "DELETE FROM Sites WHERE Site_ID = @site" })
-                Scalar(sql, "@site", site);
-            Scalar("DELETE FROM AssetLocation WHERE Location_ID = @l", "@l", location);
-            Scalar("DELETE FROM SMEvents WHERE Event_ID = @e", "@e", eventID);
-            Scalar("DELETE FROM SMUser_Types WHERE Pk_User_Type = @g", "@g", group);
+                Db.Scalar(sql, "@site", site);
+            Db.Scalar("DELETE FROM AssetLocation WHERE Location_ID = @l", "@l", location);
+            Db.Scalar("DELETE FROM SMEvents WHERE Event_ID = @e", "@e", eventID);
+            Db.Scalar("DELETE FROM SMUser_Types WHERE Pk_User_Type = @g", "@g", group);
             foreach (var u in users)
             {
-                Scalar("DELETE FROM SMDashboard_UserWidgets WHERE userID IN (SELECT Pk_User FROM SMUsers WHERE User_Name = @u)", "@u", u);
-                Scalar("DELETE FROM SMUsers WHERE User_Name = @u", "@u", u);
-            }
-        }
-
-        private static object Scalar(string sql, params object[] nameValues)
-        {
-            using (var conn = new SqlConnection(Site.ConnString))
-            {
-                var cmd = new SqlCommand(sql, conn);
-                for (int i = 0; i < nameValues.Length; i += 2)
-                    cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1]);
-                conn.Open();
-                return cmd.ExecuteScalar();
+                Db.Scalar("DELETE FROM SMDashboard_UserWidgets WHERE userID IN (SELECT Pk_User FROM SMUsers WHERE User_Name = @u)", "@u", u);
+                Db.Scalar("DELETE FROM SMUsers WHERE User_Name = @u", "@u", u);
             }
         }
 
@@ -82,8 +69,8 @@ namespace Tests.Part009
         {
             string user = "p009" + job + tag;
             users.Add(user);
-            Scalar("INSERT INTO SMUsers (User_Name, Pk_User_Type, IsActive) VALUES (@user, @g, 1)", "@user", user, "@g", group);
-            Scalar("INSERT INTO SMUser_Access_Location_Assignment (userid, siteid, locationid) SELECT Pk_User, @site, NULL FROM SMUsers WHERE User_Name = @user; " +
+            Db.Scalar("INSERT INTO SMUsers (User_Name, Pk_User_Type, IsActive) VALUES (@user, @g, 1)", "@user", user, "@g", group);
+            Db.Scalar("INSERT INTO SMUser_Access_Location_Assignment (userid, siteid, locationid) SELECT Pk_User, @site, NULL FROM SMUsers WHERE User_Name = @user; " +
                    "INSERT INTO SMUser_Access_Location_Assignment (userid, siteid, locationid) SELECT Pk_User, @site, @loc FROM SMUsers WHERE User_Name = @user",
                    "@user", user, "@site", site, "@loc", location);
             var s = new Site(user);
@@ -153,7 +140,7 @@ namespace Tests.Part009
             var s = Open("chart");
             s.PostBack(Image("btnGenerateDashboard"));
             Assert.Equal(HttpStatusCode.OK, s.Status);
-            Assert.True(Convert.ToInt32(Scalar("SELECT COUNT(*) FROM SMDashboard_UserWidgets W JOIN SMUsers U ON U.Pk_User = W.userID WHERE U.User_Name = @u AND W.dashboardType = 2", "@u", users[0])) > 0);
+            Assert.True(Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM SMDashboard_UserWidgets W JOIN SMUsers U ON U.Pk_User = W.userID WHERE U.User_Name = @u AND W.dashboardType = 2", "@u", users[0])) > 0);
             s.PostBack(new Dictionary<string, string> { { C + "hdnWidgetID", "1" }, { C + "hdnchartdisplaywidth", "600" },
                 { C + "txtDashboardStart", DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd") }, { C + "txtDashboardEnd", DateTime.Today.AddDays(1).ToString("yyyy-MM-dd") }, { C + "btnExpandChart", "Expand" } });
             Assert.Equal(HttpStatusCode.OK, s.Status);
@@ -163,7 +150,7 @@ namespace Tests.Part009
         [Fact]
         public void ClosingTheCheckedTicketClosesItAndNoneCheckedClosesNothing()
         {
-            int other = Convert.ToInt32(Scalar("INSERT INTO SMTickets (Ticket_ID, Gen_Type, Site_ID, Opened_DT, Modified_DT, Assignee, Priority_ID, Summary, Status_ID, Event_ID) " +
+            int other = Convert.ToInt32(Db.Scalar("INSERT INTO SMTickets (Ticket_ID, Gen_Type, Site_ID, Opened_DT, Modified_DT, Assignee, Priority_ID, Summary, Status_ID, Event_ID) " +
                 "VALUES (@id, 'Manual', @site, GETDATE(), GETDATE(), '', 5, @summary, 'O', @event); SELECT MAX(Pk_Ticket) FROM SMTickets WHERE Site_ID = @site",
                 "@id", ticketID + 1, "@site", site, "@summary", "Still open " + tag, "@event", eventID));
             var s = Open("close");
@@ -172,24 +159,24 @@ namespace Tests.Part009
             s.PostBack(Image("btnCloseTickets"));
             s.PostBack(new Dictionary<string, string> { { C + "txtCloseComment", "nothing checked" }, { C + "btnConfirmCloseTickets", "OK" } });
             Assert.Equal(HttpStatusCode.OK, s.Status);
-            Assert.Equal("O", Scalar("SELECT Status_ID FROM SMTickets WHERE Pk_Ticket = @t", "@t", ticketPk));
+            Assert.Equal("O", Db.Scalar("SELECT Status_ID FROM SMTickets WHERE Pk_Ticket = @t", "@t", ticketPk));
 
             s.PostBack(Image("btnCloseTickets"));
             s.PostBack(new Dictionary<string, string> { { RowBox(s, ticketPk), "on" }, { C + "txtCloseComment", "Fixed the rollers" }, { C + "btnConfirmCloseTickets", "OK" } });
             Assert.Equal(HttpStatusCode.OK, s.Status);
-            Assert.Equal("C", Scalar("SELECT Status_ID FROM SMTickets WHERE Pk_Ticket = @t", "@t", ticketPk));
-            Assert.Equal("Fixed the rollers", Scalar("SELECT Comment FROM SMTicket_Comments WHERE Pk_Ticket = @t", "@t", ticketPk));
-            Assert.Equal("O", Scalar("SELECT Status_ID FROM SMTickets WHERE Pk_Ticket = @t", "@t", other));
+            Assert.Equal("C", Db.Scalar("SELECT Status_ID FROM SMTickets WHERE Pk_Ticket = @t", "@t", ticketPk));
+            Assert.Equal("Fixed the rollers", Db.Scalar("SELECT Comment FROM SMTicket_Comments WHERE Pk_Ticket = @t", "@t", ticketPk));
+            Assert.Equal("O", Db.Scalar("SELECT Status_ID FROM SMTickets WHERE Pk_Ticket = @t", "@t", other));
         }
 
         [Fact]
         public void AssigningTheCheckedTicketStoresTheTechnician()
         {
             var s = Open("assign");
-            string tech = Convert.ToString(Scalar("SELECT Pk_User FROM SMUsers WHERE User_Name = @u", "@u", users[0]));
+            string tech = Convert.ToString(Db.Scalar("SELECT Pk_User FROM SMUsers WHERE User_Name = @u", "@u", users[0]));
             s.PostBack(new Dictionary<string, string> { { RowBox(s, ticketPk), "on" }, { Field(s, "lbUpdateTechnicians"), tech }, { C + "btnUpdateTicket", "Update" } });
             Assert.Equal(HttpStatusCode.OK, s.Status);
-            Assert.Equal(tech, Scalar("SELECT Assignee FROM SMTickets WHERE Pk_Ticket = @t", "@t", ticketPk));
+            Assert.Equal(tech, Db.Scalar("SELECT Assignee FROM SMTickets WHERE Pk_Ticket = @t", "@t", ticketPk));
         }
 
         [Fact]
@@ -206,7 +193,7 @@ namespace Tests.Part009
                 { Tab + "txtTicket_Summary", "Keyboard broken " + tag }, { Tab + "lbTicket_AssociatedAssets", asset.ToString() },
                 { C + "btnTicket_SaveTicket", "Save" } });
             Assert.Equal(HttpStatusCode.OK, s.Status);
-            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM SMTickets WHERE Site_ID = @site AND Summary LIKE @s", "@site", site, "@s", "Keyboard broken " + tag + "%")));
+            Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM SMTickets WHERE Site_ID = @site AND Summary LIKE @s", "@site", site, "@s", "Keyboard broken " + tag + "%")));
         }
     }
 }

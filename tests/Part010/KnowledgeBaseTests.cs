@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.Net;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -21,38 +20,24 @@ namespace Tests.Part010
 
         public KnowledgeBaseTests()
         {
-            Scalar("IF NOT EXISTS (SELECT 1 FROM SMUsers WHERE User_Name = @user) " +
+            Db.Scalar("IF NOT EXISTS (SELECT 1 FROM SMUsers WHERE User_Name = @user) " +
                    "INSERT INTO SMUsers (User_Name, Pk_User_Type, IsActive) SELECT @user, MIN(Pk_User_Type), 1 FROM SMUser_Types WHERE User_Type = 'Administrators'", "@user", User);
-            category = Convert.ToInt32(Scalar("INSERT INTO KB_Category (name, parentID) VALUES (@name, NULL); SELECT SCOPE_IDENTITY()", "@name", mark + " printers"));
+            category = Convert.ToInt32(Db.Scalar("INSERT INTO KB_Category (name, parentID) VALUES (@name, NULL); SELECT SCOPE_IDENTITY()", "@name", mark + " printers"));
         }
 
         public void Dispose()
         {
             foreach (var table in new[] { "KB_ArticleTags", "KB_ArticleAttachments", "KB_ArticleSection", "KB_Analytics" })
-                Scalar("DELETE FROM " + table + " WHERE articleID IN (SELECT articleID FROM KB_Article WHERE title LIKE @mark)", "@mark", mark + "%");
-            Scalar("DELETE FROM KB_Article WHERE title LIKE @mark", "@mark", mark + "%");
-            Scalar("DELETE FROM KB_Category WHERE id = @id", "@id", category);
-            Scalar("DELETE FROM SMTickets WHERE Summary LIKE @mark", "@mark", mark + "%");
-        }
-
-        internal static object Scalar(string sql, params object[] nameValues)
-        {
-            using (var conn = new SqlConnection(Site.ConnString))
-            {
-                var cmd = new SqlCommand(sql, conn);
-                for (int i = 0; i < nameValues.Length; i += 2)
-                    cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1]);
-                conn.Open();
-                return cmd.ExecuteScalar();
-            }
+                Db.Scalar("DELETE FROM " + table + " WHERE articleID IN (SELECT articleID FROM KB_Article WHERE title LIKE @mark)", "@mark", mark + "%");
+            Db.Scalar("DELETE FROM KB_Article WHERE title LIKE @mark", "@mark", mark + "%");
+            Db.Scalar("DELETE FROM KB_Category WHERE id = @id", "@id", category);
+            Db.Scalar("DELETE FROM SMTickets WHERE Summary LIKE @mark", "@mark", mark + "%");
         }
 
         /// <summary>Opens the page as the test user; a new session of a user who had one is first sent to the session-end page.</summary>
         internal static Site Open(string page, string user = User)
         {
-            var s = new Site(user);
-            for (int i = 0; i < 4 && !s.Url?.Contains(page.Split('?')[0]) != false; i++)
-                s.Get(page);
+            var s = Part024.AdminSite.Open(page, user);
             Assert.Equal(HttpStatusCode.OK, s.Status);
             Assert.Contains(page.Split('?')[0], s.Url);
             return s;
@@ -60,10 +45,10 @@ namespace Tests.Part010
 
         private int AddArticle(string title, string content, string tags)
         {
-            int id = Convert.ToInt32(Scalar("INSERT INTO KB_Article (title, categoryID, approval, author) VALUES (@title, @cat, 0, 'p010'); SELECT SCOPE_IDENTITY()", "@title", title, "@cat", category));
-            Scalar("INSERT INTO KB_ArticleSection (articleID, sectionContent, createDate) VALUES (@id, @content, GETDATE())", "@id", id, "@content", content);
+            int id = Convert.ToInt32(Db.Scalar("INSERT INTO KB_Article (title, categoryID, approval, author) VALUES (@title, @cat, 0, 'p010'); SELECT SCOPE_IDENTITY()", "@title", title, "@cat", category));
+            Db.Scalar("INSERT INTO KB_ArticleSection (articleID, sectionContent, createDate) VALUES (@id, @content, GETDATE())", "@id", id, "@content", content);
             foreach (var tag in tags.Split(','))
-                Scalar("INSERT INTO KB_ArticleTags (articleID, tag) VALUES (@id, @tag)", "@id", id, "@tag", tag.Trim());
+                Db.Scalar("INSERT INTO KB_ArticleTags (articleID, tag) VALUES (@id, @tag)", "@id", id, "@tag", tag.Trim());
             return id;
         }
 
@@ -100,7 +85,7 @@ namespace Tests.Part010
         public void SearchFindsArticlesByWordOrTagAndTicketsButNotUnknownText()
         {
             int id = AddArticle(mark + " toner", "Shake the cartridge gently.", "cartridge, " + mark + "tag");
-            int ticket = Convert.ToInt32(Scalar("INSERT INTO SMTickets (Ticket_ID, Summary, Opened_DT, Status_ID, Priority_ID) VALUES (9010, @s, GETDATE(), 'O', 1); SELECT SCOPE_IDENTITY()", "@s", mark + " scanner offline"));
+            int ticket = Convert.ToInt32(Db.Scalar("INSERT INTO SMTickets (Ticket_ID, Summary, Opened_DT, Status_ID, Priority_ID) VALUES (9010, @s, GETDATE(), 'O', 1); SELECT SCOPE_IDENTITY()", "@s", mark + " scanner offline"));
             var s = Open("KnowledgeBase/default.aspx");
 
             s.PostBack(new Dictionary<string, string> { { P + "txtSearch", "cartridge " + mark }, { P + "hdnSearchSource", "articles" } }, P + "btnSearch");
@@ -123,11 +108,11 @@ namespace Tests.Part010
         public void CreatingAnArticleStoresItsTextTagsAndFile()
         {
             Create(mark + " new article", "alpha, beta", "How to reset the p010 router.", "p010-steps.txt", Encoding.UTF8.GetBytes("step one"));
-            var id = Scalar("SELECT articleID FROM KB_Article WHERE title = @t AND categoryID = @c", "@t", mark + " new article", "@c", category);
+            var id = Db.Scalar("SELECT articleID FROM KB_Article WHERE title = @t AND categoryID = @c", "@t", mark + " new article", "@c", category);
             Assert.NotNull(id);
-            Assert.Equal("How to reset the p010 router.", Scalar("SELECT sectionContent FROM KB_ArticleSection WHERE articleID = @id", "@id", id));
-            Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM KB_ArticleTags WHERE articleID = @id AND tag IN ('alpha', 'beta')", "@id", id)));
-            Assert.Equal("articleAttachments/" + id + "/p010-steps.txt", Scalar("SELECT attachment_url FROM KB_ArticleAttachments WHERE articleID = @id", "@id", id));
+            Assert.Equal("How to reset the p010 router.", Db.Scalar("SELECT sectionContent FROM KB_ArticleSection WHERE articleID = @id", "@id", id));
+            Assert.Equal(2, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM KB_ArticleTags WHERE articleID = @id AND tag IN ('alpha', 'beta')", "@id", id)));
+            Assert.Equal("articleAttachments/" + id + "/p010-steps.txt", Db.Scalar("SELECT attachment_url FROM KB_ArticleAttachments WHERE articleID = @id", "@id", id));
         }
 
         [Fact]
@@ -136,7 +121,7 @@ namespace Tests.Part010
             var s = Create("", "alpha", "Text of an article without a title " + mark);
             Assert.Contains("createForm.aspx", s.Url);
             Assert.Contains("Fields can not be blank.", s.Html);
-            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM KB_ArticleSection WHERE sectionContent LIKE @m", "@m", "%" + mark)));
+            Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM KB_ArticleSection WHERE sectionContent LIKE @m", "@m", "%" + mark)));
         }
 
         [Fact]

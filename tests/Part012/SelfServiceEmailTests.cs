@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using Tests.Part024;
 using Xunit;
 
@@ -14,13 +13,6 @@ namespace Tests.Part012
     {
         private const string Page = "Administration/_selfserviceEmail.aspx";
 
-        private static object Scalar(string sql, params object[] nameValues)
-        {
-            var parameters = new List<SqlParameter>();
-            for (int i = 0; i < nameValues.Length; i += 2) parameters.Add(new SqlParameter((string)nameValues[i], nameValues[i + 1]));
-            return AdminSite.Scalar(sql, parameters.ToArray());
-        }
-
         [Fact]
         public void DomainExceptionIsAddedAndAnEmptyServerMessageIsNotSaved()
         {
@@ -28,12 +20,12 @@ namespace Tests.Part012
             var site = AdminSite.Open(Page);
             Assert.EndsWith("/_selfserviceEmail.aspx", site.Url);
             site.PostBack(new Dictionary<string, string> { { "txtEmailDomainException", domain }, { "btnAddEmailDomainException", "Add" } });
-            Assert.Contains("\"" + domain + "\"", (string)Scalar("SELECT domainexceptions FROM EmailClient"));
+            Assert.Contains("\"" + domain + "\"", (string)Db.Scalar("SELECT domainexceptions FROM EmailClient"));
             Assert.Contains("<option value=\"" + domain + "\"", site.Html);
 
-            var messages = Scalar("SELECT servermessages FROM EmailClient");
+            var messages = Db.Scalar("SELECT servermessages FROM EmailClient");
             site.PostBack(new Dictionary<string, string> { { "txtLegalMessage", "   " }, { "btnSaveLegalMessage", "Save" } });
-            Assert.Equal(messages, Scalar("SELECT servermessages FROM EmailClient"));
+            Assert.Equal(messages, Db.Scalar("SELECT servermessages FROM EmailClient"));
         }
 
         [Fact]
@@ -41,20 +33,20 @@ namespace Tests.Part012
         {
             var site = AdminSite.Open(Page);
             site.PostBack(new Dictionary<string, string> { { "ddlEmailPollingInterval", "20" }, { "btnUpdatePollingInterval", "Save" } });
-            Assert.Equal(20, Convert.ToInt32(Scalar("SELECT pollinginterval FROM EmailClient")));
-            Assert.EndsWith("/", (string)Scalar("SELECT baseurl FROM EmailClient"));
+            Assert.Equal(20, Convert.ToInt32(Db.Scalar("SELECT pollinginterval FROM EmailClient")));
+            Assert.EndsWith("/", (string)Db.Scalar("SELECT baseurl FROM EmailClient"));
         }
 
         [Fact]
         public void AttachmentAndGroupPageMethodsSaveTheirSettings()
         {
             UserManagementTests.PageMethod(Page, Page + "/SaveAttachmentOption", "{\"attachment\":\"0\"}");
-            Assert.False(Convert.ToBoolean(Scalar("SELECT allowattachments FROM EmailClient")));
+            Assert.False(Convert.ToBoolean(Db.Scalar("SELECT allowattachments FROM EmailClient")));
             UserManagementTests.PageMethod(Page, Page + "/SaveAttachmentOption", "{\"attachment\":\"1\"}");
-            Assert.True(Convert.ToBoolean(Scalar("SELECT allowattachments FROM EmailClient")));
+            Assert.True(Convert.ToBoolean(Db.Scalar("SELECT allowattachments FROM EmailClient")));
 
             UserManagementTests.PageMethod(Page, Page + "/SaveGroupAccess", "{\"grouplist\":\"Staff (example.local)||Sales (example.local)|\"}");
-            Assert.Equal("[\"Staff (example.local)\",\"Sales (example.local)\"]", Scalar("SELECT alloweddomains FROM EmailClient"));
+            Assert.Equal("[\"Staff (example.local)\",\"Sales (example.local)\"]", Db.Scalar("SELECT alloweddomains FROM EmailClient"));
         }
 
         [Fact]
@@ -71,26 +63,26 @@ namespace Tests.Part012
             var site = AdminSite.Open("Administration/_service.aspx");
             Assert.EndsWith("/_service.aspx", site.Url);
             site.PostBack(new Dictionary<string, string> { { "ddlEmailPollingInterval", "25" }, { "btnUpdatePollingInterval", "Save" } });
-            Assert.Equal(25, Convert.ToInt32(Scalar("SELECT pollinginterval FROM EmailClient")));
+            Assert.Equal(25, Convert.ToInt32(Db.Scalar("SELECT pollinginterval FROM EmailClient")));
 
             site = AdminSite.Open("Administration/_service.aspx");
             Assert.Contains("<option selected=\"selected\" value=\"25\">25</option>", site.Html);
             site.PostBack(new Dictionary<string, string> { { "ddlEmailPollingInterval", "..." }, { "btnUpdatePollingInterval", "Save" } });
-            Assert.Equal(25, Convert.ToInt32(Scalar("SELECT pollinginterval FROM EmailClient")));
+            Assert.Equal(25, Convert.ToInt32(Db.Scalar("SELECT pollinginterval FROM EmailClient")));
         }
 
         [Fact]
         public void PreviewShowsTheBrandingNameLogoAndColours()
         {
             var name = "Campus " + Guid.NewGuid().ToString("N").Substring(0, 6);
-            var existing = Scalar("SELECT COUNT(*) FROM Branding");
-            Scalar("INSERT INTO SelfServiceCSS (className, selectorProperty, selectorValue) VALUES ('header012', 'background-color', '1F4E79')");
+            var existing = Db.Scalar("SELECT COUNT(*) FROM Branding");
+            Db.Scalar("INSERT INTO SelfServiceCSS (className, selectorProperty, selectorValue) VALUES ('header012', 'background-color', '1F4E79')");
             try
             {
                 if (Convert.ToInt32(existing) == 0)
-                    Scalar("INSERT INTO Branding (Branding_Name, Branding_Logo) VALUES (@name, 'logo012.png')", "@name", name);
+                    Db.Scalar("INSERT INTO Branding (Branding_Name, Branding_Logo) VALUES (@name, 'logo012.png')", "@name", name);
                 else
-                    Scalar("UPDATE Branding SET Branding_Name = @name, Branding_Logo = 'logo012.png'", "@name", name);
+                    Db.Scalar("UPDATE Branding SET Branding_Name = @name, Branding_Logo = 'logo012.png'", "@name", name);
                 var site = AdminSite.Open("Administration/_selfservicePreview.aspx");
                 Assert.Contains(name, site.Html);
                 Assert.Contains("/customerimages/logo012.png", site.Html);
@@ -98,7 +90,7 @@ namespace Tests.Part012
             }
             finally
             {
-                Scalar("DELETE FROM SelfServiceCSS WHERE className = 'header012'");
+                Db.Scalar("DELETE FROM SelfServiceCSS WHERE className = 'header012'");
             }
         }
     }

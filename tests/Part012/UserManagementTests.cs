@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.IO;
 using System.Net;
 using System.Text;
@@ -15,13 +14,6 @@ namespace Tests.Part012
     public class UserManagementTests
     {
         private const string Page = "Administration/_userManagement.aspx";
-
-        private static object Scalar(string sql, params object[] nameValues)
-        {
-            var parameters = new List<SqlParameter>();
-            for (int i = 0; i < nameValues.Length; i += 2) parameters.Add(new SqlParameter((string)nameValues[i], nameValues[i + 1]));
-            return AdminSite.Scalar(sql, parameters.ToArray());
-        }
 
         /// <summary>What a browser posts besides the hidden fields: every text box, the chosen option of every list, the ticked boxes.</summary>
         internal static Dictionary<string, string> Fields(string html)
@@ -55,7 +47,7 @@ namespace Tests.Part012
         private static string NewUser(string email)
         {
             var name = "SITEMANAGER\\u012" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            Scalar("INSERT INTO SMUsers (User_Name, Pk_User_Type, Email, EmailTicketChanges, Timeout, startupFeature, IsActive, LastModified) SELECT @name, Pk_User_Type, @email, 0, 5, '-1', 1, GETDATE() FROM SMUser_Types WHERE User_Type = 'Administrators'",
+            Db.Scalar("INSERT INTO SMUsers (User_Name, Pk_User_Type, Email, EmailTicketChanges, Timeout, startupFeature, IsActive, LastModified) SELECT @name, Pk_User_Type, @email, 0, 5, '-1', 1, GETDATE() FROM SMUser_Types WHERE User_Type = 'Administrators'",
                 "@name", name, "@email", email);
             return name;
         }
@@ -68,14 +60,14 @@ namespace Tests.Part012
             Assert.EndsWith("/_userManagement.aspx", site.Url);
             var fields = new Dictionary<string, string> { { "txtUserName", name }, { "groupDropDownList", "Administrators" }, { "ddlUserTimeoutSelect", "10" }, { "txtUserEmail", "new012@example.com" }, { "btnUAdd", "Add" } };
             site.PostBack(fields);
-            Assert.Equal("new012@example.com", Scalar("SELECT Email FROM SMUsers WHERE User_Name = @name", "@name", name));
-            Assert.Equal(10, Convert.ToInt32(Scalar("SELECT Timeout FROM SMUsers WHERE User_Name = @name", "@name", name)));
+            Assert.Equal("new012@example.com", Db.Scalar("SELECT Email FROM SMUsers WHERE User_Name = @name", "@name", name));
+            Assert.Equal(10, Convert.ToInt32(Db.Scalar("SELECT Timeout FROM SMUsers WHERE User_Name = @name", "@name", name)));
             Assert.Contains(HttpUtility.HtmlEncode(name), site.Html);
 
             fields["txtUserEmail"] = "other012@example.com";
             site.PostBack(fields);
             Assert.Contains("The user already exists.", site.Html);
-            Assert.Equal("new012@example.com", Scalar("SELECT Email FROM SMUsers WHERE User_Name = @name", "@name", name));
+            Assert.Equal("new012@example.com", Db.Scalar("SELECT Email FROM SMUsers WHERE User_Name = @name", "@name", name));
         }
 
         [Fact]
@@ -89,7 +81,7 @@ namespace Tests.Part012
             fields[row + "userEmail"] = "edited012@example.com";
             fields["btnSaveUsers"] = "Save";
             site.PostBack(fields);
-            Assert.Equal("edited012@example.com", Scalar("SELECT Email FROM SMUsers WHERE User_Name = @name", "@name", name));
+            Assert.Equal("edited012@example.com", Db.Scalar("SELECT Email FROM SMUsers WHERE User_Name = @name", "@name", name));
 
             site = AdminSite.Open(Page);
             row = UserRow(site.Html, name);
@@ -99,7 +91,7 @@ namespace Tests.Part012
             fields["btnSaveUsers"] = "Save";
             site.PostBack(fields);
             Assert.Contains("The e-mail address is not valid.", site.Html);
-            Assert.Equal("edited012@example.com", Scalar("SELECT Email FROM SMUsers WHERE User_Name = @name", "@name", name));
+            Assert.Equal("edited012@example.com", Db.Scalar("SELECT Email FROM SMUsers WHERE User_Name = @name", "@name", name));
         }
 
         [Fact]
@@ -112,8 +104,8 @@ namespace Tests.Part012
             fields[UserRow(site.Html, AdminSite.User) + "cbSelectUser"] = "on";
             fields["btnRemoveUsers"] = "Delete";
             site.PostBack(fields);
-            Assert.False(Convert.ToBoolean(Scalar("SELECT IsActive FROM SMUsers WHERE User_Name = @name", "@name", name)));
-            Assert.True(Convert.ToBoolean(Scalar("SELECT IsActive FROM SMUsers WHERE User_Name = @name", "@name", AdminSite.User)));
+            Assert.False(Convert.ToBoolean(Db.Scalar("SELECT IsActive FROM SMUsers WHERE User_Name = @name", "@name", name)));
+            Assert.True(Convert.ToBoolean(Db.Scalar("SELECT IsActive FROM SMUsers WHERE User_Name = @name", "@name", AdminSite.User)));
             Assert.Contains("You cannot remove yourself.", site.Html);
             Assert.DoesNotContain(HttpUtility.HtmlEncode(name), site.Html);
         }
@@ -126,12 +118,12 @@ namespace Tests.Part012
             var fields = new Dictionary<string, string> { { "txtGroupName", group }, { "txtGroupDescription", "Help desk staff" }, { "featureList$0", "1" }, { "featureList$1", "2" }, { "btnAddNewGroup", "Add" } };
             site.PostBack(fields);
             // Administration (1) and Ticketing (2); the latter brings its dependent right 14
-            Assert.Equal("1,2,14", Scalar("SELECT Rights FROM SMUser_Types WHERE User_Type = @name", "@name", group));
-            Assert.Equal("Help desk staff", Scalar("SELECT Description FROM SMUser_Types WHERE User_Type = @name", "@name", group));
+            Assert.Equal("1,2,14", Db.Scalar("SELECT Rights FROM SMUser_Types WHERE User_Type = @name", "@name", group));
+            Assert.Equal("Help desk staff", Db.Scalar("SELECT Description FROM SMUser_Types WHERE User_Type = @name", "@name", group));
 
             site.PostBack(fields);
             Assert.Contains("The group already exists.", site.Html);
-            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM SMUser_Types WHERE User_Type = @name", "@name", group)));
+            Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM SMUser_Types WHERE User_Type = @name", "@name", group)));
         }
 
         [Fact]
@@ -139,11 +131,11 @@ namespace Tests.Part012
         {
             var siteId = Guid.NewGuid();
             var classification = "Servers012 " + siteId.ToString("N").Substring(0, 6);
-            Scalar("INSERT INTO Sites (Site_ID, Name, isManaged) VALUES (@id, @name, 1)", "@id", siteId, "@name", "p012 Site " + siteId.ToString("N").Substring(0, 6));
-            Scalar("INSERT INTO Access_Assignment (FK_User_Type, FK_Site_ID, isActive) SELECT Pk_User_Type, @id, 1 FROM SMUser_Types WHERE User_Type = 'Administrators'", "@id", siteId);
-            Scalar("INSERT INTO AssetClassification (Classification) VALUES (@name)", "@name", classification);
-            var classificationId = Convert.ToInt32(Scalar("SELECT Classification_ID FROM AssetClassification WHERE Classification = @name", "@name", classification));
-            var groupId = Scalar("SELECT Pk_User_Type FROM SMUser_Types WHERE User_Type = 'Administrators'").ToString();
+            Db.Scalar("INSERT INTO Sites (Site_ID, Name, isManaged) VALUES (@id, @name, 1)", "@id", siteId, "@name", "p012 Site " + siteId.ToString("N").Substring(0, 6));
+            Db.Scalar("INSERT INTO Access_Assignment (FK_User_Type, FK_Site_ID, isActive) SELECT Pk_User_Type, @id, 1 FROM SMUser_Types WHERE User_Type = 'Administrators'", "@id", siteId);
+            Db.Scalar("INSERT INTO AssetClassification (Classification) VALUES (@name)", "@name", classification);
+            var classificationId = Convert.ToInt32(Db.Scalar("SELECT Classification_ID FROM AssetClassification WHERE Classification = @name", "@name", classification));
+            var groupId = Db.Scalar("SELECT Pk_User_Type FROM SMUser_Types WHERE User_Type = 'Administrators'").ToString();
 
             var site = AdminSite.Open(Page);
             site.PostBack(new Dictionary<string, string> { { "ddlSiteSelect", siteId.ToString() } }, "ddlSiteSelect");
@@ -157,7 +149,7 @@ namespace Tests.Part012
 
             site.PostBack(new Dictionary<string, string> { { "ddlSiteSelect", siteId.ToString() }, { "ddlGroupSelect", groupId }, { box.Groups[1].Value, "on" }, { "btnSaveAssignment", "Save" } });
             Assert.Contains("Your changes have been saved.", site.Html);
-            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM SMUser_Access_Assignment a JOIN SMUsers u ON u.Pk_User = a.userid WHERE a.siteid = @site AND a.classificationid = @c AND u.User_Name = @user",
+            Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM SMUser_Access_Assignment a JOIN SMUsers u ON u.Pk_User = a.userid WHERE a.siteid = @site AND a.classificationid = @c AND u.User_Name = @user",
                 "@site", siteId, "@c", classificationId, "@user", user)));
         }
 
@@ -170,28 +162,8 @@ namespace Tests.Part012
         /// <summary>Calls a page method as the page's script does, in a session that opened the page first.</summary>
         internal static string PageMethod(string page, string path, string json)
         {
-            AdminSite.EnsureAdministrator();
-            var cookies = new CookieContainer();
-            for (int i = 0; i < 3; i++)
-                using (var response = (HttpWebResponse)Request(Site.Root + page, cookies).GetResponse())
-                    if (!response.ResponseUri.ToString().Contains("SessionEnd"))
-                        break;
-            var request = Request(Site.Root + path, cookies);
-            request.Method = "POST";
-            request.ContentType = "application/json; charset=utf-8";
-            byte[] body = Encoding.UTF8.GetBytes(json);
-            using (var s = request.GetRequestStream()) s.Write(body, 0, body.Length);
-            using (var response = (HttpWebResponse)request.GetResponse())
-            using (var reader = new StreamReader(response.GetResponseStream()))
-                return Regex.Unescape(Regex.Match(reader.ReadToEnd(), "^\\{\"d\":\"(.*)\"\\}$", RegexOptions.Singleline).Groups[1].Value);
-        }
-
-        private static HttpWebRequest Request(string url, CookieContainer cookies)
-        {
-            var request = (HttpWebRequest)WebRequest.Create(url);
-            request.CookieContainer = cookies;
-            request.Headers["Authorization"] = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(AdminSite.User + ":"));
-            return request;
+            string answer = AdminSite.Open(page).PostJson(path, json);
+            return Regex.Unescape(Regex.Match(answer, "^\\{\"d\":\"(.*)\"\\}$", RegexOptions.Singleline).Groups[1].Value);
         }
     }
 }

@@ -14,18 +14,18 @@ namespace Tests.Part013
         {
             int user = KbSite.UserPk;
             // The user's widget list is made anew from the dashboard's widgets on the first visit.
-            KbSite.Scalar("DELETE FROM SMDashboard_UserWidgets WHERE userID = @u", new SqlParameter("@u", user));
-            KbSite.Scalar("DELETE FROM KB_Analytics WHERE userid = @u", new SqlParameter("@u", user));
-            int before = System.Convert.ToInt32(KbSite.Scalar("SELECT COUNT(*) FROM KB_Analytics WHERE viewDate >= @d", new SqlParameter("@d", System.DateTime.Today)));
+            Db.Scalar("DELETE FROM SMDashboard_UserWidgets WHERE userID = @u", new SqlParameter("@u", user));
+            Db.Scalar("DELETE FROM KB_Analytics WHERE userid = @u", new SqlParameter("@u", user));
+            int before = System.Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM KB_Analytics WHERE viewDate >= @d", new SqlParameter("@d", System.DateTime.Today)));
             for (int i = 0; i < 3; i++)
-                KbSite.Scalar("INSERT INTO KB_Analytics (articleID, viewDate, userid) VALUES (1, @d, @u)", new SqlParameter("@d", System.DateTime.Now), new SqlParameter("@u", user));
+                Db.Scalar("INSERT INTO KB_Analytics (articleID, viewDate, userid) VALUES (1, @d, @u)", new SqlParameter("@d", System.DateTime.Now), new SqlParameter("@u", user));
             // A view older than the dashboard's week is not counted.
-            KbSite.Scalar("INSERT INTO KB_Analytics (articleID, viewDate, userid) VALUES (1, @d, @u)", new SqlParameter("@d", System.DateTime.Now.AddDays(-30)), new SqlParameter("@u", user));
+            Db.Scalar("INSERT INTO KB_Analytics (articleID, viewDate, userid) VALUES (1, @d, @u)", new SqlParameter("@d", System.DateTime.Now.AddDays(-30)), new SqlParameter("@u", user));
 
             var site = KbSite.Open("KnowledgeBase/Dashboard.aspx");
             Assert.Equal(HttpStatusCode.OK, site.Status);
             Assert.EndsWith("/KnowledgeBase/Dashboard.aspx", site.Url);
-            Assert.Equal(1, System.Convert.ToInt32(KbSite.Scalar("SELECT COUNT(*) FROM SMDashboard_UserWidgets WHERE userID = @u AND dashboardType = 1 AND widgetID = 1", new SqlParameter("@u", user))));
+            Assert.Equal(1, System.Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM SMDashboard_UserWidgets WHERE userID = @u AND dashboardType = 1 AND widgetID = 1", new SqlParameter("@u", user))));
             // The widget's panel and its chart, whose points name the widget and today's count.
             Assert.Contains("class=\"masterWidget list-group-item\"", site.Html);
             Assert.Matches("<img[^>]*class=\"bgLoading\"[^>]*src=\"data:image/png;base64,", site.Html);

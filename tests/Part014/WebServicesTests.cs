@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.IO;
 using System.Net;
 using System.Text;
@@ -18,17 +17,6 @@ namespace Tests.Part014
     {
         const string Email = "SiteManagerService/SiteManagerEmailService.asmx/";
         const string Mdm = "SiteManagerService/MDMWebService.asmx/";
-
-        static object Sql(string sql, params object[] nameValues)
-        {
-            using (var con = new SqlConnection(Site.ConnString))
-            using (var cmd = new SqlCommand(sql, con))
-            {
-                for (int i = 0; i < nameValues.Length; i += 2) cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1]);
-                con.Open();
-                return cmd.ExecuteScalar();
-            }
-        }
 
         /// <summary>POSTs the body to the URL; the status and the answer's text.</summary>
         static string Post(string path, string contentType, byte[] body, out HttpStatusCode status)
@@ -61,8 +49,8 @@ namespace Tests.Part014
 
         static string NewTicket(string marker, string email, string tempdir)
         {
-            var site = Sql("SELECT TOP 1 Site_ID FROM Sites").ToString();
-            var eventType = Sql("IF NOT EXISTS (SELECT * FROM SMEvents) INSERT INTO SMEvents (Event_Name) VALUES (N'Email request'); SELECT MIN(Event_ID) FROM SMEvents").ToString();
+            var site = Db.Scalar("SELECT TOP 1 Site_ID FROM Sites").ToString();
+            var eventType = Db.Scalar("IF NOT EXISTS (SELECT * FROM SMEvents) INSERT INTO SMEvents (Event_Name) VALUES (N'Email request'); SELECT MIN(Event_ID) FROM SMEvents").ToString();
             return Call(Email + "SaveTicket", "{\"ticket\":{\"id\":0,\"siteName\":\"" + site + "\",\"summary\":\"Projector broken " + marker + "\",\"customerName\":\"Carl\"," +
                 "\"customerEmail\":\"" + email + "\",\"status\":\"N\",\"genType\":\"E\",\"eventType\":\"" + eventType + "\",\"location\":\"\"},\"tempdir\":\"" + tempdir + "\",\"lst\":[\"" + email + "\",\"copy-" + marker + "@allowed.test\"]}");
         }
@@ -70,22 +58,22 @@ namespace Tests.Part014
         [Fact]
         public void SaveTicketStoresTicketAndDistributionList()
         {
-            Sql("IF NOT EXISTS (SELECT * FROM Sites) INSERT INTO Sites (Site_ID, Name, isManaged) VALUES (NEWID(), N'P014 site', 1)");
+            Db.Scalar("IF NOT EXISTS (SELECT * FROM Sites) INSERT INTO Sites (Site_ID, Name, isManaged) VALUES (NEWID(), N'P014 site', 1)");
             var marker = Guid.NewGuid().ToString("N");
             var id = int.Parse(NewTicket(marker, "carl@allowed.test", ""));
-            Assert.Equal("carl@allowed.test", Sql("SELECT Customer_Email FROM SMTickets WHERE Pk_Ticket = @id AND Summary LIKE @s", "@id", id, "@s", "%" + marker));
-            Assert.Equal(1, Sql("SELECT COUNT(*) FROM SMTicket_EmailAddresses WHERE Email = @e", "@e", "copy-" + marker + "@allowed.test"));
-            Assert.NotEqual(0, Sql("SELECT COUNT(*) FROM SMTickets_History WHERE Ticket_ID = @id", "@id", id));
+            Assert.Equal("carl@allowed.test", Db.Scalar("SELECT Customer_Email FROM SMTickets WHERE Pk_Ticket = @id AND Summary LIKE @s", "@id", id, "@s", "%" + marker));
+            Assert.Equal(1, Db.Scalar("SELECT COUNT(*) FROM SMTicket_EmailAddresses WHERE Email = @e", "@e", "copy-" + marker + "@allowed.test"));
+            Assert.NotEqual(0, Db.Scalar("SELECT COUNT(*) FROM SMTickets_History WHERE Ticket_ID = @id", "@id", id));
         }
 
         [Fact]
         public void UploadedFilesBecomeTheTicketsAttachments()
         {
-            Sql("IF NOT EXISTS (SELECT * FROM Sites) INSERT INTO Sites (Site_ID, Name, isManaged) VALUES (NEWID(), N'P014 site', 1)");
+            Db.Scalar("IF NOT EXISTS (SELECT * FROM Sites) INSERT INTO Sites (Site_ID, Name, isManaged) VALUES (NEWID(), N'P014 site', 1)");
             var tempdir = Call(Email + "CreateTempDirectory", "{}");
             Call(Email + "Upload", "{\"filecontents\":\"" + Convert.ToBase64String(Encoding.UTF8.GetBytes("hello")) + "\",\"tempdir\":\"" + tempdir + "\",\"filename\":\"note.txt\"}");
             var id = int.Parse(NewTicket(Guid.NewGuid().ToString("N"), "fay@allowed.test", tempdir));
-            Assert.EndsWith("_note.txt", (string)Sql("SELECT Attachment_Url FROM SMTickets_Attachments WHERE Ticket_ID = @id", "@id", id));
+            Assert.EndsWith("_note.txt", (string)Db.Scalar("SELECT Attachment_Url FROM SMTickets_Attachments WHERE Ticket_ID = @id", "@id", id));
         }
 
         [Fact]
@@ -100,9 +88,9 @@ namespace Tests.Part014
         [Fact]
         public void CommentFromAStrangerIsNotAdded()
         {
-            var ticket = Convert.ToInt32(Sql("INSERT INTO SMTickets (Gen_Type, Opened_DT, Summary, Status_ID, Customer_Name, Customer_Email) VALUES ('E', GETDATE(), N'p014 comment', 'N', N'Gus', N'gus@customer.test'); SELECT SCOPE_IDENTITY()"));
+            var ticket = Convert.ToInt32(Db.Scalar("INSERT INTO SMTickets (Gen_Type, Opened_DT, Summary, Status_ID, Customer_Name, Customer_Email) VALUES ('E', GETDATE(), N'p014 comment', 'N', N'Gus', N'gus@customer.test'); SELECT SCOPE_IDENTITY()"));
             Call(Email + "AddComment", "{\"ticketid\":" + ticket + ",\"comment\":\"let me in\",\"email\":\"eve@elsewhere.test\",\"tempdir\":\"\",\"lstNotifications\":[]}");
-            Assert.Equal(0, Sql("SELECT COUNT(*) FROM SMTicket_Comments WHERE Pk_Ticket = @t", "@t", ticket));
+            Assert.Equal(0, Db.Scalar("SELECT COUNT(*) FROM SMTicket_Comments WHERE Pk_Ticket = @t", "@t", ticket));
         }
 
         [Fact]
@@ -110,7 +98,7 @@ namespace Tests.Part014
         {
             var unseen = new Random().Next(1000, 100000);
             Call(Email + "SendFeedback", "{\"fb\":{\"auditdate\":\"\\/Date(1577934245000)\\/\",\"unseencount\":" + unseen + ",\"validusercount\":2,\"invalidusercount\":1,\"updatecount\":1,\"newcount\":1,\"fileuploadcount\":0}}");
-            Assert.Equal(2, Sql("SELECT TOP 1 validusercount FROM EmailClientFeedback WHERE unseencount = @u", "@u", unseen));
+            Assert.Equal(2, Db.Scalar("SELECT TOP 1 validusercount FROM EmailClientFeedback WHERE unseencount = @u", "@u", unseen));
         }
 
         [Fact]
@@ -131,20 +119,20 @@ namespace Tests.Part014
         {
             var device = Guid.NewGuid().ToString("N");
             Call(Mdm + "uploadChromeInformation", "{\"json\":[{\"deviceId\":\"" + device + "\",\"serialNumber\":\"CB-1\",\"status\":\"ACTIVE\",\"model\":\"Chromebook 11\"}]}");
-            Assert.Equal("Chromebook 11", Sql("SELECT model FROM MDM_CHROME_DEVICE WHERE deviceId = @d", "@d", device));
+            Assert.Equal("Chromebook 11", Db.Scalar("SELECT model FROM MDM_CHROME_DEVICE WHERE deviceId = @d", "@d", device));
         }
 
         [Fact]
         public void AuditorPhotoIsSavedForTheAsset()
         {
             var asset = "A-" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            Sql("INSERT INTO Audits (name, garlavoKey) VALUES (N'p014 audit', 'AssetNumber'); INSERT INTO Audit_Details (auditID, auditAssetNumber) VALUES (SCOPE_IDENTITY(), @a)", "@a", asset);
+            Db.Scalar("INSERT INTO Audits (name, garlavoKey) VALUES (N'p014 audit', 'AssetNumber'); INSERT INTO Audit_Details (auditID, auditAssetNumber) VALUES (SCOPE_IDENTITY(), @a)", "@a", asset);
             var boundary = "----p014" + Guid.NewGuid().ToString("N");
             var body = Encoding.UTF8.GetBytes("--" + boundary + "\r\nContent-Disposition: form-data; name=\"file\"; filename=\"Front View.jpg\"\r\nContent-Type: image/jpeg\r\n\r\nJPEG\r\n--" + boundary + "--\r\n");
             HttpStatusCode status;
             var file = Post("SiteManagerService/AssetAuditorImageHandler.ashx?asset=" + asset + "&checklist=1&site=x", "multipart/form-data; boundary=" + boundary, body, out status);
             Assert.EndsWith("front_view.jpg", file);
-            Assert.Equal(file, Sql("SELECT auditPhotoFileName FROM Audit_Details WHERE auditAssetNumber = @a", "@a", asset));
+            Assert.Equal(file, Db.Scalar("SELECT auditPhotoFileName FROM Audit_Details WHERE auditAssetNumber = @a", "@a", asset));
         }
 
         [Fact]
@@ -152,8 +140,8 @@ namespace Tests.Part014
         {
             var site = Guid.NewGuid();
             var number = "P014-" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            var location = Convert.ToInt32(Sql("INSERT INTO Sites (Site_ID, Name, isManaged) VALUES (@s, N'P014 audit site', 1); INSERT INTO AssetLocation (Location) VALUES (N'P014 room'); SELECT SCOPE_IDENTITY()", "@s", site));
-            Sql("INSERT INTO Assets (Site_ID, Is_Managed, AssetNumber, Serial_Number, Location_ID) VALUES (@s, 1, @n, @n, @l)", "@s", site, "@n", number, "@l", location);
+            var location = Convert.ToInt32(Db.Scalar("INSERT INTO Sites (Site_ID, Name, isManaged) VALUES (@s, N'P014 audit site', 1); INSERT INTO AssetLocation (Location) VALUES (N'P014 room'); SELECT SCOPE_IDENTITY()", "@s", site));
+            Db.Scalar("INSERT INTO Assets (Site_ID, Is_Managed, AssetNumber, Serial_Number, Location_ID) VALUES (@s, 1, @n, @n, @l)", "@s", site, "@n", number, "@l", location);
             var answer = new Site().Get("SiteManagerService/AssetAuditorAsyncGetAssetsHandler.ashx?locationid=" + location);
             Assert.Contains(number, answer);
         }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.Net;
 using System.Text.RegularExpressions;
 using Xunit;
@@ -21,42 +20,28 @@ namespace Tests.Part015
 
         public KnowledgeBaseReviewTests()
         {
-            Scalar("IF NOT EXISTS (SELECT 1 FROM SMUsers WHERE User_Name = @user) " +
+            Db.Scalar("IF NOT EXISTS (SELECT 1 FROM SMUsers WHERE User_Name = @user) " +
                    "INSERT INTO SMUsers (User_Name, Pk_User_Type, Email, EmailTicketChanges, Timeout, startupFeature, IsActive) SELECT @user, MIN(Pk_User_Type), '', 0, 20, '-1', 1 FROM SMUser_Types WHERE User_Type = 'Administrators'", "@user", User);
-            userPk = Convert.ToInt32(Scalar("SELECT Pk_User FROM SMUsers WHERE User_Name = @user", "@user", User));
+            userPk = Convert.ToInt32(Db.Scalar("SELECT Pk_User FROM SMUsers WHERE User_Name = @user", "@user", User));
         }
 
         public void Dispose()
         {
-            Scalar("DELETE FROM KB_ArticleSection WHERE articleID IN (SELECT articleID FROM KB_Article WHERE title LIKE @mark)", "@mark", mark + "%");
-            Scalar("DELETE FROM KB_Article WHERE title LIKE @mark", "@mark", mark + "%");
-            Scalar("DELETE FROM KB_Category WHERE name LIKE @mark", "@mark", mark + "%");
-            Scalar("DELETE FROM SMTicket_Comments WHERE Pk_Ticket IN (SELECT Pk_Ticket FROM SMTickets WHERE Summary LIKE @mark)", "@mark", mark + "%");
-            Scalar("DELETE FROM AssetTicketAssign WHERE PK_Ticket IN (SELECT Pk_Ticket FROM SMTickets WHERE Summary LIKE @mark)", "@mark", mark + "%");
-            Scalar("DELETE FROM SMTickets WHERE Summary LIKE @mark", "@mark", mark + "%");
-            Scalar("DELETE FROM Assets WHERE Asset_Notes = @mark", "@mark", mark);
-            Scalar("DELETE FROM KB_Analytics WHERE userid = @u", "@u", userPk);
-            Scalar("UPDATE KB_Settings SET settingValue = '0' WHERE settingName = 'RequireApproval'");
-        }
-
-        private static object Scalar(string sql, params object[] nameValues)
-        {
-            using (var conn = new SqlConnection(Site.ConnString))
-            {
-                var cmd = new SqlCommand(sql, conn);
-                for (int i = 0; i < nameValues.Length; i += 2)
-                    cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1]);
-                conn.Open();
-                return cmd.ExecuteScalar();
-            }
+            Db.Scalar("DELETE FROM KB_ArticleSection WHERE articleID IN (SELECT articleID FROM KB_Article WHERE title LIKE @mark)", "@mark", mark + "%");
+            Db.Scalar("DELETE FROM KB_Article WHERE title LIKE @mark", "@mark", mark + "%");
+            Db.Scalar("DELETE FROM KB_Category WHERE name LIKE @mark", "@mark", mark + "%");
+            Db.Scalar("DELETE FROM SMTicket_Comments WHERE Pk_Ticket IN (SELECT Pk_Ticket FROM SMTickets WHERE Summary LIKE @mark)", "@mark", mark + "%");
+            Db.Scalar("DELETE FROM AssetTicketAssign WHERE PK_Ticket IN (SELECT Pk_Ticket FROM SMTickets WHERE Summary LIKE @mark)", "@mark", mark + "%");
+            Db.Scalar("DELETE FROM SMTickets WHERE Summary LIKE @mark", "@mark", mark + "%");
+            Db.Scalar("DELETE FROM Assets WHERE Asset_Notes = @mark", "@mark", mark);
+            Db.Scalar("DELETE FROM KB_Analytics WHERE userid = @u", "@u", userPk);
+            Db.Scalar("UPDATE KB_Settings SET settingValue = '0' WHERE settingName = 'RequireApproval'");
         }
 
         /// <summary>Opens the page as the test user; a new session of a user who had one is first sent to the session-end page.</summary>
         private static Site Open(string page)
         {
-            var s = new Site(User);
-            for (int i = 0; i < 4 && !s.Url?.Contains(page.Split('?')[0]) != false; i++)
-                s.Get(page);
+            var s = Part024.AdminSite.Open(page, User);
             Assert.Equal(HttpStatusCode.OK, s.Status);
             Assert.Contains(page.Split('?')[0], s.Url);
             return s;
@@ -64,15 +49,15 @@ namespace Tests.Part015
 
         private int AddArticle(string title, int approval)
         {
-            int id = Convert.ToInt32(Scalar("INSERT INTO KB_Article (title, categoryID, approval, author) VALUES (@title, NULL, @approval, 'p015'); SELECT SCOPE_IDENTITY()", "@title", title, "@approval", approval));
-            Scalar("INSERT INTO KB_ArticleSection (articleID, sectionContent, createDate) VALUES (@id, 'text', GETDATE())", "@id", id);
+            int id = Convert.ToInt32(Db.Scalar("INSERT INTO KB_Article (title, categoryID, approval, author) VALUES (@title, NULL, @approval, 'p015'); SELECT SCOPE_IDENTITY()", "@title", title, "@approval", approval));
+            Db.Scalar("INSERT INTO KB_ArticleSection (articleID, sectionContent, createDate) VALUES (@id, 'text', GETDATE())", "@id", id);
             return id;
         }
 
         private int AddTicket(string summary)
         {
-            var site = Scalar("SELECT TOP 1 Site_ID FROM Sites") ?? Guid.Empty;
-            return Convert.ToInt32(Scalar("INSERT INTO SMTickets (Ticket_ID, Summary, Opened_DT, Status_ID, Priority_ID, Event_ID, Site_ID, Suggested_Location, Customer_Name, Customer_Email, Customer_WinLogin, RoomNumber, System_Name, IP_Address) " +
+            var site = Db.Scalar("SELECT TOP 1 Site_ID FROM Sites") ?? Guid.Empty;
+            return Convert.ToInt32(Db.Scalar("INSERT INTO SMTickets (Ticket_ID, Summary, Opened_DT, Status_ID, Priority_ID, Event_ID, Site_ID, Suggested_Location, Customer_Name, Customer_Email, Customer_WinLogin, RoomNumber, System_Name, IP_Address) " +
                                           "VALUES (9015, @s, GETDATE(), 'O', 1, 0, @site, 0, 'Pat Lee', 'pat@p015.test', 'plee', '12B', 'PC-15', '127.0.0.15'); SELECT SCOPE_IDENTITY()", "@s", summary, "@site", site));
         }
 
@@ -80,8 +65,8 @@ namespace Tests.Part015
         public void DashboardExpandsTheArticleViewsChartWithItsFigures()
         {
             for (int i = 0; i < 2; i++)
-                Scalar("INSERT INTO KB_Analytics (articleID, viewDate, userid) VALUES (1, GETDATE(), @u)", "@u", userPk);
-            int views = Convert.ToInt32(Scalar("SELECT COUNT(*) FROM KB_Analytics WHERE viewDate >= @d", "@d", DateTime.Today.AddDays(-7)));
+                Db.Scalar("INSERT INTO KB_Analytics (articleID, viewDate, userid) VALUES (1, GETDATE(), @u)", "@u", userPk);
+            int views = Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM KB_Analytics WHERE viewDate >= @d", "@d", DateTime.Today.AddDays(-7)));
 
             var s = Open("KnowledgeBase/Dashboard.aspx");
             s.PostBack(new Dictionary<string, string> { { P + "hdnWidgetID", "1" }, { P + "hdnchartdisplaywidth", "600" }, { P + "btnExpandChart", "" } });
@@ -98,7 +83,7 @@ namespace Tests.Part015
             var add = Regex.Match(s.Html, "<input type=\"image\" name=\"([^\"]+)\" src=\"images/addWidget.png\"").Groups[1].Value;
             s.PostBack(new Dictionary<string, string> { { P + "ddlDashboardWidgets", "1" }, { add + ".x", "1" }, { add + ".y", "1" } });
             Assert.Contains("id=\"ctl00_container_lblAddWidgetWarning\"", s.Html);
-            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM SMDashboard_UserWidgets WHERE userID = @u AND dashboardType = 1 AND widgetID = 1", "@u", userPk)));
+            Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM SMDashboard_UserWidgets WHERE userID = @u AND dashboardType = 1 AND widgetID = 1", "@u", userPk)));
         }
 
         [Fact]
@@ -116,8 +101,8 @@ namespace Tests.Part015
                 Assert.True(row.Success);
                 s.PostBack(new Dictionary<string, string> { { row.Groups[1].Value, choice } }, row.Groups[1].Value + "$" + (choice == "accept" ? 0 : 1));
             }
-            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT approval FROM KB_Article WHERE articleID = @id", "@id", keep)));
-            Assert.Null(Scalar("SELECT articleID FROM KB_Article WHERE articleID = @id", "@id", drop));
+            Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT approval FROM KB_Article WHERE articleID = @id", "@id", keep)));
+            Assert.Null(Db.Scalar("SELECT articleID FROM KB_Article WHERE articleID = @id", "@id", drop));
         }
 
         [Fact]
@@ -125,24 +110,24 @@ namespace Tests.Part015
         {
             var s = Open("KnowledgeBase/reviewArticles.aspx");
             s.PostBack(new Dictionary<string, string> { { P + "rdoRequireApproval", "yes" } }, P + "rdoRequireApproval$0");
-            Assert.Equal("1", Scalar("SELECT settingValue FROM KB_Settings WHERE settingName = 'RequireApproval'"));
+            Assert.Equal("1", Db.Scalar("SELECT settingValue FROM KB_Settings WHERE settingName = 'RequireApproval'"));
 
             var form = Open("KnowledgeBase/createForm.aspx");
             form.PostBack(new Dictionary<string, string> { { P + "ddlCategories", "0" }, { P + "txtArticleTitle", mark + " waits" }, { P + "txtArticleTags", "x" },
                 { P + "txtArticleEditor", "text" }, { P + "btnSaveArticle", "Save" } });
-            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT approval FROM KB_Article WHERE title = @t", "@t", mark + " waits")));
+            Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT approval FROM KB_Article WHERE title = @t", "@t", mark + " waits")));
         }
 
         [Fact]
         public void ReviewSavesANewCategoryButNotABlankOne()
         {
             var s = Open("KnowledgeBase/reviewArticles.aspx");
-            int before = Convert.ToInt32(Scalar("SELECT COUNT(*) FROM KB_Category"));
+            int before = Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM KB_Category"));
             s.PostBack(new Dictionary<string, string> { { P + "txtNewCategory", "" }, { P + "btnSaveNewCategory", "Save" } });
-            Assert.Equal(before, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM KB_Category")));
+            Assert.Equal(before, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM KB_Category")));
 
             s.PostBack(new Dictionary<string, string> { { P + "txtNewCategory", mark + " scanners" }, { P + "btnSaveNewCategory", "Save" } });
-            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM KB_Category WHERE name = @n", "@n", mark + " scanners")));
+            Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM KB_Category WHERE name = @n", "@n", mark + " scanners")));
             Assert.Contains(mark + " scanners", s.Html);
         }
 
@@ -150,7 +135,7 @@ namespace Tests.Part015
         public void ViewTicketShowsTheTicketAndTakesAComment()
         {
             int ticket = AddTicket(mark + " printer offline");
-            Scalar("INSERT INTO SMTicket_Comments (Pk_Ticket, Pk_User, Comment, Modified_DT, Hours_Spent, Privacy) VALUES (@t, @u, 'restarted the spooler', GETDATE(), 0, 1)", "@t", ticket, "@u", userPk);
+            Db.Scalar("INSERT INTO SMTicket_Comments (Pk_Ticket, Pk_User, Comment, Modified_DT, Hours_Spent, Privacy) VALUES (@t, @u, 'restarted the spooler', GETDATE(), 0, 1)", "@t", ticket, "@u", userPk);
             var s = Open("KnowledgeBase/viewTicket.aspx?qryArticleID=" + ticket + "&qryTicketID=" + ticket);
             Assert.Contains(mark + " printer offline", s.Html);
             Assert.Contains("pat@p015.test", s.Html);
@@ -159,9 +144,9 @@ namespace Tests.Part015
             // an empty comment is refused with a warning, a written one is stored
             s.PostBack(new Dictionary<string, string> { { P + "txtComment", "" }, { P + "btnAddComment", "Add" } });
             Assert.Contains("id=\"ctl00_container_lblCommentWarning\"", s.Html);
-            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM SMTicket_Comments WHERE Pk_Ticket = @t", "@t", ticket)));
+            Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM SMTicket_Comments WHERE Pk_Ticket = @t", "@t", ticket)));
             s.PostBack(new Dictionary<string, string> { { P + "txtComment", "replaced the cable" }, { P + "txtTimeSpent", "5" }, { P + "btnAddComment", "Add" } });
-            Assert.Equal(5, Convert.ToInt32(Scalar("SELECT Hours_Spent FROM SMTicket_Comments WHERE Pk_Ticket = @t AND Comment = 'replaced the cable'", "@t", ticket)));
+            Assert.Equal(5, Convert.ToInt32(Db.Scalar("SELECT Hours_Spent FROM SMTicket_Comments WHERE Pk_Ticket = @t AND Comment = 'replaced the cable'", "@t", ticket)));
         }
 
         [Fact]
@@ -175,9 +160,9 @@ namespace Tests.Part015
         [Fact]
         public void ViewAssetListsTheAssetsTicketsButKeepsItsHistoryFromAUserWithoutTheServiceRole()
         {
-            int asset = Convert.ToInt32(Scalar("INSERT INTO Assets (Asset_Notes, Service_History) VALUES (@m, 'none'); SELECT SCOPE_IDENTITY()", "@m", mark));
+            int asset = Convert.ToInt32(Db.Scalar("INSERT INTO Assets (Asset_Notes, Service_History) VALUES (@m, 'none'); SELECT SCOPE_IDENTITY()", "@m", mark));
             int ticket = AddTicket(mark + " fan noise");
-            Scalar("INSERT INTO AssetTicketAssign (Asset_ID, PK_Ticket) VALUES (@a, @t)", "@a", asset, "@t", ticket);
+            Db.Scalar("INSERT INTO AssetTicketAssign (Asset_ID, PK_Ticket) VALUES (@a, @t)", "@a", asset, "@t", ticket);
 
             var s = Open("KnowledgeBase/viewAsset.aspx?qryAssetID=" + asset);
             var hidden = Regex.Match(s.Html, "name=\"([^\"]*hdnAsset_ID)\"").Groups[1].Value;
@@ -187,7 +172,7 @@ namespace Tests.Part015
             Assert.Contains(mark + " fan noise", s.Html);
             Assert.Matches("<td>" + ticket + "</td>", s.Html);
             // the signed-in user has no service-manager role in the session, so the history stays as it was
-            Assert.Equal("none", Scalar("SELECT Service_History FROM Assets WHERE Asset_ID = @a", "@a", asset));
+            Assert.Equal("none", Db.Scalar("SELECT Service_History FROM Assets WHERE Asset_ID = @a", "@a", asset));
         }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.Net;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -22,11 +21,11 @@ namespace Tests.Part016
         public SelfServicePortalTests()
         {
             Cleanup();
-            portal = Convert.ToInt32(Sql("INSERT INTO PORTAL (name) VALUES ('p016 Students'); SELECT CAST(SCOPE_IDENTITY() AS int)"));
-            siteId = Convert.ToString(Sql("IF NOT EXISTS (SELECT 1 FROM Sites WHERE Name = 'p016 School') INSERT INTO Sites (Site_ID, Name, isManaged) VALUES (NEWID(), 'p016 School', 1); SELECT Site_ID FROM Sites WHERE Name = 'p016 School'"));
-            eventId = Convert.ToString(Sql("INSERT INTO SMEvents (Event_Name, Priority_ID, IsActive) VALUES ('p016 Printer', 2, 1); SELECT CAST(SCOPE_IDENTITY() AS int)"));
+            portal = Convert.ToInt32(Db.Scalar("INSERT INTO PORTAL (name) VALUES ('p016 Students'); SELECT CAST(SCOPE_IDENTITY() AS int)"));
+            siteId = Convert.ToString(Db.Scalar("IF NOT EXISTS (SELECT 1 FROM Sites WHERE Name = 'p016 School') INSERT INTO Sites (Site_ID, Name, isManaged) VALUES (NEWID(), 'p016 School', 1); SELECT Site_ID FROM Sites WHERE Name = 'p016 School'"));
+            eventId = Convert.ToString(Db.Scalar("INSERT INTO SMEvents (Event_Name, Priority_ID, IsActive) VALUES ('p016 Printer', 2, 1); SELECT CAST(SCOPE_IDENTITY() AS int)"));
             // the portal's header text (16), its event types (13) and its introduction text (1)
-            Sql("INSERT INTO PORTAL_OPTIONS (portalID, setting, val) VALUES (@p, 16, 'p016 Help Desk'); INSERT INTO PORTAL_OPTIONS (portalID, setting, val) VALUES (@p, 13, @e); " +
+            Db.Scalar("INSERT INTO PORTAL_OPTIONS (portalID, setting, val) VALUES (@p, 16, 'p016 Help Desk'); INSERT INTO PORTAL_OPTIONS (portalID, setting, val) VALUES (@p, 13, @e); " +
                 "INSERT INTO PORTAL_CUSTOMTEXT (portalID, customTextID, customTextValue) VALUES (@p, 1, 'Welcome to p016')", "@p", portal, "@e", eventId);
         }
 
@@ -34,19 +33,8 @@ namespace Tests.Part016
 
         static void Cleanup()
         {
-            Sql("DELETE FROM PORTAL_OPTIONS WHERE portalID IN (SELECT id FROM PORTAL WHERE name LIKE 'p016 %'); DELETE FROM PORTAL_CUSTOMTEXT WHERE portalID IN (SELECT id FROM PORTAL WHERE name LIKE 'p016 %'); " +
+            Db.Scalar("DELETE FROM PORTAL_OPTIONS WHERE portalID IN (SELECT id FROM PORTAL WHERE name LIKE 'p016 %'); DELETE FROM PORTAL_CUSTOMTEXT WHERE portalID IN (SELECT id FROM PORTAL WHERE name LIKE 'p016 %'); " +
                 "DELETE FROM PORTAL_CSS WHERE portalID IN (SELECT id FROM PORTAL WHERE name LIKE 'p016 %'); DELETE FROM PORTAL WHERE name LIKE 'p016 %'; DELETE FROM SMEvents WHERE Event_Name LIKE 'p016 %'");
-        }
-
-        static object Sql(string sql, params object[] nameValues)
-        {
-            using (var conn = new SqlConnection(Site.ConnString))
-            {
-                conn.Open();
-                var cmd = new SqlCommand(sql, conn);
-                for (int i = 0; i < nameValues.Length; i += 2) cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1]);
-                return cmd.ExecuteScalar();
-            }
         }
 
         Site OpenPortal() { return AdminSite.Open(Index + "?portalid=" + portal); }
@@ -63,7 +51,7 @@ namespace Tests.Part016
         [Fact]
         public void PortalPageShowsThePortalsTextsAndStyles()
         {
-            Sql("INSERT INTO PORTAL_CSS (portalID, optionName, className, selectorProperty, selectorValue) VALUES (@p, 'header', 'p016head', 'background-color', '#FF0000')", "@p", portal);
+            Db.Scalar("INSERT INTO PORTAL_CSS (portalID, optionName, className, selectorProperty, selectorValue) VALUES (@p, 'header', 'p016head', 'background-color', '#FF0000')", "@p", portal);
             var site = OpenPortal();
             Assert.Equal(HttpStatusCode.OK, site.Status);
             Assert.Contains("<h1>p016 Help Desk</h1>", site.Html);
@@ -79,8 +67,8 @@ namespace Tests.Part016
             var id = Call(site, "SaveTicket", "{\"ticket\":{\"siteName\":\"" + siteId + "\",\"summary\":\"p016 printer jams\",\"customerName\":\"" + AdminSite.User.Replace("\\", "\\\\") +
                 "\",\"customerEmail\":\"pupil016@example.com\",\"roomNumber\":\"12\",\"priority\":\"2\",\"eventType\":\"" + eventId + "\"},\"tempdir\":null," +
                 "\"lstNotification\":[{\"ccEmail\":\"teacher016@example.com\"}],\"checklistid\":null,\"response\":null,\"customfields\":{}}");
-            Assert.Equal("p016 printer jams", Sql("SELECT Summary FROM SMTickets WHERE Pk_Ticket = @id", "@id", Convert.ToInt32(id)));
-            Assert.Equal("N", Sql("SELECT Status_ID FROM SMTickets WHERE Pk_Ticket = @id", "@id", Convert.ToInt32(id)));
+            Assert.Equal("p016 printer jams", Db.Scalar("SELECT Summary FROM SMTickets WHERE Pk_Ticket = @id", "@id", Convert.ToInt32(id)));
+            Assert.Equal("N", Db.Scalar("SELECT Status_ID FROM SMTickets WHERE Pk_Ticket = @id", "@id", Convert.ToInt32(id)));
 
             Assert.Contains("\"summary\":\"p016 printer jams\"", Call(site, "LoadTicketDetails", "{\"ticketid\":" + id + "}"));
             Assert.Contains("\"id\":" + id + ",", Call(site, "LoadTickets", "{\"showclose\":0,\"sort\":0}"));
@@ -89,7 +77,7 @@ namespace Tests.Part016
             Assert.Contains("p016 still jammed", Call(site, "LoadTicketComments", "{\"ticketid\":" + id + "}"));
 
             Call(site, "CloseTicket", "{\"ticketid\":" + id + "}");
-            Assert.Equal("C", Sql("SELECT Status_ID FROM SMTickets WHERE Pk_Ticket = @id", "@id", Convert.ToInt32(id)));
+            Assert.Equal("C", Db.Scalar("SELECT Status_ID FROM SMTickets WHERE Pk_Ticket = @id", "@id", Convert.ToInt32(id)));
             Assert.DoesNotContain("\"id\":" + id + ",", Call(site, "LoadTickets", "{\"showclose\":0,\"sort\":0}"));
         }
 
@@ -116,7 +104,7 @@ namespace Tests.Part016
         [Fact]
         public void ProtectionPlanPageShowsItsPortalsText()
         {
-            Sql("INSERT INTO PORTAL_CUSTOMTEXT (portalID, customTextID, customTextValue) VALUES (@p, 85, 'p016 Protect your laptop')", "@p", portal);
+            Db.Scalar("INSERT INTO PORTAL_CUSTOMTEXT (portalID, customTextID, customTextValue) VALUES (@p, 85, 'p016 Protect your laptop')", "@p", portal);
             var site = AdminSite.Open("SelfService/protectionplan.aspx?portalid=" + portal);
             Assert.Equal(HttpStatusCode.OK, site.Status);
             Assert.Contains("p016 Protect your laptop", site.Html);
@@ -142,7 +130,7 @@ namespace Tests.Part016
 
             var id = Call(site, "SaveTicket", "{\"ticket\":{\"siteName\":\"" + siteId + "\",\"summary\":\"p016 with a note\",\"customerName\":\"p016 pupil\",\"priority\":\"2\",\"eventType\":\"" + eventId + "\"}," +
                 "\"tempdir\":\"" + temp + "\",\"lstNotification\":[],\"checklistid\":null,\"response\":null,\"customfields\":{}}");
-            Assert.EndsWith("_p016 note.txt", Convert.ToString(Sql("SELECT Attachment_Url FROM SMTickets_Attachments WHERE Ticket_ID = @id", "@id", Convert.ToInt32(id))));
+            Assert.EndsWith("_p016 note.txt", Convert.ToString(Db.Scalar("SELECT Attachment_Url FROM SMTickets_Attachments WHERE Ticket_ID = @id", "@id", Convert.ToInt32(id))));
             Assert.Contains("p016 note.txt", Call(site, "LoadTicketAttachments", "{\"ticketid\":" + id + "}"));
         }
     }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.IO;
 using System.Net;
 using System.Text;
@@ -19,21 +18,10 @@ namespace Tests.Part017
     {
         public void Dispose()
         {
-            Sql("DELETE FROM SMEmailTemplates WHERE name LIKE 'p017 %'");
-            Sql("DELETE FROM PORTAL_OPTIONS WHERE portalID IN (SELECT id FROM PORTAL WHERE name LIKE 'p017 %'); DELETE FROM PORTAL WHERE name LIKE 'p017 %'; DELETE FROM PORTAL_CHECKLIST WHERE name LIKE 'p017 %'");
-            Sql("DELETE FROM Access_Assignment WHERE FK_Site_ID IN (SELECT Site_ID FROM Sites WHERE Name LIKE 'p017 %'); DELETE FROM SiteDefaultTicketUsers WHERE Site_ID IN (SELECT Site_ID FROM Sites WHERE Name LIKE 'p017 %'); " +
+            Db.Scalar("DELETE FROM SMEmailTemplates WHERE name LIKE 'p017 %'");
+            Db.Scalar("DELETE FROM PORTAL_OPTIONS WHERE portalID IN (SELECT id FROM PORTAL WHERE name LIKE 'p017 %'); DELETE FROM PORTAL WHERE name LIKE 'p017 %'; DELETE FROM PORTAL_CHECKLIST WHERE name LIKE 'p017 %'");
+            Db.Scalar("DELETE FROM Access_Assignment WHERE FK_Site_ID IN (SELECT Site_ID FROM Sites WHERE Name LIKE 'p017 %'); DELETE FROM SiteDefaultTicketUsers WHERE Site_ID IN (SELECT Site_ID FROM Sites WHERE Name LIKE 'p017 %'); " +
                 "DELETE FROM SMDashboard_SiteOrder WHERE Site_ID IN (SELECT Site_ID FROM Sites WHERE Name LIKE 'p017 %'); DELETE FROM Sites WHERE Name LIKE 'p017 %'");
-        }
-
-        private static object Sql(string sql, params object[] nameValues)
-        {
-            using (var conn = new SqlConnection(Site.ConnString))
-            {
-                conn.Open();
-                var cmd = new SqlCommand(sql, conn);
-                for (int i = 0; i < nameValues.Length; i += 2) cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1]);
-                return cmd.ExecuteScalar();
-            }
         }
 
         private static string Field(string html, string name)
@@ -49,8 +37,8 @@ namespace Tests.Part017
             Assert.Contains("{{Ticket Number}}", site.Html);
             site.PostBack(new Dictionary<string, string> { { "ddlEmailTemplates", "" }, { "txtEmailTemplateName", "p017 Welcome" }, { "txtEmailTemplateTitle", "Ticket {{Ticket Number}}" },
                 { "txtEmailTemplateMessage", "Hello {{Customer Name}}" }, { "cbIncludeTicketLink", "on" }, { "hdnEmailTemplateHTMLMessage", "<b>Hello</b> {{Customer Name}}" }, { "btnSaveTemplate", "Save" } });
-            var id = Convert.ToInt32(Sql("SELECT id FROM SMEmailTemplates WHERE name = 'p017 Welcome'"));
-            Assert.Equal("<b>Hello</b> {{Customer Name}}", Sql("SELECT messageHTML FROM SMEmailTemplates WHERE id = @id", "@id", id));
+            var id = Convert.ToInt32(Db.Scalar("SELECT id FROM SMEmailTemplates WHERE name = 'p017 Welcome'"));
+            Assert.Equal("<b>Hello</b> {{Customer Name}}", Db.Scalar("SELECT messageHTML FROM SMEmailTemplates WHERE id = @id", "@id", id));
             Assert.Contains("<option value=\"" + id + "\">p017 Welcome</option>", site.Html);
 
             site.PostBack(new Dictionary<string, string> { { "ddlEmailTemplates", id.ToString() } }, "ddlEmailTemplates");
@@ -58,7 +46,7 @@ namespace Tests.Part017
             Assert.Contains("name=\"btnDeleteTemplate\"", site.Html);
 
             site.PostBack(new Dictionary<string, string> { { "btnDeleteTemplate", "Delete" } });
-            Assert.Null(Sql("SELECT id FROM SMEmailTemplates WHERE name = 'p017 Welcome'"));
+            Assert.Null(Db.Scalar("SELECT id FROM SMEmailTemplates WHERE name = 'p017 Welcome'"));
             Assert.DoesNotContain("p017 Welcome", site.Html);
         }
 
@@ -76,19 +64,19 @@ namespace Tests.Part017
         [Fact]
         public void PolicySettingsAreSavedAndResetToTheDefaults()
         {
-            Sql("INSERT INTO SMEmailTemplates (name, title, message, messageHTML, includeLink) VALUES ('p017 Invoice', 'Invoice', 'Due', '<p>Due {{Premium}}</p>', 0)");
-            var invoice = Sql("SELECT id FROM SMEmailTemplates WHERE name = 'p017 Invoice'").ToString();
+            Db.Scalar("INSERT INTO SMEmailTemplates (name, title, message, messageHTML, includeLink) VALUES ('p017 Invoice', 'Invoice', 'Due', '<p>Due {{Premium}}</p>', 0)");
+            var invoice = Db.Scalar("SELECT id FROM SMEmailTemplates WHERE name = 'p017 Invoice'").ToString();
             var site = AdminSite.Open("Administration/_policySettings.aspx");
             site.PostBack(new Dictionary<string, string> { { "txtCompanyName", "p017 Schools" }, { "txtCompanyAddress", "1 Main St" }, { "txtCompanyTagline", "Learning" },
                 { "txtCompanyContact", "office@school.test" }, { "ddlInvoiceTemplate", invoice }, { "hdnAutoEmail", "1" }, { "btnSaveSettings", "Save" } });
-            Assert.Equal("p017 Schools", Sql("SELECT val FROM CPP_SETTINGS WHERE optionID = 2"));
-            Assert.Equal(invoice, Sql("SELECT val FROM CPP_SETTINGS WHERE optionID = 6"));
+            Assert.Equal("p017 Schools", Db.Scalar("SELECT val FROM CPP_SETTINGS WHERE optionID = 2"));
+            Assert.Equal(invoice, Db.Scalar("SELECT val FROM CPP_SETTINGS WHERE optionID = 6"));
             Assert.Equal("p017 Schools", Field(site.Html, "txtCompanyName"));
             Assert.Contains("<p>Due {{Premium}}</p>", site.Html);
 
             // reset: the stored settings go, and the built-in invoice (-1) is chosen again
             site.PostBack(new Dictionary<string, string> { { "btnReset", "Reset" } });
-            Assert.Null(Sql("SELECT val FROM CPP_SETTINGS WHERE optionID = 2"));
+            Assert.Null(Db.Scalar("SELECT val FROM CPP_SETTINGS WHERE optionID = 2"));
             Assert.Equal("", Field(site.Html, "txtCompanyName"));
             Assert.Matches("<option selected=\"selected\" value=\"-1\">", site.Html);
         }
@@ -104,17 +92,17 @@ namespace Tests.Part017
         [Fact]
         public void PortalOptionsAreSavedAndItsChecklistAnswersTheScript()
         {
-            var portal = Convert.ToInt32(Sql("INSERT INTO PORTAL (name) VALUES ('p017 Students'); SELECT CAST(SCOPE_IDENTITY() AS int)"));
-            var checklist = Convert.ToInt32(Sql("INSERT INTO PORTAL_CHECKLIST (name, json) VALUES ('p017 Laptop', '[{\"label\":\"Charger\"}]'); SELECT CAST(SCOPE_IDENTITY() AS int)"));
+            var portal = Convert.ToInt32(Db.Scalar("INSERT INTO PORTAL (name) VALUES ('p017 Students'); SELECT CAST(SCOPE_IDENTITY() AS int)"));
+            var checklist = Convert.ToInt32(Db.Scalar("INSERT INTO PORTAL_CHECKLIST (name, json) VALUES ('p017 Laptop', '[{\"label\":\"Charger\"}]'); SELECT CAST(SCOPE_IDENTITY() AS int)"));
             var site = AdminSite.Open("Administration/portaldetails.aspx?portalid=" + portal);
             Assert.Contains("<h3>p017 Students", site.Html);
             site.PostBack(new Dictionary<string, string> { { "hdnAllowAttachment", "1" }, { "ddlDefaultAssetFilter", "2" }, { "ddlAssetFilterDisplayFormat", "1" }, { "btnSaveOptions", "Save" } });
-            Assert.Equal("1", Sql("SELECT val FROM PORTAL_OPTIONS WHERE portalID = @p AND setting = 1", "@p", portal));
-            Assert.Equal("2", Sql("SELECT val FROM PORTAL_OPTIONS WHERE portalID = @p AND setting = 2", "@p", portal));
-            Assert.Equal("0", Sql("SELECT val FROM PORTAL_OPTIONS WHERE portalID = @p AND setting = 3", "@p", portal));
+            Assert.Equal("1", Db.Scalar("SELECT val FROM PORTAL_OPTIONS WHERE portalID = @p AND setting = 1", "@p", portal));
+            Assert.Equal("2", Db.Scalar("SELECT val FROM PORTAL_OPTIONS WHERE portalID = @p AND setting = 2", "@p", portal));
+            Assert.Equal("0", Db.Scalar("SELECT val FROM PORTAL_OPTIONS WHERE portalID = @p AND setting = 3", "@p", portal));
 
             // the page method the checklist list calls
-            Assert.Equal("[{\"label\":\"Charger\"}]", PageMethod("Administration/portaldetails.aspx?portalid=" + portal, "Administration/portaldetails.aspx/FetchChecklist", "{\"id\":" + checklist + "}"));
+            Assert.Equal("[{\"label\":\"Charger\"}]", Part012.UserManagementTests.PageMethod("Administration/portaldetails.aspx?portalid=" + portal, "Administration/portaldetails.aspx/FetchChecklist", "{\"id\":" + checklist + "}"));
         }
 
         [Fact]
@@ -125,44 +113,14 @@ namespace Tests.Part017
             Assert.Matches("<h3>\\s*</h3>", site.Html);
         }
 
-        /// <summary>Calls a page method as the page's script does, in a session of its own that opened the page first.</summary>
-        private static string PageMethod(string page, string path, string json)
-        {
-            AdminSite.EnsureAdministrator();
-            var cookies = new CookieContainer();
-            for (int i = 0; i < 3; i++)
-                using (var response = (HttpWebResponse)Request(Site.Root + page, cookies).GetResponse())
-                    if (!response.ResponseUri.ToString().Contains("SessionEnd"))
-                        break;
-            var request = Request(Site.Root + path, cookies);
-            request.Method = "POST";
-            request.ContentType = "application/json; charset=utf-8";
-            byte[] body = Encoding.UTF8.GetBytes(json);
-            using (var s = request.GetRequestStream()) s.Write(body, 0, body.Length);
-            using (var response = (HttpWebResponse)request.GetResponse())
-            using (var reader = new StreamReader(response.GetResponseStream()))
-            {
-                var d = Regex.Match(reader.ReadToEnd(), "^\\{\"d\":\"(.*)\"\\}$", RegexOptions.Singleline);
-                return Regex.Unescape(d.Groups[1].Value);
-            }
-        }
-
-        private static HttpWebRequest Request(string url, CookieContainer cookies)
-        {
-            var request = (HttpWebRequest)WebRequest.Create(url);
-            request.CookieContainer = cookies;
-            request.Headers["Authorization"] = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(AdminSite.User + ":"));
-            return request;
-        }
-
         [Fact]
         public void EditSiteSavesContactsAccessAndDefaultUser()
         {
             var id = Guid.NewGuid();
-            Sql("INSERT INTO Sites (Site_ID, Name, SiteLocation, isManaged, licSerial, Servers, Desktops) VALUES (@id, 'p017 Campus', 'North', 1, 'SN-17', 10, 50)", "@id", id);
+            Db.Scalar("INSERT INTO Sites (Site_ID, Name, SiteLocation, isManaged, licSerial, Servers, Desktops) VALUES (@id, 'p017 Campus', 'North', 1, 'SN-17', 10, 50)", "@id", id);
             // as the manage-sites page leaves a site it adds: an administrator is its default ticket user
             AdminSite.EnsureAdministrator();
-            Sql("INSERT INTO SiteDefaultTicketUsers (Site_ID, Pk_User) SELECT @id, Pk_User FROM SMUsers WHERE User_Name = @name", "@id", id, "@name", AdminSite.User);
+            Db.Scalar("INSERT INTO SiteDefaultTicketUsers (Site_ID, Pk_User) SELECT @id, Pk_User FROM SMUsers WHERE User_Name = @name", "@id", id, "@name", AdminSite.User);
             var site = AdminSite.Open("EditSite.aspx?guid=" + id);
             Assert.Equal("p017 Campus", Field(site.Html, "txtbxName"));
             Assert.Equal("0 / 10", Field(site.Html, "txtbxServersLimit"));
@@ -171,10 +129,10 @@ namespace Tests.Part017
 
             site.PostBack(new Dictionary<string, string> { { "txtbxPContactName", "Pat Contact" }, { "txtbxPContactEmail", "pat@school.test" }, { "txtbxNotes", "Rack B" },
                 { "ddlDefaultTicketUser", user }, { "submitBtn", "Save" } });
-            Assert.Equal("Pat Contact", Sql("SELECT pContactName FROM Sites WHERE Site_ID = @id", "@id", id));
-            Assert.Equal("Rack B", Sql("SELECT Notes FROM Sites WHERE Site_ID = @id", "@id", id));
-            Assert.Equal(1, Convert.ToInt32(Sql("SELECT COUNT(*) FROM Access_Assignment A JOIN SMUser_Types T ON T.Pk_User_Type = A.FK_User_Type WHERE A.FK_Site_ID = @id AND T.User_Type = 'Administrators'", "@id", id)));
-            Assert.Equal(user, Sql("SELECT Pk_User FROM SiteDefaultTicketUsers WHERE Site_ID = @id", "@id", id).ToString());
+            Assert.Equal("Pat Contact", Db.Scalar("SELECT pContactName FROM Sites WHERE Site_ID = @id", "@id", id));
+            Assert.Equal("Rack B", Db.Scalar("SELECT Notes FROM Sites WHERE Site_ID = @id", "@id", id));
+            Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM Access_Assignment A JOIN SMUser_Types T ON T.Pk_User_Type = A.FK_User_Type WHERE A.FK_Site_ID = @id AND T.User_Type = 'Administrators'", "@id", id)));
+            Assert.Equal(user, Db.Scalar("SELECT Pk_User FROM SiteDefaultTicketUsers WHERE Site_ID = @id", "@id", id).ToString());
         }
 
         [Fact]

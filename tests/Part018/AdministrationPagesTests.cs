@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.Text;
 using System.Text.RegularExpressions;
 using Tests.Part024;
@@ -15,17 +14,6 @@ namespace Tests.Part018
     /// </summary>
     public class AdministrationPagesTests
     {
-        private static object Sql(string sql, params object[] nameValues)
-        {
-            using (var conn = new SqlConnection(Site.ConnString))
-            {
-                conn.Open();
-                var cmd = new SqlCommand(sql, conn);
-                for (int i = 0; i < nameValues.Length; i += 2) cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1]);
-                return cmd.ExecuteScalar();
-            }
-        }
-
         private static Dictionary<string, string> Fields(params string[] nameValues)
         {
             var fields = new Dictionary<string, string>();
@@ -52,18 +40,18 @@ namespace Tests.Part018
         [Fact]
         public void EmailSettingsAreSavedAndAnEmptyServerIsRefused()
         {
-            var before = Sql("SELECT COUNT(*) FROM EmailServer");
+            var before = Db.Scalar("SELECT COUNT(*) FROM EmailServer");
             var site = AdminSite.Open("Administration/_email.aspx");
             Assert.EndsWith("/Administration/_email.aspx", site.Url);
 
             site.PostBack(Fields("txtEmailServer", "", "txtEmailPort", "25", "txtEmailSenderEmail", "p018@example.test", "txtImapServer", "", "txtImapPort", "", "btnSaveEmailSettings", "Save"));
             Assert.Matches("<span id=\"RequiredFieldValidator1\" style=\"color:Red;\">", site.Html);
-            Assert.Equal(before, Sql("SELECT COUNT(*) FROM EmailServer"));
+            Assert.Equal(before, Db.Scalar("SELECT COUNT(*) FROM EmailServer"));
 
             site.PostBack(Fields("txtEmailServer", "127.0.0.1", "txtEmailPort", "2525", "txtEmailSenderEmail", "p018@example.test", "txtEmailUsername", "",
                 "txtEmailPassword", "", "txtImapServer", "127.0.0.1", "txtImapPort", "1143", "btnSaveEmailSettings", "Save"));
-            Assert.Equal("p018@example.test", Sql("SELECT FromAddress FROM EmailServer WHERE Server = '127.0.0.1' AND Port = 2525"));
-            Assert.Equal(1143, Convert.ToInt32(Sql("SELECT TOP 1 port FROM EmailClient")));
+            Assert.Equal("p018@example.test", Db.Scalar("SELECT FromAddress FROM EmailServer WHERE Server = '127.0.0.1' AND Port = 2525"));
+            Assert.Equal(1143, Convert.ToInt32(Db.Scalar("SELECT TOP 1 port FROM EmailClient")));
         }
 
         [Fact]
@@ -90,17 +78,17 @@ namespace Tests.Part018
                 Assert.Matches("<option selected=\"selected\" value=\"sitemanager.local\">", site.Html);
 
                 site.PostBack(Fields("rblInDirectory", "1", "ddlDirectoryTypesAvailable", "1", "ddlDomainsAvailable", "sitemanager.local", "btnSaveDirectorySettings", "Save"));
-                Assert.Equal("1", Sql("SELECT setval FROM SMDirectorySettings WHERE setint = 1"));
-                Assert.Equal("127.0.0.1", Sql("SELECT setval FROM SMDirectorySettings WHERE setint = 2"));
+                Assert.Equal("1", Db.Scalar("SELECT setval FROM SMDirectorySettings WHERE setint = 1"));
+                Assert.Equal("127.0.0.1", Db.Scalar("SELECT setval FROM SMDirectorySettings WHERE setint = 2"));
 
                 // Leaving the directory stores the type None.
                 site.PostBack(Fields("rblInDirectory", "0"), "rblInDirectory$0");
                 site.PostBack(Fields("rblInDirectory", "0", "btnSaveDirectorySettings", "Save"));
-                Assert.Equal("0", Sql("SELECT setval FROM SMDirectorySettings WHERE setint = 1"));
+                Assert.Equal("0", Db.Scalar("SELECT setval FROM SMDirectorySettings WHERE setint = 1"));
             }
             finally
             {
-                Sql("DELETE FROM SMDirectorySettings");
+                Db.Scalar("DELETE FROM SMDirectorySettings");
             }
         }
 
@@ -117,25 +105,25 @@ namespace Tests.Part018
                 Assert.Matches("id=\"salDisplaySuccess\"[^>]*>Error Bad SAL Format<", site.Html);
                 site.PostBack(Fields("salInput", "", "uploadBtn", "Submit"));
                 Assert.Matches("id=\"salDisplaySuccess\"[^>]*>Error Bad SAL Format<", site.Html);
-                Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM Licenses")));
+                Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM Licenses")));
 
                 site.PostBack(Fields("pwTxt", "", "pwEnterBtn", "Set"));
-                Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM Password")));
+                Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM Password")));
                 site.PostBack(Fields("pwTxt", "p018 secret", "pwEnterBtn", "Set"));
-                Assert.Equal(Convert.ToBase64String(Encoding.Unicode.GetBytes("p018 secret")), Sql("SELECT password FROM Password"));
+                Assert.Equal(Convert.ToBase64String(Encoding.Unicode.GetBytes("p018 secret")), Db.Scalar("SELECT password FROM Password"));
             }
             finally
             {
-                Sql("DELETE FROM Password");
+                Db.Scalar("DELETE FROM Password");
             }
         }
 
         [Fact]
         public void ManageSitesPageSavesTheDefaultSite()
         {
-            var previous = Sql("SELECT TOP 1 Site_ID FROM DefaultTicketSite");
+            var previous = Db.Scalar("SELECT TOP 1 Site_ID FROM DefaultTicketSite");
             var id = Guid.NewGuid();
-            Sql("INSERT INTO Sites (Site_ID, Name, SiteLocation, isManaged) VALUES (@id, 'p018 site', 'p018 room', 1); " +
+            Db.Scalar("INSERT INTO Sites (Site_ID, Name, SiteLocation, isManaged) VALUES (@id, 'p018 site', 'p018 room', 1); " +
                 "INSERT INTO Access_Assignment (FK_User_Type, FK_Site_ID, isActive) SELECT Pk_User_Type, @id, 1 FROM SMUser_Types WHERE User_Type = 'Administrators'", "@id", id);
             try
             {
@@ -145,20 +133,20 @@ namespace Tests.Part018
 
                 site.PostBack(Fields("ddlDefaultSite", id.ToString()), "ddlDefaultSite");
                 site.PostBack(Fields("ddlDefaultSite", id.ToString(), "btnSaveDefaultSite", "Save Changes"));
-                Assert.Equal(id, (Guid)Sql("SELECT TOP 1 Site_ID FROM DefaultTicketSite"));
+                Assert.Equal(id, (Guid)Db.Scalar("SELECT TOP 1 Site_ID FROM DefaultTicketSite"));
             }
             finally
             {
-                Sql("DELETE FROM DefaultTicketSite WHERE Site_ID = @id; DELETE FROM Access_Assignment WHERE FK_Site_ID = @id; DELETE FROM Sites WHERE Site_ID = @id", "@id", id);
+                Db.Scalar("DELETE FROM DefaultTicketSite WHERE Site_ID = @id; DELETE FROM Access_Assignment WHERE FK_Site_ID = @id; DELETE FROM Sites WHERE Site_ID = @id", "@id", id);
                 if (previous != null)
-                    Sql("IF NOT EXISTS (SELECT 1 FROM DefaultTicketSite) INSERT INTO DefaultTicketSite (Site_ID) VALUES (@id)", "@id", previous);
+                    Db.Scalar("IF NOT EXISTS (SELECT 1 FROM DefaultTicketSite) INSERT INTO DefaultTicketSite (Site_ID) VALUES (@id)", "@id", previous);
             }
         }
 
         [Fact]
         public void PoliciesAreListedAndImportedFromACsvFile()
         {
-            Sql("INSERT INTO APP_POLICY (title, effectiveStartDate, effectiveEndDate, policyid) VALUES ('p018 listed policy', '2026-01-01', '2027-01-01', 'P018-LISTED')");
+            Db.Scalar("INSERT INTO APP_POLICY (title, effectiveStartDate, effectiveEndDate, policyid) VALUES ('p018 listed policy', '2026-01-01', '2027-01-01', 'P018-LISTED')");
             try
             {
                 var site = AdminSite.Open("Administration/_policies.aspx");
@@ -173,12 +161,12 @@ namespace Tests.Part018
                 Assert.Matches("<select name=\"1ddlSubscriberData\"", site.Html);
 
                 site.PostBack(Fields("1ddlSubscriberData", "firstname", "2ddlSubscriberData", "city", "3ddlSubscriberData", "subscriberid", "4ddlSubscriberData", "policyid", "btnSaveImport", "Import"));
-                Assert.Equal("Springfield", Sql("SELECT city FROM APP_SUBSCRIBER WHERE subscriberid = 'p018-sub' AND firstname = 'Anna'"));
-                Assert.Equal("P018-IMPORTED", Sql("SELECT p.title FROM APP_POLICY p INNER JOIN APP_SUBSCRIBER_POLICY_ASSIGNMENT a ON a.policyid = p.id INNER JOIN APP_SUBSCRIBER s ON s.id = a.subscriberid WHERE s.subscriberid = 'p018-sub'"));
+                Assert.Equal("Springfield", Db.Scalar("SELECT city FROM APP_SUBSCRIBER WHERE subscriberid = 'p018-sub' AND firstname = 'Anna'"));
+                Assert.Equal("P018-IMPORTED", Db.Scalar("SELECT p.title FROM APP_POLICY p INNER JOIN APP_SUBSCRIBER_POLICY_ASSIGNMENT a ON a.policyid = p.id INNER JOIN APP_SUBSCRIBER s ON s.id = a.subscriberid WHERE s.subscriberid = 'p018-sub'"));
             }
             finally
             {
-                Sql("DELETE FROM APP_SUBSCRIBER_POLICY_ASSIGNMENT WHERE subscriberid IN (SELECT id FROM APP_SUBSCRIBER WHERE subscriberid = 'p018-sub'); DELETE FROM APP_SUBSCRIBER WHERE subscriberid = 'p018-sub'; " +
+                Db.Scalar("DELETE FROM APP_SUBSCRIBER_POLICY_ASSIGNMENT WHERE subscriberid IN (SELECT id FROM APP_SUBSCRIBER WHERE subscriberid = 'p018-sub'); DELETE FROM APP_SUBSCRIBER WHERE subscriberid = 'p018-sub'; " +
                     "DELETE FROM APP_POLICY WHERE title IN ('p018 listed policy', 'P018-IMPORTED')");
             }
         }
@@ -192,23 +180,23 @@ namespace Tests.Part018
                 Assert.EndsWith("/Administration/_policyConfiguration.aspx", site.Url);
                 site.PostBack(Fields("txtPolicyTitle", "", "btnSavePolicyTemplate", "Save"));
                 Assert.Contains("showAlert('Policy title is required.')", site.Html);
-                Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM APP_POLICY WHERE policyid = 'P018-TEMPLATE'")));
+                Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM APP_POLICY WHERE policyid = 'P018-TEMPLATE'")));
 
                 site.PostBack(Fields("txtPolicyTitle", "p018 template", "txtPolicyID", "P018-TEMPLATE", "txtPolicyDescription", "Covers drops",
                     "txtEffectiveStartDate", "01/01/2027", "txtEffectiveEndDate", "12/31/2027", "txtPolicyPremium", "9.50", "ddlPolicyPremiumInterval", "12",
                     "txtMaxPayout", "500", "ddlMaxClaims", "2", "ddlPolicyTerm", "24", "cbIsActive", "on", "btnSavePolicyTemplate", "Save"));
-                Assert.Equal(500m, Convert.ToDecimal(Sql("SELECT maxpayout FROM APP_POLICY WHERE policyid = 'P018-TEMPLATE'")));
-                Assert.Equal(24, Convert.ToInt32(Sql("SELECT term FROM APP_POLICY WHERE policyid = 'P018-TEMPLATE'")));
+                Assert.Equal(500m, Convert.ToDecimal(Db.Scalar("SELECT maxpayout FROM APP_POLICY WHERE policyid = 'P018-TEMPLATE'")));
+                Assert.Equal(24, Convert.ToInt32(Db.Scalar("SELECT term FROM APP_POLICY WHERE policyid = 'P018-TEMPLATE'")));
                 Assert.Contains("list-group-item-heading'>p018 template<", site.Html);
 
-                var id = Sql("SELECT id FROM APP_POLICY WHERE policyid = 'P018-TEMPLATE'").ToString();
+                var id = Db.Scalar("SELECT id FROM APP_POLICY WHERE policyid = 'P018-TEMPLATE'").ToString();
                 site.PostBack(Fields("hdnTemplateID", id, "txtEffectiveStartDate", "01/01/2027", "txtEffectiveEndDate", "12/31/2027", "btnPrintPolicyPDF", "Print"));
                 Assert.StartsWith("%PDF-1.4", site.Html);
                 Assert.Contains("(Policy: P018-TEMPLATE) Tj", site.Html);
             }
             finally
             {
-                Sql("DELETE FROM APP_POLICY WHERE policyid = 'P018-TEMPLATE'");
+                Db.Scalar("DELETE FROM APP_POLICY WHERE policyid = 'P018-TEMPLATE'");
             }
         }
 
@@ -216,7 +204,7 @@ namespace Tests.Part018
         public void PortalPreviewShowsThePortalsTextsAndColours()
         {
             // Without a portal chosen (Session["portalid"]) the preview shows portal 0's texts and colours.
-            Sql("INSERT INTO PORTAL_CUSTOMTEXT (portalID, customTextID, customTextValue) VALUES (0, 81, 'p018 ticket created'); " +
+            Db.Scalar("INSERT INTO PORTAL_CUSTOMTEXT (portalID, customTextID, customTextValue) VALUES (0, 81, 'p018 ticket created'); " +
                 "INSERT INTO PORTAL_CSS (portalID, optionName, className, selectorProperty, selectorValue) VALUES (0, 'p018', 'p018header', 'color', '#FF0000'); " +
                 "INSERT INTO PORTAL_CSS (portalID, optionName, className, selectorProperty, selectorValue) VALUES (0, 'p018', 'p018empty', 'color', '')");
             try
@@ -229,7 +217,7 @@ namespace Tests.Part018
             }
             finally
             {
-                Sql("DELETE FROM PORTAL_CUSTOMTEXT WHERE portalID = 0 AND customTextValue = 'p018 ticket created'; DELETE FROM PORTAL_CSS WHERE optionName = 'p018'");
+                Db.Scalar("DELETE FROM PORTAL_CUSTOMTEXT WHERE portalID = 0 AND customTextValue = 'p018 ticket created'; DELETE FROM PORTAL_CSS WHERE optionName = 'p018'");
             }
         }
     }

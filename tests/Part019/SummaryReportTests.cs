@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.Text.RegularExpressions;
 using System.Web;
 using Tests.Part024;
@@ -47,16 +46,9 @@ namespace Tests.Part019
 
         private object Exec(string sql, params object[] nameValues)
         {
-            using (var conn = new SqlConnection(Site.ConnString))
-            {
-                var cmd = new SqlCommand(sql, conn);
-                cmd.Parameters.AddWithValue("@site", site);
-                cmd.Parameters.AddWithValue("@tag", tag);
-                for (int i = 0; i < nameValues.Length; i += 2)
-                    cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1]);
-                conn.Open();
-                return cmd.ExecuteScalar();
-            }
+            var all = new List<object> { "@site", site, "@tag", tag };
+            all.AddRange(nameValues);
+            return Db.Scalar(sql, all.ToArray());
         }
 
         /// <summary>The grid's data rows as their cells' texts.</summary>

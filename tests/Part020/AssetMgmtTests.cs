@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.Net;
 using System.Text.RegularExpressions;
 using Xunit;
@@ -21,40 +20,28 @@ namespace Tests.Part020
 
         public AssetMgmtTests()
         {
-            userPk = Convert.ToInt32(Scalar(
+            userPk = Convert.ToInt32(Db.Scalar(
                 "IF NOT EXISTS (SELECT 1 FROM SMUsers WHERE User_Name = @user) " +
                 "INSERT INTO SMUsers (User_Name, Pk_User_Type, IsActive) SELECT @user, MIN(Pk_User_Type), 1 FROM SMUser_Types WHERE User_Type = 'Administrators'; " +
                 "SELECT Pk_User FROM SMUsers WHERE User_Name = @user", "@user", User));
-            Scalar("INSERT INTO Sites (Site_ID, Name, isManaged) VALUES (@site, 'P020 site', 1)", "@site", site);
-            Scalar("INSERT INTO Access_Assignment (FK_User_Type, FK_Site_ID, isActive) SELECT Pk_User_Type, @site, 1 FROM SMUsers WHERE Pk_User = @user", "@site", site, "@user", userPk);
-            Scalar("INSERT INTO SMUser_Access_Location_Assignment (userid, siteid) VALUES (@user, @site)", "@site", site, "@user", userPk);
-            Scalar("INSERT INTO SMUser_Access_Assignment (userid, siteid) VALUES (@user, @site)", "@site", site, "@user", userPk);
+            Db.Scalar("INSERT INTO Sites (Site_ID, Name, isManaged) VALUES (@site, 'P020 site', 1)", "@site", site);
+            Db.Scalar("INSERT INTO Access_Assignment (FK_User_Type, FK_Site_ID, isActive) SELECT Pk_User_Type, @site, 1 FROM SMUsers WHERE Pk_User = @user", "@site", site, "@user", userPk);
+            Db.Scalar("INSERT INTO SMUser_Access_Location_Assignment (userid, siteid) VALUES (@user, @site)", "@site", site, "@user", userPk);
+            Db.Scalar("INSERT INTO SMUser_Access_Assignment (userid, siteid) VALUES (@user, @site)", "@site", site, "@user", userPk);
         }
 
         public void Dispose()
         {
-            Scalar("DELETE FROM Assets WHERE Site_ID = @site", "@site", site);
-            Scalar("DELETE FROM SMUser_Access_Location_Assignment WHERE siteid = @site", "@site", site);
-            Scalar("DELETE FROM SMUser_Access_Assignment WHERE siteid = @site", "@site", site);
-            Scalar("DELETE FROM Access_Assignment WHERE FK_Site_ID = @site", "@site", site);
-            Scalar("DELETE FROM Sites WHERE Site_ID = @site", "@site", site);
-        }
-
-        private static object Scalar(string sql, params object[] nameValues)
-        {
-            using (var conn = new SqlConnection(Site.ConnString))
-            {
-                var cmd = new SqlCommand(sql, conn);
-                for (int i = 0; i < nameValues.Length; i += 2)
-                    cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1]);
-                conn.Open();
-                return cmd.ExecuteScalar();
-            }
+            Db.Scalar("DELETE FROM Assets WHERE Site_ID = @site", "@site", site);
+            Db.Scalar("DELETE FROM SMUser_Access_Location_Assignment WHERE siteid = @site", "@site", site);
+            Db.Scalar("DELETE FROM SMUser_Access_Assignment WHERE siteid = @site", "@site", site);
+            Db.Scalar("DELETE FROM Access_Assignment WHERE FK_Site_ID = @site", "@site", site);
+            Db.Scalar("DELETE FROM Sites WHERE Site_ID = @site", "@site", site);
         }
 
         private int AddAsset(string name, string number)
         {
-            return Convert.ToInt32(Scalar("EXEC usp_insertAsset @Site_ID = @site, @Is_Managed = 1, @MachineName = @name, @AssetNumber = @number",
+            return Convert.ToInt32(Db.Scalar("EXEC usp_insertAsset @Site_ID = @site, @Is_Managed = 1, @MachineName = @name, @AssetNumber = @number",
                 "@site", site, "@name", name, "@number", number));
         }
 
@@ -101,7 +88,7 @@ namespace Tests.Part020
             s.PostBack(new Dictionary<string, string> { { Form + "ddlAssetSite", site.ToString() }, { Form + "txtAssetName", "" }, { "ctl00$container$btnApplyAsset", "Apply" } });
             Assert.Equal(HttpStatusCode.OK, s.Status);
             Assert.Matches("<li>[^<]+</li>", s.Html);
-            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Assets WHERE Site_ID = @site", "@site", site)));
+            Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM Assets WHERE Site_ID = @site", "@site", site)));
         }
 
         [Fact]
@@ -112,7 +99,7 @@ namespace Tests.Part020
             Assert.Contains(site.ToString(), s.Html);
             s.PostBack(new Dictionary<string, string> { { Form + "ddlAssetSite", site.ToString() }, { Form + "txtAssetName", "p020-created" }, { Form + "txtAssetNumber", "P020-9" }, { "ctl00$container$btnApplyAsset", "Apply" } });
             Assert.Equal(HttpStatusCode.OK, s.Status);
-            Assert.Equal("P020-9", Scalar("SELECT AssetNumber FROM Assets WHERE Site_ID = @site AND MachineName = 'p020-created'", "@site", site));
+            Assert.Equal("P020-9", Db.Scalar("SELECT AssetNumber FROM Assets WHERE Site_ID = @site AND MachineName = 'p020-created'", "@site", site));
         }
 
         [Fact]
@@ -125,7 +112,7 @@ namespace Tests.Part020
             Assert.Contains("value=\"p020-before\"", s.Html);
             s.PostBack(new Dictionary<string, string> { { Form + "txtAssetName", "p020-after" }, { "ctl00$container$btnApplyAsset", "Apply" } });
             Assert.Equal(HttpStatusCode.OK, s.Status);
-            Assert.Equal("p020-after", Scalar("SELECT MachineName FROM Assets WHERE Asset_ID = @id", "@id", id));
+            Assert.Equal("p020-after", Db.Scalar("SELECT MachineName FROM Assets WHERE Asset_ID = @id", "@id", id));
         }
 
         [Fact]
@@ -139,8 +126,8 @@ namespace Tests.Part020
             s.PostBack(new Dictionary<string, string> { { box, "on" }, { "ctl00$container$btnDeleteSelectedAssets.x", "1" }, { "ctl00$container$btnDeleteSelectedAssets.y", "1" } });
             Assert.DoesNotContain("p020-gone", s.Html);
             Assert.Contains("p020-kept", s.Html);
-            Assert.False(Convert.ToBoolean(Scalar("SELECT Is_Managed FROM Assets WHERE Asset_ID = @id", "@id", gone)));
-            Assert.True(Convert.ToBoolean(Scalar("SELECT Is_Managed FROM Assets WHERE Asset_ID = @id", "@id", kept)));
+            Assert.False(Convert.ToBoolean(Db.Scalar("SELECT Is_Managed FROM Assets WHERE Asset_ID = @id", "@id", gone)));
+            Assert.True(Convert.ToBoolean(Db.Scalar("SELECT Is_Managed FROM Assets WHERE Asset_ID = @id", "@id", kept)));
         }
 
         [Fact]
@@ -167,8 +154,8 @@ namespace Tests.Part020
         [Fact]
         public void AuditRowsOpenFromTheToolsTab()
         {
-            int audit = Convert.ToInt32(Scalar("INSERT INTO Audits (name, location, datecreated, garlavoKey) VALUES ('P020 audit', 'HQ', GETDATE(), 'assetnumber'); SELECT CAST(SCOPE_IDENTITY() AS int)"));
-            Scalar("INSERT INTO Audit_Details (auditID, auditAssetNumber, auditName) VALUES (@audit, 'P020-7', 'p020-audited')", "@audit", audit);
+            int audit = Convert.ToInt32(Db.Scalar("INSERT INTO Audits (name, location, datecreated, garlavoKey) VALUES ('P020 audit', 'HQ', GETDATE(), 'assetnumber'); SELECT CAST(SCOPE_IDENTITY() AS int)"));
+            Db.Scalar("INSERT INTO Audit_Details (auditID, auditAssetNumber, auditName) VALUES (@audit, 'P020-7', 'p020-audited')", "@audit", audit);
             try
             {
                 var s = OpenList();
@@ -181,7 +168,7 @@ namespace Tests.Part020
             }
             finally
             {
-                Scalar("DELETE FROM Audit_Details WHERE auditID = @audit; DELETE FROM Audits WHERE id = @audit", "@audit", audit);
+                Db.Scalar("DELETE FROM Audit_Details WHERE auditID = @audit; DELETE FROM Audits WHERE id = @audit", "@audit", audit);
             }
         }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.Diagnostics;
 using System.Text.RegularExpressions;
 using System.Threading;
@@ -38,15 +37,7 @@ namespace Tests.Part021
 
         private void Sql(string sql)
         {
-            using (var conn = new SqlConnection(Site.ConnString))
-            {
-                var cmd = new SqlCommand(sql, conn);
-                cmd.Parameters.AddWithValue("@site", site);
-                cmd.Parameters.AddWithValue("@ticket", ticketId);
-                cmd.Parameters.AddWithValue("@user", AdminSite.User);
-                conn.Open();
-                cmd.ExecuteNonQuery();
-            }
+            Db.Scalar(sql, "@site", site, "@ticket", ticketId, "@user", AdminSite.User);
         }
 
         /// <summary>Opens ReportResults.aspx with the query and returns the report file the page wrote.</summary>

@@ -17,16 +17,16 @@ namespace Tests.Part022
             var name = "Portal022 " + Guid.NewGuid().ToString("N").Substring(0, 8);
             var site = AdminSite.Open("Administration/_portal.aspx");
             site.PostBack(new Dictionary<string, string> { { "txtPortalName", name }, { "txtPortalDescription", "Students" }, { "btnSavePortal", "Save" } });
-            var id = Convert.ToInt32(AdminSite.Scalar("SELECT id FROM PORTAL WHERE name = @n AND description = 'Students'", new SqlParameter("@n", name)));
+            var id = Convert.ToInt32(Db.Scalar("SELECT id FROM PORTAL WHERE name = @n AND description = 'Students'", new SqlParameter("@n", name)));
             Assert.Contains("data-portalid='" + id + "'", site.Html);
 
             site.PostBack(new Dictionary<string, string> { { "hdnEditPortalDescription", id.ToString() }, { "txtEditPortalName", name + " B" }, { "txtEditPortalDescription", "Staff" }, { "btnSaveEditPortal", "Save" } });
-            Assert.Equal("Staff", AdminSite.Scalar("SELECT description FROM PORTAL WHERE id = @id AND name = @n", new SqlParameter("@id", id), new SqlParameter("@n", name + " B")));
+            Assert.Equal("Staff", Db.Scalar("SELECT description FROM PORTAL WHERE id = @id AND name = @n", new SqlParameter("@id", id), new SqlParameter("@n", name + " B")));
 
             site.PostBack(new Dictionary<string, string> { { "hdnDeletePortalID", "x" + id }, { "btnConfirmDeletePortal", "Delete" } });
-            Assert.Equal(1, Convert.ToInt32(AdminSite.Scalar("SELECT COUNT(*) FROM PORTAL WHERE id = @id", new SqlParameter("@id", id))));
+            Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM PORTAL WHERE id = @id", new SqlParameter("@id", id))));
             site.PostBack(new Dictionary<string, string> { { "hdnDeletePortalID", id.ToString() }, { "btnConfirmDeletePortal", "Delete" } });
-            Assert.Equal(0, Convert.ToInt32(AdminSite.Scalar("SELECT COUNT(*) FROM PORTAL WHERE id = @id", new SqlParameter("@id", id))));
+            Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM PORTAL WHERE id = @id", new SqlParameter("@id", id))));
         }
 
         [Fact]
@@ -38,9 +38,9 @@ namespace Tests.Part022
                 + "\"values\":[{\"label\":\"A\",\"value\":\"a\",\"selected\":true},{\"label\":\"B\",\"value\":\"b\",\"selected\":true}]}]";
             site.PostJson("Administration/_customcontrol.aspx/SaveCustomForm", "{\"formdata\":" + Newtonsoft(form) + "}");
             Assert.Equal(HttpStatusCode.OK, site.Status);
-            var id = Convert.ToInt32(AdminSite.Scalar("SELECT id FROM CUSTOMCONTROL WHERE label = @l AND isactive = 1", new SqlParameter("@l", label)));
+            var id = Convert.ToInt32(Db.Scalar("SELECT id FROM CUSTOMCONTROL WHERE label = @l AND isactive = 1", new SqlParameter("@l", label)));
             // Two options came selected on a single-choice field: the first loses its selection.
-            Assert.Equal("b", AdminSite.Scalar("SELECT value FROM CUSTOMCONTROL_VALUES WHERE customcontrolid = @id AND selected = 1", new SqlParameter("@id", id)));
+            Assert.Equal("b", Db.Scalar("SELECT value FROM CUSTOMCONTROL_VALUES WHERE customcontrolid = @id AND selected = 1", new SqlParameter("@id", id)));
 
             site.PostJson("Administration/_customcontrol.aspx/LoadCustomControlsByProduct", "{\"productid\":2}");
             Assert.Contains(label, site.Html);
@@ -60,9 +60,9 @@ namespace Tests.Part022
             site.PostBack(new Dictionary<string, string> { { "ddlEventPriority", "9" } }, "ddlEventPriority");
             Assert.Contains("value=\"3600\"", site.Html);
             site.PostBack(new Dictionary<string, string> { { "ddlEventPriority", "9" }, { "txtEventType", name }, { "btnSaveEvent", "Save" } });
-            Assert.Equal(3600, Convert.ToInt32(AdminSite.Scalar("SELECT TimeToResolveSeconds FROM SMEvents WHERE Event_Name = @n AND Priority_ID = 9", new SqlParameter("@n", name))));
+            Assert.Equal(3600, Convert.ToInt32(Db.Scalar("SELECT TimeToResolveSeconds FROM SMEvents WHERE Event_Name = @n AND Priority_ID = 9", new SqlParameter("@n", name))));
             // No area was chosen (empty hidden field): the type is stored without one.
-            Assert.Equal(DBNull.Value, AdminSite.Scalar("SELECT EventArea FROM SMEvents WHERE Event_Name = @n", new SqlParameter("@n", name)));
+            Assert.Equal(DBNull.Value, Db.Scalar("SELECT EventArea FROM SMEvents WHERE Event_Name = @n", new SqlParameter("@n", name)));
         }
 
         [Fact]

@@ -17,20 +17,20 @@ namespace Tests.Part022
             var site = AdminSite.Open("Administration/_policyDiscounts.aspx");
             Assert.EndsWith("/_policyDiscounts.aspx", site.Url);
             site.PostBack(new Dictionary<string, string> { { "txtName", name }, { "txtDescription", "Ten off" }, { "txtDiscountAmount", "10" }, { "txtExpirationDate", "2030-06-30" }, { "btnSaveDiscount", "Save" } });
-            Assert.Equal(10, Convert.ToInt32(AdminSite.Scalar("SELECT discount FROM APP_DISCOUNT WHERE name = @n AND isActive = 1 AND discountType = 1", new SqlParameter("@n", name))));
-            Assert.Equal(new DateTime(2030, 6, 30), Convert.ToDateTime(AdminSite.Scalar("SELECT expiryDate FROM APP_DISCOUNT WHERE name = @n", new SqlParameter("@n", name))));
+            Assert.Equal(10, Convert.ToInt32(Db.Scalar("SELECT discount FROM APP_DISCOUNT WHERE name = @n AND isActive = 1 AND discountType = 1", new SqlParameter("@n", name))));
+            Assert.Equal(new DateTime(2030, 6, 30), Convert.ToDateTime(Db.Scalar("SELECT expiryDate FROM APP_DISCOUNT WHERE name = @n", new SqlParameter("@n", name))));
 
             site = AdminSite.Open("Administration/_policyDiscounts.aspx");
             site.PostBack(new Dictionary<string, string> { { "txtName", name + "x" }, { "txtDiscountAmount", "ten" }, { "txtExpirationDate", "2030-06-30" }, { "btnSaveDiscount", "Save" } });
-            Assert.Equal(0, Convert.ToInt32(AdminSite.Scalar("SELECT COUNT(*) FROM APP_DISCOUNT WHERE name = @n", new SqlParameter("@n", name + "x"))));
+            Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM APP_DISCOUNT WHERE name = @n", new SqlParameter("@n", name + "x"))));
         }
 
         private static int NewInvoice(string number, decimal amount)
         {
-            var subscriber = Convert.ToInt32(AdminSite.Scalar("INSERT INTO APP_SUBSCRIBER (fullname, subscriberid, email, isActive, parentName, parentEmail) VALUES (@n, @n, 'student022@example.com', 1, 'Parent 022', 'parent022@example.com'); SELECT CAST(SCOPE_IDENTITY() AS int);",
+            var subscriber = Convert.ToInt32(Db.Scalar("INSERT INTO APP_SUBSCRIBER (fullname, subscriberid, email, isActive, parentName, parentEmail) VALUES (@n, @n, 'student022@example.com', 1, 'Parent 022', 'parent022@example.com'); SELECT CAST(SCOPE_IDENTITY() AS int);",
                 new SqlParameter("@n", "Student " + number)));
-            var policy = Convert.ToInt32(AdminSite.Scalar("INSERT INTO APP_POLICY (title) VALUES (@t); SELECT CAST(SCOPE_IDENTITY() AS int);", new SqlParameter("@t", "Plan " + number)));
-            return Convert.ToInt32(AdminSite.Scalar("INSERT INTO APP_INVOICE (invoiceID, invoiceDate, customerID, policyID, description, amount, parentName, parentEmail) VALUES (@n, GETDATE(), @s, @p, 'Plan', @a, 'Parent 022', 'parent022@example.com'); SELECT CAST(SCOPE_IDENTITY() AS int);",
+            var policy = Convert.ToInt32(Db.Scalar("INSERT INTO APP_POLICY (title) VALUES (@t); SELECT CAST(SCOPE_IDENTITY() AS int);", new SqlParameter("@t", "Plan " + number)));
+            return Convert.ToInt32(Db.Scalar("INSERT INTO APP_INVOICE (invoiceID, invoiceDate, customerID, policyID, description, amount, parentName, parentEmail) VALUES (@n, GETDATE(), @s, @p, 'Plan', @a, 'Parent 022', 'parent022@example.com'); SELECT CAST(SCOPE_IDENTITY() AS int);",
                 new SqlParameter("@n", number), new SqlParameter("@s", subscriber), new SqlParameter("@p", policy), new SqlParameter("@a", amount)));
         }
 
@@ -39,7 +39,7 @@ namespace Tests.Part022
         {
             var number = "INV022-" + Guid.NewGuid().ToString("N").Substring(0, 6);
             var id = NewInvoice(number, 80m);
-            var subscriber = Convert.ToInt32(AdminSite.Scalar("SELECT customerID FROM APP_INVOICE WHERE id = @id", new SqlParameter("@id", id)));
+            var subscriber = Convert.ToInt32(Db.Scalar("SELECT customerID FROM APP_INVOICE WHERE id = @id", new SqlParameter("@id", id)));
             var site = AdminSite.Open("Administration/_policyInvoices.aspx?subscriberid=" + subscriber);
             Assert.Equal(HttpStatusCode.OK, site.Status);
             Assert.Contains(number, site.Html);
@@ -54,11 +54,11 @@ namespace Tests.Part022
             var id = NewInvoice(number, 120m);
             var site = AdminSite.Open("Administration/_policyInvoices.aspx");
             site.PostBack(new Dictionary<string, string> { { "hdnInvoiceID", id.ToString() }, { "txtMemo", "cheque 22" }, { "txtAmount", "45.50" }, { "btnSavePayment", "Save" } });
-            Assert.Equal(45.50m, Convert.ToDecimal(AdminSite.Scalar("SELECT SUM(amount) FROM APP_Payment WHERE invoiceID = @id AND memo = 'cheque 22'", new SqlParameter("@id", id))));
+            Assert.Equal(45.50m, Convert.ToDecimal(Db.Scalar("SELECT SUM(amount) FROM APP_Payment WHERE invoiceID = @id AND memo = 'cheque 22'", new SqlParameter("@id", id))));
 
             site = AdminSite.Open("Administration/_policyInvoices.aspx");
             site.PostBack(new Dictionary<string, string> { { "hdnInvoiceID", id.ToString() }, { "txtMemo", "bad" }, { "txtAmount", "abc" }, { "btnSavePayment", "Save" } });
-            Assert.Equal(1, Convert.ToInt32(AdminSite.Scalar("SELECT COUNT(*) FROM APP_Payment WHERE invoiceID = @id", new SqlParameter("@id", id))));
+            Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM APP_Payment WHERE invoiceID = @id", new SqlParameter("@id", id))));
         }
     }
 }

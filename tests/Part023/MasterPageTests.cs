@@ -27,7 +27,7 @@ namespace Tests.Part023
         [Fact]
         public void HelpButtonOpensThePanelWithTheTopicOrTheNoHelpText()
         {
-            Site023.Exec("DELETE FROM SMOnlineHelp");
+            Db.Scalar("DELETE FROM SMOnlineHelp");
             var site = Site023.Open("EventLog.aspx");
             site.PostBack(new Dictionary<string, string> { { "ctl00$showHideHelpPanelBtn1", "Help" } });
             Assert.Contains("id=\"ctl00_onlineHelpPanel\"", site.Html);

@@ -22,12 +22,12 @@ namespace Tests.Part023
         {
             var siteId = Guid.NewGuid();
             string tag = siteId.ToString("N").Substring(0, 8);
-            Site023.Exec("INSERT INTO Sites (Site_ID, Name, SiteLocation, isManaged) VALUES (@id, @name, 'HQ', 1)", new SqlParameter("@id", siteId), new SqlParameter("@name", "Office " + tag));
-            Site023.Exec("INSERT INTO AssetLocation (Location) VALUES (@loc); INSERT INTO Assets (Site_ID, MachineName, Location_ID) VALUES (@id, 'PC-' + @loc, (SELECT MAX(Location_ID) FROM AssetLocation))",
+            Db.Scalar("INSERT INTO Sites (Site_ID, Name, SiteLocation, isManaged) VALUES (@id, @name, 'HQ', 1)", new SqlParameter("@id", siteId), new SqlParameter("@name", "Office " + tag));
+            Db.Scalar("INSERT INTO AssetLocation (Location) VALUES (@loc); INSERT INTO Assets (Site_ID, MachineName, Location_ID) VALUES (@id, 'PC-' + @loc, (SELECT MAX(Location_ID) FROM AssetLocation))",
                 new SqlParameter("@id", siteId), new SqlParameter("@loc", "Room " + tag));
-            int eventId = Convert.ToInt32(Site023.Exec("INSERT INTO SMEvents (Event_Name) VALUES (@name); SELECT MAX(Event_ID) FROM SMEvents", new SqlParameter("@name", "Printer " + tag)));
-            int areaId = Convert.ToInt32(Site023.Exec("INSERT INTO SMEventCategories (Event_ID, Parent_ID, Name) VALUES (@e, NULL, 'Paper'); SELECT MAX(ID) FROM SMEventCategories", new SqlParameter("@e", eventId)));
-            int definitionId = Convert.ToInt32(Site023.Exec("INSERT INTO SMEventCategories (Event_ID, Parent_ID, Name) VALUES (@e, @a, 'Jam'); SELECT MAX(ID) FROM SMEventCategories", new SqlParameter("@e", eventId), new SqlParameter("@a", areaId)));
+            int eventId = Convert.ToInt32(Db.Scalar("INSERT INTO SMEvents (Event_Name) VALUES (@name); SELECT MAX(Event_ID) FROM SMEvents", new SqlParameter("@name", "Printer " + tag)));
+            int areaId = Convert.ToInt32(Db.Scalar("INSERT INTO SMEventCategories (Event_ID, Parent_ID, Name) VALUES (@e, NULL, 'Paper'); SELECT MAX(ID) FROM SMEventCategories", new SqlParameter("@e", eventId)));
+            int definitionId = Convert.ToInt32(Db.Scalar("INSERT INTO SMEventCategories (Event_ID, Parent_ID, Name) VALUES (@e, @a, 'Jam'); SELECT MAX(ID) FROM SMEventCategories", new SqlParameter("@e", eventId), new SqlParameter("@a", areaId)));
 
             var site = Site023.Open("SelfService.aspx");
             // site, then its locations (from its assets), room

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.IO;
 using System.Net;
 using System.Text;
@@ -17,27 +16,9 @@ namespace Tests.Part023
         /// <summary>Opens the page in a session of its own (a user still held by an earlier session is let go once).</summary>
         public static Site Open(string path)
         {
-            Exec("IF NOT EXISTS (SELECT 1 FROM SMUsers WHERE User_Name = @name) INSERT INTO SMUsers (User_Name, Pk_User_Type, Email, EmailTicketChanges, Timeout, startupFeature, IsActive) SELECT @name, Pk_User_Type, 'admin023@example.com', 0, 20, '-1', 1 FROM SMUser_Types WHERE User_Type = 'Administrators'",
-                new SqlParameter("@name", User));
-            var site = new Site(User);
-            site.Get(path);
-            if (site.Url.Contains("SessionEnd.aspx"))
-            {
-                site = new Site(User);
-                site.Get(path);
-            }
-            return site;
-        }
-
-        public static object Exec(string sql, params SqlParameter[] parameters)
-        {
-            using (var conn = new SqlConnection(Site.ConnString))
-            {
-                conn.Open();
-                var cmd = new SqlCommand(sql, conn);
-                cmd.Parameters.AddRange(parameters);
-                return cmd.ExecuteScalar();
-            }
+            Db.Scalar("IF NOT EXISTS (SELECT 1 FROM SMUsers WHERE User_Name = @name) INSERT INTO SMUsers (User_Name, Pk_User_Type, Email, EmailTicketChanges, Timeout, startupFeature, IsActive) SELECT @name, Pk_User_Type, 'admin023@example.com', 0, 20, '-1', 1 FROM SMUser_Types WHERE User_Type = 'Administrators'",
+                "@name", User);
+            return Part024.AdminSite.Open(path, User);
         }
 
         /// <summary>What a browser sends of the page's form besides its hidden fields: text boxes, chosen options, checked boxes.</summary>

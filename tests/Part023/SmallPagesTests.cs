@@ -37,16 +37,16 @@ namespace Tests.Part023
         [Fact]
         public void UploadAttachesTheFileToTheTicketAndRefusesOtherTypes()
         {
-            int ticket = Convert.ToInt32(Site023.Exec("INSERT INTO SMTickets (Ticket_ID, Gen_Type, Summary, Status_ID) VALUES (0, 'Manual', 'upload 023', 'N'); SELECT MAX(Pk_Ticket) FROM SMTickets"));
+            int ticket = Convert.ToInt32(Db.Scalar("INSERT INTO SMTickets (Ticket_ID, Gen_Type, Summary, Status_ID) VALUES (0, 'Manual', 'upload 023', 'N'); SELECT MAX(Pk_Ticket) FROM SMTickets"));
             var client = new Client();
             string message = Upload(client, "ticketid=" + ticket, "notes.txt", "printer log");
             Assert.NotEqual("", message);
-            var file = Convert.ToString(Site023.Exec("SELECT Attachment_Url FROM SMTickets_Attachments WHERE Ticket_ID = @t", new SqlParameter("@t", ticket)));
+            var file = Convert.ToString(Db.Scalar("SELECT Attachment_Url FROM SMTickets_Attachments WHERE Ticket_ID = @t", new SqlParameter("@t", ticket)));
             Assert.EndsWith("_notes.txt", file);
-            Assert.Equal(1, Convert.ToInt32(Site023.Exec("SELECT COUNT(*) FROM SMTickets_History WHERE Ticket_ID = @t AND FieldName = 'Attachments'", new SqlParameter("@t", ticket))));
+            Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM SMTickets_History WHERE Ticket_ID = @t AND FieldName = 'Attachments'", new SqlParameter("@t", ticket))));
             // a program is not an attachment: refused, nothing stored
             Assert.NotEqual(message, Upload(client, "ticketid=" + ticket, "setup.exe", "MZ"));
-            Assert.Equal(1, Convert.ToInt32(Site023.Exec("SELECT COUNT(*) FROM SMTickets_Attachments WHERE Ticket_ID = @t", new SqlParameter("@t", ticket))));
+            Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM SMTickets_Attachments WHERE Ticket_ID = @t", new SqlParameter("@t", ticket))));
         }
 
         [Fact]
@@ -64,7 +64,7 @@ namespace Tests.Part023
         public void LocalQueryServiceListsASitesSystemsByHealth()
         {
             var siteId = Guid.NewGuid();
-            Site023.Exec("INSERT INTO Sites (Site_ID, Name, isManaged) VALUES (@id, 'Systems 023', 1); " +
+            Db.Scalar("INSERT INTO Sites (Site_ID, Name, isManaged) VALUES (@id, 'Systems 023', 1); " +
                 "INSERT INTO ManagedSystems (ManagedSystem_ID, Site_ID, Name, IPAddress, Location, OverallHealth) VALUES (@a, @id, 'srv-ok', '127.0.0.2', 'Rack', 3); " +
                 "INSERT INTO ManagedSystems (ManagedSystem_ID, Site_ID, Name, IPAddress, Location, OverallHealth) VALUES (@b, @id, 'srv-down', '127.0.0.3', 'Rack', 1)",
                 new SqlParameter("@id", siteId), new SqlParameter("@a", Guid.NewGuid().ToString()), new SqlParameter("@b", Guid.NewGuid().ToString()));

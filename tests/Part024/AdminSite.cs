@@ -1,4 +1,3 @@
-using System.Data.SqlClient;
 
 namespace Tests.Part024
 {
@@ -9,13 +8,7 @@ namespace Tests.Part024
 
         public static void EnsureAdministrator()
         {
-            using (var conn = new SqlConnection(Site.ConnString))
-            {
-                conn.Open();
-                var cmd = new SqlCommand("IF NOT EXISTS (SELECT 1 FROM SMUsers WHERE User_Name = @name) INSERT INTO SMUsers (User_Name, Pk_User_Type, Email, EmailTicketChanges, Timeout, startupFeature, IsActive) SELECT @name, Pk_User_Type, '', 0, 20, '-1', 1 FROM SMUser_Types WHERE User_Type = 'Administrators'", conn);
-                cmd.Parameters.AddWithValue("@name", User);
-                cmd.ExecuteNonQuery();
-            }
+            Db.Scalar("IF NOT EXISTS (SELECT 1 FROM SMUsers WHERE User_Name = @name) INSERT INTO SMUsers (User_Name, Pk_User_Type, Email, EmailTicketChanges, Timeout, startupFeature, IsActive) SELECT @name, Pk_User_Type, '', 0, 20, '-1', 1 FROM SMUser_Types WHERE User_Type = 'Administrators'", "@name", User);
         }
 
         /// <summary>Opens the page in a new session. A user still held by an earlier session is sent to SessionEnd.aspx?ps=1
@@ -37,17 +30,6 @@ namespace Tests.Part024
                 site.Get(path);
             }
             return site;
-        }
-
-        public static object Scalar(string sql, params SqlParameter[] parameters)
-        {
-            using (var conn = new SqlConnection(Site.ConnString))
-            {
-                conn.Open();
-                var cmd = new SqlCommand(sql, conn);
-                cmd.Parameters.AddRange(parameters);
-                return cmd.ExecuteScalar();
-            }
         }
     }
 }

@@ -15,7 +15,7 @@ namespace Tests.Part024
 
         private static object Attachment(string name)
         {
-            return AdminSite.Scalar("SELECT settingValue FROM TicketAttachmentSettings WHERE settingName = @name", new SqlParameter("@name", name));
+            return Db.Scalar("SELECT settingValue FROM TicketAttachmentSettings WHERE settingName = @name", new SqlParameter("@name", name));
         }
 
         [Fact]
@@ -49,32 +49,32 @@ namespace Tests.Part024
         {
             var site = AdminSite.Open("Administration.aspx");
             site.PostBack(new Dictionary<string, string> { { Ticketing + "rdoParentChildRelationship", "0" } }, Ticketing + "rdoParentChildRelationship$0");
-            Assert.True(System.Convert.ToBoolean(AdminSite.Scalar("SELECT settingValue FROM TicketRelationshipSettings WHERE settingName = 'Cascade'")));
+            Assert.True(System.Convert.ToBoolean(Db.Scalar("SELECT settingValue FROM TicketRelationshipSettings WHERE settingName = 'Cascade'")));
             Assert.DoesNotMatch("<input[^>]*rdoAutoResolveChildren_0[^>]*disabled", site.Html);
 
             site.PostBack(new Dictionary<string, string> { { Ticketing + "rdoParentChildRelationship", "1" } }, Ticketing + "rdoParentChildRelationship$1");
-            Assert.False(System.Convert.ToBoolean(AdminSite.Scalar("SELECT settingValue FROM TicketRelationshipSettings WHERE settingName = 'Cascade'")));
+            Assert.False(System.Convert.ToBoolean(Db.Scalar("SELECT settingValue FROM TicketRelationshipSettings WHERE settingName = 'Cascade'")));
         }
 
         [Fact]
         public void SelfServiceTextIsSavedShownAndCleared()
         {
-            AdminSite.Scalar("DELETE FROM SelfServiceCustomText");
+            Db.Scalar("DELETE FROM SelfServiceCustomText");
             var site = AdminSite.Open("Administration.aspx");
             site.PostBack(new Dictionary<string, string> { { SelfService + "hdnlblWizardIntro1", "Welcome to the desk" } }, SelfService + "btnSaveSelfServiceCustomText");
             Assert.EndsWith("/Administration.aspx", site.Url);
-            Assert.Equal("Welcome to the desk", AdminSite.Scalar("SELECT textValue FROM SelfServiceCustomText WHERE textName = 'Intro1'"));
+            Assert.Equal("Welcome to the desk", Db.Scalar("SELECT textValue FROM SelfServiceCustomText WHERE textName = 'Intro1'"));
             Assert.Contains("lblWizardIntro1\">Welcome to the desk<", site.Html);
 
             site.PostBack(new Dictionary<string, string>(), SelfService + "btnClearSelfServiceCustomText");
-            Assert.Equal(0, System.Convert.ToInt32(AdminSite.Scalar("SELECT COUNT(*) FROM SelfServiceCustomText")));
+            Assert.Equal(0, System.Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM SelfServiceCustomText")));
             Assert.Matches("lblWizardIntro1\">\\s*<", site.Html);
         }
 
         [Fact]
         public void MailServerIsSavedOnlyWithAValidSenderAndShownAgain()
         {
-            AdminSite.Scalar("DELETE FROM EmailServer");
+            Db.Scalar("DELETE FROM EmailServer");
             var site = AdminSite.Open("Administration.aspx");
             var fields = new Dictionary<string, string>
             {
@@ -82,11 +82,11 @@ namespace Tests.Part024
                 { Email + "txtEmailUsername", "" }, { Email + "txtEmailPassword", "" }, { Email + "btnSaveEmailSettings", "Save" }
             };
             site.PostBack(fields);
-            Assert.Equal(0, System.Convert.ToInt32(AdminSite.Scalar("SELECT COUNT(*) FROM EmailServer")));
+            Assert.Equal(0, System.Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM EmailServer")));
 
             fields[Email + "txtEmailSenderEmail"] = "helpdesk@sitemanager.local";
             site.PostBack(fields);
-            Assert.Equal("helpdesk@sitemanager.local", AdminSite.Scalar("SELECT FromAddress FROM EmailServer WHERE Server = '127.0.0.1' AND Port = 2525"));
+            Assert.Equal("helpdesk@sitemanager.local", Db.Scalar("SELECT FromAddress FROM EmailServer WHERE Server = '127.0.0.1' AND Port = 2525"));
 
             site = AdminSite.Open("Administration.aspx");
             Assert.Matches("<input[^>]*value=\"127.0.0.1\"[^>]*txtEmailServer", site.Html);

@@ -58,13 +58,13 @@ namespace Tests.Part025
         public void RemovingAWidgetWithNoWidgetChosenLeavesTheDashboardAsItIs()
         {
             var site = AdminSite.Open("Default.aspx");
-            var widgets = System.Convert.ToInt32(AdminSite.Scalar("SELECT COUNT(*) FROM SMDashboard_UserWidgets w JOIN SMUsers u ON u.Pk_User = w.userID WHERE u.User_Name = @name",
+            var widgets = System.Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM SMDashboard_UserWidgets w JOIN SMUsers u ON u.Pk_User = w.userID WHERE u.User_Name = @name",
                 new System.Data.SqlClient.SqlParameter("@name", AdminSite.User)));
 
             site.PostBack(new Dictionary<string, string> { { Tab + "hdnRemoveWidgetID", "" } }, Tab + "btnRemoveWidget");
             Assert.EndsWith("/Default.aspx", site.Url);
             Assert.Equal(System.Net.HttpStatusCode.OK, site.Status);
-            Assert.Equal(widgets, System.Convert.ToInt32(AdminSite.Scalar("SELECT COUNT(*) FROM SMDashboard_UserWidgets w JOIN SMUsers u ON u.Pk_User = w.userID WHERE u.User_Name = @name",
+            Assert.Equal(widgets, System.Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM SMDashboard_UserWidgets w JOIN SMUsers u ON u.Pk_User = w.userID WHERE u.User_Name = @name",
                 new System.Data.SqlClient.SqlParameter("@name", AdminSite.User))));
         }
     }

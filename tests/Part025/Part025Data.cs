@@ -31,18 +31,10 @@ namespace Tests.Part025
 
         private void Run(string sql, params SqlParameter[] more)
         {
-            using (var conn = new SqlConnection(Site.ConnString))
-            {
-                conn.Open();
-                var cmd = new SqlCommand(sql, conn);
-                cmd.Parameters.AddWithValue("@site", SiteId);
-                cmd.Parameters.AddWithValue("@name", SiteName);
-                cmd.Parameters.AddWithValue("@system", SystemId);
-                cmd.Parameters.AddWithValue("@sysname", SystemName);
-                cmd.Parameters.AddWithValue("@ip", Address);
-                cmd.Parameters.AddRange(more);
-                cmd.ExecuteNonQuery();
-            }
+            var all = new System.Collections.Generic.List<SqlParameter> { new SqlParameter("@site", SiteId), new SqlParameter("@name", SiteName), new SqlParameter("@system", SystemId),
+                new SqlParameter("@sysname", SystemName), new SqlParameter("@ip", Address) };
+            all.AddRange(more);
+            Db.Scalar(sql, all.ToArray());
         }
     }
 }

@@ -15,27 +15,27 @@ namespace Tests.Part026
     {
         private static int EventID(string name)
         {
-            AdminSite.Scalar("IF NOT EXISTS (SELECT 1 FROM SMEvents WHERE Event_Name = @name) INSERT INTO SMEvents (Event_Name) VALUES (@name)", new SqlParameter("@name", name));
-            return System.Convert.ToInt32(AdminSite.Scalar("SELECT Event_ID FROM SMEvents WHERE Event_Name = @name", new SqlParameter("@name", name)));
+            Db.Scalar("IF NOT EXISTS (SELECT 1 FROM SMEvents WHERE Event_Name = @name) INSERT INTO SMEvents (Event_Name) VALUES (@name)", new SqlParameter("@name", name));
+            return System.Convert.ToInt32(Db.Scalar("SELECT Event_ID FROM SMEvents WHERE Event_Name = @name", new SqlParameter("@name", name)));
         }
 
         private static int Templates(string desc)
         {
-            return System.Convert.ToInt32(AdminSite.Scalar("SELECT COUNT(*) FROM SMTicket_Templates WHERE templateDesc = @d", new SqlParameter("@d", desc)));
+            return System.Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM SMTicket_Templates WHERE templateDesc = @d", new SqlParameter("@d", desc)));
         }
 
         [Fact]
         public void TicketTemplateIsCreatedWithItsFieldsAndDeleted()
         {
             int eventID = EventID("Printer026");
-            AdminSite.Scalar("DELETE FROM SMTicket_Templates WHERE templateDesc = 'Toner026'");
+            Db.Scalar("DELETE FROM SMTicket_Templates WHERE templateDesc = 'Toner026'");
             var site = AdminSite.Open("Administration/_helpdesk.aspx");
             site.PostBack(new Dictionary<string, string> { { "txtTemplateDescription", "Toner026" }, { "ddlTemplateEventName", eventID.ToString() },
                 { "rdoTemplateStatus", "1" }, { "hdnTicketTemplateID", "0" }, { "btnCreateTicketTemplate", "Create Template" } });
             Assert.Contains("Your template has been created.", site.Html);
             Assert.Equal(1, Templates("Toner026"));
-            int templateID = System.Convert.ToInt32(AdminSite.Scalar("SELECT templateid FROM SMTicket_Templates WHERE templateDesc = 'Toner026'"));
-            Assert.Equal(1, System.Convert.ToInt32(AdminSite.Scalar("SELECT COUNT(*) FROM SMTicket_TemplateFields WHERE templateID = @id", new SqlParameter("@id", templateID))));
+            int templateID = System.Convert.ToInt32(Db.Scalar("SELECT templateid FROM SMTicket_Templates WHERE templateDesc = 'Toner026'"));
+            Assert.Equal(1, System.Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM SMTicket_TemplateFields WHERE templateID = @id", new SqlParameter("@id", templateID))));
 
             site = AdminSite.Open("Administration/_helpdesk.aspx");
             // The template's row in the list holds its delete link.
@@ -44,13 +44,13 @@ namespace Tests.Part026
             string target = Regex.Match(row.Value, "(grdTicketTemplates\\$ctl\\d+\\$lbtnDeleteTemplate)").Groups[1].Value;
             site.PostBack(new Dictionary<string, string>(), target);
             Assert.Equal(0, Templates("Toner026"));
-            Assert.Equal(0, System.Convert.ToInt32(AdminSite.Scalar("SELECT COUNT(*) FROM SMTicket_TemplateFields WHERE templateID = @id", new SqlParameter("@id", templateID))));
+            Assert.Equal(0, System.Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM SMTicket_TemplateFields WHERE templateID = @id", new SqlParameter("@id", templateID))));
         }
 
         [Fact]
         public void TicketTemplateWithoutAnEventIsRefused()
         {
-            AdminSite.Scalar("DELETE FROM SMTicket_Templates WHERE templateDesc = 'NoEvent026'");
+            Db.Scalar("DELETE FROM SMTicket_Templates WHERE templateDesc = 'NoEvent026'");
             var site = AdminSite.Open("Administration/_helpdesk.aspx");
             site.PostBack(new Dictionary<string, string> { { "txtTemplateDescription", "NoEvent026" }, { "ddlTemplateEventName", "0" },
                 { "rdoTemplateStatus", "1" }, { "hdnTicketTemplateID", "0" }, { "btnCreateTicketTemplate", "Create Template" } });
@@ -62,7 +62,7 @@ namespace Tests.Part026
         public void CsvFileIsMappedAndImportedAsTickets()
         {
             EventID("Import026");
-            AdminSite.Scalar("DELETE FROM SMTickets WHERE Summary = 'Jammed tray 026'");
+            Db.Scalar("DELETE FROM SMTickets WHERE Summary = 'Jammed tray 026'");
             var site = AdminSite.Open("Administration/_helpdeskImport.aspx");
             string siteID = Regex.Match(site.Html, "<option[^>]*value=\"([0-9a-fA-F-]{36})\"").Groups[1].Value;
             Assert.NotEqual("", siteID);
@@ -72,7 +72,7 @@ namespace Tests.Part026
 
             site.PostBack(new Dictionary<string, string> { { "ddlSiteName", siteID }, { "1ddlTicketData", "summary" }, { "2ddlTicketData", "event_type" },
                 { "3ddlTicketData", "priority" }, { "btnSaveImport", "Save" } });
-            Assert.Equal(9, System.Convert.ToInt32(AdminSite.Scalar("SELECT Priority_ID FROM SMTickets WHERE Summary = 'Jammed tray 026'")));
+            Assert.Equal(9, System.Convert.ToInt32(Db.Scalar("SELECT Priority_ID FROM SMTickets WHERE Summary = 'Jammed tray 026'")));
         }
 
         [Fact]
@@ -87,9 +87,9 @@ namespace Tests.Part026
         [Fact]
         public void PolicyDetailsShowThePolicyAndAddAnAsset()
         {
-            int subscriber = System.Convert.ToInt32(AdminSite.Scalar("INSERT INTO APP_SUBSCRIBER (fullname, subscriberid, email, telephone, isActive) VALUES ('Ann 026', 'S026', 'ann026@example.com', '555-0260', 1); SELECT CAST(SCOPE_IDENTITY() AS int);"));
-            int policy = System.Convert.ToInt32(AdminSite.Scalar("INSERT INTO APP_POLICY (title, description, customerid, premium, premiumInterval, effectiveStartDate, effectiveEndDate) VALUES ('Laptop cover 026', 'Accidental damage', @s, 10, 12, '2026-01-01', '2026-12-31'); SELECT CAST(SCOPE_IDENTITY() AS int);", new SqlParameter("@s", subscriber)));
-            AdminSite.Scalar("INSERT INTO APP_POLICY_EVENT (policyID, eventName) VALUES (@p, 'Hardware > Screen')", new SqlParameter("@p", policy));
+            int subscriber = System.Convert.ToInt32(Db.Scalar("INSERT INTO APP_SUBSCRIBER (fullname, subscriberid, email, telephone, isActive) VALUES ('Ann 026', 'S026', 'ann026@example.com', '555-0260', 1); SELECT CAST(SCOPE_IDENTITY() AS int);"));
+            int policy = System.Convert.ToInt32(Db.Scalar("INSERT INTO APP_POLICY (title, description, customerid, premium, premiumInterval, effectiveStartDate, effectiveEndDate) VALUES ('Laptop cover 026', 'Accidental damage', @s, 10, 12, '2026-01-01', '2026-12-31'); SELECT CAST(SCOPE_IDENTITY() AS int);", new SqlParameter("@s", subscriber)));
+            Db.Scalar("INSERT INTO APP_POLICY_EVENT (policyID, eventName) VALUES (@p, 'Hardware > Screen')", new SqlParameter("@p", policy));
             var site = AdminSite.Open("Administration/_policyDetails.aspx?policyid=" + policy);
             Assert.Contains("<h3>Laptop cover 026</h3>", site.Html);
             Assert.Contains("<p>Hardware &gt; Screen</p>", site.Html);
@@ -97,9 +97,9 @@ namespace Tests.Part026
             Assert.Contains("/ year", site.Html);
 
             site.PostBack(new Dictionary<string, string> { { "hdnAssetID", "" }, { "btnSaveAsset", "Save" } });
-            Assert.Equal(0, System.Convert.ToInt32(AdminSite.Scalar("SELECT COUNT(*) FROM APP_POLICY_ASSET_ASSIGNMENT WHERE PolicyID = @p", new SqlParameter("@p", policy))));
+            Assert.Equal(0, System.Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM APP_POLICY_ASSET_ASSIGNMENT WHERE PolicyID = @p", new SqlParameter("@p", policy))));
             site.PostBack(new Dictionary<string, string> { { "hdnAssetID", "4026" }, { "btnSaveAsset", "Save" } });
-            Assert.Equal(4026, System.Convert.ToInt32(AdminSite.Scalar("SELECT AssetID FROM APP_POLICY_ASSET_ASSIGNMENT WHERE PolicyID = @p", new SqlParameter("@p", policy))));
+            Assert.Equal(4026, System.Convert.ToInt32(Db.Scalar("SELECT AssetID FROM APP_POLICY_ASSET_ASSIGNMENT WHERE PolicyID = @p", new SqlParameter("@p", policy))));
         }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.Text.RegularExpressions;
 using Tests.Part024;
 using Xunit;
@@ -20,17 +19,17 @@ namespace Tests.Part027
 
         public NewReportsTests()
         {
-            Exec("INSERT INTO Sites (Site_ID, Name, isManaged) VALUES (@site, @name, 1)", "@site", site, "@name", tag + " site");
+            Db.Scalar("INSERT INTO Sites (Site_ID, Name, isManaged) VALUES (@site, @name, 1)", "@site", site, "@name", tag + " site");
         }
 
         public void Dispose()
         {
-            Exec("DELETE FROM Assets WHERE Site_ID = @site", "@site", site);
-            Exec("DELETE FROM ManagedSystems WHERE Site_ID = @site", "@site", site);
-            Exec("DELETE FROM SMTickets WHERE Site_ID = @site", "@site", site);
-            Exec("DELETE FROM SMTransactions WHERE Details LIKE @tag", "@tag", tag + "%");
-            Exec("DELETE FROM Save_Report WHERE Report_Name LIKE @tag", "@tag", tag + "%");
-            Exec("DELETE FROM Sites WHERE Site_ID = @site", "@site", site);
+            Db.Scalar("DELETE FROM Assets WHERE Site_ID = @site", "@site", site);
+            Db.Scalar("DELETE FROM ManagedSystems WHERE Site_ID = @site", "@site", site);
+            Db.Scalar("DELETE FROM SMTickets WHERE Site_ID = @site", "@site", site);
+            Db.Scalar("DELETE FROM SMTransactions WHERE Details LIKE @tag", "@tag", tag + "%");
+            Db.Scalar("DELETE FROM Save_Report WHERE Report_Name LIKE @tag", "@tag", tag + "%");
+            Db.Scalar("DELETE FROM Sites WHERE Site_ID = @site", "@site", site);
         }
 
         [Fact]
@@ -44,8 +43,8 @@ namespace Tests.Part027
         [Fact]
         public void AssetListShowsManagedAssetsAndThePreviouslyManagedOnesOnlyWhenAsked()
         {
-            Exec("INSERT INTO Assets (Site_ID, Is_Managed, MachineName) VALUES (@site, 1, @name)", "@site", site, "@name", tag + "-managed");
-            Exec("INSERT INTO Assets (Site_ID, Is_Managed, MachineName) VALUES (@site, 0, @name)", "@site", site, "@name", tag + "-retired");
+            Db.Scalar("INSERT INTO Assets (Site_ID, Is_Managed, MachineName) VALUES (@site, 1, @name)", "@site", site, "@name", tag + "-managed");
+            Db.Scalar("INSERT INTO Assets (Site_ID, Is_Managed, MachineName) VALUES (@site, 0, @name)", "@site", site, "@name", tag + "-retired");
 
             var browser = AdminSite.Open("NewReports/AssetList.aspx");
             Assert.Contains(tag + "-managed", browser.Html);
@@ -58,7 +57,7 @@ namespace Tests.Part027
         [Fact]
         public void AssetListExportsItsRowsToPdf()
         {
-            Exec("INSERT INTO Assets (Site_ID, Is_Managed, MachineName) VALUES (@site, 1, @name)", "@site", site, "@name", tag + "-exported");
+            Db.Scalar("INSERT INTO Assets (Site_ID, Is_Managed, MachineName) VALUES (@site, 1, @name)", "@site", site, "@name", tag + "-exported");
 
             var browser = AdminSite.Open("NewReports/AssetList.aspx");
             browser.PostBack(new Dictionary<string, string>(), Form + "RadGrid1$ci$DownloadPDF");
@@ -75,7 +74,7 @@ namespace Tests.Part027
 
             browser.PostBack(new Dictionary<string, string> { { Form + "txtreportname", tag + " report" } }, Form + "btnsaveas");
             Assert.Contains("Saved", browser.Html);
-            Assert.Equal("Assetlist", Scalar("SELECT Page_Name FROM Save_Report WHERE Report_Name = @name", "@name", tag + " report"));
+            Assert.Equal("Assetlist", Db.Scalar("SELECT Page_Name FROM Save_Report WHERE Report_Name = @name", "@name", tag + " report"));
         }
 
         [Fact]
@@ -96,9 +95,9 @@ namespace Tests.Part027
         {
             for (int i = 0; i < 2; i++)
             {
-                Exec("INSERT INTO ManagedSystems (ManagedSystem_ID, Site_ID, OperatingSystem, OSVersion, OSServicePack, Name) VALUES (@id, @site, @os, '10.0', 'SP1', @id)",
+                Db.Scalar("INSERT INTO ManagedSystems (ManagedSystem_ID, Site_ID, OperatingSystem, OSVersion, OSServicePack, Name) VALUES (@id, @site, @os, '10.0', 'SP1', @id)",
                     "@id", tag + "-" + i, "@site", site, "@os", tag + " OS");
-                Exec("INSERT INTO Assets (Site_ID, Is_Managed, ManagedSystem_ID, MachineName) VALUES (@site, 1, @id, @id)", "@id", tag + "-" + i, "@site", site);
+                Db.Scalar("INSERT INTO Assets (Site_ID, Is_Managed, ManagedSystem_ID, MachineName) VALUES (@site, 1, @id, @id)", "@id", tag + "-" + i, "@site", site);
             }
 
             var browser = AdminSite.Open("NewReports/OperatingSystem_Summary.aspx");
@@ -110,9 +109,9 @@ namespace Tests.Part027
         [Fact]
         public void TicketingSummaryListsTheTickets()
         {
-            var user = Scalar("SELECT MIN(Pk_User) FROM SMUsers WHERE IsActive = 1", null, null).ToString();
+            var user = Db.Scalar("SELECT MIN(Pk_User) FROM SMUsers WHERE IsActive = 1").ToString();
             // the lowest ticket number, so that the summary binds it first
-            Exec("INSERT INTO SMTickets (Ticket_ID, Gen_Type, Site_ID, Opened_DT, Assignee, Priority_ID, Summary, Status_ID) VALUES (-27027, 'M', @site, GETDATE(), @user, 5, @summary, 'O')",
+            Db.Scalar("INSERT INTO SMTickets (Ticket_ID, Gen_Type, Site_ID, Opened_DT, Assignee, Priority_ID, Summary, Status_ID) VALUES (-27027, 'M', @site, GETDATE(), @user, 5, @summary, 'O')",
                 "@site", site, "@user", user, "@summary", tag + " printer jam");
 
             var browser = AdminSite.Open("NewReports/Ticketing%20Summary.aspx");
@@ -124,25 +123,11 @@ namespace Tests.Part027
         public void TransactionReportListsTheTransactionLog()
         {
             // the oldest entry, so that the report binds it first
-            Exec("INSERT INTO SMTransactions (Log_Date, Details, Fk_User) VALUES ('2001-01-02 03:04:05', @details, 0)", "@details", tag + " changed a site");
+            Db.Scalar("INSERT INTO SMTransactions (Log_Date, Details, Fk_User) VALUES ('2001-01-02 03:04:05', @details, 0)", "@details", tag + " changed a site");
 
             var browser = AdminSite.Open("NewReports/TransactionReport.aspx");
             Assert.Contains("Transaction Report", browser.Html);
             Assert.Contains(tag + " changed a site", browser.Html);
-        }
-
-        private static void Exec(string sql, params object[] nameValues) { Scalar(sql, nameValues); }
-
-        private static object Scalar(string sql, params object[] nameValues)
-        {
-            using (var conn = new SqlConnection(Site.ConnString))
-            {
-                conn.Open();
-                var cmd = new SqlCommand(sql, conn);
-                for (int i = 0; nameValues != null && i + 1 < nameValues.Length; i += 2)
-                    if (nameValues[i] != null) cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1]);
-                return cmd.ExecuteScalar();
-            }
         }
     }
 }

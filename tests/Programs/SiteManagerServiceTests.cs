@@ -57,7 +57,7 @@ namespace Tests.Programs
             Process.Start("ln", "-s " + Path.Combine(Run.Top, "030_SymeRex", "bin") + " " + Path.Combine(dir, "SiteManager", "Email")).WaitForExit();
             Registry(dir, "garlavo", "sitemanager", "127.0.0.1");
             Registry(dir, "sitemanager", "Path", Path.Combine(dir, "SiteManager"));
-            Func<object> ticket = () => SymeRexTests.Sql("SELECT Customer_Email FROM SMTickets WHERE Summary LIKE @s", new SqlParameter("@s", "%" + marker + "%"));
+            Func<object> ticket = () => Db.Scalar("SELECT Customer_Email FROM SMTickets WHERE Summary LIKE @s", new SqlParameter("@s", "%" + marker + "%"));
             var log = StartAndWait(dir, text => text.Contains("Integrated Security=True") && ticket() != null, 150);
             Assert.Contains("Checking Mailbox...", log);
             Assert.Equal("alice@allowed.test", ticket());

@@ -23,16 +23,6 @@ namespace Tests.Programs
             return Run.Command("mono", Path.Combine(Run.Top, "029_smdbutil", "bin", "smdbutil.exe") + " " + args, cwd, out output, env, 300);
         }
 
-        static object Sql(string sql)
-        {
-            using (var con = new SqlConnection(Site.ConnString))
-            using (var cmd = new SqlCommand(sql, con))
-            {
-                con.Open();
-                return cmd.ExecuteScalar();
-            }
-        }
-
         [Fact]
         public void BackupWritesVersionInfoAndBackupFile()
         {
@@ -47,21 +37,21 @@ namespace Tests.Programs
         [Fact]
         public void RestoreOfOlderBackupBringsRowsBackAndRunsUpgradeScripts()
         {
-            Sql("IF OBJECT_ID('SmdbutilMark') IS NOT NULL DROP TABLE SmdbutilMark; CREATE TABLE SmdbutilMark (id int, note nvarchar(50)); INSERT INTO SmdbutilMark VALUES (1, N'in backup')");
+            Db.Scalar("IF OBJECT_ID('SmdbutilMark') IS NOT NULL DROP TABLE SmdbutilMark; CREATE TABLE SmdbutilMark (id int, note nvarchar(50)); INSERT INTO SmdbutilMark VALUES (1, N'in backup')");
             var cwd = Run.TempDir();
             var dir = Path.Combine(cwd, "backup");
             string output;
             Assert.Equal(0, Smdbutil("-backup -p " + dir + " -v 2 -s " + Server, cwd, out output));
-            Sql("DELETE FROM SmdbutilMark");
+            Db.Scalar("DELETE FROM SmdbutilMark");
             Directory.CreateDirectory(Path.Combine(cwd, "upgrade_scripts"));
             File.WriteAllText(Path.Combine(cwd, "upgrade_scripts", "00003.sql"), "USE syamdb\nGO\nALTER TABLE SmdbutilMark ADD upgraded int NULL\nGO\nUPDATE SmdbutilMark SET upgraded = 3\nGO\n");
             try
             {
                 Assert.Equal(0, Smdbutil("-restore -p " + dir + " -v 3 -s " + Server, cwd, out output));
-                Assert.Equal("in backup", Sql("SELECT note FROM SmdbutilMark WHERE id = 1"));
-                Assert.Equal(3, Sql("SELECT upgraded FROM SmdbutilMark WHERE id = 1"));
+                Assert.Equal("in backup", Db.Scalar("SELECT note FROM SmdbutilMark WHERE id = 1"));
+                Assert.Equal(3, Db.Scalar("SELECT upgraded FROM SmdbutilMark WHERE id = 1"));
             }
-            finally { Sql("IF OBJECT_ID('SmdbutilMark') IS NOT NULL DROP TABLE SmdbutilMark"); }
+            finally { Db.Scalar("IF OBJECT_ID('SmdbutilMark') IS NOT NULL DROP TABLE SmdbutilMark"); }
         }
 
         [Fact]
@@ -85,9 +75,9 @@ namespace Tests.Programs
             try
             {
                 Assert.Equal(0, Smdbutil("-v 2 -s " + Server + " -scriptsonly", cwd, out output));
-                Assert.Equal(2, Sql("SELECT version FROM SmdbutilScript"));
+                Assert.Equal(2, Db.Scalar("SELECT version FROM SmdbutilScript"));
             }
-            finally { Sql("IF OBJECT_ID('SmdbutilScript') IS NOT NULL DROP TABLE SmdbutilScript"); }
+            finally { Db.Scalar("IF OBJECT_ID('SmdbutilScript') IS NOT NULL DROP TABLE SmdbutilScript"); }
         }
 
         [Fact]

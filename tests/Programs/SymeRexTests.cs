@@ -27,8 +27,8 @@ namespace Tests.Programs
             Assert.True(Run.Command(Path.Combine(Run.Top, "scripts", "imap.sh"), "start", Run.Top, out output) == 0, output);
             foreach (var sub in new[] { "new", "cur" })
                 foreach (var f in Directory.GetFiles(Path.Combine(Inbox, sub))) File.Delete(f);
-            Sql("IF NOT EXISTS (SELECT * FROM Sites) INSERT INTO Sites (Name) VALUES (N'Main Campus'); IF NOT EXISTS (SELECT * FROM SMEvents) INSERT INTO SMEvents (Event_Name) VALUES (N'Email request')");
-            Sql("DELETE FROM EmailClient; INSERT INTO EmailClient (pollinginterval, defaultsiteid, defaulteventid, allowattachments, alloweddomains, domainexceptions, servermessages, baseurl, server, port, usessl, username, password) " +
+            Db.Scalar("IF NOT EXISTS (SELECT * FROM Sites) INSERT INTO Sites (Name) VALUES (N'Main Campus'); IF NOT EXISTS (SELECT * FROM SMEvents) INSERT INTO SMEvents (Event_Name) VALUES (N'Email request')");
+            Db.Scalar("DELETE FROM EmailClient; INSERT INTO EmailClient (pollinginterval, defaultsiteid, defaulteventid, allowattachments, alloweddomains, domainexceptions, servermessages, baseurl, server, port, usessl, username, password) " +
                 "VALUES (@interval, (SELECT TOP 1 Site_ID FROM Sites), (SELECT MIN(Event_ID) FROM SMEvents), 0, N'[\"Helpdesk Staff\"]', N'[\"*@allowed.test\"]', N'[]', @baseurl, N'127.0.0.1', @port, 0, N'helpdesk', @password)",
                 new SqlParameter("@interval", pollingInterval), new SqlParameter("@baseurl", Site.Root), new SqlParameter("@port", int.Parse(Environment.GetEnvironmentVariable("IMAP_PORT") ?? "1143")), new SqlParameter("@password", Encrypt("helpdesk")));
         }
@@ -38,17 +38,6 @@ namespace Tests.Programs
         {
             var bytes = new UnicodeEncoding().GetBytes(password);
             return Convert.ToBase64String(new RijndaelManaged().CreateEncryptor(new byte[32], new byte[16]).TransformFinalBlock(bytes, 0, bytes.Length));
-        }
-
-        internal static object Sql(string sql, params SqlParameter[] parameters)
-        {
-            using (var con = new SqlConnection(Site.ConnString))
-            using (var cmd = new SqlCommand(sql, con))
-            {
-                cmd.Parameters.AddRange(parameters);
-                con.Open();
-                return cmd.ExecuteScalar();
-            }
         }
 
         internal static string Deliver(string from, string subject, string extraHeaders = "")
@@ -78,17 +67,17 @@ namespace Tests.Programs
             var mail = Deliver("Alice <alice@allowed.test>", "Printer broken " + marker);
             SymeRex("\"" + SymeRexConnString + "\"");
             AssertSeen(mail);
-            Assert.Equal("alice@allowed.test", Sql("SELECT Customer_Email FROM SMTickets WHERE Summary LIKE @s", new SqlParameter("@s", "%" + marker + "%")));
+            Assert.Equal("alice@allowed.test", Db.Scalar("SELECT Customer_Email FROM SMTickets WHERE Summary LIKE @s", new SqlParameter("@s", "%" + marker + "%")));
         }
 
         [Fact]
         public void ReplyAddsComment()
         {
-            var ticket = Convert.ToInt32(Sql("INSERT INTO SMTickets (Gen_Type, Opened_DT, Summary, Status_ID, Customer_Name, Customer_Email, Event_ID, Est_Completion_Date) VALUES ('E', GETDATE(), N'reply test', 'N', N'Bob', N'bob@customer.test', (SELECT MIN(Event_ID) FROM SMEvents), GETDATE()); SELECT SCOPE_IDENTITY()"));
+            var ticket = Convert.ToInt32(Db.Scalar("INSERT INTO SMTickets (Gen_Type, Opened_DT, Summary, Status_ID, Customer_Name, Customer_Email, Event_ID, Est_Completion_Date) VALUES ('E', GETDATE(), N'reply test', 'N', N'Bob', N'bob@customer.test', (SELECT MIN(Event_ID) FROM SMEvents), GETDATE()); SELECT SCOPE_IDENTITY()"));
             var mail = Deliver("Bob <bob@customer.test>", "RE: Ticket #" + ticket);
             SymeRex("\"" + SymeRexConnString + "\"");
             AssertSeen(mail);
-            Assert.Contains("printer in room 5", (string)Sql("SELECT TOP 1 Comment FROM SMTicket_Comments WHERE Pk_Ticket = @t", new SqlParameter("@t", ticket)));
+            Assert.Contains("printer in room 5", (string)Db.Scalar("SELECT TOP 1 Comment FROM SMTicket_Comments WHERE Pk_Ticket = @t", new SqlParameter("@t", ticket)));
         }
 
         [Fact]
@@ -98,7 +87,7 @@ namespace Tests.Programs
             var mail = Deliver("Alice <alice@allowed.test>", "Out of office " + marker, "Auto-Submitted: auto-replied\r\n");
             SymeRex("\"" + SymeRexConnString + "\"");
             AssertSeen(mail);
-            Assert.Equal(0, Sql("SELECT COUNT(*) FROM SMTickets WHERE Summary LIKE @s", new SqlParameter("@s", "%" + marker + "%")));
+            Assert.Equal(0, Db.Scalar("SELECT COUNT(*) FROM SMTickets WHERE Summary LIKE @s", new SqlParameter("@s", "%" + marker + "%")));
         }
 
         [Fact]
@@ -108,7 +97,7 @@ namespace Tests.Programs
             var mail = Deliver("Mallory <mallory@blocked.test>", "Printer broken " + marker);
             SymeRex("\"" + SymeRexConnString + "\"");
             AssertSeen(mail);
-            Assert.Equal(0, Sql("SELECT COUNT(*) FROM SMTickets WHERE Summary LIKE @s", new SqlParameter("@s", "%" + marker + "%")));
+            Assert.Equal(0, Db.Scalar("SELECT COUNT(*) FROM SMTickets WHERE Summary LIKE @s", new SqlParameter("@s", "%" + marker + "%")));
         }
 
         [Fact]

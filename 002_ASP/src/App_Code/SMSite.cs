@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 
 /// <summary>Managed sites (table Sites) and the users new tickets of a site go to (SiteDefaultTicketUsers).</summary>
 public static class SMSite
@@ -14,45 +13,23 @@ public static class SMSite
     public static List<int> GetDefaultTicketUsers(Guid siteId)
     {
         List<int> users = new List<int>();
-        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
-        {
-            SqlCommand command = new SqlCommand("SELECT Pk_User FROM SiteDefaultTicketUsers WHERE Site_ID = @site", conn);
-            command.Parameters.AddWithValue("@site", siteId);
-            conn.Open();
-            SqlDataReader reader = command.ExecuteReader();
-            while (reader.Read())
-                users.Add(reader.GetInt32(0));
-            reader.Close();
-        }
+        DbHelper.Read("SELECT Pk_User FROM SiteDefaultTicketUsers WHERE Site_ID = @site",
+            reader => users.Add(reader.GetInt32(0)), "@site", siteId);
         return users;
     }
 
     /// <summary>Makes an active administrator the site's default ticket user.</summary>
     public static void SetDefaultTicketUserToAnyAdmin(Guid siteId)
     {
-        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
-        {
-            SqlCommand command = new SqlCommand("INSERT INTO SiteDefaultTicketUsers (Site_ID, Pk_User) SELECT TOP 1 @site, u.Pk_User FROM SMUsers u JOIN SMUser_Types t ON t.Pk_User_Type = u.Pk_User_Type WHERE t.User_Type = @group AND u.IsActive = 1 ORDER BY u.Pk_User", conn);
-            command.Parameters.AddWithValue("@site", siteId);
-            command.Parameters.AddWithValue("@group", Globals.AdminGroupName);
-            conn.Open();
-            command.ExecuteNonQuery();
-        }
+        DbHelper.Execute("INSERT INTO SiteDefaultTicketUsers (Site_ID, Pk_User) SELECT TOP 1 @site, u.Pk_User FROM SMUsers u JOIN SMUser_Types t ON t.Pk_User_Type = u.Pk_User_Type WHERE t.User_Type = @group AND u.IsActive = 1 ORDER BY u.Pk_User", "@site", siteId, "@group", Globals.AdminGroupName);
     }
 
     /// <summary>The ids of all managed sites.</summary>
     public static List<Guid> GetSiteIDs()
     {
         List<Guid> sites = new List<Guid>();
-        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
-        {
-            SqlCommand command = new SqlCommand("SELECT Site_ID FROM Sites WHERE IsManaged = 1", conn);
-            conn.Open();
-            SqlDataReader reader = command.ExecuteReader();
-            while (reader.Read())
-                sites.Add(reader.GetGuid(0));
-            reader.Close();
-        }
+        DbHelper.Read("SELECT Site_ID FROM Sites WHERE IsManaged = 1",
+            reader => sites.Add(reader.GetGuid(0)));
         return sites;
     }
 
@@ -60,28 +37,15 @@ public static class SMSite
     public static Dictionary<string, string> GetActiveSitesDict()
     {
         Dictionary<string, string> sites = new Dictionary<string, string>();
-        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
-        {
-            SqlCommand command = new SqlCommand("SELECT Site_ID, Name FROM Sites WHERE IsManaged = 1 ORDER BY Name", conn);
-            conn.Open();
-            SqlDataReader reader = command.ExecuteReader();
-            while (reader.Read())
-                sites[reader.GetGuid(0).ToString()] = Convert.ToString(reader[1]);
-            reader.Close();
-        }
+        DbHelper.Read("SELECT Site_ID, Name FROM Sites WHERE IsManaged = 1 ORDER BY Name",
+            reader => sites[reader.GetGuid(0).ToString()] = Convert.ToString(reader[1]));
         return sites;
     }
 
     public static String GetSiteName(Guid siteId)
     {
-        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
-        {
-            SqlCommand command = new SqlCommand("SELECT Name FROM Sites WHERE Site_ID = @site", conn);
-            command.Parameters.AddWithValue("@site", siteId);
-            conn.Open();
-            object name = command.ExecuteScalar();
-            return name == null || name == DBNull.Value ? String.Empty : name.ToString();
-        }
+        object name = DbHelper.Scalar("SELECT Name FROM Sites WHERE Site_ID = @site", "@site", siteId);
+        return name == null ? String.Empty : name.ToString();
     }
 
     /// <summary>The site given by its Site_ID (as text) or its name; Guid.Empty when there is none.</summary>
@@ -90,14 +54,8 @@ public static class SMSite
         Guid siteId;
         if (Guid.TryParse(site, out siteId))
             return siteId;
-        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
-        {
-            SqlCommand command = new SqlCommand("SELECT Site_ID FROM Sites WHERE Name = @name", conn);
-            command.Parameters.AddWithValue("@name", site ?? String.Empty);
-            conn.Open();
-            object id = command.ExecuteScalar();
-            return id == null || id == DBNull.Value ? Guid.Empty : (Guid)id;
-        }
+        object id = DbHelper.Scalar("SELECT Site_ID FROM Sites WHERE Name = @name", "@name", site ?? String.Empty);
+        return id == null ? Guid.Empty : (Guid)id;
     }
 
     /// <summary>
@@ -108,31 +66,16 @@ public static class SMSite
     public static List<String> GetAutoTicketingRules(Guid siteId, int? locationId, int? eventType)
     {
         List<String> users = new List<String>();
-        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
-        {
-            SqlCommand command = new SqlCommand("SELECT DISTINCT Pk_User FROM SiteAutoTicketingRules WHERE Site_ID = @site AND (Location_ID IS NULL OR Location_ID = @location) AND (Event_ID IS NULL OR Event_ID = @event)", conn);
-            command.Parameters.AddWithValue("@site", siteId);
-            command.Parameters.AddWithValue("@location", (object)locationId ?? DBNull.Value);
-            command.Parameters.AddWithValue("@event", (object)eventType ?? DBNull.Value);
-            conn.Open();
-            SqlDataReader reader = command.ExecuteReader();
-            while (reader.Read())
-                users.Add(reader.GetValue(0).ToString());
-            reader.Close();
-        }
+        DbHelper.Read("SELECT DISTINCT Pk_User FROM SiteAutoTicketingRules WHERE Site_ID = @site AND (Location_ID IS NULL OR Location_ID = @location) AND (Event_ID IS NULL OR Event_ID = @event)",
+            reader => users.Add(reader.GetValue(0).ToString()), "@site", siteId, "@location", locationId, "@event", eventType);
         return users;
     }
 
     /// <summary>The site that tickets with no site of their own go to (DefaultTicketSite, which ManageSites saves); Guid.Empty while none is stored.</summary>
     public static Guid GetDefaultSiteForUnassignedTickets()
     {
-        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
-        {
-            SqlCommand command = new SqlCommand("SELECT TOP 1 Site_ID FROM DefaultTicketSite", conn);
-            conn.Open();
-            object site = command.ExecuteScalar();
-            return site == null || site == DBNull.Value ? Guid.Empty : new Guid(site.ToString());
-        }
+        object site = DbHelper.Scalar("SELECT TOP 1 Site_ID FROM DefaultTicketSite");
+        return site == null ? Guid.Empty : new Guid(site.ToString());
     }
 
     /// <summary>
@@ -142,83 +85,40 @@ public static class SMSite
     /// </summary>
     public static void CompletelyDisconnectSite(Guid siteId, bool deleteSite)
     {
-        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
-        {
-            SqlCommand command = new SqlCommand("DELETE FROM Access_Assignment WHERE FK_Site_ID = @site; DELETE FROM SiteDefaultTicketUsers WHERE Site_ID = @site; DELETE FROM SiteAutoTicketingRules WHERE Site_ID = @site; DELETE FROM ComplianceTemplateSiteAssign WHERE Site_ID = @site; DELETE FROM DefaultTicketSite WHERE Site_ID = @site; DELETE FROM DefaultMDMSite WHERE Site_ID = @site; " +
-                (deleteSite ? "DELETE FROM Sites WHERE Site_ID = @site;" : "UPDATE Sites SET isManaged = 0 WHERE Site_ID = @site;"), conn);
-            command.Parameters.AddWithValue("@site", siteId);
-            conn.Open();
-            command.ExecuteNonQuery();
-        }
+        DbHelper.Execute("DELETE FROM Access_Assignment WHERE FK_Site_ID = @site; DELETE FROM SiteDefaultTicketUsers WHERE Site_ID = @site; DELETE FROM SiteAutoTicketingRules WHERE Site_ID = @site; DELETE FROM ComplianceTemplateSiteAssign WHERE Site_ID = @site; DELETE FROM DefaultTicketSite WHERE Site_ID = @site; DELETE FROM DefaultMDMSite WHERE Site_ID = @site; " +
+            (deleteSite ? "DELETE FROM Sites WHERE Site_ID = @site;" : "UPDATE Sites SET isManaged = 0 WHERE Site_ID = @site;"), "@site", siteId);
     }
 
     /// <summary>The new tickets of the site go to these users (SiteDefaultTicketUsers).</summary>
     public static void SetDefaultTicketUsers(Guid siteId, List<int> users)
     {
-        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
-        {
-            conn.Open();
-            SqlCommand command = new SqlCommand("DELETE FROM SiteDefaultTicketUsers WHERE Site_ID = @site", conn);
-            command.Parameters.AddWithValue("@site", siteId);
-            command.ExecuteNonQuery();
-            foreach (int user in users)
-            {
-                command = new SqlCommand("INSERT INTO SiteDefaultTicketUsers (Site_ID, Pk_User) VALUES (@site, @user)", conn);
-                command.Parameters.AddWithValue("@site", siteId);
-                command.Parameters.AddWithValue("@user", user);
-                command.ExecuteNonQuery();
-            }
-        }
+        DbHelper.Execute("DELETE FROM SiteDefaultTicketUsers WHERE Site_ID = @site", "@site", siteId);
+        foreach (int user in users)
+            DbHelper.Execute("INSERT INTO SiteDefaultTicketUsers (Site_ID, Pk_User) VALUES (@site, @user)", "@site", siteId, "@user", user);
     }
 
     /// <summary>The event types whose events of the site become tickets (SiteAutoTicketEventTypes).</summary>
     public static List<int> GetGarlaVoEventTypesToBeAutoTicketed(Guid siteId)
     {
         List<int> eventTypes = new List<int>();
-        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
-        {
-            SqlCommand command = new SqlCommand("SELECT EventType FROM SiteAutoTicketEventTypes WHERE Site_ID = @site", conn);
-            command.Parameters.AddWithValue("@site", siteId);
-            conn.Open();
-            SqlDataReader reader = command.ExecuteReader();
-            while (reader.Read())
-                eventTypes.Add(Convert.ToInt32(reader.GetValue(0)));
-            reader.Close();
-        }
+        DbHelper.Read("SELECT EventType FROM SiteAutoTicketEventTypes WHERE Site_ID = @site",
+            reader => eventTypes.Add(Convert.ToInt32(reader.GetValue(0))), "@site", siteId);
         return eventTypes;
     }
 
     public static void UpdateAutoTicketingSettings(Guid siteId, List<int> eventTypes)
     {
-        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
-        {
-            conn.Open();
-            SqlCommand command = new SqlCommand("DELETE FROM SiteAutoTicketEventTypes WHERE Site_ID = @site", conn);
-            command.Parameters.AddWithValue("@site", siteId);
-            command.ExecuteNonQuery();
-            foreach (int eventType in eventTypes)
-            {
-                command = new SqlCommand("INSERT INTO SiteAutoTicketEventTypes (Site_ID, EventType) VALUES (@site, @type)", conn);
-                command.Parameters.AddWithValue("@site", siteId);
-                command.Parameters.AddWithValue("@type", eventType);
-                command.ExecuteNonQuery();
-            }
-        }
+        DbHelper.Execute("DELETE FROM SiteAutoTicketEventTypes WHERE Site_ID = @site", "@site", siteId);
+        foreach (int eventType in eventTypes)
+            DbHelper.Execute("INSERT INTO SiteAutoTicketEventTypes (Site_ID, EventType) VALUES (@site, @type)", "@site", siteId, "@type", eventType);
     }
 
     /// <summary>The ids of the managed sites, as text.</summary>
     public static List<String> GetActiveSites()
     {
         List<String> sites = new List<String>();
-        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
-        {
-            SqlCommand command = new SqlCommand("SELECT Site_ID FROM Sites WHERE IsManaged = 1", conn);
-            conn.Open();
-            SqlDataReader reader = command.ExecuteReader();
-            while (reader.Read())
-                sites.Add(reader.GetValue(0).ToString());
-            reader.Close();
-        }
+        DbHelper.Read("SELECT Site_ID FROM Sites WHERE IsManaged = 1",
+            reader => sites.Add(reader.GetValue(0).ToString()));
         return sites;
     }
 
@@ -226,15 +126,8 @@ public static class SMSite
     public static List<int> GetAllDefaultTicketUsers()
     {
         List<int> users = new List<int>();
-        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
-        {
-            SqlCommand command = new SqlCommand("SELECT DISTINCT Pk_User FROM SiteDefaultTicketUsers", conn);
-            conn.Open();
-            SqlDataReader reader = command.ExecuteReader();
-            while (reader.Read())
-                users.Add(Convert.ToInt32(reader.GetValue(0)));
-            reader.Close();
-        }
+        DbHelper.Read("SELECT DISTINCT Pk_User FROM SiteDefaultTicketUsers",
+            reader => users.Add(Convert.ToInt32(reader.GetValue(0))));
         return users;
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
 
 /// <summary>User groups (SMUser_Types) and the features (SMFeatures) their rights name.</summary>
 public static class UserGroups
@@ -12,15 +11,8 @@ public static class UserGroups
         get
         {
             Dictionary<String, String> features = new Dictionary<String, String>();
-            using (SqlConnection conn = new SqlConnection(Globals.ConnString))
-            {
-                SqlCommand command = new SqlCommand("SELECT PK_Feature, Feature_Location FROM SMFeatures WHERE Feature_Location IS NOT NULL AND Feature_Location <> ''", conn);
-                conn.Open();
-                SqlDataReader reader = command.ExecuteReader();
-                while (reader.Read())
-                    features[reader.GetValue(0).ToString()] = reader.GetString(1);
-                reader.Close();
-            }
+            DbHelper.Read("SELECT PK_Feature, Feature_Location FROM SMFeatures WHERE Feature_Location IS NOT NULL AND Feature_Location <> ''",
+                reader => features[reader.GetValue(0).ToString()] = reader.GetString(1));
             return features;
         }
     }
@@ -28,30 +20,16 @@ public static class UserGroups
     /// <summary>The Pk_User_Type of the group of that name, or -1.</summary>
     public static int GetGroupIDFromGroupName(String groupName)
     {
-        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
-        {
-            SqlCommand command = new SqlCommand("SELECT Pk_User_Type FROM SMUser_Types WHERE User_Type = @name", conn);
-            command.Parameters.AddWithValue("@name", groupName ?? String.Empty);
-            conn.Open();
-            object id = command.ExecuteScalar();
-            return id == null || id == DBNull.Value ? -1 : Convert.ToInt32(id);
-        }
+        object id = DbHelper.Scalar("SELECT Pk_User_Type FROM SMUser_Types WHERE User_Type = @name", "@name", groupName ?? String.Empty);
+        return id == null ? -1 : Convert.ToInt32(id);
     }
 
     /// <summary>The active users of the group of that name: Pk_User to User_Name.</summary>
     public static Dictionary<int, String> FetchUsersInGroup(String groupName)
     {
         Dictionary<int, String> users = new Dictionary<int, String>();
-        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
-        {
-            SqlCommand command = new SqlCommand("SELECT u.Pk_User, u.User_Name FROM SMUsers u JOIN SMUser_Types t ON t.Pk_User_Type = u.Pk_User_Type WHERE t.User_Type = @name AND u.IsActive = 1", conn);
-            command.Parameters.AddWithValue("@name", groupName ?? String.Empty);
-            conn.Open();
-            SqlDataReader reader = command.ExecuteReader();
-            while (reader.Read())
-                users[Convert.ToInt32(reader.GetValue(0))] = reader.GetValue(1).ToString();
-            reader.Close();
-        }
+        DbHelper.Read("SELECT u.Pk_User, u.User_Name FROM SMUsers u JOIN SMUser_Types t ON t.Pk_User_Type = u.Pk_User_Type WHERE t.User_Type = @name AND u.IsActive = 1",
+            reader => users[Convert.ToInt32(reader.GetValue(0))] = reader.GetValue(1).ToString(), "@name", groupName ?? String.Empty);
         return users;
     }
 
@@ -59,15 +37,8 @@ public static class UserGroups
     public static Dictionary<String, String> FetchAllUsers()
     {
         Dictionary<String, String> users = new Dictionary<String, String>();
-        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
-        {
-            SqlCommand command = new SqlCommand("SELECT User_Name, Pk_User FROM SMUsers WHERE IsActive = 1", conn);
-            conn.Open();
-            SqlDataReader reader = command.ExecuteReader();
-            while (reader.Read())
-                users[reader.GetValue(0).ToString()] = reader.GetValue(1).ToString();
-            reader.Close();
-        }
+        DbHelper.Read("SELECT User_Name, Pk_User FROM SMUsers WHERE IsActive = 1",
+            reader => users[reader.GetValue(0).ToString()] = reader.GetValue(1).ToString());
         return users;
     }
 
@@ -75,16 +46,8 @@ public static class UserGroups
     public static List<String> FetchGroupsForSite(String siteId)
     {
         List<String> groups = new List<String>();
-        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
-        {
-            SqlCommand command = new SqlCommand("SELECT DISTINCT t.User_Type FROM Access_Assignment A JOIN SMUser_Types t ON t.Pk_User_Type = A.FK_User_Type WHERE CAST(A.FK_Site_ID AS nvarchar(50)) = @site AND A.isActive = 1", conn);
-            command.Parameters.AddWithValue("@site", siteId ?? String.Empty);
-            conn.Open();
-            SqlDataReader reader = command.ExecuteReader();
-            while (reader.Read())
-                groups.Add(reader.GetValue(0).ToString());
-            reader.Close();
-        }
+        DbHelper.Read("SELECT DISTINCT t.User_Type FROM Access_Assignment A JOIN SMUser_Types t ON t.Pk_User_Type = A.FK_User_Type WHERE CAST(A.FK_Site_ID AS nvarchar(50)) = @site AND A.isActive = 1",
+            reader => groups.Add(reader.GetValue(0).ToString()), "@site", siteId ?? String.Empty);
         return groups;
     }
 
@@ -92,15 +55,8 @@ public static class UserGroups
     public static Dictionary<int, String> FetchAllGroupsWithID()
     {
         Dictionary<int, String> groups = new Dictionary<int, String>();
-        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
-        {
-            SqlCommand command = new SqlCommand("SELECT Pk_User_Type, User_Type FROM SMUser_Types ORDER BY User_Type", conn);
-            conn.Open();
-            SqlDataReader reader = command.ExecuteReader();
-            while (reader.Read())
-                groups[Convert.ToInt32(reader.GetValue(0))] = reader.GetValue(1).ToString();
-            reader.Close();
-        }
+        DbHelper.Read("SELECT Pk_User_Type, User_Type FROM SMUser_Types ORDER BY User_Type",
+            reader => groups[Convert.ToInt32(reader.GetValue(0))] = reader.GetValue(1).ToString());
         return groups;
     }
 
@@ -108,48 +64,15 @@ public static class UserGroups
     public static Dictionary<int, String> FetchGroupsForSiteWithID(Guid siteId)
     {
         Dictionary<int, String> groups = new Dictionary<int, String>();
-        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
-        {
-            SqlCommand command = new SqlCommand("SELECT t.Pk_User_Type, t.User_Type FROM Access_Assignment A JOIN SMUser_Types t ON t.Pk_User_Type = A.FK_User_Type WHERE A.FK_Site_ID = @site AND A.isActive = 1", conn);
-            command.Parameters.AddWithValue("@site", siteId);
-            conn.Open();
-            SqlDataReader reader = command.ExecuteReader();
-            while (reader.Read())
-                groups[Convert.ToInt32(reader.GetValue(0))] = reader.GetValue(1).ToString();
-            reader.Close();
-        }
+        DbHelper.Read("SELECT t.Pk_User_Type, t.User_Type FROM Access_Assignment A JOIN SMUser_Types t ON t.Pk_User_Type = A.FK_User_Type WHERE A.FK_Site_ID = @site AND A.isActive = 1",
+            reader => groups[Convert.ToInt32(reader.GetValue(0))] = reader.GetValue(1).ToString(), "@site", siteId);
         return groups;
     }
 
     /// <summary>Takes every group's access to the site away (Access_Assignment).</summary>
     public static void RemoveSiteAssignment(Guid siteId)
     {
-        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
-        {
-            SqlCommand command = new SqlCommand("DELETE FROM Access_Assignment WHERE FK_Site_ID = @site", conn);
-            command.Parameters.AddWithValue("@site", siteId);
-            conn.Open();
-            command.ExecuteNonQuery();
-        }
-    }
-
-    private static DataTable Fill(String sql, params object[] nameValues)
-    {
-        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
-        {
-            SqlCommand command = new SqlCommand(sql, conn);
-            for (int i = 0; i < nameValues.Length; i += 2)
-                command.Parameters.AddWithValue((String)nameValues[i], nameValues[i + 1] ?? DBNull.Value);
-            DataTable table = new DataTable();
-            new SqlDataAdapter(command).Fill(table);
-            return table;
-        }
-    }
-
-    private static object Scalar(String sql, params object[] nameValues)
-    {
-        DataTable table = Fill(sql, nameValues);
-        return table.Rows.Count == 0 || table.Rows[0][0] == DBNull.Value ? null : table.Rows[0][0];
+        DbHelper.Execute("DELETE FROM Access_Assignment WHERE FK_Site_ID = @site", "@site", siteId);
     }
 
     /// <summary>The groups (all, or those assigned to the site): id, groupName, groupDescription, groupStatus, groupRights, groupLastModifiedDate.</summary>
@@ -157,8 +80,8 @@ public static class UserGroups
     {
         String sql = "SELECT t.Pk_User_Type AS id, t.User_Type AS groupName, t.Description AS groupDescription, CASE WHEN t.isActive = 1 THEN 'True' ELSE 'False' END AS groupStatus, t.Rights AS groupRights, t.LastModified AS groupLastModifiedDate FROM SMUser_Types t";
         if (String.IsNullOrEmpty(siteid))
-            return Fill(sql + " ORDER BY t.User_Type");
-        return Fill(sql + " JOIN Access_Assignment A ON A.FK_User_Type = t.Pk_User_Type WHERE CAST(A.FK_Site_ID AS nvarchar(50)) = @site AND A.isActive = 1 ORDER BY t.User_Type", "@site", siteid);
+            return DbHelper.Fill(sql + " ORDER BY t.User_Type");
+        return DbHelper.Fill(sql + " JOIN Access_Assignment A ON A.FK_User_Type = t.Pk_User_Type WHERE CAST(A.FK_Site_ID AS nvarchar(50)) = @site AND A.isActive = 1 ORDER BY t.User_Type", "@site", siteid);
     }
 
     /// <summary>The active users (all, or those of the group): id, userName, userGroup, email, startupfeature, ticketNotification, userTimeout, lastlogin, lastModifiedDate, status.</summary>
@@ -166,15 +89,15 @@ public static class UserGroups
     {
         String sql = "SELECT u.Pk_User AS id, u.User_Name AS userName, t.User_Type AS userGroup, u.Email AS email, u.startupFeature AS startupfeature, u.EmailTicketChanges AS ticketNotification, COALESCE(u.Timeout, -1) AS userTimeout, COALESCE(u.LastLogin, u.LastModified) AS lastlogin, u.LastModified AS lastModifiedDate, CASE WHEN u.IsActive = 1 THEN 'True' ELSE 'False' END AS status FROM SMUsers u LEFT JOIN SMUser_Types t ON t.Pk_User_Type = u.Pk_User_Type WHERE u.IsActive = 1";
         if (groupid == null)
-            return Fill(sql + " ORDER BY u.User_Name");
-        return Fill(sql + " AND u.Pk_User_Type = @group ORDER BY u.User_Name", "@group", groupid.Value);
+            return DbHelper.Fill(sql + " ORDER BY u.User_Name");
+        return DbHelper.Fill(sql + " AND u.Pk_User_Type = @group ORDER BY u.User_Name", "@group", groupid.Value);
     }
 
     /// <summary>The names of every group.</summary>
     public static List<String> FetchAllGroups()
     {
         List<String> groups = new List<String>();
-        foreach (DataRow row in Fill("SELECT User_Type FROM SMUser_Types ORDER BY User_Type").Rows)
+        foreach (DataRow row in DbHelper.Fill("SELECT User_Type FROM SMUser_Types ORDER BY User_Type").Rows)
             groups.Add(row[0].ToString());
         return groups;
     }
@@ -182,13 +105,13 @@ public static class UserGroups
     /// <summary>The comma-separated feature keys of the group of that name.</summary>
     public static String GetRightsGroup(String groupName)
     {
-        object rights = Scalar("SELECT Rights FROM SMUser_Types WHERE User_Type = @name", "@name", groupName);
+        object rights = DbHelper.Scalar("SELECT Rights FROM SMUser_Types WHERE User_Type = @name", "@name", groupName);
         return rights == null ? String.Empty : rights.ToString();
     }
 
     private static String GetFeatureKey(String featureName)
     {
-        object key = Scalar("SELECT PK_Feature FROM SMFeatures WHERE Feature_Name = @name", "@name", featureName);
+        object key = DbHelper.Scalar("SELECT PK_Feature FROM SMFeatures WHERE Feature_Name = @name", "@name", featureName);
         return key == null ? String.Empty : key.ToString();
     }
 
@@ -200,7 +123,7 @@ public static class UserGroups
     public static String GetAccessibleSites(String group)
     {
         List<String> sites = new List<String>();
-        foreach (DataRow row in Fill("SELECT A.FK_Site_ID FROM Access_Assignment A JOIN SMUser_Types t ON t.Pk_User_Type = A.FK_User_Type WHERE (t.User_Type = @group OR CAST(t.Pk_User_Type AS nvarchar(20)) = @group) AND A.isActive = 1", "@group", group).Rows)
+        foreach (DataRow row in DbHelper.Fill("SELECT A.FK_Site_ID FROM Access_Assignment A JOIN SMUser_Types t ON t.Pk_User_Type = A.FK_User_Type WHERE (t.User_Type = @group OR CAST(t.Pk_User_Type AS nvarchar(20)) = @group) AND A.isActive = 1", "@group", group).Rows)
             sites.Add("'" + row[0].ToString() + "'");
         return String.Join(",", sites.ToArray());
     }
@@ -208,7 +131,7 @@ public static class UserGroups
     /// <summary>True when a group of that name exists.</summary>
     public static bool Exists(String groupName)
     {
-        return Convert.ToInt32(Scalar("SELECT COUNT(*) FROM SMUser_Types WHERE User_Type = @name", "@name", groupName)) > 0;
+        return Convert.ToInt32(DbHelper.Scalar("SELECT COUNT(*) FROM SMUser_Types WHERE User_Type = @name", "@name", groupName)) > 0;
     }
 
     /// <summary>True when the group of that name still has active users (it can't be removed then).</summary>
@@ -219,22 +142,22 @@ public static class UserGroups
 
     public static void AddNewUserGroup(String groupName, String description, String rights, String sites)
     {
-        Fill("INSERT INTO SMUser_Types (User_Type, Description, Rights, isActive, isManaged, LastModified) VALUES (@name, @description, @rights, 1, 1, GETDATE())",
+        DbHelper.Execute("INSERT INTO SMUser_Types (User_Type, Description, Rights, isActive, isManaged, LastModified) VALUES (@name, @description, @rights, 1, 1, GETDATE())",
             "@name", groupName, "@description", description, "@rights", rights);
     }
 
     public static void EditUserGroup(int groupid, String groupName, String description, String rights, String sites, String status)
     {
-        Fill("UPDATE SMUser_Types SET User_Type = @name, Description = @description, Rights = @rights, isActive = @active, LastModified = GETDATE() WHERE Pk_User_Type = @group",
+        DbHelper.Execute("UPDATE SMUser_Types SET User_Type = @name, Description = @description, Rights = @rights, isActive = @active, LastModified = GETDATE() WHERE Pk_User_Type = @group",
             "@name", groupName, "@description", description, "@rights", rights, "@active", status != "False", "@group", groupid);
     }
 
     public static void RemoveGroup(String groupName)
     {
         int groupid = GetGroupIDFromGroupName(groupName);
-        Fill("DELETE FROM Access_Assignment WHERE FK_User_Type = @group", "@group", groupid);
-        Fill("DELETE FROM SMUserType_Toolbar WHERE Pk_User_Type = @group", "@group", groupid);
-        Fill("DELETE FROM SMUser_Types WHERE Pk_User_Type = @group", "@group", groupid);
+        DbHelper.Execute("DELETE FROM Access_Assignment WHERE FK_User_Type = @group", "@group", groupid);
+        DbHelper.Execute("DELETE FROM SMUserType_Toolbar WHERE Pk_User_Type = @group", "@group", groupid);
+        DbHelper.Execute("DELETE FROM SMUser_Types WHERE Pk_User_Type = @group", "@group", groupid);
     }
 
     /// <summary>

@@ -41,11 +41,12 @@ public static partial class EmailServer
         return !String.IsNullOrEmpty(email) && Regex.IsMatch(email.Trim(), @"^[^@\s]+@[^@\s]+\.[^@\s]+$");
     }
 
-    private static void Send(string to, string subject, string body, bool html)
+    /// <summary>False when no server is saved, the address is not a mail address, or the server does not take the mail (logged as "what to ... not sent").</summary>
+    private static bool Send(string to, string subject, string body, bool html, string what = "Mail")
     {
         DataRow row = Settings();
         if (row == null || !ValidateEmail(to))
-            return;
+            return false;
         using (MailMessage message = new MailMessage(Convert.ToString(row["FromAddress"]), to.Trim(), subject, body))
         {
             message.IsBodyHtml = html;
@@ -56,10 +57,12 @@ public static partial class EmailServer
             try
             {
                 client.Send(message);
+                return true;
             }
             catch (SmtpException ex)
             {
-                Globals.writeToSysLog("Mail to " + to + " not sent: " + ex.Message);
+                Globals.writeToSysLog(what + " to " + to + " not sent: " + ex.Message);
+                return false;
             }
         }
     }

@@ -31,28 +31,9 @@ public partial class SMEvent
         CLOSE = TicketClosed
     }
 
-    private static DataTable Fill(string sql, params object[] nameValues)
-    {
-        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
-        {
-            SqlCommand cmd = new SqlCommand(sql, conn);
-            for (int i = 0; i < nameValues.Length; i += 2)
-                cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1] ?? DBNull.Value);
-            DataTable table = new DataTable();
-            new SqlDataAdapter(cmd).Fill(table);
-            return table;
-        }
-    }
-
-    private static object Scalar(string sql, params object[] nameValues)
-    {
-        DataTable table = Fill(sql, nameValues);
-        return table.Rows.Count == 0 || table.Rows[0][0] == DBNull.Value ? null : table.Rows[0][0];
-    }
-
     public static string GetEventNameForEventID(int eventID)
     {
-        return Convert.ToString(Scalar("SELECT Event_Name FROM SMEvents WHERE Event_ID = @id", "@id", eventID));
+        return Convert.ToString(DbHelper.Scalar("SELECT Event_Name FROM SMEvents WHERE Event_ID = @id", "@id", eventID));
     }
 
     /// <summary>The event type's name as shown (the stored name; the resources have no names of event types).</summary>
@@ -71,47 +52,47 @@ public partial class SMEvent
     /// <summary>The name of an event area or definition; an empty string for 0 or an unknown id.</summary>
     public static string GetCategoryName(int categoryID)
     {
-        return Convert.ToString(Scalar("SELECT Name FROM SMEventCategories WHERE ID = @id", "@id", categoryID));
+        return Convert.ToString(DbHelper.Scalar("SELECT Name FROM SMEventCategories WHERE ID = @id", "@id", categoryID));
     }
 
     /// <summary>The areas of an event type: columns id and name.</summary>
     public static DataTable GetEventAreaList(int eventID)
     {
-        return Fill("SELECT ID AS id, Name AS name FROM SMEventCategories WHERE Event_ID = @event AND Parent_ID IS NULL", "@event", eventID);
+        return DbHelper.Fill("SELECT ID AS id, Name AS name FROM SMEventCategories WHERE Event_ID = @event AND Parent_ID IS NULL", "@event", eventID);
     }
 
     /// <summary>The definitions of an event area: columns id and name.</summary>
     public static DataTable GetEventDefinitionList(int areaID)
     {
-        return Fill("SELECT ID AS id, Name AS name FROM SMEventCategories WHERE Parent_ID = @area", "@area", areaID);
+        return DbHelper.Fill("SELECT ID AS id, Name AS name FROM SMEventCategories WHERE Parent_ID = @area", "@area", areaID);
     }
 
     /// <summary>Every event type: columns event_id and eventname.</summary>
     public static SMEventList LoadAllEvents()
     {
         SMEventList events = new SMEventList();
-        events.Merge(Fill("SELECT Event_ID AS event_id, Event_Name AS eventname FROM SMEvents ORDER BY Event_Name"));
+        events.Merge(DbHelper.Fill("SELECT Event_ID AS event_id, Event_Name AS eventname FROM SMEvents ORDER BY Event_Name"));
         return events;
     }
 
     /// <summary>The priority for new tickets of the event type, as the value of the priority list ("2", normal, when none is set).</summary>
     public static string GetPriorityIdForEventType(string eventID)
     {
-        object priority = Scalar("SELECT Priority_ID FROM SMEvents WHERE Event_ID = @event", "@event", Convert.ToInt32(eventID));
+        object priority = DbHelper.Scalar("SELECT Priority_ID FROM SMEvents WHERE Event_ID = @event", "@event", Convert.ToInt32(eventID));
         return priority == null ? ((int)Ticket.TicketPriority.Normal).ToString() : priority.ToString();
     }
 
     /// <summary>The area's priority, else its event type's.</summary>
     public static string GetPriorityIdForEventArea(string areaID, string eventID)
     {
-        object priority = Scalar("SELECT Priority_ID FROM SMEventCategories WHERE ID = @area", "@area", Convert.ToInt32(areaID));
+        object priority = DbHelper.Scalar("SELECT Priority_ID FROM SMEventCategories WHERE ID = @area", "@area", Convert.ToInt32(areaID));
         return priority == null ? GetPriorityIdForEventType(eventID) : priority.ToString();
     }
 
     /// <summary>The definition's priority, else its area's, else its event type's.</summary>
     public static string GetPriorityIdForEventDefinition(string definitionID, string areaID, string eventID)
     {
-        object priority = Scalar("SELECT Priority_ID FROM SMEventCategories WHERE ID = @definition", "@definition", Convert.ToInt32(definitionID));
+        object priority = DbHelper.Scalar("SELECT Priority_ID FROM SMEventCategories WHERE ID = @definition", "@definition", Convert.ToInt32(definitionID));
         return priority == null ? GetPriorityIdForEventArea(areaID, eventID) : priority.ToString();
     }
 }

@@ -69,7 +69,7 @@ public partial class Ticket
         string assetOwner, string addlEmails, bool eventChanged)
     {
         string statusID = status == TicketStatus.Closed ? "C" : status == TicketStatus.New ? "N" : "O";
-        Execute("UPDATE SMTickets SET Prev_Assignee = CASE WHEN COALESCE(Assignee, '') <> COALESCE(@assignee, '') THEN Assignee ELSE Prev_Assignee END, Assignee = @assignee, Priority_ID = @priority, Summary = @summary, System_Name = @system, IP_Address = @ip, " +
+        DbHelper.Execute("UPDATE SMTickets SET Prev_Assignee = CASE WHEN COALESCE(Assignee, '') <> COALESCE(@assignee, '') THEN Assignee ELSE Prev_Assignee END, Assignee = @assignee, Priority_ID = @priority, Summary = @summary, System_Name = @system, IP_Address = @ip, " +
             "Closed_DT = CASE WHEN @status = 'C' THEN COALESCE(Closed_DT, GETDATE()) ELSE NULL END, Status_ID = @status, Event_ID = @event, Event_Area_ID = @area, Event_Definition_ID = @definition, " +
             "Est_Completion_Date = CASE WHEN @est IS NULL THEN Est_Completion_Date WHEN @eventchanged = 1 OR Est_Completion_Date IS NULL THEN @est ELSE Est_Completion_Date END, " +
             "Suggested_Location = @location, RoomNumber = @room, Customer_Name = @cname, Customer_Email = @cemail, Customer_Phone = @cphone, Customer_WinLogin = @clogin, parent_TicketID = @parent, " +
@@ -90,7 +90,7 @@ public partial class Ticket
         string customerName, string customerEmail, string customerPhone, string customerWinLogin, string addlEmailAddresses, string reportedByName)
     {
         Dictionary<string, KeyValuePair<string, string>> changes = new Dictionary<string, KeyValuePair<string, string>>();
-        DataTable table = Fill("SELECT * FROM SMTickets WHERE Pk_Ticket = @id", "@id", ticketID);
+        DataTable table = DbHelper.Fill("SELECT * FROM SMTickets WHERE Pk_Ticket = @id", "@id", ticketID);
         if (table.Rows.Count == 0)
             return changes;
         DataRow row = table.Rows[0];
@@ -146,7 +146,7 @@ public partial class Ticket
             int id;
             if (int.TryParse(pk.Trim(), out id))
             {
-                object name = Scalar("SELECT User_Name FROM SMUsers WHERE Pk_User = @pk", "@pk", id);
+                object name = DbHelper.Scalar("SELECT User_Name FROM SMUsers WHERE Pk_User = @pk", "@pk", id);
                 if (name != null)
                     names.Add(name.ToString());
             }
@@ -156,31 +156,31 @@ public partial class Ticket
 
     public static string GetAssigneeString(int ticketID)
     {
-        return UserNames(Convert.ToString(Scalar("SELECT Assignee FROM SMTickets WHERE Pk_Ticket = @id", "@id", ticketID)));
+        return UserNames(Convert.ToString(DbHelper.Scalar("SELECT Assignee FROM SMTickets WHERE Pk_Ticket = @id", "@id", ticketID)));
     }
 
     /// <summary>Sets the assignees (Pk_User, comma separated) of a ticket, keeping the former ones as its previous assignees.</summary>
     public static void UpdateAssignees(int ticketID, string assignees)
     {
-        Execute("UPDATE SMTickets SET Prev_Assignee = Assignee, Assignee = @assignee, Modified_DT = GETDATE() WHERE Pk_Ticket = @id", "@assignee", assignees, "@id", ticketID);
+        DbHelper.Execute("UPDATE SMTickets SET Prev_Assignee = Assignee, Assignee = @assignee, Modified_DT = GETDATE() WHERE Pk_Ticket = @id", "@assignee", assignees, "@id", ticketID);
     }
 
     /// <summary>Gives the ticket's open children the same assignees as the ticket.</summary>
     public static void UpdateExistingTicketAssignees(int ticketID, string assignees)
     {
-        Execute("UPDATE SMTickets SET Prev_Assignee = Assignee, Assignee = @assignee, Modified_DT = GETDATE() WHERE parent_TicketID = @id AND Status_ID <> 'C'", "@assignee", assignees, "@id", ticketID);
+        DbHelper.Execute("UPDATE SMTickets SET Prev_Assignee = Assignee, Assignee = @assignee, Modified_DT = GETDATE() WHERE parent_TicketID = @id AND Status_ID <> 'C'", "@assignee", assignees, "@id", ticketID);
     }
 
     /// <summary>The addresses of the ticket's assigned users.</summary>
     public static List<string> GetTechsAssignedEmail(int ticketID)
     {
         List<string> emails = new List<string>();
-        foreach (string pk in Convert.ToString(Scalar("SELECT Assignee FROM SMTickets WHERE Pk_Ticket = @id", "@id", ticketID)).Split(','))
+        foreach (string pk in Convert.ToString(DbHelper.Scalar("SELECT Assignee FROM SMTickets WHERE Pk_Ticket = @id", "@id", ticketID)).Split(','))
         {
             int id;
             if (!int.TryParse(pk.Trim(), out id))
                 continue;
-            string email = Convert.ToString(Scalar("SELECT Email FROM SMUsers WHERE Pk_User = @pk", "@pk", id));
+            string email = Convert.ToString(DbHelper.Scalar("SELECT Email FROM SMUsers WHERE Pk_User = @pk", "@pk", id));
             if (!String.IsNullOrEmpty(email) && !emails.Contains(email))
                 emails.Add(email);
         }
@@ -191,7 +191,7 @@ public partial class Ticket
     public static List<string> GetDistributionListEmail(int ticketID)
     {
         List<string> emails = new List<string>();
-        foreach (string emailID in Convert.ToString(Scalar("SELECT AddlEmails FROM SMTickets WHERE Pk_Ticket = @id", "@id", ticketID)).Split(','))
+        foreach (string emailID in Convert.ToString(DbHelper.Scalar("SELECT AddlEmails FROM SMTickets WHERE Pk_Ticket = @id", "@id", ticketID)).Split(','))
         {
             string email = GetEmailFromEmailId(emailID);
             if (!String.IsNullOrEmpty(email) && !emails.Contains(email))
@@ -206,7 +206,7 @@ public partial class Ticket
         int id;
         if (!int.TryParse((emailID ?? String.Empty).Trim(), out id))
             return String.Empty;
-        return Convert.ToString(Scalar("SELECT Email FROM SMTicket_EmailAddresses WHERE ID = @id", "@id", id));
+        return Convert.ToString(DbHelper.Scalar("SELECT Email FROM SMTicket_EmailAddresses WHERE ID = @id", "@id", id));
     }
 
     /// <summary>The ids of the listed addresses, comma separated; an address not yet kept is added.</summary>
@@ -218,9 +218,9 @@ public partial class Ticket
             string email = item.Text.Trim();
             if (email == String.Empty)
                 continue;
-            object id = Scalar("SELECT ID FROM SMTicket_EmailAddresses WHERE Email = @email", "@email", email);
+            object id = DbHelper.Scalar("SELECT ID FROM SMTicket_EmailAddresses WHERE Email = @email", "@email", email);
             if (id == null)
-                id = Scalar("INSERT INTO SMTicket_EmailAddresses (Email) VALUES (@email); SELECT CAST(SCOPE_IDENTITY() AS int);", "@email", email);
+                id = DbHelper.Scalar("INSERT INTO SMTicket_EmailAddresses (Email) VALUES (@email); SELECT CAST(SCOPE_IDENTITY() AS int);", "@email", email);
             if (!ids.Contains(id.ToString()))
                 ids.Add(id.ToString());
         }
@@ -234,19 +234,19 @@ public partial class Ticket
         foreach (string email in emails)
             items.Add(email);
         string ids = GetDistributionListIdsList(items);
-        Execute("UPDATE SMTickets SET AddlEmails = @addl, Modified_DT = GETDATE() WHERE Pk_Ticket = @id", "@addl", ids == String.Empty ? null : ids, "@id", ticketID);
+        DbHelper.Execute("UPDATE SMTickets SET AddlEmails = @addl, Modified_DT = GETDATE() WHERE Pk_Ticket = @id", "@addl", ids == String.Empty ? null : ids, "@id", ticketID);
     }
 
     /// <summary>Closes the ticket: status C and the closing time.</summary>
     public static void CloseTicket(int ticketID)
     {
-        Execute("UPDATE SMTickets SET Status_ID = 'C', Closed_DT = GETDATE(), Modified_DT = GETDATE() WHERE Pk_Ticket = @id", "@id", ticketID);
+        DbHelper.Execute("UPDATE SMTickets SET Status_ID = 'C', Closed_DT = GETDATE(), Modified_DT = GETDATE() WHERE Pk_Ticket = @id", "@id", ticketID);
     }
 
     /// <summary>Deletes the ticket with its comments, history, attachments and asset links; its children lose their parent.</summary>
     public static void DeleteTicket(int ticketID)
     {
-        Execute("DELETE FROM SMTicket_Comments WHERE Pk_Ticket = @id; DELETE FROM SMTickets_History WHERE Ticket_ID = @id; DELETE FROM SMTickets_Attachments WHERE Ticket_ID = @id; DELETE FROM AssetTicketAssign WHERE PK_Ticket = @id; UPDATE SMTickets SET parent_TicketID = NULL WHERE parent_TicketID = @id; DELETE FROM SMTickets WHERE Pk_Ticket = @id;",
+        DbHelper.Execute("DELETE FROM SMTicket_Comments WHERE Pk_Ticket = @id; DELETE FROM SMTickets_History WHERE Ticket_ID = @id; DELETE FROM SMTickets_Attachments WHERE Ticket_ID = @id; DELETE FROM AssetTicketAssign WHERE PK_Ticket = @id; UPDATE SMTickets SET parent_TicketID = NULL WHERE parent_TicketID = @id; DELETE FROM SMTickets WHERE Pk_Ticket = @id;",
             "@id", ticketID);
     }
 
@@ -254,13 +254,13 @@ public partial class Ticket
     public static void AssociateAssets(int ticketID, List<int> assetIDs)
     {
         foreach (int assetID in assetIDs)
-            Execute("IF NOT EXISTS (SELECT 1 FROM AssetTicketAssign WHERE PK_Ticket = @ticket AND Asset_ID = @asset) INSERT INTO AssetTicketAssign (PK_Ticket, Asset_ID) VALUES (@ticket, @asset)", "@ticket", ticketID, "@asset", assetID);
+            DbHelper.Execute("IF NOT EXISTS (SELECT 1 FROM AssetTicketAssign WHERE PK_Ticket = @ticket AND Asset_ID = @asset) INSERT INTO AssetTicketAssign (PK_Ticket, Asset_ID) VALUES (@ticket, @asset)", "@ticket", ticketID, "@asset", assetID);
     }
 
     /// <summary>Whether the event type has an active ticket template (SMTicket_Templates) with child tickets.</summary>
     public static bool EventTemplateExists(int eventID)
     {
-        return Convert.ToInt32(Scalar("SELECT COUNT(*) FROM SMTicket_Templates T JOIN SMTicket_TemplateDetails2 D ON D.templateid = T.templateid WHERE T.eventid = @event AND T.templateStatus = 1", "@event", eventID)) > 0;
+        return Convert.ToInt32(DbHelper.Scalar("SELECT COUNT(*) FROM SMTicket_Templates T JOIN SMTicket_TemplateDetails2 D ON D.templateid = T.templateid WHERE T.eventid = @event AND T.templateStatus = 1", "@event", eventID)) > 0;
     }
 
     /// <summary>
@@ -270,7 +270,7 @@ public partial class Ticket
     public static DataSet GetTicketTemplateDetails(int eventID)
     {
         DataSet ds = new DataSet();
-        ds.Tables.Add(Fill("SELECT D.setint, D.setstr FROM SMTicket_Templates T JOIN SMTicket_TemplateDetails2 D ON D.templateid = T.templateid WHERE T.eventid = @event AND T.templateStatus = 1 ORDER BY T.templateid, D.templatenum, D.setint", "@event", eventID));
+        ds.Tables.Add(DbHelper.Fill("SELECT D.setint, D.setstr FROM SMTicket_Templates T JOIN SMTicket_TemplateDetails2 D ON D.templateid = T.templateid WHERE T.eventid = @event AND T.templateStatus = 1 ORDER BY T.templateid, D.templatenum, D.setint", "@event", eventID));
         return ds;
     }
 }

@@ -132,47 +132,9 @@ public partial class Ticket
         }
     }
 
-    private static object Scalar(string sql, params object[] nameValues)
-    {
-        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
-        {
-            SqlCommand cmd = new SqlCommand(sql, conn);
-            for (int i = 0; i < nameValues.Length; i += 2)
-                cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1] ?? DBNull.Value);
-            conn.Open();
-            object result = cmd.ExecuteScalar();
-            return result == DBNull.Value ? null : result;
-        }
-    }
-
-    private static int Execute(string sql, params object[] nameValues)
-    {
-        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
-        {
-            SqlCommand cmd = new SqlCommand(sql, conn);
-            for (int i = 0; i < nameValues.Length; i += 2)
-                cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1] ?? DBNull.Value);
-            conn.Open();
-            return cmd.ExecuteNonQuery();
-        }
-    }
-
-    private static DataTable Fill(string sql, params object[] nameValues)
-    {
-        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
-        {
-            SqlCommand cmd = new SqlCommand(sql, conn);
-            for (int i = 0; i < nameValues.Length; i += 2)
-                cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1] ?? DBNull.Value);
-            DataTable table = new DataTable();
-            new SqlDataAdapter(cmd).Fill(table);
-            return table;
-        }
-    }
-
     public static bool TicketExists(int ticketID)
     {
-        return Convert.ToInt32(Scalar("SELECT COUNT(*) FROM SMTickets WHERE Pk_Ticket = @id", "@id", ticketID)) > 0;
+        return Convert.ToInt32(DbHelper.Scalar("SELECT COUNT(*) FROM SMTickets WHERE Pk_Ticket = @id", "@id", ticketID)) > 0;
     }
 
     /// <summary>Whether a ticket has the number typed in (false for text that is no number).</summary>
@@ -187,13 +149,13 @@ public partial class Ticket
         int number;
         if (!int.TryParse(ticketID, out number))
             return -1;
-        object pk = Scalar("SELECT Pk_Ticket FROM SMTickets WHERE Ticket_ID = @id", "@id", number);
+        object pk = DbHelper.Scalar("SELECT Pk_Ticket FROM SMTickets WHERE Ticket_ID = @id", "@id", number);
         return pk == null ? -1 : Convert.ToInt32(pk);
     }
 
     public static int GetTicketIDFromPKTicketID(int ticketPK)
     {
-        object number = Scalar("SELECT Ticket_ID FROM SMTickets WHERE Pk_Ticket = @pk", "@pk", ticketPK);
+        object number = DbHelper.Scalar("SELECT Ticket_ID FROM SMTickets WHERE Pk_Ticket = @pk", "@pk", ticketPK);
         return number == null ? -1 : Convert.ToInt32(number);
     }
 
@@ -201,7 +163,7 @@ public partial class Ticket
     public static DataSet FetchTicketInfo(string ticketID)
     {
         DataSet ds = new DataSet();
-        ds.Tables.Add(Fill("SELECT * FROM SMTickets WHERE Pk_Ticket = @id", "@id", Convert.ToInt32(ticketID)));
+        ds.Tables.Add(DbHelper.Fill("SELECT * FROM SMTickets WHERE Pk_Ticket = @id", "@id", Convert.ToInt32(ticketID)));
         return ds;
     }
 
@@ -209,7 +171,7 @@ public partial class Ticket
     /// <summary>The ticket (by its Ticket_ID, as the ticket lists' export passes it) as the export shows it; "-1" gives every ticket.</summary>
     public static DataTable FetchFormattedTicketInfo(string ticketID)
     {
-        return Fill("SELECT t.Ticket_ID AS ticket_id, t.Summary AS summary, t.Opened_DT AS opened_dt, t.Est_Completion_Date AS est_completion_date, t.Priority_ID, t.Status_ID, E.Event_Name AS event_name, C.Name AS eventarea, C2.Name AS eventdefinition FROM SMTickets t LEFT JOIN SMEvents E ON E.Event_ID = t.Event_ID LEFT JOIN SMEventCategories C ON C.ID = t.Event_Area_ID LEFT JOIN SMEventCategories C2 ON C2.ID = t.Event_Definition_ID WHERE @id = -1 OR t.Ticket_ID = @id ORDER BY t.Pk_Ticket DESC",
+        return DbHelper.Fill("SELECT t.Ticket_ID AS ticket_id, t.Summary AS summary, t.Opened_DT AS opened_dt, t.Est_Completion_Date AS est_completion_date, t.Priority_ID, t.Status_ID, E.Event_Name AS event_name, C.Name AS eventarea, C2.Name AS eventdefinition FROM SMTickets t LEFT JOIN SMEvents E ON E.Event_ID = t.Event_ID LEFT JOIN SMEventCategories C ON C.ID = t.Event_Area_ID LEFT JOIN SMEventCategories C2 ON C2.ID = t.Event_Definition_ID WHERE @id = -1 OR t.Ticket_ID = @id ORDER BY t.Pk_Ticket DESC",
             "@id", Convert.ToInt32(ticketID));
     }
 
@@ -219,7 +181,7 @@ public partial class Ticket
     /// </summary>
     public static DataTable GetAccessibleTickets(int userID)
     {
-        return Fill("SELECT t.Pk_Ticket, t.Ticket_ID, t.Summary, t.Status_ID, t.Priority_ID, t.Assignee, t.Gen_Type, t.Customer_Name, t.RoomNumber, t.Opened_DT, t.Closed_DT, E.Event_Name, L.Location AS location, S.Name, " +
+        return DbHelper.Fill("SELECT t.Pk_Ticket, t.Ticket_ID, t.Summary, t.Status_ID, t.Priority_ID, t.Assignee, t.Gen_Type, t.Customer_Name, t.RoomNumber, t.Opened_DT, t.Closed_DT, E.Event_Name, L.Location AS location, S.Name, " +
             "CAST(DATEDIFF(second, COALESCE(t.Closed_DT, GETDATE()), t.Est_Completion_Date) AS nvarchar(20)) AS TimeRemaining " +
             "FROM SMTickets t JOIN Sites S ON S.Site_ID = t.Site_ID LEFT JOIN SMEvents E ON E.Event_ID = t.Event_ID LEFT JOIN AssetLocation L ON L.Location_ID = t.Suggested_Location " +
             "WHERE t.Site_ID IN (SELECT A.FK_Site_ID FROM Access_Assignment A JOIN SMUsers u ON u.Pk_User_Type = A.FK_User_Type WHERE u.Pk_User = @user AND A.isActive = 1)",
@@ -228,12 +190,12 @@ public partial class Ticket
 
     public static string GetTicketStatus(int ticketID)
     {
-        return Convert.ToString(Scalar("SELECT Status_ID FROM SMTickets WHERE Pk_Ticket = @id", "@id", ticketID));
+        return Convert.ToString(DbHelper.Scalar("SELECT Status_ID FROM SMTickets WHERE Pk_Ticket = @id", "@id", ticketID));
     }
 
     public static string GetSummary(int ticketID)
     {
-        return Convert.ToString(Scalar("SELECT Summary FROM SMTickets WHERE Pk_Ticket = @id", "@id", ticketID));
+        return Convert.ToString(DbHelper.Scalar("SELECT Summary FROM SMTickets WHERE Pk_Ticket = @id", "@id", ticketID));
     }
 
     /// <summary>O, N and C as the enum; anything else is open.</summary>

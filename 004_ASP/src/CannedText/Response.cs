@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
 
 namespace CannedText
 {
@@ -19,19 +18,6 @@ namespace CannedText
         public int? eventid { get; set; }
         public int userid { get; set; }
 
-        internal static DataTable Fill(string sql, params object[] nameValues)
-        {
-            using (SqlConnection conn = new SqlConnection(Globals.ConnString))
-            {
-                SqlCommand cmd = new SqlCommand(sql, conn);
-                for (int i = 0; i < nameValues.Length; i += 2)
-                    cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1] ?? DBNull.Value);
-                DataTable table = new DataTable();
-                new SqlDataAdapter(cmd).Fill(table);
-                return table;
-            }
-        }
-
         internal void From(DataRow row)
         {
             id = Convert.ToInt32(row["id"]);
@@ -44,7 +30,7 @@ namespace CannedText
 
         public void Load(int responseID)
         {
-            DataTable table = Fill("SELECT id, response, description, isPublic, eventid, userid FROM CANNEDTEXT WHERE id = @id", "@id", responseID);
+            DataTable table = DbHelper.Fill("SELECT id, response, description, isPublic, eventid, userid FROM CANNEDTEXT WHERE id = @id", "@id", responseID);
             if (table.Rows.Count > 0)
                 From(table.Rows[0]);
         }
@@ -54,16 +40,16 @@ namespace CannedText
         {
             this.isPublic = isPublic;
             if (id == 0)
-                id = Convert.ToInt32(Fill("INSERT INTO CANNEDTEXT (response, description, isPublic, eventid, userid) VALUES (@response, @description, @public, @event, @user); SELECT CAST(SCOPE_IDENTITY() AS int);",
+                id = Convert.ToInt32(DbHelper.Fill("INSERT INTO CANNEDTEXT (response, description, isPublic, eventid, userid) VALUES (@response, @description, @public, @event, @user); SELECT CAST(SCOPE_IDENTITY() AS int);",
                     "@response", response, "@description", description, "@public", isPublic, "@event", eventid, "@user", userid).Rows[0][0]);
             else
-                Fill("UPDATE CANNEDTEXT SET response = @response, description = @description, isPublic = @public, eventid = @event, userid = @user WHERE id = @id",
+                DbHelper.Execute("UPDATE CANNEDTEXT SET response = @response, description = @description, isPublic = @public, eventid = @event, userid = @user WHERE id = @id",
                     "@response", response, "@description", description, "@public", isPublic, "@event", eventid, "@user", userid, "@id", id);
         }
 
         public void Delete()
         {
-            Fill("DELETE FROM CANNEDTEXT WHERE id = @id", "@id", id);
+            DbHelper.Execute("DELETE FROM CANNEDTEXT WHERE id = @id", "@id", id);
         }
     }
 }
@@ -74,7 +60,7 @@ public static partial class CannedTextExtensions
     /// <summary>The public texts and the user's own ones.</summary>
     public static void Load(this List<CannedText.Response> responses, int userID)
     {
-        foreach (DataRow row in CannedText.Response.Fill("SELECT id, response, description, isPublic, eventid, userid FROM CANNEDTEXT WHERE isPublic = 1 OR userid = @user ORDER BY description", "@user", userID).Rows)
+        foreach (DataRow row in DbHelper.Fill("SELECT id, response, description, isPublic, eventid, userid FROM CANNEDTEXT WHERE isPublic = 1 OR userid = @user ORDER BY description", "@user", userID).Rows)
         {
             CannedText.Response response = new CannedText.Response();
             response.From(row);

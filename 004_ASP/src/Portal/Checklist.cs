@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
 
 public partial class Portal
 {
@@ -47,24 +46,11 @@ public partial class Portal
                 events.Add(new ChecklistEvent { id = Convert.ToInt32(e["eventID"]) });
         }
 
-        internal static DataTable Fill(string sql, params object[] nameValues)
-        {
-            using (SqlConnection conn = new SqlConnection(Globals.ConnString))
-            {
-                SqlCommand cmd = new SqlCommand(sql, conn);
-                for (int i = 0; i < nameValues.Length; i += 2)
-                    cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1] ?? DBNull.Value);
-                DataTable table = new DataTable();
-                new SqlDataAdapter(cmd).Fill(table);
-                return table;
-            }
-        }
-
         public void Load(int checklistID)
         {
-            DataTable table = Fill("SELECT id, name, json, status, hide_on_new FROM PORTAL_CHECKLIST WHERE id = @id", "@id", checklistID);
+            DataTable table = DbHelper.Fill("SELECT id, name, json, status, hide_on_new FROM PORTAL_CHECKLIST WHERE id = @id", "@id", checklistID);
             if (table.Rows.Count > 0)
-                From(table.Rows[0], Fill("SELECT checklistID, eventID FROM PORTAL_CHECKLIST_EVENTS WHERE checklistID = @id", "@id", checklistID));
+                From(table.Rows[0], DbHelper.Fill("SELECT checklistID, eventID FROM PORTAL_CHECKLIST_EVENTS WHERE checklistID = @id", "@id", checklistID));
         }
     }
 
@@ -78,7 +64,7 @@ public partial class Portal
 
         public void Load(int responseID)
         {
-            DataTable table = Checklist.Fill("SELECT id, ticketID, json, response FROM PORTAL_CHECKLIST_RESPONSE WHERE id = @id", "@id", responseID);
+            DataTable table = DbHelper.Fill("SELECT id, ticketID, json, response FROM PORTAL_CHECKLIST_RESPONSE WHERE id = @id", "@id", responseID);
             if (table.Rows.Count > 0)
                 From(table.Rows[0]);
         }
@@ -95,10 +81,10 @@ public partial class Portal
         public void Save()
         {
             if (id == 0)
-                id = Convert.ToInt32(Checklist.Fill("INSERT INTO PORTAL_CHECKLIST_RESPONSE (ticketID, json, response) VALUES (@ticket, @json, @response); SELECT CAST(SCOPE_IDENTITY() AS int);",
+                id = Convert.ToInt32(DbHelper.Fill("INSERT INTO PORTAL_CHECKLIST_RESPONSE (ticketID, json, response) VALUES (@ticket, @json, @response); SELECT CAST(SCOPE_IDENTITY() AS int);",
                     "@ticket", ticketID, "@json", json, "@response", response).Rows[0][0]);
             else
-                Checklist.Fill("UPDATE PORTAL_CHECKLIST_RESPONSE SET ticketID = @ticket, json = @json, response = @response WHERE id = @id",
+                DbHelper.Execute("UPDATE PORTAL_CHECKLIST_RESPONSE SET ticketID = @ticket, json = @json, response = @response WHERE id = @id",
                     "@ticket", ticketID, "@json", json, "@response", response, "@id", id);
         }
     }
@@ -109,8 +95,8 @@ public static partial class PortalExtensions
 {
     public static void Load(this List<Portal.Checklist> checklists)
     {
-        DataTable events = Portal.Checklist.Fill("SELECT checklistID, eventID FROM PORTAL_CHECKLIST_EVENTS");
-        foreach (DataRow row in Portal.Checklist.Fill("SELECT id, name, json, status, hide_on_new FROM PORTAL_CHECKLIST ORDER BY name").Rows)
+        DataTable events = DbHelper.Fill("SELECT checklistID, eventID FROM PORTAL_CHECKLIST_EVENTS");
+        foreach (DataRow row in DbHelper.Fill("SELECT id, name, json, status, hide_on_new FROM PORTAL_CHECKLIST ORDER BY name").Rows)
         {
             Portal.Checklist checklist = new Portal.Checklist();
             checklist.From(row, events);
@@ -120,7 +106,7 @@ public static partial class PortalExtensions
 
     public static void Load(this List<Portal.ChecklistResponse> responses, int ticketID)
     {
-        foreach (DataRow row in Portal.Checklist.Fill("SELECT id, ticketID, json, response FROM PORTAL_CHECKLIST_RESPONSE WHERE ticketID = @ticket ORDER BY id", "@ticket", ticketID).Rows)
+        foreach (DataRow row in DbHelper.Fill("SELECT id, ticketID, json, response FROM PORTAL_CHECKLIST_RESPONSE WHERE ticketID = @ticket ORDER BY id", "@ticket", ticketID).Rows)
         {
             Portal.ChecklistResponse response = new Portal.ChecklistResponse();
             response.From(row);

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 
 namespace TicketFilter
 {
@@ -28,22 +27,9 @@ namespace TicketFilter
             TimeRemaining = 112
         }
 
-        private static DataTable Fill(string sql, params object[] nameValues)
-        {
-            using (SqlConnection conn = new SqlConnection(Globals.ConnString))
-            {
-                SqlCommand cmd = new SqlCommand(sql, conn);
-                for (int i = 0; i < nameValues.Length; i += 2)
-                    cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1] ?? DBNull.Value);
-                DataTable table = new DataTable();
-                new SqlDataAdapter(cmd).Fill(table);
-                return table;
-            }
-        }
-
         private static string FilterColumn(FilterID filter, string column)
         {
-            DataTable table = Fill("SELECT " + column + " FROM FILTERS WHERE FilterType = @type AND FilterID = @id", "@type", (int)GarlaVoFilter.Filter.FilterType.Tickets, "@id", (int)filter);
+            DataTable table = DbHelper.Fill("SELECT " + column + " FROM FILTERS WHERE FilterType = @type AND FilterID = @id", "@type", (int)GarlaVoFilter.Filter.FilterType.Tickets, "@id", (int)filter);
             return table.Rows.Count == 0 ? String.Empty : Convert.ToString(table.Rows[0][0]);
         }
 
@@ -86,19 +72,19 @@ namespace TicketFilter
         /// <summary>The user's saved filters of that type: filterID and filterName.</summary>
         public static DataTable FetchUserFilters(int userID, GarlaVoFilter.Filter.FilterType filterType)
         {
-            return Fill("SELECT filterID, filterName FROM UserSettings_CustomFilter WHERE userID = @user AND filterType = @type", "@user", userID, "@type", (int)filterType);
+            return DbHelper.Fill("SELECT filterID, filterName FROM UserSettings_CustomFilter WHERE userID = @user AND filterType = @type", "@user", userID, "@type", (int)filterType);
         }
 
         public static string FetchUserFilterName(int userID, GarlaVoFilter.Filter.FilterType filterType, int filterID)
         {
-            DataTable table = Fill("SELECT filterName FROM UserSettings_CustomFilter WHERE userID = @user AND filterType = @type AND filterID = @id", "@user", userID, "@type", (int)filterType, "@id", filterID);
+            DataTable table = DbHelper.Fill("SELECT filterName FROM UserSettings_CustomFilter WHERE userID = @user AND filterType = @type AND filterID = @id", "@user", userID, "@type", (int)filterType, "@id", filterID);
             return table.Rows.Count == 0 ? String.Empty : Convert.ToString(table.Rows[0][0]);
         }
 
         /// <summary>The chosen values of a saved filter: nodeName (the filter) and nodeValue.</summary>
         public static DataTable FetchUserFilterDetails(int filterID)
         {
-            return Fill("SELECT nodeName, nodeValue FROM UserSettings_CustomFilterDetails WHERE filterID = @id", "@id", filterID);
+            return DbHelper.Fill("SELECT nodeName, nodeValue FROM UserSettings_CustomFilterDetails WHERE filterID = @id", "@id", filterID);
         }
     }
 }

@@ -8,7 +8,7 @@ public static partial class CPPExtensions
     public static List<int> LoadPolicyIDs()
     {
         List<int> ids = new List<int>();
-        foreach (DataRow row in CPP.Fill("SELECT id FROM APP_POLICY ORDER BY id").Rows)
+        foreach (DataRow row in DbHelper.Fill("SELECT id FROM APP_POLICY ORDER BY id").Rows)
             ids.Add(Convert.ToInt32(row["id"]));
         return ids;
     }

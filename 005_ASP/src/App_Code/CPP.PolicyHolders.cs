@@ -20,7 +20,7 @@ public partial class CPP
         /// <summary>Deletes the subscriber and the links to their policies.</summary>
         public void Delete()
         {
-            Fill("DELETE FROM APP_SUBSCRIBER_POLICY_ASSIGNMENT WHERE subscriberid = @id; DELETE FROM APP_SUBSCRIBER WHERE id = @id", "@id", id);
+            DbHelper.Execute("DELETE FROM APP_SUBSCRIBER_POLICY_ASSIGNMENT WHERE subscriberid = @id; DELETE FROM APP_SUBSCRIBER WHERE id = @id", "@id", id);
         }
     }
 
@@ -62,7 +62,7 @@ public static partial class CPPExtensions
         string[] columns = { "fullname", "subscriberid", "email", "parentname", "parentemail", "telephone", "id" };
         string column = columns.Contains((sortField ?? string.Empty).ToLower()) ? sortField.ToLower() : "fullname";
         string direction = sortDirection == "DESC" ? "DESC" : "ASC";
-        DataTable table = CPP.Fill("SELECT id, fullname, subscriberid, email, telephone, isActive, parentName, parentEmail FROM APP_SUBSCRIBER" + SubscriberSearch + " ORDER BY " + column + " " + direction + ", id",
+        DataTable table = DbHelper.Fill("SELECT id, fullname, subscriberid, email, telephone, isActive, parentName, parentEmail FROM APP_SUBSCRIBER" + SubscriberSearch + " ORDER BY " + column + " " + direction + ", id",
             "@search", search, "@like", "%" + search + "%");
         foreach (DataRow row in table.Rows.Cast<DataRow>().Skip((Math.Max(pageIndex, 1) - 1) * limit).Take(limit))
         {
@@ -75,13 +75,13 @@ public static partial class CPPExtensions
     /// <summary>The number of subscribers matching the search (all when null).</summary>
     public static int GetSubscriberCount(string search)
     {
-        return Convert.ToInt32(CPP.Fill("SELECT COUNT(*) FROM APP_SUBSCRIBER" + SubscriberSearch, "@search", search, "@like", "%" + search + "%").Rows[0][0]);
+        return Convert.ToInt32(DbHelper.Fill("SELECT COUNT(*) FROM APP_SUBSCRIBER" + SubscriberSearch, "@search", search, "@like", "%" + search + "%").Rows[0][0]);
     }
 
     /// <summary>The number of subscribers whose subscriber ID is that text.</summary>
     public static int SubscriberIDExistsCount(string subscriberid)
     {
-        return Convert.ToInt32(CPP.Fill("SELECT COUNT(*) FROM APP_SUBSCRIBER WHERE subscriberid = @id", "@id", subscriberid ?? string.Empty).Rows[0][0]);
+        return Convert.ToInt32(DbHelper.Fill("SELECT COUNT(*) FROM APP_SUBSCRIBER WHERE subscriberid = @id", "@id", subscriberid ?? string.Empty).Rows[0][0]);
     }
 
     /// <summary>The policy template whose id is that text.</summary>
@@ -95,12 +95,12 @@ public static partial class CPPExtensions
     /// <summary>Deletes the invoice and the payments made on it.</summary>
     public static void DeleteInvoice(int id)
     {
-        CPP.Fill("DELETE FROM APP_Payment WHERE invoiceID = @id; DELETE FROM APP_INVOICE WHERE id = @id", "@id", id);
+        DbHelper.Execute("DELETE FROM APP_Payment WHERE invoiceID = @id; DELETE FROM APP_INVOICE WHERE id = @id", "@id", id);
     }
 
     /// <summary>Deletes the policy with its links to assets and subscribers.</summary>
     public static void DeletePolicy(int id)
     {
-        CPP.Fill("DELETE FROM APP_POLICY_ASSET_ASSIGNMENT WHERE PolicyID = @id; DELETE FROM APP_SUBSCRIBER_POLICY_ASSIGNMENT WHERE policyid = @id; DELETE FROM APP_POLICY WHERE id = @id", "@id", id);
+        DbHelper.Execute("DELETE FROM APP_POLICY_ASSET_ASSIGNMENT WHERE PolicyID = @id; DELETE FROM APP_SUBSCRIBER_POLICY_ASSIGNMENT WHERE policyid = @id; DELETE FROM APP_POLICY WHERE id = @id", "@id", id);
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
 
 /// <summary>
 /// A public form (PUBLICFORM): the checklist it shows, the event and site of the ticket it opens, and the
@@ -30,7 +29,7 @@ public class PublicForm
 
     public void Load(int formID)
     {
-        DataTable table = Portal.Checklist.Fill("SELECT id, checklistid, defaulteventid, siteid, responsetext FROM PUBLICFORM WHERE id = @id", "@id", formID);
+        DataTable table = DbHelper.Fill("SELECT id, checklistid, defaulteventid, siteid, responsetext FROM PUBLICFORM WHERE id = @id", "@id", formID);
         if (table.Rows.Count > 0)
             From(table.Rows[0]);
     }
@@ -41,10 +40,10 @@ public class PublicForm
         if (checklist != null && checklist.id != 0)
             checklistid = checklist.id;
         if (id == 0)
-            id = Convert.ToInt32(Portal.Checklist.Fill("INSERT INTO PUBLICFORM (checklistid, defaulteventid, siteid, responsetext) VALUES (@checklist, @event, @site, @text); SELECT CAST(SCOPE_IDENTITY() AS int);",
+            id = Convert.ToInt32(DbHelper.Fill("INSERT INTO PUBLICFORM (checklistid, defaulteventid, siteid, responsetext) VALUES (@checklist, @event, @site, @text); SELECT CAST(SCOPE_IDENTITY() AS int);",
                 "@checklist", checklistid, "@event", defaulteventid, "@site", siteid, "@text", responsetext).Rows[0][0]);
         else
-            Portal.Checklist.Fill("UPDATE PUBLICFORM SET checklistid = @checklist, defaulteventid = @event, siteid = @site, responsetext = @text WHERE id = @id",
+            DbHelper.Execute("UPDATE PUBLICFORM SET checklistid = @checklist, defaulteventid = @event, siteid = @site, responsetext = @text WHERE id = @id",
                 "@checklist", checklistid, "@event", defaulteventid, "@site", siteid, "@text", responsetext, "@id", id);
     }
 }
@@ -53,7 +52,7 @@ public static partial class PublicFormExtensions
 {
     public static void Load(this List<PublicForm> forms)
     {
-        foreach (DataRow row in Portal.Checklist.Fill("SELECT id, checklistid, defaulteventid, siteid, responsetext FROM PUBLICFORM ORDER BY id").Rows)
+        foreach (DataRow row in DbHelper.Fill("SELECT id, checklistid, defaulteventid, siteid, responsetext FROM PUBLICFORM ORDER BY id").Rows)
         {
             PublicForm form = new PublicForm();
             form.From(row);
@@ -63,6 +62,6 @@ public static partial class PublicFormExtensions
 
     public static void Delete(int id)
     {
-        Portal.Checklist.Fill("DELETE FROM PUBLICFORM WHERE id = @id", "@id", id);
+        DbHelper.Execute("DELETE FROM PUBLICFORM WHERE id = @id", "@id", id);
     }
 }

@@ -7,13 +7,13 @@ public partial class SMEvent
     /// <summary>Every event type: columns Event_Name (first) and Event_ID.</summary>
     public static DataTable GetEventTypeList()
     {
-        return Fill("SELECT Event_Name, Event_ID FROM SMEvents");
+        return DbHelper.Fill("SELECT Event_Name, Event_ID FROM SMEvents");
     }
 
     /// <summary>The id of the event type's area or definition with that name, or -1.</summary>
     public static int GetCategoryIDForEventWithName(int eventID, string name)
     {
-        object id = Scalar("SELECT ID FROM SMEventCategories WHERE Event_ID = @event AND Name = @name", "@event", eventID, "@name", name ?? string.Empty);
+        object id = DbHelper.Scalar("SELECT ID FROM SMEventCategories WHERE Event_ID = @event AND Name = @name", "@event", eventID, "@name", name ?? string.Empty);
         return id == null ? -1 : Convert.ToInt32(id);
     }
 

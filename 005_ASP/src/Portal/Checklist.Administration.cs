@@ -10,18 +10,18 @@ public partial class Portal
         public void Save()
         {
             if (id == 0)
-                id = Convert.ToInt32(Fill("INSERT INTO PORTAL_CHECKLIST (name, json) VALUES (@name, @json); SELECT CAST(SCOPE_IDENTITY() AS int);",
+                id = Convert.ToInt32(DbHelper.Fill("INSERT INTO PORTAL_CHECKLIST (name, json) VALUES (@name, @json); SELECT CAST(SCOPE_IDENTITY() AS int);",
                     "@name", name ?? string.Empty, "@json", json).Rows[0][0]);
             else
-                Fill("UPDATE PORTAL_CHECKLIST SET name = @name, json = @json WHERE id = @id", "@name", name ?? string.Empty, "@json", json, "@id", id);
-            Fill("DELETE FROM PORTAL_CHECKLIST_EVENTS WHERE checklistID = @id", "@id", id);
+                DbHelper.Execute("UPDATE PORTAL_CHECKLIST SET name = @name, json = @json WHERE id = @id", "@name", name ?? string.Empty, "@json", json, "@id", id);
+            DbHelper.Execute("DELETE FROM PORTAL_CHECKLIST_EVENTS WHERE checklistID = @id", "@id", id);
             foreach (ChecklistEvent e in events)
-                Fill("INSERT INTO PORTAL_CHECKLIST_EVENTS (checklistID, eventID) VALUES (@id, @event)", "@id", id, "@event", e.id);
+                DbHelper.Execute("INSERT INTO PORTAL_CHECKLIST_EVENTS (checklistID, eventID) VALUES (@id, @event)", "@id", id, "@event", e.id);
         }
 
         public void Delete()
         {
-            Fill("DELETE FROM PORTAL_CHECKLIST_EVENTS WHERE checklistID = @id; DELETE FROM PORTAL_CHECKLIST WHERE id = @id", "@id", id);
+            DbHelper.Execute("DELETE FROM PORTAL_CHECKLIST_EVENTS WHERE checklistID = @id; DELETE FROM PORTAL_CHECKLIST WHERE id = @id", "@id", id);
         }
     }
 }

@@ -13,7 +13,7 @@ public partial class CPP
         {
             get
             {
-                DataTable table = Fill("SELECT maxpayout FROM APP_POLICY WHERE id = @id", "@id", id);
+                DataTable table = DbHelper.Fill("SELECT maxpayout FROM APP_POLICY WHERE id = @id", "@id", id);
                 return table.Rows.Count == 0 || table.Rows[0]["maxpayout"] == DBNull.Value ? (decimal?)null : Convert.ToDecimal(table.Rows[0]["maxpayout"]);
             }
         }
@@ -22,7 +22,7 @@ public partial class CPP
         {
             get
             {
-                DataTable table = Fill("SELECT maxclaims FROM APP_POLICY WHERE id = @id", "@id", id);
+                DataTable table = DbHelper.Fill("SELECT maxclaims FROM APP_POLICY WHERE id = @id", "@id", id);
                 return table.Rows.Count == 0 || table.Rows[0]["maxclaims"] == DBNull.Value ? 0 : Convert.ToInt32(table.Rows[0]["maxclaims"]);
             }
         }

@@ -11,7 +11,7 @@ public partial class SMEvent
     public static string GetEventAreaAndDefinitions(string checklistID)
     {
         List<string> ids = new List<string>();
-        foreach (DataRow row in Fill("SELECT eventID FROM PORTAL_CHECKLIST_EVENTS WHERE checklistID = @id ORDER BY eventID", "@id", checklistID).Rows)
+        foreach (DataRow row in DbHelper.Fill("SELECT eventID FROM PORTAL_CHECKLIST_EVENTS WHERE checklistID = @id ORDER BY eventID", "@id", checklistID).Rows)
             ids.Add(Convert.ToString(row["eventID"]));
         return String.Join(",", ids);
     }

@@ -7,7 +7,7 @@ public partial class Ticket
     /// <summary>The ticket's parent (every column of SMTickets); no row when it has none.</summary>
     public static DataTable FetchParentTicket(int ticketID)
     {
-        return Fill("SELECT * FROM SMTickets WHERE Pk_Ticket = (SELECT parent_TicketID FROM SMTickets WHERE Pk_Ticket = @id)", "@id", ticketID);
+        return DbHelper.Fill("SELECT * FROM SMTickets WHERE Pk_Ticket = (SELECT parent_TicketID FROM SMTickets WHERE Pk_Ticket = @id)", "@id", ticketID);
     }
 
     /// <summary>
@@ -16,7 +16,7 @@ public partial class Ticket
     /// </summary>
     public static DataTable FetchAvailableParentTickets(int ticketID)
     {
-        return Fill("SELECT * FROM SMTickets WHERE Pk_Ticket <> @id AND parent_TicketID IS NULL AND Closed_DT IS NULL " +
+        return DbHelper.Fill("SELECT * FROM SMTickets WHERE Pk_Ticket <> @id AND parent_TicketID IS NULL AND Closed_DT IS NULL " +
             "AND Pk_Ticket NOT IN (SELECT Pk_Ticket FROM SMTickets WHERE parent_TicketID = @id) ORDER BY Pk_Ticket DESC", "@id", ticketID);
     }
 }
@@ -55,7 +55,7 @@ public partial class Ticket
     /// <summary>The asset tied to the ticket (AssetTicketAssign, by the ticket's Pk_Ticket); 0 when none.</summary>
     public static int GetAssetIDFromTicket(int ticketPK)
     {
-        object assetID = Scalar("SELECT Asset_ID FROM AssetTicketAssign WHERE Pk_Ticket = @id", "@id", ticketPK);
+        object assetID = DbHelper.Scalar("SELECT Asset_ID FROM AssetTicketAssign WHERE Pk_Ticket = @id", "@id", ticketPK);
         return assetID == null || assetID == DBNull.Value ? 0 : Convert.ToInt32(assetID);
     }
 }

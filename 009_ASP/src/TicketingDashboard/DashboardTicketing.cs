@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 
 namespace TicketingDashboard
 {
@@ -20,31 +19,17 @@ namespace TicketingDashboard
 
         public static string FetchWidgetTitle(WidgetID widgetID)
         {
-            return FetchWidgetColumn(widgetID, "title");
+            return GarlaVoDashboard.Dashboard.FetchWidgetColumn(GarlaVoDashboard.Dashboard.DashboardType.Ticketing, widgetID, "title");
         }
 
         public static string FetchWidgetXAxisTitle(WidgetID widgetID)
         {
-            return FetchWidgetColumn(widgetID, "xAxisTitle");
+            return GarlaVoDashboard.Dashboard.FetchWidgetColumn(GarlaVoDashboard.Dashboard.DashboardType.Ticketing, widgetID, "xAxisTitle");
         }
 
         public static string FetchWidgetYAxisTitle(WidgetID widgetID)
         {
-            return FetchWidgetColumn(widgetID, "yAxisTitle");
-        }
-
-        private static string FetchWidgetColumn(WidgetID widgetID, string column)
-        {
-            using (SqlConnection conn = new SqlConnection(Globals.ConnString))
-            {
-                // column is one of the three names above, never the request's
-                SqlCommand cmd = new SqlCommand("SELECT " + column + " FROM SMDashboard_Widgets WHERE dashboardType = @dtype AND widgetID = @widget", conn);
-                cmd.Parameters.AddWithValue("@dtype", (int)GarlaVoDashboard.Dashboard.DashboardType.Ticketing);
-                cmd.Parameters.AddWithValue("@widget", (int)widgetID);
-                conn.Open();
-                object value = cmd.ExecuteScalar();
-                return value == null || value == DBNull.Value ? widgetID.ToString() : value.ToString();
-            }
+            return GarlaVoDashboard.Dashboard.FetchWidgetColumn(GarlaVoDashboard.Dashboard.DashboardType.Ticketing, widgetID, "yAxisTitle");
         }
 
         /// <summary>

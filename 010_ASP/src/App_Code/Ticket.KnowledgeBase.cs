@@ -6,7 +6,7 @@ public partial class Ticket
     public static DataSet FetchTicketComments(string ticketID)
     {
         DataSet ds = new DataSet();
-        ds.Tables.Add(Fill("SELECT Pk_Comment, Comment AS comment, Modified_DT, Hours_Spent, Privacy FROM SMTicket_Comments WHERE Pk_Ticket = @id ORDER BY Modified_DT", "@id", System.Convert.ToInt32(ticketID)));
+        ds.Tables.Add(DbHelper.Fill("SELECT Pk_Comment, Comment AS comment, Modified_DT, Hours_Spent, Privacy FROM SMTicket_Comments WHERE Pk_Ticket = @id ORDER BY Modified_DT", "@id", System.Convert.ToInt32(ticketID)));
         return ds;
     }
 }

@@ -13,7 +13,7 @@ public partial class SMEvent
 
     public static int GetClassificationIDFromName(string name)
     {
-        DataTable table = Fill("SELECT Classification_ID FROM AssetClassification WHERE Classification = @name", "@name", name);
+        DataTable table = DbHelper.Fill("SELECT Classification_ID FROM AssetClassification WHERE Classification = @name", "@name", name);
         return table.Rows.Count == 0 ? -1 : Convert.ToInt32(table.Rows[0][0]);
     }
 }

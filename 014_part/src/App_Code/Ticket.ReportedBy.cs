@@ -11,7 +11,7 @@ public partial class Ticket
         int pk = AddNewTicket(genType, siteID, assignees, priority, summary, systemName, ipAddress, eventID, eventAreaID, eventDefinitionID, estCompletionDate, locationID,
             customerName, customerEmail, customerPhone, customerWinLogin, reportedBy ?? reportedByName, roomNumber, parentTicketID, assetDescription, assetNumber,
             assetSerialNumber, assetLocation, assetOwner, addlEmails);
-        Execute("UPDATE SMTickets SET ReportedByEmail = @email, ReportedByPhone = @phone WHERE Pk_Ticket = @id", "@email", reportedByEmail, "@phone", reportedByPhone, "@id", pk);
+        DbHelper.Execute("UPDATE SMTickets SET ReportedByEmail = @email, ReportedByPhone = @phone WHERE Pk_Ticket = @id", "@email", reportedByEmail, "@phone", reportedByPhone, "@id", pk);
         return pk;
     }
 }

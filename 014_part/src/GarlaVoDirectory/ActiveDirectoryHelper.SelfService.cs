@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
 using System.DirectoryServices;
 
 namespace GarlaVoDirectory
@@ -13,17 +12,11 @@ namespace GarlaVoDirectory
         public static Dictionary<string, int> GetAllowedSelfServiceADGroups()
         {
             Dictionary<string, int> groups = new Dictionary<string, int>();
-            using (SqlConnection conn = new SqlConnection(Globals.ConnString))
+            foreach (DataRow row in DbHelper.Fill("SELECT groupName, portalID FROM PORTAL_ADGROUPS").Rows)
             {
-                SqlCommand cmd = new SqlCommand("SELECT groupName, portalID FROM PORTAL_ADGROUPS", conn);
-                DataTable table = new DataTable();
-                new SqlDataAdapter(cmd).Fill(table);
-                foreach (DataRow row in table.Rows)
-                {
-                    string name = Convert.ToString(row["groupName"]);
-                    if (name != String.Empty && !groups.ContainsKey(name))
-                        groups.Add(name, Convert.ToInt32(row["portalID"]));
-                }
+                string name = Convert.ToString(row["groupName"]);
+                if (name != String.Empty && !groups.ContainsKey(name))
+                    groups.Add(name, Convert.ToInt32(row["portalID"]));
             }
             return groups;
         }
@@ -31,29 +24,40 @@ namespace GarlaVoDirectory
         /// <summary>The groups (memberOf) of the user of that login ("DOMAIN\login" or "login"), as "Name (domain)".</summary>
         public static List<string> GetGroupsForUser(string winlogin)
         {
-            List<string> groups = new List<string>();
+            return GetGroupsOfPerson(winlogin, "sAMAccountName", "memberOf");
+        }
+
+        /// <summary>
+        /// The person whose loginAttribute is the login ("DOMAIN\login" or "login"), with the properties asked
+        /// for; null when the login is empty or the directory has no such person.
+        /// </summary>
+        internal static SearchResult FindPerson(string winlogin, string loginAttribute, params string[] properties)
+        {
             string login = winlogin ?? String.Empty;
             if (login.Contains("\\"))
                 login = login.Substring(login.LastIndexOf('\\') + 1);
             if (login == String.Empty)
-                return groups;
+                return null;
 
             string path = "LDAP://" + DirectoryServicesHelper.GetSetting(DirectoryServicesHelper.Settings.DomainPath); // as the mail service builds it
             using (DirectoryEntry root = new DirectoryEntry(path))
-            using (DirectorySearcher searcher = new DirectorySearcher(root, "(&(objectClass=person)(sAMAccountName=" + DirectorySearch.Escape(login) + "))", new string[] { "memberOf" }))
+            using (DirectorySearcher searcher = new DirectorySearcher(root, "(&(objectClass=person)(" + loginAttribute + "=" + DirectorySearch.Escape(login) + "))", properties))
+                return searcher.FindOne();
+        }
+
+        /// <summary>The groups (the values of groupAttribute) of the person of that login, as "Name (domain)".</summary>
+        internal static List<string> GetGroupsOfPerson(string winlogin, string loginAttribute, string groupAttribute)
+        {
+            List<string> groups = new List<string>();
+            SearchResult result = FindPerson(winlogin, loginAttribute, groupAttribute);
+            if (result == null || !result.Properties.Contains(groupAttribute))
+                return groups;
+            foreach (object group in result.Properties[groupAttribute])
             {
-                SearchResult result = searcher.FindOne();
-                if (result == null || !result.Properties.Contains("memberOf"))
-                    return groups;
-                foreach (object group in result.Properties["memberOf"])
-                {
-                    string value = group.ToString();
-                    if (value.Contains(","))
-                        value = value.Substring(0, value.IndexOf(","));
-                    string name = ConvertGroupPathAndNameIntoDisplayName(value, group.ToString());
-                    if (!groups.Contains(name))
-                        groups.Add(name);
-                }
+                string value = group.ToString();
+                string name = ConvertGroupPathAndNameIntoDisplayName(value.Contains(",") ? value.Substring(0, value.IndexOf(",")) : value, value);
+                if (!groups.Contains(name))
+                    groups.Add(name);
             }
             return groups;
         }

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 
 namespace KnowledgeBaseDashboard
 {
@@ -18,31 +17,17 @@ namespace KnowledgeBaseDashboard
 
         public static string FetchWidgetTitle(WidgetID widgetID)
         {
-            return FetchWidgetColumn(widgetID, "title");
+            return GarlaVoDashboard.Dashboard.FetchWidgetColumn(GarlaVoDashboard.Dashboard.DashboardType.KnowledgeBase, widgetID, "title");
         }
 
         public static string FetchWidgetXAxisTitle(WidgetID widgetID)
         {
-            return FetchWidgetColumn(widgetID, "xAxisTitle");
+            return GarlaVoDashboard.Dashboard.FetchWidgetColumn(GarlaVoDashboard.Dashboard.DashboardType.KnowledgeBase, widgetID, "xAxisTitle");
         }
 
         public static string FetchWidgetYAxisTitle(WidgetID widgetID)
         {
-            return FetchWidgetColumn(widgetID, "yAxisTitle");
-        }
-
-        private static string FetchWidgetColumn(WidgetID widgetID, string column)
-        {
-            using (SqlConnection conn = new SqlConnection(Globals.ConnString))
-            {
-                // column is one of the three names above, never the request's
-                SqlCommand cmd = new SqlCommand("SELECT " + column + " FROM SMDashboard_Widgets WHERE dashboardType = @dtype AND widgetID = @widget", conn);
-                cmd.Parameters.AddWithValue("@dtype", (int)GarlaVoDashboard.Dashboard.DashboardType.KnowledgeBase);
-                cmd.Parameters.AddWithValue("@widget", (int)widgetID);
-                conn.Open();
-                object value = cmd.ExecuteScalar();
-                return value == null || value == DBNull.Value ? widgetID.ToString() : value.ToString();
-            }
+            return GarlaVoDashboard.Dashboard.FetchWidgetColumn(GarlaVoDashboard.Dashboard.DashboardType.KnowledgeBase, widgetID, "yAxisTitle");
         }
 
         /// <summary>
@@ -51,25 +36,14 @@ namespace KnowledgeBaseDashboard
         /// </summary>
         public static DataTable FetchWidgetData(WidgetID widgetID, DateTime start, DateTime end)
         {
-            DataTable data = new DataTable();
-            using (SqlConnection conn = new SqlConnection(Globals.ConnString))
-            {
-                SqlCommand cmd = new SqlCommand("SELECT query FROM SMDashboard_Widgets WHERE dashboardType = @dtype AND widgetID = @widget", conn);
-                cmd.Parameters.AddWithValue("@dtype", (int)GarlaVoDashboard.Dashboard.DashboardType.KnowledgeBase);
-                cmd.Parameters.AddWithValue("@widget", (int)widgetID);
-                conn.Open();
-                object query = cmd.ExecuteScalar();
-                if (query == null || query == DBNull.Value)
-                    return data;
+            object query = DbHelper.Scalar("SELECT query FROM SMDashboard_Widgets WHERE dashboardType = @dtype AND widgetID = @widget",
+                "@dtype", (int)GarlaVoDashboard.Dashboard.DashboardType.KnowledgeBase, "@widget", (int)widgetID);
+            if (query == null)
+                return new DataTable();
 
-                // The widget's query takes the range as @start and @end (and the user as @userid).
-                SqlCommand dataCmd = new SqlCommand(query.ToString(), conn);
-                dataCmd.Parameters.AddWithValue("@start", start);
-                dataCmd.Parameters.AddWithValue("@end", end.Date.AddDays(1).AddTicks(-1));
-                dataCmd.Parameters.AddWithValue("@userid", UserDetails.GetUserPkFromUserName(UserDetails.GetCurrentUserName()));
-                new SqlDataAdapter(dataCmd).Fill(data);
-            }
-            return data;
+            // The widget's query takes the range as @start and @end (and the user as @userid).
+            return DbHelper.Fill(query.ToString(), "@start", start, "@end", end.Date.AddDays(1).AddTicks(-1),
+                "@userid", UserDetails.GetUserPkFromUserName(UserDetails.GetCurrentUserName()));
         }
     }
 }

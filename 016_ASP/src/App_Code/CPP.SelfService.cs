@@ -28,7 +28,7 @@ public partial class CPP
 
         public void Load(int customerId)
         {
-            DataTable table = Fill("SELECT id, fullname, subscriberid, email, telephone, isActive, parentName, parentEmail FROM APP_SUBSCRIBER WHERE id = @id", "@id", customerId);
+            DataTable table = DbHelper.Fill("SELECT id, fullname, subscriberid, email, telephone, isActive, parentName, parentEmail FROM APP_SUBSCRIBER WHERE id = @id", "@id", customerId);
             if (table.Rows.Count > 0)
                 From(table.Rows[0]);
         }
@@ -44,7 +44,7 @@ public partial class CPP
             parentName = Convert.ToString(row["parentName"]);
             parentEmail = Convert.ToString(row["parentEmail"]);
             policies = new List<Policy>();
-            foreach (DataRow p in Fill("SELECT policyid FROM APP_SUBSCRIBER_POLICY_ASSIGNMENT WHERE subscriberid = @id ORDER BY id", "@id", id).Rows)
+            foreach (DataRow p in DbHelper.Fill("SELECT policyid FROM APP_SUBSCRIBER_POLICY_ASSIGNMENT WHERE subscriberid = @id ORDER BY id", "@id", id).Rows)
             {
                 Policy policy = new Policy();
                 policy.Load(Convert.ToInt32(p["policyid"]));
@@ -60,19 +60,19 @@ public partial class CPP
         {
             object[] values = { "@fullname", fullname, "@subscriberid", subscriberID, "@email", email, "@telephone", telephone, "@active", isActive, "@parentName", parentName, "@parentEmail", parentEmail, "@id", id };
             if (id < 1)
-                id = Convert.ToInt32(Fill("INSERT INTO APP_SUBSCRIBER (fullname, subscriberid, email, telephone, isActive, parentName, parentEmail) VALUES (@fullname, @subscriberid, @email, @telephone, @active, @parentName, @parentEmail); SELECT CAST(SCOPE_IDENTITY() AS int);", values).Rows[0][0]);
+                id = Convert.ToInt32(DbHelper.Fill("INSERT INTO APP_SUBSCRIBER (fullname, subscriberid, email, telephone, isActive, parentName, parentEmail) VALUES (@fullname, @subscriberid, @email, @telephone, @active, @parentName, @parentEmail); SELECT CAST(SCOPE_IDENTITY() AS int);", values).Rows[0][0]);
             else
-                Fill("UPDATE APP_SUBSCRIBER SET fullname = @fullname, subscriberid = @subscriberid, email = @email, telephone = @telephone, isActive = @active, parentName = @parentName, parentEmail = @parentEmail WHERE id = @id", values);
+                DbHelper.Execute("UPDATE APP_SUBSCRIBER SET fullname = @fullname, subscriberid = @subscriberid, email = @email, telephone = @telephone, isActive = @active, parentName = @parentName, parentEmail = @parentEmail WHERE id = @id", values);
             SaveDetails();
             foreach (Policy policy in policies)
             {
                 if (policy.id > 0)
                     continue;
-                policy.id = Convert.ToInt32(Fill("INSERT INTO APP_POLICY (title, effectiveStartDate, effectiveEndDate) VALUES (@title, @start, @end); SELECT CAST(SCOPE_IDENTITY() AS int);",
+                policy.id = Convert.ToInt32(DbHelper.Fill("INSERT INTO APP_POLICY (title, effectiveStartDate, effectiveEndDate) VALUES (@title, @start, @end); SELECT CAST(SCOPE_IDENTITY() AS int);",
                     "@title", policy.title, "@start", policy.effectiveStartDate == DateTime.MinValue ? (object)null : policy.effectiveStartDate, "@end", policy.effectiveEndDate == DateTime.MinValue ? (object)null : policy.effectiveEndDate).Rows[0][0]);
-                Fill("INSERT INTO APP_SUBSCRIBER_POLICY_ASSIGNMENT (policyid, subscriberid) VALUES (@policy, @subscriber)", "@policy", policy.id, "@subscriber", id);
+                DbHelper.Execute("INSERT INTO APP_SUBSCRIBER_POLICY_ASSIGNMENT (policyid, subscriberid) VALUES (@policy, @subscriber)", "@policy", policy.id, "@subscriber", id);
                 foreach (int asset in policy.assets)
-                    Fill("INSERT INTO APP_POLICY_ASSET_ASSIGNMENT (AssetID, PolicyID) VALUES (@asset, @policy)", "@asset", asset, "@policy", policy.id);
+                    DbHelper.Execute("INSERT INTO APP_POLICY_ASSET_ASSIGNMENT (AssetID, PolicyID) VALUES (@asset, @policy)", "@asset", asset, "@policy", policy.id);
             }
         }
     }
@@ -93,7 +93,7 @@ public partial class CPP
 
         public void Load(int policyId)
         {
-            DataTable table = Fill("SELECT id, title, effectiveStartDate, effectiveEndDate FROM APP_POLICY WHERE id = @id", "@id", policyId);
+            DataTable table = DbHelper.Fill("SELECT id, title, effectiveStartDate, effectiveEndDate FROM APP_POLICY WHERE id = @id", "@id", policyId);
             if (table.Rows.Count == 0)
                 return;
             id = policyId;
@@ -101,7 +101,7 @@ public partial class CPP
             effectiveStartDate = table.Rows[0]["effectiveStartDate"] == DBNull.Value ? DateTime.MinValue : Convert.ToDateTime(table.Rows[0]["effectiveStartDate"]);
             effectiveEndDate = table.Rows[0]["effectiveEndDate"] == DBNull.Value ? DateTime.MinValue : Convert.ToDateTime(table.Rows[0]["effectiveEndDate"]);
             assets = new List<int>();
-            foreach (DataRow row in Fill("SELECT AssetID FROM APP_POLICY_ASSET_ASSIGNMENT WHERE PolicyID = @id", "@id", policyId).Rows)
+            foreach (DataRow row in DbHelper.Fill("SELECT AssetID FROM APP_POLICY_ASSET_ASSIGNMENT WHERE PolicyID = @id", "@id", policyId).Rows)
                 assets.Add(Convert.ToInt32(row["AssetID"]));
             LoadTerms();
         }
@@ -139,13 +139,13 @@ public static partial class CPPExtensions
     /// <summary>The policy template with the asset classifications it covers.</summary>
     public static void Load(this CPP.PolicyTemplate template, int templateId)
     {
-        DataTable table = CPP.Fill("SELECT id, title FROM APP_POLICY WHERE id = @id", "@id", templateId);
+        DataTable table = DbHelper.Fill("SELECT id, title FROM APP_POLICY WHERE id = @id", "@id", templateId);
         if (table.Rows.Count == 0)
             return;
         template.id = templateId;
         template.title = Convert.ToString(table.Rows[0]["title"]);
         template.assetclassifications = new List<int>();
-        foreach (DataRow row in CPP.Fill("SELECT classificationID FROM APP_POLICY_CLASSIFICATION WHERE policyID = @id", "@id", templateId).Rows)
+        foreach (DataRow row in DbHelper.Fill("SELECT classificationID FROM APP_POLICY_CLASSIFICATION WHERE policyID = @id", "@id", templateId).Rows)
             template.assetclassifications.Add(Convert.ToInt32(row["classificationID"]));
     }
 
@@ -153,7 +153,7 @@ public static partial class CPPExtensions
     public static void Load(this CPP.Customer customer, string field, string value)
     {
         string column = field.ToLower() == "email" ? "email" : field.ToLower() == "fullname" ? "fullname" : "subscriberid";
-        DataTable table = CPP.Fill("SELECT TOP 1 id, fullname, subscriberid, email, telephone, isActive, parentName, parentEmail FROM APP_SUBSCRIBER WHERE " + column + " = @value ORDER BY id", "@value", value ?? string.Empty);
+        DataTable table = DbHelper.Fill("SELECT TOP 1 id, fullname, subscriberid, email, telephone, isActive, parentName, parentEmail FROM APP_SUBSCRIBER WHERE " + column + " = @value ORDER BY id", "@value", value ?? string.Empty);
         if (table.Rows.Count > 0)
             customer.From(table.Rows[0]);
     }
@@ -175,7 +175,7 @@ public static partial class CPPExtensions
     public static List<CPP.Asset> GetSubscriberAssets(string name, string subscriberid)
     {
         List<CPP.Asset> assets = new List<CPP.Asset>();
-        foreach (DataRow row in CPP.Fill("SELECT a.Asset_ID FROM Assets a INNER JOIN AssetOwner o ON o.Owner_ID = a.Owner_ID WHERE o.Owner = @name OR o.Owner = @login ORDER BY a.Asset_ID",
+        foreach (DataRow row in DbHelper.Fill("SELECT a.Asset_ID FROM Assets a INNER JOIN AssetOwner o ON o.Owner_ID = a.Owner_ID WHERE o.Owner = @name OR o.Owner = @login ORDER BY a.Asset_ID",
             "@name", name ?? string.Empty, "@login", subscriberid ?? string.Empty).Rows)
         {
             int assetId = Convert.ToInt32(row["Asset_ID"]);

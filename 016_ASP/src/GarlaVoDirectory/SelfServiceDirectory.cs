@@ -15,27 +15,16 @@ namespace GarlaVoDirectory
         /// </summary>
         public static void FindADUserInfo(ref string name, ref string email, ref string phone, ref string winlogin, ref string description, ref string office)
         {
-            string login = UserDetails.GetCurrentUserName() ?? String.Empty;
-            if (login.Contains("\\"))
-                login = login.Substring(login.LastIndexOf('\\') + 1);
-            if (login == String.Empty)
+            SearchResult r = FindPerson(UserDetails.GetCurrentUserName(), "sAMAccountName",
+                "cn", "displayName", "mail", "telephoneNumber", "sAMAccountName", "description", "physicalDeliveryOfficeName");
+            if (r == null)
                 return;
-
-            string path = "LDAP://" + DirectoryServicesHelper.GetSetting(DirectoryServicesHelper.Settings.DomainPath); // as the mail service builds it
-            using (DirectoryEntry root = new DirectoryEntry(path))
-            using (DirectorySearcher searcher = new DirectorySearcher(root, "(&(objectClass=person)(sAMAccountName=" + DirectorySearch.Escape(login) + "))",
-                new string[] { "cn", "displayName", "mail", "telephoneNumber", "sAMAccountName", "description", "physicalDeliveryOfficeName" }))
-            {
-                SearchResult r = searcher.FindOne();
-                if (r == null)
-                    return;
-                name = DirectorySearch.Name(r);
-                email = DirectorySearch.Value(r, "mail");
-                phone = DirectorySearch.Value(r, "telephoneNumber");
-                winlogin = DirectorySearch.Value(r, "sAMAccountName");
-                description = DirectorySearch.Value(r, "description");
-                office = DirectorySearch.Value(r, "physicalDeliveryOfficeName");
-            }
+            name = DirectorySearch.Name(r);
+            email = DirectorySearch.Value(r, "mail");
+            phone = DirectorySearch.Value(r, "telephoneNumber");
+            winlogin = DirectorySearch.Value(r, "sAMAccountName");
+            description = DirectorySearch.Value(r, "description");
+            office = DirectorySearch.Value(r, "physicalDeliveryOfficeName");
         }
     }
 
@@ -50,29 +39,7 @@ namespace GarlaVoDirectory
         /// <summary>The groups (groupMembership) of the eDirectory user of that login, as "Name (domain)".</summary>
         public static List<string> GetGroupsForUser(string login)
         {
-            List<string> groups = new List<string>();
-            string uid = login ?? String.Empty;
-            if (uid.Contains("\\"))
-                uid = uid.Substring(uid.LastIndexOf('\\') + 1);
-            if (uid == String.Empty)
-                return groups;
-
-            string path = "LDAP://" + DirectoryServicesHelper.GetSetting(DirectoryServicesHelper.Settings.DomainPath); // as the mail service builds it
-            using (DirectoryEntry root = new DirectoryEntry(path))
-            using (DirectorySearcher searcher = new DirectorySearcher(root, "(&(objectClass=person)(uid=" + DirectorySearch.Escape(uid) + "))", new string[] { "groupMembership" }))
-            {
-                SearchResult result = searcher.FindOne();
-                if (result == null || !result.Properties.Contains("groupMembership"))
-                    return groups;
-                foreach (object group in result.Properties["groupMembership"])
-                {
-                    string value = group.ToString();
-                    string name = ActiveDirectoryHelper.ConvertGroupPathAndNameIntoDisplayName(value.Contains(",") ? value.Substring(0, value.IndexOf(",")) : value, value);
-                    if (!groups.Contains(name))
-                        groups.Add(name);
-                }
-            }
-            return groups;
+            return ActiveDirectoryHelper.GetGroupsOfPerson(login, "uid", "groupMembership");
         }
     }
 }

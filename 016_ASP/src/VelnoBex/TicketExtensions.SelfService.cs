@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
 using System.Web.Script.Serialization;
 
 namespace VelnoBex
@@ -24,7 +23,7 @@ namespace VelnoBex
             string sql = "SELECT Pk_Ticket FROM SMTickets WHERE (Customer_Name = @name OR Customer_WinLogin = @login)" +
                 (showClosed ? "" : " AND Status_ID <> 'C'") +
                 (sort == TicketSort.Ticket_ID ? " ORDER BY Pk_Ticket" : " ORDER BY Opened_DT DESC");
-            foreach (DataRow row in PortalFill(sql, "@name", customerName, "@login", winLogin).Rows)
+            foreach (DataRow row in DbHelper.Fill(sql, "@name", customerName, "@login", winLogin).Rows)
             {
                 Ticket ticket = new Ticket();
                 ticket.Load(Convert.ToInt32(row["Pk_Ticket"]));
@@ -35,7 +34,7 @@ namespace VelnoBex
         /// <summary>The public comments of the ticket, oldest first, with the name of the user who wrote each.</summary>
         public static void LoadTicketComments(List<Comment> comments, int ticketid)
         {
-            foreach (DataRow row in PortalFill("SELECT c.Pk_Comment, c.Comment, c.Modified_DT, u.User_Name FROM SMTicket_Comments c LEFT JOIN SMUsers u ON u.Pk_User = c.Pk_User WHERE c.Pk_Ticket = @id AND c.Privacy = @public ORDER BY c.Modified_DT",
+            foreach (DataRow row in DbHelper.Fill("SELECT c.Pk_Comment, c.Comment, c.Modified_DT, u.User_Name FROM SMTicket_Comments c LEFT JOIN SMUsers u ON u.Pk_User = c.Pk_User WHERE c.Pk_Ticket = @id AND c.Privacy = @public ORDER BY c.Modified_DT",
                 "@id", ticketid, "@public", (int)global::Ticket.TicketCommentType.Public).Rows)
             {
                 comments.Add(new Comment
@@ -51,7 +50,7 @@ namespace VelnoBex
         /// <summary>The ticket's attachments (SMTickets_Attachments), each linked under serverpath.</summary>
         public static void LoadTicketAttachments(List<TicketAttachment> attachments, int ticketid, string localpath, string serverpath)
         {
-            foreach (DataRow row in PortalFill("SELECT Attachment_Url FROM SMTickets_Attachments WHERE Ticket_ID = @id ORDER BY Attachment_ID", "@id", ticketid).Rows)
+            foreach (DataRow row in DbHelper.Fill("SELECT Attachment_Url FROM SMTickets_Attachments WHERE Ticket_ID = @id ORDER BY Attachment_ID", "@id", ticketid).Rows)
             {
                 string file = Convert.ToString(row["Attachment_Url"]);
                 attachments.Add(new TicketAttachment
@@ -68,19 +67,6 @@ namespace VelnoBex
             Save(ticket, notifications);
             if (assets != null)
                 global::Ticket.AssociateAssets(ticket.id, assets);
-        }
-
-        static DataTable PortalFill(string sql, params object[] nameValues)
-        {
-            using (SqlConnection conn = new SqlConnection(Globals.ConnString))
-            {
-                SqlCommand cmd = new SqlCommand(sql, conn);
-                for (int i = 0; i < nameValues.Length; i += 2)
-                    cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1] ?? DBNull.Value);
-                DataTable table = new DataTable();
-                new SqlDataAdapter(cmd).Fill(table);
-                return table;
-            }
         }
     }
 }

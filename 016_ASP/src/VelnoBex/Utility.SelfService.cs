@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
 using System.DirectoryServices;
 
 namespace VelnoBex
@@ -9,19 +8,6 @@ namespace VelnoBex
     /// <summary>The self-service portal's look-ups: events, assets and people of the directory; closing a ticket.</summary>
     public static partial class Utility
     {
-        static DataTable PortalFill(string sql, params object[] nameValues)
-        {
-            using (SqlConnection conn = new SqlConnection(Globals.ConnString))
-            {
-                SqlCommand cmd = new SqlCommand(sql, conn);
-                for (int i = 0; i < nameValues.Length; i += 2)
-                    cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1] ?? DBNull.Value);
-                DataTable table = new DataTable();
-                new SqlDataAdapter(cmd).Fill(table);
-                return table;
-            }
-        }
-
         public static void CloseTicket(int ticketid)
         {
             global::Ticket.CloseTicket(ticketid);
@@ -34,8 +20,8 @@ namespace VelnoBex
         public static Dictionary<string, string> LoadAllEvents(string siteid)
         {
             Dictionary<string, string> events = new Dictionary<string, string>();
-            DataTable categories = PortalFill("SELECT ID, Event_ID, Parent_ID, Name FROM SMEventCategories ORDER BY Name");
-            foreach (DataRow e in PortalFill("SELECT Event_ID, Event_Name FROM SMEvents WHERE IsActive = 1 ORDER BY Event_Name").Rows)
+            DataTable categories = DbHelper.Fill("SELECT ID, Event_ID, Parent_ID, Name FROM SMEventCategories ORDER BY Name");
+            foreach (DataRow e in DbHelper.Fill("SELECT Event_ID, Event_Name FROM SMEvents WHERE IsActive = 1 ORDER BY Event_Name").Rows)
             {
                 string type = Convert.ToString(e["Event_ID"]);
                 string typeName = Convert.ToString(e["Event_Name"]);
@@ -54,19 +40,19 @@ namespace VelnoBex
         /// <summary>The active event types: Event_ID to name.</summary>
         public static List<KeyValuePair<string, string>> LoadEventTypes(string siteid)
         {
-            return Pairs(PortalFill("SELECT Event_ID, Event_Name FROM SMEvents WHERE IsActive = 1 ORDER BY Event_Name"));
+            return Pairs(DbHelper.Fill("SELECT Event_ID, Event_Name FROM SMEvents WHERE IsActive = 1 ORDER BY Event_Name"));
         }
 
         /// <summary>The areas of the event type: ID to name.</summary>
         public static List<KeyValuePair<string, string>> LoadEventAreas(string siteid, string eventType)
         {
-            return Pairs(PortalFill("SELECT ID, Name FROM SMEventCategories WHERE Event_ID = @type AND Parent_ID IS NULL ORDER BY Name", "@type", Convert.ToInt32(eventType)));
+            return Pairs(DbHelper.Fill("SELECT ID, Name FROM SMEventCategories WHERE Event_ID = @type AND Parent_ID IS NULL ORDER BY Name", "@type", Convert.ToInt32(eventType)));
         }
 
         /// <summary>The definitions of the event area: ID to name.</summary>
         public static List<KeyValuePair<string, string>> LoadEventDefinitions(string siteid, string eventArea)
         {
-            return Pairs(PortalFill("SELECT ID, Name FROM SMEventCategories WHERE Parent_ID = @area ORDER BY Name", "@area", Convert.ToInt32(eventArea)));
+            return Pairs(DbHelper.Fill("SELECT ID, Name FROM SMEventCategories WHERE Parent_ID = @area ORDER BY Name", "@area", Convert.ToInt32(eventArea)));
         }
 
         /// <summary>
@@ -86,7 +72,7 @@ namespace VelnoBex
             if (!string.IsNullOrEmpty(assetfilter)) { sql += " AND a.MachineName LIKE @filter"; args.Add("@filter"); args.Add("%" + assetfilter + "%"); }
             if (eventid > 0) { sql += " AND (NOT EXISTS (SELECT 1 FROM SMEventClassifications WHERE eventID = @event) OR a.Classification_ID IN (SELECT classificationid FROM SMEventClassifications WHERE eventID = @event))"; args.Add("@event"); args.Add(eventid); }
             if (!showinactive) sql += " AND a.RetiredDate IS NULL";
-            return Pairs(PortalFill(sql + " ORDER BY a.MachineName", args.ToArray()));
+            return Pairs(DbHelper.Fill(sql + " ORDER BY a.MachineName", args.ToArray()));
         }
 
         /// <summary>People of the directory whose name starts with the text: name, email, login, phone, office.</summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
 
 /// <summary>
 /// The protection plans (policies) of customer assets: the settings of the policy pages (CPP_SETTINGS,
@@ -35,34 +34,21 @@ public partial class CPP
         }
     }
 
-    internal static DataTable Fill(string sql, params object[] nameValues)
-    {
-        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
-        {
-            SqlCommand cmd = new SqlCommand(sql, conn);
-            for (int i = 0; i < nameValues.Length; i += 2)
-                cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1] ?? DBNull.Value);
-            DataTable table = new DataTable();
-            new SqlDataAdapter(cmd).Fill(table);
-            return table;
-        }
-    }
-
     /// <summary>The stored value of the option, or null while none is stored.</summary>
     public static string GetSetting(Options option)
     {
-        DataTable table = Fill("SELECT val FROM CPP_SETTINGS WHERE optionID = @option", "@option", (int)option);
+        DataTable table = DbHelper.Fill("SELECT val FROM CPP_SETTINGS WHERE optionID = @option", "@option", (int)option);
         return table.Rows.Count == 0 || table.Rows[0]["val"] == DBNull.Value ? null : Convert.ToString(table.Rows[0]["val"]);
     }
 
     public static void SaveSetting(Options option, string value)
     {
-        Fill("DELETE FROM CPP_SETTINGS WHERE optionID = @option; INSERT INTO CPP_SETTINGS (optionID, val) VALUES (@option, @val)", "@option", (int)option, "@val", value);
+        DbHelper.Execute("DELETE FROM CPP_SETTINGS WHERE optionID = @option; INSERT INTO CPP_SETTINGS (optionID, val) VALUES (@option, @val)", "@option", (int)option, "@val", value);
     }
 
     public static void DeleteSetting(Options option)
     {
-        Fill("DELETE FROM CPP_SETTINGS WHERE optionID = @option", "@option", (int)option);
+        DbHelper.Execute("DELETE FROM CPP_SETTINGS WHERE optionID = @option", "@option", (int)option);
     }
 }
 
@@ -71,8 +57,8 @@ public static partial class CPPExtensions
     /// <summary>Every policy template with the classifications it covers.</summary>
     public static void Load(this List<CPP.PolicyTemplate> policies)
     {
-        DataTable classifications = CPP.Fill("SELECT policyID, classificationID FROM APP_POLICY_CLASSIFICATION");
-        foreach (DataRow row in CPP.Fill("SELECT id, title FROM APP_POLICY ORDER BY id").Rows)
+        DataTable classifications = DbHelper.Fill("SELECT policyID, classificationID FROM APP_POLICY_CLASSIFICATION");
+        foreach (DataRow row in DbHelper.Fill("SELECT id, title FROM APP_POLICY ORDER BY id").Rows)
         {
             CPP.PolicyTemplate policy = new CPP.PolicyTemplate();
             policy.id = Convert.ToInt32(row["id"]);

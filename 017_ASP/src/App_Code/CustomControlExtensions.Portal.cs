@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
 
 /// <summary>
 /// The custom fields as the portal details page lists and assigns them: every active field with its
@@ -10,25 +9,12 @@ using System.Data.SqlClient;
 /// </summary>
 public static partial class CustomControlExtensions
 {
-    private static DataTable FillTable(string sql, params object[] nameValues)
-    {
-        using (SqlConnection con = new SqlConnection(Globals.ConnString))
-        {
-            SqlCommand cmd = new SqlCommand(sql, con);
-            for (int i = 0; i < nameValues.Length; i += 2)
-                cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1] ?? DBNull.Value);
-            DataTable dt = new DataTable();
-            new SqlDataAdapter(cmd).Fill(dt);
-            return dt;
-        }
-    }
-
     /// <summary>Every active field, with its options, whether it is required and the products it shows in.</summary>
     public static void Load(this List<CustomControl> controls)
     {
-        DataTable values = FillTable("SELECT customcontrolid, label, value, selected FROM CUSTOMCONTROL_VALUES ORDER BY id");
-        DataTable products = FillTable("SELECT customcontrolid, productid FROM CUSTOMCONTROL_PRODUCTDISPLAY");
-        foreach (DataRow dr in FillTable("SELECT id, type, label, name, required FROM CUSTOMCONTROL WHERE isactive = 1 ORDER BY id").Rows)
+        DataTable values = DbHelper.Fill("SELECT customcontrolid, label, value, selected FROM CUSTOMCONTROL_VALUES ORDER BY id");
+        DataTable products = DbHelper.Fill("SELECT customcontrolid, productid FROM CUSTOMCONTROL_PRODUCTDISPLAY");
+        foreach (DataRow dr in DbHelper.Fill("SELECT id, type, label, name, required FROM CUSTOMCONTROL WHERE isactive = 1 ORDER BY id").Rows)
         {
             CustomControl c = new CustomControl();
             c.id = Convert.ToInt32(dr["id"]);
@@ -48,22 +34,22 @@ public static partial class CustomControlExtensions
 
     public static bool ShowInPortal(int portalId, int controlId)
     {
-        return FillTable("SELECT portalID FROM CUSTOMCONTROL_PORTAL WHERE portalID = @portal AND customcontrolid = @control", "@portal", portalId, "@control", controlId).Rows.Count > 0;
+        return DbHelper.Fill("SELECT portalID FROM CUSTOMCONTROL_PORTAL WHERE portalID = @portal AND customcontrolid = @control", "@portal", portalId, "@control", controlId).Rows.Count > 0;
     }
 
     /// <summary>The product shows just the given fields.</summary>
     public static void UpdateProductControls(int product, List<int> controlIds)
     {
-        FillTable("DELETE FROM CUSTOMCONTROL_PRODUCTDISPLAY WHERE productid = @product", "@product", product);
+        DbHelper.Execute("DELETE FROM CUSTOMCONTROL_PRODUCTDISPLAY WHERE productid = @product", "@product", product);
         foreach (int controlId in controlIds)
-            FillTable("INSERT INTO CUSTOMCONTROL_PRODUCTDISPLAY (customcontrolid, productid) VALUES (@control, @product)", "@control", controlId, "@product", product);
+            DbHelper.Execute("INSERT INTO CUSTOMCONTROL_PRODUCTDISPLAY (customcontrolid, productid) VALUES (@control, @product)", "@control", controlId, "@product", product);
     }
 
     /// <summary>The portal shows just the given fields.</summary>
     public static void UpdatePortalControls(int portalId, List<int> controlIds)
     {
-        FillTable("DELETE FROM CUSTOMCONTROL_PORTAL WHERE portalID = @portal", "@portal", portalId);
+        DbHelper.Execute("DELETE FROM CUSTOMCONTROL_PORTAL WHERE portalID = @portal", "@portal", portalId);
         foreach (int controlId in controlIds)
-            FillTable("INSERT INTO CUSTOMCONTROL_PORTAL (portalID, customcontrolid) VALUES (@portal, @control)", "@portal", portalId, "@control", controlId);
+            DbHelper.Execute("INSERT INTO CUSTOMCONTROL_PORTAL (portalID, customcontrolid) VALUES (@portal, @control)", "@portal", portalId, "@control", controlId);
     }
 }

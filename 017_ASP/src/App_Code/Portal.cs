@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
 
 /// <summary>
 /// A self-service portal (PORTAL): its name, the directory groups allowed in (PORTAL_ADGROUPS), its
@@ -167,7 +166,7 @@ public partial class Portal
         /// <summary>Every text with its default wording (PORTAL_CUSTOMTEXT_DEFAULTS; empty where none is stored).</summary>
         public static List<SelfServiceCustomText> LoadDefaultCustomText()
         {
-            DataTable table = Checklist.Fill("SELECT customTextID, customTextValue FROM PORTAL_CUSTOMTEXT_DEFAULTS");
+            DataTable table = DbHelper.Fill("SELECT customTextID, customTextValue FROM PORTAL_CUSTOMTEXT_DEFAULTS");
             List<SelfServiceCustomText> texts = new List<SelfServiceCustomText>();
             foreach (SelfServiceCustomText.SettingID settingId in Enum.GetValues(typeof(SelfServiceCustomText.SettingID)))
             {
@@ -181,7 +180,7 @@ public partial class Portal
     /// <summary>Every portal with its name and options.</summary>
     public static void LoadAll(List<Portal> portals)
     {
-        foreach (DataRow row in Checklist.Fill("SELECT id FROM PORTAL ORDER BY id").Rows)
+        foreach (DataRow row in DbHelper.Fill("SELECT id FROM PORTAL ORDER BY id").Rows)
         {
             Portal portal = new Portal();
             PortalExtensions.Load(portal, Convert.ToInt32(row["id"]));
@@ -205,14 +204,14 @@ public static partial class PortalExtensions
 {
     public static void Load(this Portal p, int portalId)
     {
-        DataTable table = Portal.Checklist.Fill("SELECT id, name, description FROM PORTAL WHERE id = @id", "@id", portalId);
+        DataTable table = DbHelper.Fill("SELECT id, name, description FROM PORTAL WHERE id = @id", "@id", portalId);
         if (table.Rows.Count == 0)
             return;
         p.id = Convert.ToInt32(table.Rows[0]["id"]);
         p.name = Convert.ToString(table.Rows[0]["name"]);
         p.description = Convert.ToString(table.Rows[0]["description"]);
         p.lstADGroupAccess = new List<string>();
-        foreach (DataRow row in Portal.Checklist.Fill("SELECT groupName FROM PORTAL_ADGROUPS WHERE portalID = @id ORDER BY id", "@id", p.id).Rows)
+        foreach (DataRow row in DbHelper.Fill("SELECT groupName FROM PORTAL_ADGROUPS WHERE portalID = @id ORDER BY id", "@id", p.id).Rows)
             p.lstADGroupAccess.Add(Convert.ToString(row["groupName"]));
         LoadOptions(p);
         LoadChecklists(p);
@@ -221,21 +220,21 @@ public static partial class PortalExtensions
     public static void LoadOptions(this Portal p)
     {
         p.OPTIONS = new List<Portal.TicketSettings.Option>();
-        foreach (DataRow row in Portal.Checklist.Fill("SELECT setting, val FROM PORTAL_OPTIONS WHERE portalID = @id ORDER BY id", "@id", p.id).Rows)
+        foreach (DataRow row in DbHelper.Fill("SELECT setting, val FROM PORTAL_OPTIONS WHERE portalID = @id ORDER BY id", "@id", p.id).Rows)
             p.OPTIONS.Add(new Portal.TicketSettings.Option { setting = (Portal.TicketSettings.Option.Setting)Convert.ToInt32(row["setting"]), val = Convert.ToString(row["val"]) });
     }
 
     public static void LoadCss(this Portal p)
     {
         p.CSS = new List<Portal.TicketSettings.CustomCSS>();
-        foreach (DataRow row in Portal.Checklist.Fill("SELECT optionName, className, selectorProperty, selectorValue FROM PORTAL_CSS WHERE portalID = @id ORDER BY id", "@id", p.id).Rows)
+        foreach (DataRow row in DbHelper.Fill("SELECT optionName, className, selectorProperty, selectorValue FROM PORTAL_CSS WHERE portalID = @id ORDER BY id", "@id", p.id).Rows)
             p.CSS.Add(new Portal.TicketSettings.CustomCSS { optionName = Convert.ToString(row["optionName"]), className = Convert.ToString(row["className"]), prop = Convert.ToString(row["selectorProperty"]), val = Convert.ToString(row["selectorValue"]) });
     }
 
     public static void LoadChecklists(this Portal p)
     {
         p.CHECKLISTS = new List<Portal.Checklist>();
-        foreach (DataRow row in Portal.Checklist.Fill("SELECT checklistID FROM PORTAL_CHECKLISTS WHERE portalID = @id ORDER BY id", "@id", p.id).Rows)
+        foreach (DataRow row in DbHelper.Fill("SELECT checklistID FROM PORTAL_CHECKLISTS WHERE portalID = @id ORDER BY id", "@id", p.id).Rows)
         {
             Portal.Checklist checklist = new Portal.Checklist();
             checklist.Load(Convert.ToInt32(row["checklistID"]));
@@ -247,7 +246,7 @@ public static partial class PortalExtensions
     public static void LoadCustomText(this Portal p)
     {
         List<Portal.SelfServiceCustomText> texts = Portal.Utility.LoadDefaultCustomText();
-        foreach (DataRow row in Portal.Checklist.Fill("SELECT customTextID, customTextValue FROM PORTAL_CUSTOMTEXT WHERE portalID = @id", "@id", p.id).Rows)
+        foreach (DataRow row in DbHelper.Fill("SELECT customTextID, customTextValue FROM PORTAL_CUSTOMTEXT WHERE portalID = @id", "@id", p.id).Rows)
         {
             Portal.SelfServiceCustomText.SettingID settingId = (Portal.SelfServiceCustomText.SettingID)Convert.ToInt32(row["customTextID"]);
             texts.RemoveAll(t => t.customTextID == settingId);
@@ -260,34 +259,34 @@ public static partial class PortalExtensions
     {
         DeleteCustomText(p);
         foreach (Portal.SelfServiceCustomText text in p.CUSTOMTEXT)
-            Portal.Checklist.Fill("INSERT INTO PORTAL_CUSTOMTEXT (portalID, customTextID, customTextValue) VALUES (@id, @text, @value)",
+            DbHelper.Execute("INSERT INTO PORTAL_CUSTOMTEXT (portalID, customTextID, customTextValue) VALUES (@id, @text, @value)",
                 "@id", p.id, "@text", (int)text.customTextID, "@value", text.customTextValue);
     }
 
     public static void DeleteCustomText(this Portal p)
     {
-        Portal.Checklist.Fill("DELETE FROM PORTAL_CUSTOMTEXT WHERE portalID = @id", "@id", p.id);
+        DbHelper.Execute("DELETE FROM PORTAL_CUSTOMTEXT WHERE portalID = @id", "@id", p.id);
     }
 
     /// <summary>Stores the portal's name, groups, options, colours and checklists as they are now.</summary>
     public static void Save(this Portal p)
     {
         if (p.id < 1)
-            p.id = Convert.ToInt32(Portal.Checklist.Fill("INSERT INTO PORTAL (name, description, dateCreated, userid) VALUES (@name, @description, @created, @user); SELECT CAST(SCOPE_IDENTITY() AS int);",
+            p.id = Convert.ToInt32(DbHelper.Fill("INSERT INTO PORTAL (name, description, dateCreated, userid) VALUES (@name, @description, @created, @user); SELECT CAST(SCOPE_IDENTITY() AS int);",
                 "@name", p.name, "@description", p.description, "@created", p.dateCreated, "@user", p.userid).Rows[0][0]);
-        Portal.Checklist.Fill("UPDATE PORTAL SET description = @description WHERE id = @id", "@description", p.description, "@id", p.id);
-        Portal.Checklist.Fill("UPDATE PORTAL SET name = @name WHERE id = @id; DELETE FROM PORTAL_ADGROUPS WHERE portalID = @id; DELETE FROM PORTAL_OPTIONS WHERE portalID = @id; DELETE FROM PORTAL_CSS WHERE portalID = @id; DELETE FROM PORTAL_CHECKLISTS WHERE portalID = @id",
+        DbHelper.Execute("UPDATE PORTAL SET description = @description WHERE id = @id", "@description", p.description, "@id", p.id);
+        DbHelper.Execute("UPDATE PORTAL SET name = @name WHERE id = @id; DELETE FROM PORTAL_ADGROUPS WHERE portalID = @id; DELETE FROM PORTAL_OPTIONS WHERE portalID = @id; DELETE FROM PORTAL_CSS WHERE portalID = @id; DELETE FROM PORTAL_CHECKLISTS WHERE portalID = @id",
             "@name", p.name, "@id", p.id);
         foreach (string group in p.lstADGroupAccess)
             if (!string.IsNullOrEmpty(group))
-                Portal.Checklist.Fill("INSERT INTO PORTAL_ADGROUPS (portalID, groupName) VALUES (@id, @group)", "@id", p.id, "@group", group);
+                DbHelper.Execute("INSERT INTO PORTAL_ADGROUPS (portalID, groupName) VALUES (@id, @group)", "@id", p.id, "@group", group);
         foreach (Portal.TicketSettings.Option option in p.OPTIONS)
-            Portal.Checklist.Fill("INSERT INTO PORTAL_OPTIONS (portalID, setting, val) VALUES (@id, @setting, @val)", "@id", p.id, "@setting", (int)option.setting, "@val", option.val);
+            DbHelper.Execute("INSERT INTO PORTAL_OPTIONS (portalID, setting, val) VALUES (@id, @setting, @val)", "@id", p.id, "@setting", (int)option.setting, "@val", option.val);
         foreach (Portal.TicketSettings.CustomCSS css in p.CSS)
-            Portal.Checklist.Fill("INSERT INTO PORTAL_CSS (portalID, optionName, className, selectorProperty, selectorValue) VALUES (@id, @option, @class, @prop, @val)",
+            DbHelper.Execute("INSERT INTO PORTAL_CSS (portalID, optionName, className, selectorProperty, selectorValue) VALUES (@id, @option, @class, @prop, @val)",
                 "@id", p.id, "@option", css.optionName, "@class", css.className, "@prop", css.prop, "@val", css.val);
         foreach (Portal.Checklist checklist in p.CHECKLISTS)
-            Portal.Checklist.Fill("INSERT INTO PORTAL_CHECKLISTS (portalID, checklistID) VALUES (@id, @checklist)", "@id", p.id, "@checklist", checklist.id);
+            DbHelper.Execute("INSERT INTO PORTAL_CHECKLISTS (portalID, checklistID) VALUES (@id, @checklist)", "@id", p.id, "@checklist", checklist.id);
     }
 
     public static partial class Utility
@@ -296,7 +295,7 @@ public static partial class PortalExtensions
         public static List<string> GetGroupsUnavailable(int portalId)
         {
             List<string> groups = new List<string>();
-            foreach (DataRow row in Portal.Checklist.Fill("SELECT DISTINCT groupName FROM PORTAL_ADGROUPS WHERE portalID <> @id", "@id", portalId).Rows)
+            foreach (DataRow row in DbHelper.Fill("SELECT DISTINCT groupName FROM PORTAL_ADGROUPS WHERE portalID <> @id", "@id", portalId).Rows)
                 groups.Add(Convert.ToString(row["groupName"]));
             return groups;
         }
@@ -305,7 +304,7 @@ public static partial class PortalExtensions
         public static Dictionary<string, string> LoadSiteList()
         {
             Dictionary<string, string> sites = new Dictionary<string, string>();
-            foreach (DataRow row in Portal.Checklist.Fill("SELECT Site_ID, Name FROM Sites WHERE isManaged = 1 ORDER BY Name").Rows)
+            foreach (DataRow row in DbHelper.Fill("SELECT Site_ID, Name FROM Sites WHERE isManaged = 1 ORDER BY Name").Rows)
                 sites[Convert.ToString(row["Site_ID"])] = Convert.ToString(row["Name"]);
             return sites;
         }
@@ -314,7 +313,7 @@ public static partial class PortalExtensions
         public static Dictionary<string, string> LoadAllEvents(string siteId)
         {
             Dictionary<string, string> events = new Dictionary<string, string>();
-            foreach (DataRow row in Portal.Checklist.Fill("SELECT Event_ID, Event_Name FROM SMEvents WHERE IsActive = 1 ORDER BY Event_Name").Rows)
+            foreach (DataRow row in DbHelper.Fill("SELECT Event_ID, Event_Name FROM SMEvents WHERE IsActive = 1 ORDER BY Event_Name").Rows)
                 events[Convert.ToString(row["Event_Name"])] = Convert.ToString(row["Event_ID"]);
             return events;
         }
@@ -323,7 +322,7 @@ public static partial class PortalExtensions
         public static Dictionary<string, string> LoadAllLocations(string siteId)
         {
             Dictionary<string, string> locations = new Dictionary<string, string>();
-            foreach (DataRow row in Portal.Checklist.Fill("SELECT Location_ID, Location FROM AssetLocation ORDER BY Location").Rows)
+            foreach (DataRow row in DbHelper.Fill("SELECT Location_ID, Location FROM AssetLocation ORDER BY Location").Rows)
                 locations[Convert.ToString(row["Location"])] = Convert.ToString(row["Location_ID"]);
             return locations;
         }
@@ -331,7 +330,7 @@ public static partial class PortalExtensions
         /// <summary>The form (json) of the checklist, or an empty string.</summary>
         public static string GetChecklistJSON(int checklistId)
         {
-            DataTable table = Portal.Checklist.Fill("SELECT json FROM PORTAL_CHECKLIST WHERE id = @id", "@id", checklistId);
+            DataTable table = DbHelper.Fill("SELECT json FROM PORTAL_CHECKLIST WHERE id = @id", "@id", checklistId);
             return table.Rows.Count == 0 ? string.Empty : Convert.ToString(table.Rows[0]["json"]);
         }
     }

@@ -27,7 +27,7 @@ public partial class CPP
         /// <summary>Stores the name and address parts that are set (Save calls it once the subscriber has its id).</summary>
         partial void SaveDetails()
         {
-            Fill("UPDATE APP_SUBSCRIBER SET firstname = COALESCE(@first, firstname), middlename = COALESCE(@middle, middlename), lastname = COALESCE(@last, lastname), title = COALESCE(@title, title), " +
+            DbHelper.Execute("UPDATE APP_SUBSCRIBER SET firstname = COALESCE(@first, firstname), middlename = COALESCE(@middle, middlename), lastname = COALESCE(@last, lastname), title = COALESCE(@title, title), " +
                 "address1 = COALESCE(@address1, address1), address2 = COALESCE(@address2, address2), city = COALESCE(@city, city), state = COALESCE(@state, state), zipcode = COALESCE(@zip, zipcode) WHERE id = @id",
                 "@first", firstname, "@middle", middlename, "@last", lastname, "@title", title, "@address1", address1, "@address2", address2,
                 "@city", city, "@state", state, "@zip", zipcode, "@id", id);
@@ -42,7 +42,7 @@ public partial class CPP
             get
             {
                 List<int> tickets = new List<int>();
-                foreach (DataRow row in Fill("SELECT DISTINCT t.Pk_Ticket FROM SMTickets t INNER JOIN AssetTicketAssign a ON a.PK_Ticket = t.Pk_Ticket " +
+                foreach (DataRow row in DbHelper.Fill("SELECT DISTINCT t.Pk_Ticket FROM SMTickets t INNER JOIN AssetTicketAssign a ON a.PK_Ticket = t.Pk_Ticket " +
                     "INNER JOIN APP_POLICY_ASSET_ASSIGNMENT aa ON aa.AssetID = a.Asset_ID INNER JOIN APP_POLICY p ON p.id = aa.PolicyID " +
                     "WHERE p.id = @id AND t.Opened_DT > p.effectiveStartDate AND t.Opened_DT < p.effectiveEndDate", "@id", id).Rows)
                     tickets.Add(Convert.ToInt32(row["Pk_Ticket"]));
@@ -53,7 +53,7 @@ public partial class CPP
         /// <summary>The policy whose policy number is that text; a new one carrying the number when none has it.</summary>
         public void Load(string policyNumber)
         {
-            DataTable table = Fill("SELECT TOP 1 id FROM APP_POLICY WHERE policyid = @number ORDER BY id", "@number", policyNumber ?? string.Empty);
+            DataTable table = DbHelper.Fill("SELECT TOP 1 id FROM APP_POLICY WHERE policyid = @number ORDER BY id", "@number", policyNumber ?? string.Empty);
             if (table.Rows.Count > 0)
                 Load(Convert.ToInt32(table.Rows[0]["id"]));
             else
@@ -71,7 +71,7 @@ public static partial class CPPExtensions
     /// <summary>Every policy.</summary>
     public static void Load(this List<CPP.Policy> policies)
     {
-        foreach (DataRow row in CPP.Fill("SELECT id FROM APP_POLICY ORDER BY id").Rows)
+        foreach (DataRow row in DbHelper.Fill("SELECT id FROM APP_POLICY ORDER BY id").Rows)
         {
             CPP.Policy policy = new CPP.Policy();
             policy.Load(Convert.ToInt32(row["id"]));
@@ -82,7 +82,7 @@ public static partial class CPPExtensions
     /// <summary>The policies chosen by the value (the policies covering the asset of that id).</summary>
     public static void Load(this List<CPP.Policy> policies, int value, CPP.LoadPolicyBy by)
     {
-        foreach (DataRow row in CPP.Fill("SELECT DISTINCT PolicyID FROM APP_POLICY_ASSET_ASSIGNMENT WHERE AssetID = @asset ORDER BY PolicyID", "@asset", value).Rows)
+        foreach (DataRow row in DbHelper.Fill("SELECT DISTINCT PolicyID FROM APP_POLICY_ASSET_ASSIGNMENT WHERE AssetID = @asset ORDER BY PolicyID", "@asset", value).Rows)
         {
             CPP.Policy policy = new CPP.Policy();
             policy.Load(Convert.ToInt32(row["PolicyID"]));
@@ -93,7 +93,7 @@ public static partial class CPPExtensions
     /// <summary>The id of the asset whose asset number, serial number or inventory number is that text; -1 when none.</summary>
     public static int GetAssetID(string tag)
     {
-        DataTable table = CPP.Fill("SELECT TOP 1 Asset_ID FROM Assets WHERE AssetNumber = @tag OR Serial_Number = @tag OR Inventory_Number = @tag ORDER BY Asset_ID", "@tag", tag ?? string.Empty);
+        DataTable table = DbHelper.Fill("SELECT TOP 1 Asset_ID FROM Assets WHERE AssetNumber = @tag OR Serial_Number = @tag OR Inventory_Number = @tag ORDER BY Asset_ID", "@tag", tag ?? string.Empty);
         return table.Rows.Count == 0 ? -1 : Convert.ToInt32(table.Rows[0]["Asset_ID"]);
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 
 namespace GarlaVoAudit
 {
@@ -13,14 +12,8 @@ namespace GarlaVoAudit
         /// <summary>The key field of an audit: serialnumber, assetnumber or assetname.</summary>
         public static string FetchTranslatedGarlaVoKey(int auditID)
         {
-            using (SqlConnection con = new SqlConnection(Globals.ConnString))
-            {
-                SqlCommand cmd = new SqlCommand("SELECT garlavoKey FROM Audits WHERE id = @auditID", con);
-                cmd.Parameters.AddWithValue("@auditID", auditID);
-                con.Open();
-                object key = cmd.ExecuteScalar();
-                return key == null || key == DBNull.Value ? string.Empty : key.ToString().ToLower();
-            }
+            object key = DbHelper.Scalar("SELECT garlavoKey FROM Audits WHERE id = @auditID", "@auditID", auditID);
+            return key == null ? string.Empty : key.ToString().ToLower();
         }
 
         /// <summary>The asset whose key field holds the value, or -1.</summary>
@@ -34,23 +27,14 @@ namespace GarlaVoAudit
                 case "assetname": column = "MachineName"; break;
                 default: return -1;
             }
-            using (SqlConnection con = new SqlConnection(Globals.ConnString))
-            {
-                SqlCommand cmd = new SqlCommand("SELECT TOP 1 Asset_ID FROM Assets WHERE " + column + " = @value AND Is_Managed = 1", con);
-                cmd.Parameters.AddWithValue("@value", value ?? string.Empty);
-                con.Open();
-                object id = cmd.ExecuteScalar();
-                return id == null || id == DBNull.Value ? -1 : Convert.ToInt32(id);
-            }
+            object id = DbHelper.Scalar("SELECT TOP 1 Asset_ID FROM Assets WHERE " + column + " = @value AND Is_Managed = 1", "@value", value ?? string.Empty);
+            return id == null ? -1 : Convert.ToInt32(id);
         }
 
         /// <summary>The asset's values under the names the audit grid compares.</summary>
         public static DataTable FetchAssetDetails(int assetID)
         {
-            DataTable dt = new DataTable();
-            using (SqlConnection con = new SqlConnection(Globals.ConnString))
-            {
-                SqlCommand cmd = new SqlCommand(
+            return DbHelper.Fill(
                     "SELECT A.Serial_Number, A.AssetNumber AS assetnumber, A.MachineName AS machinename, A.AssetDescription AS assetdescription, " +
                     "O.Owner AS owner, A.imageFileName, CONVERT(VARCHAR(50), A.lattitude) + ' / ' + CONVERT(VARCHAR(50), A.longitude) AS geolocation, " +
                     "R.RoomNumber AS roomnumber, A.Asset_Notes AS asset_notes, C.Classification AS classification, D.Department AS department, " +
@@ -62,63 +46,35 @@ namespace GarlaVoAudit
                     "LEFT JOIN AssetClassification C ON C.Classification_ID = A.Classification_ID LEFT JOIN AssetDepartment D ON D.Department_ID = A.Department_ID " +
                     "LEFT JOIN AssetLocation L ON L.Location_ID = A.Location_ID LEFT JOIN AssetFunction F ON F.AssetFunction_ID = A.AssetFunction_ID " +
                     "LEFT JOIN AssetManufacturer MA ON MA.Manufacturer_ID = A.Manufacturer_ID LEFT JOIN AssetMachine_Model MO ON MO.Machine_Model_ID = A.Machine_Model_ID " +
-                    "WHERE A.Asset_ID = @assetID", con);
-                cmd.Parameters.AddWithValue("@assetID", assetID);
-                new SqlDataAdapter(cmd).Fill(dt);
-            }
-            return dt;
+                    "WHERE A.Asset_ID = @assetID", "@assetID", assetID);
         }
 
         /// <summary>The recorded rows of an audit, for its details grid.</summary>
         public static DataTable FetchAuditDetails(int auditID)
         {
-            DataTable dt = new DataTable();
-            using (SqlConnection con = new SqlConnection(Globals.ConnString))
-            {
-                SqlCommand cmd = new SqlCommand("SELECT * FROM Audit_Details WHERE auditID = @auditID ORDER BY id", con);
-                cmd.Parameters.AddWithValue("@auditID", auditID);
-                new SqlDataAdapter(cmd).Fill(dt);
-            }
-            return dt;
+            return DbHelper.Fill("SELECT * FROM Audit_Details WHERE auditID = @auditID ORDER BY id", "@auditID", auditID);
         }
 
         public static bool isAuditDetailReconciled(int auditDetailID)
         {
-            using (SqlConnection con = new SqlConnection(Globals.ConnString))
-            {
-                SqlCommand cmd = new SqlCommand("SELECT isReconciled FROM Audit_Details WHERE id = @id", con);
-                cmd.Parameters.AddWithValue("@id", auditDetailID);
-                con.Open();
-                object done = cmd.ExecuteScalar();
-                return done != null && done != DBNull.Value && Convert.ToBoolean(done);
-            }
+            object done = DbHelper.Scalar("SELECT isReconciled FROM Audit_Details WHERE id = @id", "@id", auditDetailID);
+            return done != null && Convert.ToBoolean(done);
         }
 
         public static void setAuditDetailReconciled(int auditDetailID)
         {
-            Execute("UPDATE Audit_Details SET isReconciled = 1 WHERE id = @id", auditDetailID);
+            DbHelper.Execute("UPDATE Audit_Details SET isReconciled = 1 WHERE id = @id", "@id", auditDetailID);
         }
 
         public static void removeAuditDetail(int auditDetailID)
         {
-            Execute("DELETE FROM Audit_Details WHERE id = @id", auditDetailID);
+            DbHelper.Execute("DELETE FROM Audit_Details WHERE id = @id", "@id", auditDetailID);
         }
 
         /// <summary>Marks the audit approved once it has been reconciled.</summary>
         public static void CompleteAudit(int auditID)
         {
-            Execute("UPDATE Audits SET isApproved = 1 WHERE id = @id", auditID);
-        }
-
-        private static void Execute(string sql, int id)
-        {
-            using (SqlConnection con = new SqlConnection(Globals.ConnString))
-            {
-                SqlCommand cmd = new SqlCommand(sql, con);
-                cmd.Parameters.AddWithValue("@id", id);
-                con.Open();
-                cmd.ExecuteNonQuery();
-            }
+            DbHelper.Execute("UPDATE Audits SET isApproved = 1 WHERE id = @id", "@id", auditID);
         }
     }
 }

@@ -34,7 +34,7 @@ public partial class CPP
 
         public void Load(int invoiceId)
         {
-            DataTable table = Fill("SELECT " + Columns + " FROM APP_INVOICE WHERE id = @id", "@id", invoiceId);
+            DataTable table = DbHelper.Fill("SELECT " + Columns + " FROM APP_INVOICE WHERE id = @id", "@id", invoiceId);
             if (table.Rows.Count > 0)
                 From(table.Rows[0]);
         }
@@ -43,7 +43,7 @@ public partial class CPP
         public void Load(string field, string value)
         {
             string column = field.ToLower() == "id" ? "id" : "invoiceID";
-            DataTable table = Fill("SELECT TOP 1 " + Columns + " FROM APP_INVOICE WHERE " + column + " = @value ORDER BY id", "@value", value ?? string.Empty);
+            DataTable table = DbHelper.Fill("SELECT TOP 1 " + Columns + " FROM APP_INVOICE WHERE " + column + " = @value ORDER BY id", "@value", value ?? string.Empty);
             if (table.Rows.Count > 0)
                 From(table.Rows[0]);
         }
@@ -61,7 +61,7 @@ public partial class CPP
             parentName = Convert.ToString(row["parentName"]);
             parentEmail = Convert.ToString(row["parentEmail"]);
             payments = new List<Payment>();
-            foreach (DataRow p in Fill("SELECT id, paymentDate, amount, memo FROM APP_Payment WHERE invoiceID = @id ORDER BY paymentDate", "@id", id).Rows)
+            foreach (DataRow p in DbHelper.Fill("SELECT id, paymentDate, amount, memo FROM APP_Payment WHERE invoiceID = @id ORDER BY paymentDate", "@id", id).Rows)
                 payments.Add(new Payment
                 {
                     id = Convert.ToInt32(p["id"]),
@@ -88,21 +88,21 @@ public partial class CPP
                 "@description", description, "@amount", amount, "@parentName", parentName, "@parentEmail", parentEmail, "@id", id };
             if (id < 1)
             {
-                id = Convert.ToInt32(Fill("INSERT INTO APP_INVOICE (invoiceID, invoiceDate, customerID, policyID, productCode, description, amount, parentName, parentEmail) VALUES (@invoiceID, @invoiceDate, @customerID, @policyID, @productCode, @description, @amount, @parentName, @parentEmail); SELECT CAST(SCOPE_IDENTITY() AS int);", values).Rows[0][0]);
+                id = Convert.ToInt32(DbHelper.Fill("INSERT INTO APP_INVOICE (invoiceID, invoiceDate, customerID, policyID, productCode, description, amount, parentName, parentEmail) VALUES (@invoiceID, @invoiceDate, @customerID, @policyID, @productCode, @description, @amount, @parentName, @parentEmail); SELECT CAST(SCOPE_IDENTITY() AS int);", values).Rows[0][0]);
                 if (string.IsNullOrEmpty(invoiceID))
                 {
                     invoiceID = id.ToString();
-                    Fill("UPDATE APP_INVOICE SET invoiceID = @invoiceID WHERE id = @id", "@invoiceID", invoiceID, "@id", id);
+                    DbHelper.Execute("UPDATE APP_INVOICE SET invoiceID = @invoiceID WHERE id = @id", "@invoiceID", invoiceID, "@id", id);
                 }
             }
             else
-                Fill("UPDATE APP_INVOICE SET invoiceID = @invoiceID, invoiceDate = @invoiceDate, customerID = @customerID, policyID = @policyID, productCode = @productCode, description = @description, amount = @amount, parentName = @parentName, parentEmail = @parentEmail WHERE id = @id", values);
+                DbHelper.Execute("UPDATE APP_INVOICE SET invoiceID = @invoiceID, invoiceDate = @invoiceDate, customerID = @customerID, policyID = @policyID, productCode = @productCode, description = @description, amount = @amount, parentName = @parentName, parentEmail = @parentEmail WHERE id = @id", values);
         }
 
         /// <summary>Stores the payment against this invoice.</summary>
         public void IssuePayment(Payment payment)
         {
-            payment.id = Convert.ToInt32(Fill("INSERT INTO APP_Payment (invoiceID, paymentDate, amount, memo) VALUES (@invoice, @date, @amount, @memo); SELECT CAST(SCOPE_IDENTITY() AS int);",
+            payment.id = Convert.ToInt32(DbHelper.Fill("INSERT INTO APP_Payment (invoiceID, paymentDate, amount, memo) VALUES (@invoice, @date, @amount, @memo); SELECT CAST(SCOPE_IDENTITY() AS int);",
                 "@invoice", id, "@date", payment.paymentDate, "@amount", payment.paymentAmount, "@memo", payment.memo).Rows[0][0]);
             payments.Add(payment);
         }
@@ -157,9 +157,9 @@ public partial class CPP
         {
             object[] values = { "@name", name, "@description", description, "@discount", discount, "@type", (int)discountType, "@active", isActive, "@expiry", expiryDate, "@id", id };
             if (id < 1)
-                id = Convert.ToInt32(Fill("INSERT INTO APP_DISCOUNT (name, description, discount, discountType, isActive, expiryDate) VALUES (@name, @description, @discount, @type, @active, @expiry); SELECT CAST(SCOPE_IDENTITY() AS int);", values).Rows[0][0]);
+                id = Convert.ToInt32(DbHelper.Fill("INSERT INTO APP_DISCOUNT (name, description, discount, discountType, isActive, expiryDate) VALUES (@name, @description, @discount, @type, @active, @expiry); SELECT CAST(SCOPE_IDENTITY() AS int);", values).Rows[0][0]);
             else
-                Fill("UPDATE APP_DISCOUNT SET name = @name, description = @description, discount = @discount, discountType = @type, isActive = @active, expiryDate = @expiry WHERE id = @id", values);
+                DbHelper.Execute("UPDATE APP_DISCOUNT SET name = @name, description = @description, discount = @discount, discountType = @type, isActive = @active, expiryDate = @expiry WHERE id = @id", values);
         }
     }
 }
@@ -183,13 +183,13 @@ public static partial class CPPExtensions
     /// <summary>Every invoice, newest first.</summary>
     public static void Load(this List<CPP.Invoice> invoices)
     {
-        invoices.AddRange(Invoices(CPP.Fill("SELECT " + CPP.Invoice.Columns + " FROM APP_INVOICE ORDER BY invoiceDate DESC, id DESC")));
+        invoices.AddRange(Invoices(DbHelper.Fill("SELECT " + CPP.Invoice.Columns + " FROM APP_INVOICE ORDER BY invoiceDate DESC, id DESC")));
     }
 
     /// <summary>The subscriber's invoices, newest first.</summary>
     public static void Load(this List<CPP.Invoice> invoices, int customerId)
     {
-        invoices.AddRange(Invoices(CPP.Fill("SELECT " + CPP.Invoice.Columns + " FROM APP_INVOICE WHERE customerID = @customer ORDER BY invoiceDate DESC, id DESC", "@customer", customerId)));
+        invoices.AddRange(Invoices(DbHelper.Fill("SELECT " + CPP.Invoice.Columns + " FROM APP_INVOICE WHERE customerID = @customer ORDER BY invoiceDate DESC, id DESC", "@customer", customerId)));
     }
 
     /// <summary>One page (numbered from 1) of at most limit invoices, sorted by the field (one of the list's columns) in the direction.</summary>
@@ -198,23 +198,23 @@ public static partial class CPPExtensions
         string field = InvoiceSortFields.Contains((sortField ?? string.Empty).ToLower()) ? sortField : "invoiceDate";
         string direction = string.Equals(sortDirection, "ASC", StringComparison.OrdinalIgnoreCase) ? "ASC" : "DESC";
         if (page < 1) page = 1;
-        invoices.AddRange(Invoices(CPP.Fill("SELECT " + CPP.Invoice.Columns + " FROM APP_INVOICE ORDER BY " + field + " " + direction + ", id " + direction
+        invoices.AddRange(Invoices(DbHelper.Fill("SELECT " + CPP.Invoice.Columns + " FROM APP_INVOICE ORDER BY " + field + " " + direction + ", id " + direction
             + " OFFSET @skip ROWS FETCH NEXT @limit ROWS ONLY", "@skip", (page - 1) * limit, "@limit", limit)));
     }
 
     public static decimal GetInvoiceTotalAmount()
     {
-        return Convert.ToDecimal(CPP.Fill("SELECT COALESCE(SUM(amount), 0) FROM APP_INVOICE").Rows[0][0]);
+        return Convert.ToDecimal(DbHelper.Fill("SELECT COALESCE(SUM(amount), 0) FROM APP_INVOICE").Rows[0][0]);
     }
 
     public static decimal GetInvoiceTotalPaid()
     {
-        return Convert.ToDecimal(CPP.Fill("SELECT COALESCE(SUM(amount), 0) FROM APP_Payment").Rows[0][0]);
+        return Convert.ToDecimal(DbHelper.Fill("SELECT COALESCE(SUM(amount), 0) FROM APP_Payment").Rows[0][0]);
     }
 
     public static int GetInvoiceCount()
     {
-        return Convert.ToInt32(CPP.Fill("SELECT COUNT(*) FROM APP_INVOICE").Rows[0][0]);
+        return Convert.ToInt32(DbHelper.Fill("SELECT COUNT(*) FROM APP_INVOICE").Rows[0][0]);
     }
 
     /// <summary>Mails the invoice (a CPP.InvoiceEmail, as the page's thread passes it) to each of its addresses.</summary>

@@ -15,25 +15,25 @@ public static partial class CustomControlExtensions
         object[] values = { "@type", cc.type, "@label", cc.label, "@name", cc.name, "@description", cc.description, "@placeholder", cc.placeholder,
             "@classname", cc.classname, "@required", cc.required, "@helptext", cc.helptext, "@isactive", cc.isactive, "@multiple", cc.multiple,
             "@subtype", cc.subtype, "@maxlength", cc.maxlength, "@value", cc.value, "@step", cc.step, "@min", cc.min, "@max", cc.max, "@tab", (int)cc.tab, "@id", cc.id };
-        if (cc.id < 1 || FillTable("SELECT id FROM CUSTOMCONTROL WHERE id = @id", "@id", cc.id).Rows.Count == 0)
-            cc.id = Convert.ToInt32(FillTable("INSERT INTO CUSTOMCONTROL (type, label, name, description, placeholder, classname, required, helptext, isactive, multiple, subtype, maxlength, value, step, min, max, tab) "
+        if (cc.id < 1 || DbHelper.Fill("SELECT id FROM CUSTOMCONTROL WHERE id = @id", "@id", cc.id).Rows.Count == 0)
+            cc.id = Convert.ToInt32(DbHelper.Fill("INSERT INTO CUSTOMCONTROL (type, label, name, description, placeholder, classname, required, helptext, isactive, multiple, subtype, maxlength, value, step, min, max, tab) "
                 + "VALUES (@type, @label, @name, @description, @placeholder, @classname, @required, @helptext, @isactive, @multiple, @subtype, @maxlength, @value, @step, @min, @max, @tab); SELECT CAST(SCOPE_IDENTITY() AS int);", values).Rows[0][0]);
         else
-            FillTable("UPDATE CUSTOMCONTROL SET type = @type, label = @label, name = @name, description = @description, placeholder = @placeholder, classname = @classname, required = @required, helptext = @helptext, "
+            DbHelper.Execute("UPDATE CUSTOMCONTROL SET type = @type, label = @label, name = @name, description = @description, placeholder = @placeholder, classname = @classname, required = @required, helptext = @helptext, "
                 + "isactive = @isactive, multiple = @multiple, subtype = @subtype, maxlength = @maxlength, value = @value, step = @step, min = @min, max = @max, tab = @tab WHERE id = @id", values);
-        FillTable("DELETE FROM CUSTOMCONTROL_VALUES WHERE customcontrolid = @id; DELETE FROM CUSTOMCONTROL_PRODUCTDISPLAY WHERE customcontrolid = @id", "@id", cc.id);
+        DbHelper.Execute("DELETE FROM CUSTOMCONTROL_VALUES WHERE customcontrolid = @id; DELETE FROM CUSTOMCONTROL_PRODUCTDISPLAY WHERE customcontrolid = @id", "@id", cc.id);
         foreach (CustomControl.Option option in cc.values ?? new List<CustomControl.Option>())
-            FillTable("INSERT INTO CUSTOMCONTROL_VALUES (customcontrolid, label, value, selected) VALUES (@id, @label, @value, @selected)",
+            DbHelper.Execute("INSERT INTO CUSTOMCONTROL_VALUES (customcontrolid, label, value, selected) VALUES (@id, @label, @value, @selected)",
                 "@id", cc.id, "@label", option.label, "@value", option.value, "@selected", option.selected);
         foreach (CustomControl.PRODUCT product in cc.productdisplay ?? new List<CustomControl.PRODUCT>())
-            FillTable("INSERT INTO CUSTOMCONTROL_PRODUCTDISPLAY (customcontrolid, productid) VALUES (@id, @product)", "@id", cc.id, "@product", (int)product);
+            DbHelper.Execute("INSERT INTO CUSTOMCONTROL_PRODUCTDISPLAY (customcontrolid, productid) VALUES (@id, @product)", "@id", cc.id, "@product", (int)product);
     }
 
     /// <summary>Removes the inactive fields that no stored answer names, with their options, products and portal assignments.</summary>
     public static void CleanUp()
     {
-        foreach (DataRow row in FillTable("SELECT id FROM CUSTOMCONTROL WHERE isactive = 0 AND id NOT IN (SELECT customcontrolid FROM CUSTOMCONTROL_RESPONSE)").Rows)
-            FillTable("DELETE FROM CUSTOMCONTROL_VALUES WHERE customcontrolid = @id; DELETE FROM CUSTOMCONTROL_PRODUCTDISPLAY WHERE customcontrolid = @id; "
+        foreach (DataRow row in DbHelper.Fill("SELECT id FROM CUSTOMCONTROL WHERE isactive = 0 AND id NOT IN (SELECT customcontrolid FROM CUSTOMCONTROL_RESPONSE)").Rows)
+            DbHelper.Execute("DELETE FROM CUSTOMCONTROL_VALUES WHERE customcontrolid = @id; DELETE FROM CUSTOMCONTROL_PRODUCTDISPLAY WHERE customcontrolid = @id; "
                 + "DELETE FROM CUSTOMCONTROL_PORTAL WHERE customcontrolid = @id; DELETE FROM CUSTOMCONTROL WHERE id = @id", "@id", Convert.ToInt32(row["id"]));
     }
 }

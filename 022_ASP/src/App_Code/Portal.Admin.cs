@@ -29,7 +29,7 @@ public static partial class PortalExtensions
     /// <summary>Removes the portal with its groups, options, colours, texts, checklists and custom fields.</summary>
     public static void Delete(this Portal p)
     {
-        Portal.Checklist.Fill("DELETE FROM PORTAL_ADGROUPS WHERE portalID = @id; DELETE FROM PORTAL_OPTIONS WHERE portalID = @id; DELETE FROM PORTAL_CSS WHERE portalID = @id; "
+        DbHelper.Execute("DELETE FROM PORTAL_ADGROUPS WHERE portalID = @id; DELETE FROM PORTAL_OPTIONS WHERE portalID = @id; DELETE FROM PORTAL_CSS WHERE portalID = @id; "
             + "DELETE FROM PORTAL_CUSTOMTEXT WHERE portalID = @id; DELETE FROM PORTAL_CHECKLISTS WHERE portalID = @id; DELETE FROM CUSTOMCONTROL_PORTAL WHERE portalID = @id; "
             + "DELETE FROM PORTAL WHERE id = @id", "@id", p.id);
     }

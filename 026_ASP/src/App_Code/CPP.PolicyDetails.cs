@@ -19,7 +19,7 @@ public partial class CPP
         /// <summary>Reads the policy's description, subscriber and premium (called by Load).</summary>
         private void LoadTerms()
         {
-            DataTable table = Fill("SELECT description, customerid, premium, premiumInterval, policyid FROM APP_POLICY WHERE id = @id", "@id", id);
+            DataTable table = DbHelper.Fill("SELECT description, customerid, premium, premiumInterval, policyid FROM APP_POLICY WHERE id = @id", "@id", id);
             if (table.Rows.Count == 0)
                 return;
             DataRow row = table.Rows[0];
@@ -34,7 +34,7 @@ public partial class CPP
         public Dictionary<string, string> LoadEvents()
         {
             Dictionary<string, string> events = new Dictionary<string, string>();
-            foreach (DataRow row in Fill("SELECT eventName FROM APP_POLICY_EVENT WHERE policyID = @id ORDER BY id", "@id", id).Rows)
+            foreach (DataRow row in DbHelper.Fill("SELECT eventName FROM APP_POLICY_EVENT WHERE policyID = @id ORDER BY id", "@id", id).Rows)
             {
                 string name = Convert.ToString(row["eventName"]);
                 if (!events.ContainsKey(name))
@@ -46,11 +46,11 @@ public partial class CPP
         /// <summary>Stores the policy's title and terms and the assets it covers.</summary>
         public void Save()
         {
-            Fill("UPDATE APP_POLICY SET title = @title, description = @description, premium = @premium, premiumInterval = @interval WHERE id = @id",
+            DbHelper.Execute("UPDATE APP_POLICY SET title = @title, description = @description, premium = @premium, premiumInterval = @interval WHERE id = @id",
                 "@title", title, "@description", description, "@premium", premium, "@interval", premiumInterval, "@id", id);
-            Fill("DELETE FROM APP_POLICY_ASSET_ASSIGNMENT WHERE PolicyID = @id", "@id", id);
+            DbHelper.Execute("DELETE FROM APP_POLICY_ASSET_ASSIGNMENT WHERE PolicyID = @id", "@id", id);
             foreach (int asset in assets)
-                Fill("INSERT INTO APP_POLICY_ASSET_ASSIGNMENT (AssetID, PolicyID) VALUES (@asset, @policy)", "@asset", asset, "@policy", id);
+                DbHelper.Execute("INSERT INTO APP_POLICY_ASSET_ASSIGNMENT (AssetID, PolicyID) VALUES (@asset, @policy)", "@asset", asset, "@policy", id);
         }
     }
 }
