@@ -47,7 +47,7 @@ service anvil {
 }
 CONF
     dovecot -c "$data/dovecot.conf" stop 2>/dev/null || true
-    dovecot -c "$data/dovecot.conf"
+    dovecot -c "$data/dovecot.conf" </dev/null >>"$data/dovecot.log" 2>&1   # the daemon keeps none of the caller's pipes
     for i in $(seq 1 20); do (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null && { echo "IMAP on 127.0.0.1:$port"; exit 0; }; sleep 0.5; done
     echo "dovecot did not start (see $data/dovecot.log)" >&2; exit 1 ;;
 stop)

@@ -39,7 +39,7 @@ CONF
         touch "$data/loaded"
     fi
     if ! port_open; then
-        slapd -f "$data/slapd.conf" -h "ldap://127.0.0.1:$port/" 9>&-
+        slapd -f "$data/slapd.conf" -h "ldap://127.0.0.1:$port/" 9>&- </dev/null >>"$data/slapd.log" 2>&1
         for i in $(seq 1 40); do port_open && break; sleep 0.25; done
     fi
     port_open || { echo "slapd did not start (try: slapd -d 1 -f $data/slapd.conf)" >&2; exit 1; }
