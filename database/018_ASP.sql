@@ -91,3 +91,53 @@ ALTER TABLE [dbo].[APP_POLICY] ADD [isDeductibleAbsorbed] [bit] NULL
 GO
 ALTER TABLE [dbo].[APP_POLICY] ADD [isWarrantyFeeAbsorbed] [bit] NULL
 GO
+
+-- The asset configuration page (Administration/_assetConfiguration.aspx, model AssetTrakEntities): the assets that
+-- carry custom fields, the custom fields (CUSTOMCONTROL) assigned to them, and each customer's asset settings
+-- (ConfigDescription is the setting's key, ConfigValue "True"/"False").
+CREATE TABLE [dbo].[AssetProducts] (
+    [Id] [uniqueidentifier] NOT NULL,
+    [Description] [nvarchar](255) NULL,
+    [Is_contexualfields] [bit] NOT NULL CONSTRAINT [DF_AssetProducts_Is_contexualfields] DEFAULT ((0)),
+    CONSTRAINT [PK_AssetProducts] PRIMARY KEY CLUSTERED ([Id] ASC)
+)
+GO
+
+CREATE TABLE [dbo].[AssetContextControls] (
+    [Id] [uniqueidentifier] NOT NULL,
+    [CreatedBy] [nvarchar](50) NULL,
+    [AssetProductId] [uniqueidentifier] NOT NULL,
+    [CustomControlId] [int] NOT NULL,
+    [ValueString] [nvarchar](max) NULL,
+    [ValueBit] [bit] NULL,
+    [Customer] [nvarchar](50) NULL,
+    CONSTRAINT [PK_AssetContextControls] PRIMARY KEY CLUSTERED ([Id] ASC)
+)
+GO
+
+CREATE TABLE [dbo].[AssetConfigurations] (
+    [Id] [uniqueidentifier] NOT NULL,
+    [ConfigDescription] [nvarchar](255) NULL,
+    [ConfigValue] [nvarchar](50) NULL,
+    [CreatedBy] [uniqueidentifier] NOT NULL,
+    [Customer] [uniqueidentifier] NOT NULL,
+    CONSTRAINT [PK_AssetConfigurations] PRIMARY KEY CLUSTERED ([Id] ASC)
+)
+GO
+
+-- the Guid a user's rows are created by (UDF.GetUser)
+ALTER TABLE [dbo].[SMUsers] ADD
+    [User_Guid] [uniqueidentifier] NOT NULL CONSTRAINT [DF_SMUsers_User_Guid] DEFAULT (newid())
+GO
+
+-- exceptions the pages caught (ExceptionLogging.SendExcepToDB)
+CREATE TABLE [dbo].[ExceptionLogging] (
+    [Logid] [int] IDENTITY(1,1) NOT NULL,
+    [ExceptionMsg] [nvarchar](max) NULL,
+    [ExceptionType] [nvarchar](255) NULL,
+    [ExceptionSource] [nvarchar](max) NULL,
+    [ExceptionURL] [nvarchar](1024) NULL,
+    [Logdate] [datetime] NULL,
+    CONSTRAINT [PK_ExceptionLogging] PRIMARY KEY CLUSTERED ([Logid] ASC)
+)
+GO

@@ -1,7 +1,8 @@
 #!/bin/bash
 # Starts/stops the Active Directory stand-in: Debian's slapd on 127.0.0.1:${LDAP_PORT:-3890}, config and data under
 # .data/ldap/, with the AD attributes the program reads (scripts/ldap/ad.schema) and the test users and groups of
-# scripts/ldap/users.ldif (domain sitemanager.local = dc=sitemanager,dc=local; anonymous read, as the code binds).
+# scripts/ldap/users.ldif (domain sitemanager.local = dc=sitemanager,dc=local; anonymous read, as the code binds;
+# the directory administrator cn=admin,dc=sitemanager,dc=local, password syamdb, may write, as the AD locations upload does).
 # The data is loaded again when the LDIF or schema changed.   Usage: scripts/ldap.sh start|stop
 # (install: apt-get install slapd ldap-utils)
 set -e
@@ -27,10 +28,12 @@ pidfile $data/slapd.pid
 database mdb
 suffix "dc=sitemanager,dc=local"
 rootdn "cn=admin,dc=sitemanager,dc=local"
+rootpw syamdb
 directory $data/db
 index objectClass,sAMAccountName,mail eq
 access to * by * read
 CONF
+    cmp -s "$data/slapd.conf.new" "$data/slapd.conf" || stop   # a changed config needs a new slapd
     mv "$data/slapd.conf.new" "$data/slapd.conf"
     if [ ! -f "$data/loaded" ] || [ "$src/users.ldif" -nt "$data/loaded" ] || [ "$src/ad.schema" -nt "$data/loaded" ]; then
         stop

@@ -10,6 +10,7 @@ using System.Web.UI.WebControls;
 /// holds: the checklist's event/description panel, its header and question rows 1-4, the cells of
 /// row 5, and CreateSelfServiceChecklist, which saves the template. Rows, fields and resource keys
 /// follow the page's generated pieces (ASP/administration__selfservice_aspx.cs, ASP/selfservice.aspx.g.cs).
+/// It also holds the handlers that the generated class ASP.administration__selfservice_aspx wires and no piece holds.
 /// </summary>
 public partial class Administration_templates_selfservice
 {
@@ -235,4 +236,248 @@ public partial class Administration_templates_selfservice
     {
         BuildSelfServiceChecklistRowCells(cells, 5, out txtSelfServiceChecklistQuestion5, out ddlSelfServiceQuestion5);
     }
+
+    #region Handlers the generated class (ASP.administration__selfservice_aspx) wires
+
+    protected RadioButtonList rdoAllowAttachments;
+    protected UpdatePanel upSelfServiceChecklists;
+
+    /// <summary>
+    /// Whether self-service users may attach files, stored as the ticket attachment setting; the
+    /// same handler of the administration page (024_ASP/src/Administration_aspx.cs), joined here.
+    /// </summary>
+    protected void rdoAllowAttachments_OnSelectedIndexChanged(object sender, EventArgs e)
+    {
+        TicketAttachmentSettings.AttachmentSettings.AllowSelfServiceAttachments = Convert.ToInt32(rdoAllowAttachments.SelectedValue);
+    }
+
+    // The first commit holds these four only empty (_selfservice.aspx.cs, left out of the build for its other base
+    // class PageBase): no file says where these settings are kept.
+    protected void rdoShowRetiredAssets_OnSelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void rdoDefaultAssetFilter_OnSelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void ddlExpandEventTAD_OnSelectedIndexChanged(Object sender, EventArgs e)
+    {
+    }
+
+    protected void ddlCustomerInformation_OnSelectedIndexChanged(Object sender, EventArgs e)
+    {
+    }
+
+    // No file of this program holds a body for these (the branding handlers of 024_ASP/src/Administration.12.aspx.cs
+    // are another program's, on showandtell.shared site parameters): the page's branding, its locations list and
+    // the grid's pre-render do nothing here.
+    protected void btnBrandingSave_click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnBrandingClear_click(object sender, EventArgs e)
+    {
+    }
+
+    protected void ddlSiteList_Changed(object sender, EventArgs e)
+    {
+    }
+
+    protected void gridSelfServiceChecklist_OnPreRender(object sender, EventArgs e)
+    {
+    }
+
+    /// <summary>
+    /// Shows the allow-attachments setting as stored, on the page's first load.
+    /// </summary>
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        if (!IsPostBack && rdoAllowAttachments != null)
+        {
+            rdoAllowAttachments.Items.FindByValue(TicketAttachmentSettings.AttachmentSettings.AllowSelfServiceAttachments.ToString()).Selected = true;
+        }
+    }
+
+    /// <summary>
+    /// Opens an empty checklist form: no checklist id, the events to choose from, no description
+    /// and no questions.
+    /// </summary>
+    protected void btnCreateSelfServiceChecklist_OnClick(object sender, EventArgs e)
+    {
+        hdnSelfServiceChecklistID.Value = string.Empty;
+        LoadSelfServiceChecklistEvents();
+        ddlSelfServiceChecklist.SelectedIndex = 0;
+        txtSelfServiceChecklistDescription.Text = string.Empty;
+        TextBox[] questions = { txtSelfServiceChecklistQuestion1, txtSelfServiceChecklistQuestion2, txtSelfServiceChecklistQuestion3, txtSelfServiceChecklistQuestion4, txtSelfServiceChecklistQuestion5 };
+        DropDownList[] types = { ddlSelfServiceQuestion1, ddlSelfServiceQuestion2, ddlSelfServiceQuestion3, ddlSelfServiceQuestion4, ddlSelfServiceQuestion5 };
+        for (int i = 0; i < questions.Length; i++)
+        {
+            questions[i].Text = string.Empty;
+            types[i].SelectedIndex = 0;
+        }
+        lblPreviewChecklistHeader.Visible = false;
+        upCreateSelfServiceChecklist.Update();
+        upSelfServiceChecklistDetails.Update();
+    }
+
+    /// <summary>
+    /// Fills the checklist form with the checklist whose id the page's script put in
+    /// hdnSelfServiceChecklistID: its event, description and questions, and shows its questions in
+    /// the preview.
+    /// </summary>
+    protected void btnPopulateSelfServiceChecklist_OnClick(object sender, EventArgs e)
+    {
+        int checklistId;
+        if (!int.TryParse(hdnSelfServiceChecklistID.Value, out checklistId))
+            return;
+
+        DataTable checklist = new DataTable();
+        DataTable details = new DataTable();
+        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
+        {
+            using (SqlDataAdapter da = new SqlDataAdapter("SELECT eventid, selfServiceChecklistDesc FROM SMTicket_SelfServiceChecklist WHERE selfServiceChecklistID = @id", conn))
+            {
+                da.SelectCommand.Parameters.AddWithValue("@id", checklistId);
+                da.Fill(checklist);
+            }
+            using (SqlDataAdapter da = new SqlDataAdapter("SELECT selfserviceChecklistDetailsID, selfserviceChecklistDetailsQuestion, selfserviceChecklistDetailsQuestionType FROM SMTicket_SelfServiceChecklistDetails WHERE selfserviceChecklistID = @id ORDER BY selfserviceChecklistDetailsID", conn))
+            {
+                da.SelectCommand.Parameters.AddWithValue("@id", checklistId);
+                da.Fill(details);
+            }
+        }
+        if (checklist.Rows.Count == 0)
+            return;
+
+        LoadSelfServiceChecklistEvents();
+        ddlSelfServiceChecklist.ClearSelection();
+        ListItem eventItem = ddlSelfServiceChecklist.Items.FindByValue(checklist.Rows[0]["eventid"].ToString());
+        if (eventItem != null)
+            eventItem.Selected = true;
+        txtSelfServiceChecklistDescription.Text = checklist.Rows[0]["selfServiceChecklistDesc"].ToString();
+
+        TextBox[] questions = { txtSelfServiceChecklistQuestion1, txtSelfServiceChecklistQuestion2, txtSelfServiceChecklistQuestion3, txtSelfServiceChecklistQuestion4, txtSelfServiceChecklistQuestion5 };
+        DropDownList[] types = { ddlSelfServiceQuestion1, ddlSelfServiceQuestion2, ddlSelfServiceQuestion3, ddlSelfServiceQuestion4, ddlSelfServiceQuestion5 };
+        for (int i = 0; i < questions.Length; i++)
+        {
+            types[i].ClearSelection();
+            if (i < details.Rows.Count)
+            {
+                questions[i].Text = details.Rows[i]["selfserviceChecklistDetailsQuestion"].ToString();
+                ListItem typeItem = types[i].Items.FindByValue(details.Rows[i]["selfserviceChecklistDetailsQuestionType"].ToString());
+                if (typeItem != null)
+                    typeItem.Selected = true;
+            }
+            else
+            {
+                questions[i].Text = string.Empty;
+            }
+        }
+
+        grdChecklistPreview.DataSource = details;
+        grdChecklistPreview.DataBind();
+        lblPreviewChecklistHeader.Text = txtSelfServiceChecklistDescription.Text;
+        lblPreviewChecklistHeader.Visible = true;
+        upCreateSelfServiceChecklist.Update();
+        upSelfServiceChecklistDetails.Update();
+        upChecklistPreview.Update();
+    }
+
+    /// <summary>
+    /// The events a checklist can belong to, after the empty choice, once.
+    /// </summary>
+    private void LoadSelfServiceChecklistEvents()
+    {
+        if (ddlSelfServiceChecklist.Items.Count > 1)
+            return;
+        ddlSelfServiceChecklist.Items.Clear();
+        ddlSelfServiceChecklist.Items.Add(new ListItem("", ""));
+        DataTable events = new DataTable();
+        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
+        using (SqlDataAdapter da = new SqlDataAdapter("SELECT Event_ID, Event_Name FROM SMEvents ORDER BY Event_Name", conn))
+        {
+            da.Fill(events);
+        }
+        ddlSelfServiceChecklist.DataSource = events;
+        ddlSelfServiceChecklist.DataTextField = "Event_Name";
+        ddlSelfServiceChecklist.DataValueField = "Event_ID";
+        ddlSelfServiceChecklist.DataBind();
+    }
+
+    /// <summary>
+    /// Handles the checklist grid's commands: "deleteChecklist" deletes the checklist whose id is
+    /// the command argument, with its questions; any other command is ignored.
+    /// </summary>
+    protected void gridSelfServiceChecklist_OnRowCommand(object sender, GridViewCommandEventArgs e)
+    {
+        if (e.CommandName == "deleteChecklist")
+        {
+            String checklistid = e.CommandArgument.ToString();
+
+            using (SqlConnection conn = new SqlConnection(Globals.ConnString))
+            {
+                SqlCommand cmdDC = new SqlCommand("DELETE FROM SMTicket_SelfServiceChecklist WHERE selfServiceChecklistID = @checklistid", conn);
+                SqlCommand cmdDCD = new SqlCommand("DELETE FROM SMTicket_SelfServiceChecklistDetails WHERE selfserviceChecklistID = @checklistid", conn);
+                cmdDC.Parameters.AddWithValue("@checklistid", checklistid);
+                cmdDCD.Parameters.AddWithValue("@checklistid", checklistid);
+
+                conn.Open();
+
+                cmdDC.ExecuteNonQuery();
+                cmdDCD.ExecuteNonQuery();
+
+                conn.Close();
+            }
+
+            this.grdSelfServiceChecklist.DataBind();
+            this.upSelfServiceChecklists.Update();
+        }
+    }
+
+    /// <summary>
+    /// Shows each checklist's event by name and selects its stored status (1 enabled, 0 disabled)
+    /// in the row's status list.
+    /// </summary>
+    protected void gridSelfServiceChecklist_OnRowDataBound(object sender, GridViewRowEventArgs e)
+    {
+        if (e.Row.RowType == DataControlRowType.DataRow)
+        {
+            e.Row.Cells[1].Text = SMEvent.GetTranslatedTypeName(SMEvent.GetEventNameForEventID(Convert.ToInt32(e.Row.Cells[1].Text)));
+
+            var status = (RadioButtonList)e.Row.Cells[3].FindControl("rdoSelfServiceChecklistStatus");
+            var hdnStatus = (HiddenField)e.Row.Cells[3].FindControl("hdnSelfServiceChecklistStatus");
+
+            if (hdnStatus.Value == "0")
+                status.Items.FindByValue("0").Selected = true;
+            else
+                status.Items.FindByValue("1").Selected = true;
+        }
+    }
+
+    /// <summary>
+    /// Saves a checklist's status as soon as its row's status list changes.
+    /// </summary>
+    protected void rdoSelfServiceChecklistStatus_OnSelectedIndexChanged(object sender, EventArgs e)
+    {
+        var rdoList = (RadioButtonList)sender;
+        var status = Convert.ToInt32(rdoList.SelectedValue);
+
+        // the list sits in a grid row, whose status cell holds the checklist's id
+        var row = (GridViewRow)rdoList.NamingContainer;
+        var hdnChecklistID = (HiddenField)row.Cells[3].FindControl("hdnSelfServiceChecklistID");
+        int checklistID = Convert.ToInt32(hdnChecklistID.Value);
+
+        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
+        {
+            SqlCommand cmd = new SqlCommand("UPDATE SMTicket_SelfServiceChecklist SET selfServiceChecklistStatus = @status WHERE selfServiceChecklistID = @checklistid", conn);
+            cmd.Parameters.AddWithValue("@status", status);
+            cmd.Parameters.AddWithValue("@checklistid", checklistID);
+            conn.Open();
+            cmd.ExecuteNonQuery();
+            conn.Close();
+        }
+    }
+
+    #endregion
 }

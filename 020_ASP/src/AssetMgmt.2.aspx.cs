@@ -272,13 +272,13 @@ public partial class AssetMgmt : System.Web.UI.Page, System.Web.SessionState.IRe
     public static bool getImportAccess()
     {
         bool hasImportAccess = false;
-        if (System.Web.HttpContext.Current.Session[Globals.UserInfo.UserInfoGroups.ToString()] != null)
+        if (System.Web.HttpContext.Current.Session[Globals.UserInfo.UserRightsGroup.ToString()] != null)
         {
             foreach (KeyValuePair<string, string> kvp in Globals.LocValues)
             {
                 bool g = false;
 
-                string [] sitesAccessible= System.Web.HttpContext.Current.Session[Globals.UserInfo.UserInfoGroups.ToString()].ToString().Split(',');
+                string [] sitesAccessible= System.Web.HttpContext.Current.Session[Globals.UserInfo.UserRightsGroup.ToString()].ToString().Split(',');
                 foreach (string l in sitesAccessible)
                 {
                     if (kvp.Key.ToLower().Equals(l))

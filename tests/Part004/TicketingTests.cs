@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Net;
 using Xunit;
 
@@ -71,6 +72,33 @@ namespace Tests.Part004
             Assert.Equal("Replaced the fuser", TicketDesk.Scalar("SELECT Comment FROM SMTicket_Comments WHERE Pk_Ticket = @t", "@t", ticket));
             Assert.Equal(2, Convert.ToInt32(TicketDesk.Scalar("SELECT Hours_Spent FROM SMTicket_Comments WHERE Pk_Ticket = @t", "@t", ticket)));
             Assert.Equal("O", TicketDesk.Scalar("SELECT Status_ID FROM SMTickets WHERE Pk_Ticket = @t", "@t", ticket));
+        }
+
+        [Fact]
+        public void CommentIsMailedToTheAssignedTechnician()
+        {
+            Db.Scalar("DELETE FROM EmailServer; INSERT INTO EmailServer (Server, Port, FromAddress, EnableSSL) VALUES ('127.0.0.1', 2525, 'helpdesk@example.test', 0)");
+            TicketDesk.Scalar("UPDATE SMUsers SET EmailTicketChanges = 1 WHERE Pk_User = @u", "@u", desk.UserPk);
+            try
+            {
+                desk.CreateTicket(Summary("mailed"));
+                int ticket = desk.TicketOf(Summary("mailed"));
+                var site = desk.Open(TicketDesk.Details + "?ticketid=" + ticket);
+                site.PostBack(new Dictionary<string, string> {
+                    { TicketDesk.Tab + "lbTicket_Users", desk.UserPk.ToString() },
+                    { TicketDesk.Comments + "txtTicket_NewComment", desk.Tag + " toner replaced" },
+                    { TicketDesk.Comments + "txtTicket_ActualTimeSpent", "1" },
+                    { TicketDesk.Comments + "btnTicket_ApplyNewComment", "Apply" } });
+
+                string mail = Array.Find(Directory.GetFiles(Path.Combine(Programs.Run.Top, ".data", "mail"), "*.eml"), f => File.ReadAllText(f).Contains(desk.Tag + " toner replaced"));
+                Assert.NotNull(mail);
+                Assert.Contains("To: tech004@example.test", File.ReadAllText(mail));
+                Assert.Contains("Subject: Ticket " + ticket + " updated: " + Summary("mailed"), File.ReadAllText(mail));
+            }
+            finally
+            {
+                TicketDesk.Scalar("UPDATE SMUsers SET EmailTicketChanges = 0 WHERE Pk_User = @u", "@u", desk.UserPk);
+            }
         }
 
         [Fact]

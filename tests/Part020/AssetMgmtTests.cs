@@ -33,6 +33,7 @@ namespace Tests.Part020
         public void Dispose()
         {
             Db.Scalar("DELETE FROM Assets WHERE Site_ID = @site", "@site", site);
+            Db.Scalar("DELETE FROM EventRecords WHERE Site_ID = @site; DELETE FROM ManagedSystems WHERE Site_ID = @site", "@site", site);
             Db.Scalar("DELETE FROM SMUser_Access_Location_Assignment WHERE siteid = @site", "@site", site);
             Db.Scalar("DELETE FROM SMUser_Access_Assignment WHERE siteid = @site", "@site", site);
             Db.Scalar("DELETE FROM Access_Assignment WHERE FK_Site_ID = @site", "@site", site);
@@ -178,6 +179,24 @@ namespace Tests.Part020
             var s = Part024.AdminSite.Open("EventLog.aspx", User);
             Assert.Equal(HttpStatusCode.OK, s.Status);
             Assert.Contains(">P020 site</option>", s.Html);
+        }
+
+        [Fact]
+        public void EventLogReportListsTheEventsOfTheChosenSiteAndPeriod()
+        {
+            string system = "p020-" + site.ToString("N").Substring(0, 8);
+            Db.Scalar("INSERT INTO ManagedSystems (ManagedSystem_ID, Site_ID, Name, IPAddress) VALUES (@system, @site, @system, '10.20.0.1')", "@system", system, "@site", site);
+            foreach (var e in new[] { new { Hours = 1, Text = "p020 fan failure" }, new { Hours = 72, Text = "p020 disk failure" } })
+                Db.Scalar("INSERT INTO EventRecords (Site_ID, ManagedSystem_ID, EventTS, EventDescription, EventCategory, EventType) VALUES (@site, @system, @ts, @text, 2, 1)",
+                    "@site", site, "@system", system, "@ts", (long)(DateTime.Now.AddHours(-e.Hours) - new DateTime(1970, 1, 1)).TotalMilliseconds, "@text", e.Text);
+
+            var s = Part024.AdminSite.Open("EventLog.aspx", User);
+            // qtime 0: the last day; eventCategory 99: any category
+            s.PostBack(new Dictionary<string, string> { { "ctl00$container$DDLSiteList", site.ToString() }, { "qtime", "0" }, { "eventCategory", "99" }, { "ctl00$container$Button1", "Generate Report" } });
+
+            Assert.Equal(HttpStatusCode.OK, s.Status);
+            Assert.Contains("p020 fan failure", s.Html);
+            Assert.DoesNotContain("p020 disk failure", s.Html);
         }
 
         [Fact]

@@ -72,6 +72,26 @@ namespace Tests.Part024
         }
 
         [Fact]
+        public void TicketTemplateIsSavedWithItsChildTicket()
+        {
+            const string Templates = "ctl00$container$tabcontainerMain$tabTicketTemplates$";
+            var tag = System.Guid.NewGuid().ToString("N").Substring(0, 8);
+            var eventId = System.Convert.ToInt32(Db.Scalar("INSERT INTO SMEvents (Event_Name) VALUES (@name); SELECT SCOPE_IDENTITY()", "@name", "Template event " + tag));
+            var site = AdminSite.Open("Administration.aspx");
+            site.PostBack(new Dictionary<string, string> { { Templates + "btnCreateTicketTemplate", "New template" } });
+            Assert.Contains("Template event " + tag, site.Html);
+
+            site.PostBack(new Dictionary<string, string>
+            {
+                { Templates + "ddlTemplateEventName", eventId.ToString() }, { Templates + "txtTemplateDescription", "Move desk " + tag },
+                { Templates + "ddlChildTemplate_EventType1", eventId.ToString() }, { Templates + "txtChildTemplate_Summary1", "Unplug phone " + tag },
+                { Templates + "btnTemplateSave", "Save" }
+            });
+            var templateId = System.Convert.ToInt32(Db.Scalar("SELECT templateid FROM SMTicket_Templates WHERE eventid = @id AND description = @desc", new SqlParameter("@id", eventId), new SqlParameter("@desc", "Move desk " + tag)));
+            Assert.Equal("Unplug phone " + tag, Db.Scalar("SELECT setstr FROM SMTicket_TemplateDetails2 WHERE templateid = @id AND setint = 4 AND templatenum = 1", "@id", templateId));
+        }
+
+        [Fact]
         public void MailServerIsSavedOnlyWithAValidSenderAndShownAgain()
         {
             Db.Scalar("DELETE FROM EmailServer");

@@ -1,6 +1,6 @@
 <%@ Page Language="C#" AutoEventWireup="true" EnableEventValidation="false" Inherits="Administration_helpdesk" ValidateRequest="false" %>
-<%-- Plain markup over Administration_helpdesk (026_ASP/src/helpdesk.aspx.cs): the page's generated class is
-     incomplete in the first commit, so the page holds the ticket template controls its code names. --%>
+<%-- Plain markup over Administration_helpdesk (026_ASP/src/helpdesk.aspx.cs). The page is served by its generated class
+     ASP.administration__helpdesk_aspx (mapped in web.config); this file stays as the file that class depends on. --%>
 <!DOCTYPE html>
 <html xmlns="http://www.w3.org/1999/xhtml">
 <head runat="server">

@@ -12,7 +12,7 @@ using System.Web;
 public static class Globals
 {
     /// <summary>Keys of the session values that describe the signed-in user.</summary>
-    public enum UserInfo { UserName, UserPk, UserRightsGroup, UserGroup, Rights, UserInfoGroups, groups }
+    public enum UserInfo { UserName, UserPk, UserRightsGroup, UserGroup, Rights, groups }
 
     public const String AdminGroupName = "Administrators";
 

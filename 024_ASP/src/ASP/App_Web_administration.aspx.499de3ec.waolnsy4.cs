@@ -1,9 +1,7 @@
 namespace ASP {
     using System;
-    using System.Data.Services;
     using System.Data.Common;
     using System.Data.OleDb;
-    using System.Data.OracleClient;
     using System.Xml.Serialization;
     using System.Linq.Expressions;
     using System.Runtime.CompilerServices;

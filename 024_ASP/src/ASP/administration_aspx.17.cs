@@ -13,7 +13,6 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
-    using System.Data.Linq;
     using System.Globalization;
 
     

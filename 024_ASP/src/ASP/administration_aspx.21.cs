@@ -17,9 +17,6 @@ namespace ASP {
     using System.Web.Compilation;
     using System.Xml.XPath;
     using AjaxControlToolkit;
-    using Church;
-    using Church.Dialogs;
-    using Church.Validation;
     
     
     public partial class administration_aspx : global::Administration, IHttpHandler {

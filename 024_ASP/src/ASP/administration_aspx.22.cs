@@ -6,7 +6,6 @@ namespace ASP {
     using System.Web.UI.WebControls;
     using System.Web.UI.HtmlControls;
     using System.Resources;
-    using _2007.Microsoft.Web.CommandWindow;
     using AjaxControlToolkit;
     
     

@@ -9,8 +9,6 @@ namespace ASP {
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
-    using System.Data.Linq;
-    using MySql.Data.MySqlClient;
     using System.Data.SqlClient;
     
     

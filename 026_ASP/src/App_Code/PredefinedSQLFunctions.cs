@@ -5,7 +5,8 @@ using System.Data.SqlClient;
 /// <summary>
 /// The ticket templates of the help-desk settings page (~/Administration/_helpdesk.aspx): the template
 /// (SMTicket_Templates, added through usp_Insert_Ticket_Template and changed through usp_Update_Ticket_Template),
-/// the ticket field values it applies (SMTicket_TemplateFields, one row a template) and the templates applied
+/// the ticket field values it applies (SMTicket_TemplateFields, one row a template), its child tickets
+/// (SMTicket_TemplateDetails2, through usp_Insert_Ticket_Template_Details) and the templates applied
 /// to an event's tickets (SMCustomer_Tickets).
 /// </summary>
 public class PredefinedSQLFunctions
@@ -54,12 +55,26 @@ public class PredefinedSQLFunctions
 
     public void DeleteOldTemplateFields(int templateID)
     {
-        DeleteTemplateFields(templateID);
+        Execute("DELETE FROM SMTicket_TemplateFields WHERE templateID = @id", "@id", templateID);
     }
 
+    /// <summary>Removes the field values and the child tickets of a deleted template.</summary>
     public void DeleteTemplateFields(int templateID)
     {
-        Execute("DELETE FROM SMTicket_TemplateFields WHERE templateID = @id", "@id", templateID);
+        DeleteOldTemplateFields(templateID);
+        DeleteTemplateDetails(templateID);
+    }
+
+    /// <summary>Removes the template's child tickets (SMTicket_TemplateDetails2).</summary>
+    public void DeleteTemplateDetails(int templateID)
+    {
+        Execute("DELETE FROM SMTicket_TemplateDetails2 WHERE templateid = @id", "@id", templateID);
+    }
+
+    /// <summary>Stores one field of a child ticket of the template (setint 1 event type, 2 area, 3 definition, 4 summary).</summary>
+    public void InsertTemplateDetail(int templateID, int setint, string setstr, int templatenum)
+    {
+        Scalar("usp_Insert_Ticket_Template_Details", CommandType.StoredProcedure, "@templateid", templateID, "@setint", setint, "@setstr", setstr, "@templatenum", templatenum);
     }
 
     public void DeleteTemplateFromTable(int templateID)

@@ -1,0 +1,51 @@
+using System;
+using System.Collections.Generic;
+using Tests.Part024;
+using Xunit;
+
+namespace Tests.Part018
+{
+    /// <summary>The asset configuration page (~/Administration/_assetConfiguration.aspx): the asset settings of the user's customer.</summary>
+    public class AssetConfigurationTests
+    {
+        private static Dictionary<string, string> Fields(params string[] nameValues)
+        {
+            var fields = new Dictionary<string, string>();
+            for (int i = 0; i < nameValues.Length; i += 2) fields[nameValues[i]] = nameValues[i + 1];
+            return fields;
+        }
+
+        private static object Setting(string description)
+        {
+            return Db.Scalar("SELECT ConfigValue FROM AssetConfigurations WHERE ConfigDescription = @d", "@d", description);
+        }
+
+        [Fact]
+        public void SettingsAreSavedOnceACustomerAndACustomFieldSaveWithoutAnAssetFails()
+        {
+            Db.Scalar("DELETE FROM AssetConfigurations");
+            var site = AdminSite.Open("Administration/_assetConfiguration.aspx");
+            Assert.EndsWith("/Administration/_assetConfiguration.aspx", site.Url);
+
+            // A touched box (hidden field "1") is stored as its state, an untouched one as its hidden field stands.
+            site.PostBack(Fields("hdnAllowiOSLocation", "1", "chkAllowiOSLocation", "on", "hdnAllowChromeFunction", "1", "btnSaveConfiguration", "Save"));
+            Assert.Contains("alert-success'>Asset Configuration details saved successfully.", site.Html);
+            var user = Db.Scalar("SELECT User_Guid FROM SMUsers WHERE User_Name = @n", "@n", AdminSite.User).ToString();
+            Assert.Equal(6, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM AssetConfigurations WHERE CreatedBy = @u", "@u", user)));
+            Assert.Equal("True", Setting("Allow Location to be Captured through iOS Clients"));
+            Assert.Equal("False", Setting("Allow Function to be Captured through Chrome Clients"));
+            Assert.Equal("", Setting("Allow Function to be Captured through System Clients"));
+
+            // Saving again updates the customer's rows.
+            site.PostBack(Fields("hdnAllowiOSLocation", "1", "btnSaveConfiguration", "Save"));
+            Assert.Equal("False", Setting("Allow Location to be Captured through iOS Clients"));
+            Assert.Equal(6, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM AssetConfigurations")));
+
+            // The custom field save looks the asset up by a control's ID, which is no asset's key: it reports the error and logs it.
+            var logged = Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM ExceptionLogging"));
+            site.PostBack(Fields("btnSaveCustomFieldAssignment", "Save Custom Fields"));
+            Assert.Contains("alert-danger'>Error during custom fields save.", site.Html);
+            Assert.Equal(logged + 1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM ExceptionLogging")));
+        }
+    }
+}
