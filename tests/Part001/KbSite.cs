@@ -12,7 +12,7 @@ namespace Tests.Part001
         {
             get
             {
-                Db.Scalar("IF NOT EXISTS (SELECT 1 FROM SMUsers WHERE User_Name = @name) INSERT INTO SMUsers (User_Name, Pk_User_Type, Email, EmailTicketChanges, Timeout, startupFeature, IsActive) SELECT @name, Pk_User_Type, '', 0, 20, '-1', 1 FROM SMUser_Types WHERE User_Type = 'Administrators'",
+                Db.Scalar("IF NOT EXISTS (SELECT 1 FROM SMUsers WHERE User_Name = @name) INSERT INTO SMUsers (User_Name, Pk_User_Type, Email, EmailTicketChanges, Timeout, startupFeature, IsActive) SELECT @name, Pk_User_Type, '', 0, 10, '-1', 1 FROM SMUser_Types WHERE User_Type = 'Administrators'",
                     new SqlParameter("@name", User));
                 return System.Convert.ToInt32(Db.Scalar("SELECT Pk_User FROM SMUsers WHERE User_Name = @name", new SqlParameter("@name", User)));
             }

@@ -30,7 +30,7 @@ namespace Tests.Part004
             UserPk = Convert.ToInt32(Scalar("IF NOT EXISTS (SELECT 1 FROM SMUser_Types WHERE User_Type = 'p004 desk') " +
                 "INSERT INTO SMUser_Types (User_Type, Rights) SELECT 'p004 desk', Rights FROM SMUser_Types WHERE User_Type = 'Administrators'; " +
                 "IF NOT EXISTS (SELECT 1 FROM SMUsers WHERE User_Name = @name) " +
-                "INSERT INTO SMUsers (User_Name, Pk_User_Type, Email, EmailTicketChanges, Timeout, startupFeature, IsActive) SELECT @name, Pk_User_Type, 'tech004@example.test', 0, 20, '-1', 1 FROM SMUser_Types WHERE User_Type = 'p004 desk'; " +
+                "INSERT INTO SMUsers (User_Name, Pk_User_Type, Email, EmailTicketChanges, Timeout, startupFeature, IsActive) SELECT @name, Pk_User_Type, 'tech004@example.test', 0, 10, '-1', 1 FROM SMUser_Types WHERE User_Type = 'p004 desk'; " +
                 "UPDATE SMUsers SET Pk_User_Type = (SELECT Pk_User_Type FROM SMUser_Types WHERE User_Type = 'p004 desk') WHERE User_Name = @name; " +
                 "SELECT Pk_User FROM SMUsers WHERE User_Name = @name", "@name", User));
             Scalar("INSERT INTO Sites (Site_ID, Name, isManaged) VALUES (@site, @name, 1)", "@site", SiteID, "@name", Tag + " site");

@@ -33,7 +33,7 @@ namespace Tests.Part006
         /// <summary>The administrator of these tests (with one there, the web start makes no newcomer an administrator).</summary>
         private static void EnsureAdmin()
         {
-            Db.Scalar("IF NOT EXISTS (SELECT 1 FROM SMUsers WHERE User_Name = @name) INSERT INTO SMUsers (User_Name, Pk_User_Type, Email, EmailTicketChanges, Timeout, startupFeature, IsActive) SELECT @name, Pk_User_Type, '', 0, 20, '-1', 1 FROM SMUser_Types WHERE User_Type = 'Administrators'", "@name", Admin);
+            Db.Scalar("IF NOT EXISTS (SELECT 1 FROM SMUsers WHERE User_Name = @name) INSERT INTO SMUsers (User_Name, Pk_User_Type, Email, EmailTicketChanges, Timeout, startupFeature, IsActive) SELECT @name, Pk_User_Type, '', 0, 10, '-1', 1 FROM SMUser_Types WHERE User_Type = 'Administrators'", "@name", Admin);
         }
 
         /// <summary>The manage-sites page in a session of the administrator's own (a user still held by an earlier session is let go once).</summary>

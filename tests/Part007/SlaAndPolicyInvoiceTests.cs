@@ -20,7 +20,7 @@ namespace Tests.Part007
             Db.Scalar("IF NOT EXISTS (SELECT 1 FROM SMUser_Types WHERE User_Type = 'Group007 SLA') INSERT INTO SMUser_Types (User_Type, Rights, Description, isManaged, isActive) VALUES ('Group007 SLA', '1,2,3,4,5,6,7,8,9,10,11,12,13', 'SLA', 1, 1)");
             Db.Scalar("IF NOT EXISTS (SELECT 1 FROM Sites WHERE Site_ID = '00700700-0000-0000-0000-000000000007') INSERT INTO Sites (Site_ID, Name, isManaged, licActivationDate, activationDate) VALUES ('00700700-0000-0000-0000-000000000007', @name, 1, GETDATE(), GETDATE())", "@name", SiteName);
             Db.Scalar("IF NOT EXISTS (SELECT 1 FROM Access_Assignment a JOIN SMUser_Types t ON t.Pk_User_Type = a.FK_User_Type WHERE t.User_Type = 'Group007 SLA') INSERT INTO Access_Assignment (FK_User_Type, FK_Site_ID, isActive) SELECT Pk_User_Type, '00700700-0000-0000-0000-000000000007', 1 FROM SMUser_Types WHERE User_Type = 'Group007 SLA'");
-            Db.Scalar("IF NOT EXISTS (SELECT 1 FROM SMUsers WHERE User_Name = @user) INSERT INTO SMUsers (User_Name, Pk_User_Type, Email, EmailTicketChanges, Timeout, startupFeature, IsActive) SELECT @user, Pk_User_Type, '', 0, 20, '-1', 1 FROM SMUser_Types WHERE User_Type = 'Group007 SLA'", "@user", User);
+            Db.Scalar("IF NOT EXISTS (SELECT 1 FROM SMUsers WHERE User_Name = @user) INSERT INTO SMUsers (User_Name, Pk_User_Type, Email, EmailTicketChanges, Timeout, startupFeature, IsActive) SELECT @user, Pk_User_Type, '', 0, 10, '-1', 1 FROM SMUser_Types WHERE User_Type = 'Group007 SLA'", "@user", User);
             return Part024.AdminSite.Open(path, User);
         }
 

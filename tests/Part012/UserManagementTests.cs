@@ -39,7 +39,7 @@ namespace Tests.Part012
         /// <summary>The users grid's row prefix (grdUsers$ctlNN$) of the user of that name.</summary>
         private static string UserRow(string html, string user)
         {
-            var m = Regex.Match(html, "value=\"" + Regex.Escape(HttpUtility.HtmlEncode(user)) + "\" name=\"(grdUsers\\$ctl\\d+\\$)userName\"");
+            var m = Regex.Match(html, "value=\"" + Regex.Escape(HttpUtility.HtmlEncode(user)) + "\"[^>]* name=\"(grdUsers\\$ctl\\d+\\$)userName\"");
             Assert.True(m.Success, "the users grid lists " + user);
             return m.Groups[1].Value;
         }
@@ -66,7 +66,8 @@ namespace Tests.Part012
 
             fields["txtUserEmail"] = "other012@example.com";
             site.PostBack(fields);
-            Assert.Contains("The user already exists.", site.Html);
+            // the user-name check's message (resource UserAlreadyExistsText)
+            Assert.Contains("User Already Exists", site.Html);
             Assert.Equal("new012@example.com", Db.Scalar("SELECT Email FROM SMUsers WHERE User_Name = @name", "@name", name));
         }
 
@@ -95,6 +96,24 @@ namespace Tests.Part012
         }
 
         [Fact]
+        public void SaveUsersMovesAUserToAnotherGroupWithItsTimeout()
+        {
+            var group = "Role012 " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var groupId = Db.Scalar("INSERT INTO SMUser_Types (User_Type, Rights, Description, isActive) VALUES (@g, '1,2,14', '', 1); SELECT MAX(Pk_User_Type) FROM SMUser_Types WHERE User_Type = @g", "@g", group).ToString();
+            var name = NewUser("");
+            var site = AdminSite.Open(Page);
+            var row = UserRow(site.Html, name);
+            var fields = Fields(site.Html);
+            fields[row + "cbSelectUser"] = "on";
+            fields[row + "ddlUserGroup"] = groupId;
+            fields[row + "ddlUserTimeout"] = "15";
+            fields["btnSaveUsers"] = "Save";
+            site.PostBack(fields);
+            Assert.Equal(group, Db.Scalar("SELECT t.User_Type FROM SMUsers u JOIN SMUser_Types t ON t.Pk_User_Type = u.Pk_User_Type WHERE u.User_Name = @name", "@name", name));
+            Assert.Equal(15, Convert.ToInt32(Db.Scalar("SELECT Timeout FROM SMUsers WHERE User_Name = @name", "@name", name)));
+        }
+
+        [Fact]
         public void RemoveUsersDeactivatesAUserButNotOneself()
         {
             var name = NewUser("");
@@ -115,15 +134,38 @@ namespace Tests.Part012
         {
             var group = "Group012 " + Guid.NewGuid().ToString("N").Substring(0, 6);
             var site = AdminSite.Open(Page);
-            var fields = new Dictionary<string, string> { { "txtGroupName", group }, { "txtGroupDescription", "Help desk staff" }, { "featureList$0", "1" }, { "featureList$1", "2" }, { "btnAddNewGroup", "Add" } };
+            var fields = new Dictionary<string, string> { { "txtGroupName", group }, { "txtGroupDescription", "Help desk staff" }, { "btnAddNewGroup", "Add" } };
+            // the features' boxes, ticked by their value
+            foreach (var feature in new[] { "1", "2" })
+                fields[Regex.Match(site.Html, "name=\"(featureList\\$\\d+)\" value=\"" + feature + "\"").Groups[1].Value] = feature;
             site.PostBack(fields);
             // Administration (1) and Ticketing (2); the latter brings its dependent right 14
             Assert.Equal("1,2,14", Db.Scalar("SELECT Rights FROM SMUser_Types WHERE User_Type = @name", "@name", group));
             Assert.Equal("Help desk staff", Db.Scalar("SELECT Description FROM SMUser_Types WHERE User_Type = @name", "@name", group));
 
             site.PostBack(fields);
-            Assert.Contains("The group already exists.", site.Html);
+            // the group-name check's message (resource UserManagementErrorGroupExists)
+            Assert.Contains("User Management Error Group Exists", site.Html);
             Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM SMUser_Types WHERE User_Type = @name", "@name", group)));
+        }
+
+        [Fact]
+        public void SaveGroupsStoresAGroupsDescriptionAndRights()
+        {
+            var group = "Edit012 " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            Db.Scalar("INSERT INTO SMUser_Types (User_Type, Rights, Description, isActive) VALUES (@g, '3', 'old', 1)", "@g", group);
+            var site = AdminSite.Open(Page);
+            var row = Regex.Match(site.Html, "value=\"" + Regex.Escape(group) + "\"[^>]* name=\"(grdGroups\\$ctl\\d+\\$)groupName\"").Groups[1].Value;
+            var fields = Fields(site.Html);
+            fields[row + "cbSelectGroup"] = "on";
+            fields[row + "groupDescription"] = "Remote staff";
+            fields.Remove(row + "cbSiteSummary");
+            fields[row + "cbRemoteManagement"] = "on";
+            fields["btnSaveGroups"] = "Save";
+            site.PostBack(fields);
+            Assert.Equal("Remote staff", Db.Scalar("SELECT Description FROM SMUser_Types WHERE User_Type = @g", "@g", group));
+            // Remote management is right 5
+            Assert.Equal("5,", Db.Scalar("SELECT Rights FROM SMUser_Types WHERE User_Type = @g", "@g", group));
         }
 
         [Fact]

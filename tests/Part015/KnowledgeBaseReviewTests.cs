@@ -21,7 +21,7 @@ namespace Tests.Part015
         public KnowledgeBaseReviewTests()
         {
             Db.Scalar("IF NOT EXISTS (SELECT 1 FROM SMUsers WHERE User_Name = @user) " +
-                   "INSERT INTO SMUsers (User_Name, Pk_User_Type, Email, EmailTicketChanges, Timeout, startupFeature, IsActive) SELECT @user, MIN(Pk_User_Type), '', 0, 20, '-1', 1 FROM SMUser_Types WHERE User_Type = 'Administrators'", "@user", User);
+                   "INSERT INTO SMUsers (User_Name, Pk_User_Type, Email, EmailTicketChanges, Timeout, startupFeature, IsActive) SELECT @user, MIN(Pk_User_Type), '', 0, 10, '-1', 1 FROM SMUser_Types WHERE User_Type = 'Administrators'", "@user", User);
             userPk = Convert.ToInt32(Db.Scalar("SELECT Pk_User FROM SMUsers WHERE User_Name = @user", "@user", User));
         }
 

@@ -70,6 +70,13 @@ namespace Tests.Part020
         }
 
         [Fact]
+        public void ImportIsOfferedToAGroupWithTheAdministrationRight()
+        {
+            var s = OpenList();
+            Assert.Contains("btnImportAssets", s.Html);
+        }
+
+        [Fact]
         public void NameSearchFindsTheAssetAndNothingForUnknownText()
         {
             AddAsset("p020-searchable", "P020-2");

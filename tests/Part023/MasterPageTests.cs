@@ -19,9 +19,9 @@ namespace Tests.Part023
             Assert.Matches("<option value=\"Administration.aspx\">[^<]+</option>", site.Html);
             Assert.Matches("<option value=\"Ticketing.aspx\">[^<]+</option>", site.Html);
             Assert.DoesNotContain("_licenseManagement.aspx", site.Html);
-            // the user's timeout of 20 minutes sends the page to SessionEnd.aspx after 20 * 60000 + 10000 ms
+            // the user's timeout of 10 minutes sends the page to SessionEnd.aspx after 10 * 60000 + 10000 ms
             Assert.Contains("/SessionEnd.aspx?ps=4", site.Html);
-            Assert.Contains("1210000", site.Html);
+            Assert.Contains("610000", site.Html);
         }
 
         [Fact]

@@ -16,7 +16,7 @@ namespace Tests.Part023
         /// <summary>Opens the page in a session of its own (a user still held by an earlier session is let go once).</summary>
         public static Site Open(string path)
         {
-            Db.Scalar("IF NOT EXISTS (SELECT 1 FROM SMUsers WHERE User_Name = @name) INSERT INTO SMUsers (User_Name, Pk_User_Type, Email, EmailTicketChanges, Timeout, startupFeature, IsActive) SELECT @name, Pk_User_Type, 'admin023@example.com', 0, 20, '-1', 1 FROM SMUser_Types WHERE User_Type = 'Administrators'",
+            Db.Scalar("IF NOT EXISTS (SELECT 1 FROM SMUsers WHERE User_Name = @name) INSERT INTO SMUsers (User_Name, Pk_User_Type, Email, EmailTicketChanges, Timeout, startupFeature, IsActive) SELECT @name, Pk_User_Type, 'admin023@example.com', 0, 10, '-1', 1 FROM SMUser_Types WHERE User_Type = 'Administrators'",
                 "@name", User);
             return Part024.AdminSite.Open(path, User);
         }

@@ -1,7 +1,8 @@
 <%@ Page Language="C#" AutoEventWireup="true" EnableEventValidation="false" ValidateRequest="false" Inherits="UserManagement" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajaxToolkit" %>
-<%-- Plain markup of the user management page over class UserManagement (012_ASP), holding the controls its code names;
-     the page's generated class is incomplete in the first commit (see web/Web.csproj). --%>
+<%-- Plain markup of the user management page over class UserManagement (012_ASP), holding the controls its code names.
+     The page is served by its generated class ASP.administration__usermanagement_aspx (web.config, location "Administration");
+     this file stays as the file that class names in its __fileDependencies. --%>
 <!DOCTYPE html>
 <html xmlns="http://www.w3.org/1999/xhtml">
 <head id="Head1" runat="server">
