@@ -26,26 +26,36 @@ namespace Tests.Part018
             Db.Scalar("DELETE FROM AssetConfigurations");
             var site = AdminSite.Open("Administration/_assetConfiguration.aspx");
             Assert.EndsWith("/Administration/_assetConfiguration.aspx", site.Url);
+            // the customer: a site of the user's group
+            var customer = Guid.NewGuid();
+            Db.Scalar("INSERT INTO Sites (Site_ID, Name, isManaged) VALUES (@s, 'P018 customer', 1); " +
+                "INSERT INTO Access_Assignment (FK_User_Type, FK_Site_ID, isActive) SELECT Pk_User_Type, @s, 1 FROM SMUsers WHERE User_Name = @u", "@s", customer, "@u", AdminSite.User);
+            try
+            {
+                // A touched box (hidden field "1") is stored as its state, an untouched one as its hidden field stands.
+                site.PostBack(Fields("hdnAllowiOSLocation", "1", "chkAllowiOSLocation", "on", "hdnAllowChromeFunction", "1", "btnSaveConfiguration", "Save"));
+                Assert.Contains("alert-success'>Asset Configuration details saved successfully.", site.Html);
+                var user = Db.Scalar("SELECT User_Guid FROM SMUsers WHERE User_Name = @n", "@n", AdminSite.User).ToString();
+                Assert.Equal(6, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM AssetConfigurations WHERE CreatedBy = @u", "@u", user)));
+                Assert.Equal("True", Setting("Allow Location to be Captured through iOS Clients"));
+                Assert.Equal("False", Setting("Allow Function to be Captured through Chrome Clients"));
+                Assert.Equal("", Setting("Allow Function to be Captured through System Clients"));
 
-            // A touched box (hidden field "1") is stored as its state, an untouched one as its hidden field stands.
-            site.PostBack(Fields("hdnAllowiOSLocation", "1", "chkAllowiOSLocation", "on", "hdnAllowChromeFunction", "1", "btnSaveConfiguration", "Save"));
-            Assert.Contains("alert-success'>Asset Configuration details saved successfully.", site.Html);
-            var user = Db.Scalar("SELECT User_Guid FROM SMUsers WHERE User_Name = @n", "@n", AdminSite.User).ToString();
-            Assert.Equal(6, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM AssetConfigurations WHERE CreatedBy = @u", "@u", user)));
-            Assert.Equal("True", Setting("Allow Location to be Captured through iOS Clients"));
-            Assert.Equal("False", Setting("Allow Function to be Captured through Chrome Clients"));
-            Assert.Equal("", Setting("Allow Function to be Captured through System Clients"));
+                // Saving again updates the customer's rows.
+                site.PostBack(Fields("hdnAllowiOSLocation", "1", "btnSaveConfiguration", "Save"));
+                Assert.Equal("False", Setting("Allow Location to be Captured through iOS Clients"));
+                Assert.Equal(6, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM AssetConfigurations")));
 
-            // Saving again updates the customer's rows.
-            site.PostBack(Fields("hdnAllowiOSLocation", "1", "btnSaveConfiguration", "Save"));
-            Assert.Equal("False", Setting("Allow Location to be Captured through iOS Clients"));
-            Assert.Equal(6, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM AssetConfigurations")));
-
-            // The custom field save looks the asset up by a control's ID, which is no asset's key: it reports the error and logs it.
-            var logged = Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM ExceptionLogging"));
-            site.PostBack(Fields("btnSaveCustomFieldAssignment", "Save Custom Fields"));
-            Assert.Contains("alert-danger'>Error during custom fields save.", site.Html);
-            Assert.Equal(logged + 1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM ExceptionLogging")));
+                // The custom field save looks the asset up by a control's ID, which is no asset's key: it reports the error and logs it.
+                var logged = Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM ExceptionLogging"));
+                site.PostBack(Fields("btnSaveCustomFieldAssignment", "Save Custom Fields"));
+                Assert.Contains("alert-danger'>Error during custom fields save.", site.Html);
+                Assert.Equal(logged + 1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM ExceptionLogging")));
+            }
+            finally
+            {
+                Db.Scalar("DELETE FROM Access_Assignment WHERE FK_Site_ID = @s; DELETE FROM Sites WHERE Site_ID = @s", "@s", customer);
+            }
         }
     }
 }
