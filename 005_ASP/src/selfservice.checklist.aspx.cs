@@ -41,14 +41,32 @@ public partial class Administration_templates_selfservice
     /// SMTicket_SelfServiceChecklistDetails. A missing description, event or question shows its
     /// warning and saves nothing. The saved questions are then shown in the preview grid.
     /// </summary>
+    /// <summary>The form's five question boxes, in row order.</summary>
+    private TextBox[] Questions
+    {
+        get { return new[] { txtSelfServiceChecklistQuestion1, txtSelfServiceChecklistQuestion2, txtSelfServiceChecklistQuestion3, txtSelfServiceChecklistQuestion4, txtSelfServiceChecklistQuestion5 }; }
+    }
+
+    /// <summary>The answer types of the five questions, in row order.</summary>
+    private DropDownList[] QuestionTypes
+    {
+        get { return new[] { ddlSelfServiceQuestion1, ddlSelfServiceQuestion2, ddlSelfServiceQuestion3, ddlSelfServiceQuestion4, ddlSelfServiceQuestion5 }; }
+    }
+
+    /// <summary>The questions of that checklist, in the order they were saved.</summary>
+    private static DataTable ChecklistQuestions(int checklistId)
+    {
+        return DbHelper.Fill("SELECT selfserviceChecklistDetailsID, selfserviceChecklistDetailsQuestion, selfserviceChecklistDetailsQuestionType FROM SMTicket_SelfServiceChecklistDetails WHERE selfserviceChecklistID = @id ORDER BY selfserviceChecklistDetailsID", "@id", checklistId);
+    }
+
     private void CreateSelfServiceChecklist()
     {
         lblSelfServiceChecklistWarning1.CssClass = "hide";
         lblSelfServiceChecklistWarning2.CssClass = "hide";
         lblSelfServiceChecklistWarning3.CssClass = "hide";
 
-        TextBox[] questions = { txtSelfServiceChecklistQuestion1, txtSelfServiceChecklistQuestion2, txtSelfServiceChecklistQuestion3, txtSelfServiceChecklistQuestion4, txtSelfServiceChecklistQuestion5 };
-        DropDownList[] types = { ddlSelfServiceQuestion1, ddlSelfServiceQuestion2, ddlSelfServiceQuestion3, ddlSelfServiceQuestion4, ddlSelfServiceQuestion5 };
+        TextBox[] questions = Questions;
+        DropDownList[] types = QuestionTypes;
 
         string description = txtSelfServiceChecklistDescription.Text.Trim();
         int eventId;
@@ -90,16 +108,9 @@ public partial class Administration_templates_selfservice
                     cmd.ExecuteNonQuery();
                 }
             }
-
-            DataTable details = new DataTable();
-            using (SqlDataAdapter da = new SqlDataAdapter("SELECT selfserviceChecklistDetailsID, selfserviceChecklistDetailsQuestion, selfserviceChecklistDetailsQuestionType FROM SMTicket_SelfServiceChecklistDetails WHERE selfserviceChecklistID = @id ORDER BY selfserviceChecklistDetailsID", conn))
-            {
-                da.SelectCommand.Parameters.AddWithValue("@id", checklistId);
-                da.Fill(details);
-            }
-            grdChecklistPreview.DataSource = details;
-            grdChecklistPreview.DataBind();
         }
+        grdChecklistPreview.DataSource = ChecklistQuestions(checklistId);
+        grdChecklistPreview.DataBind();
 
         hdnSelfServiceChecklistID.Value = checklistId.ToString();
         lblPreviewChecklistHeader.Text = description;
@@ -309,8 +320,8 @@ public partial class Administration_templates_selfservice
         LoadSelfServiceChecklistEvents();
         ddlSelfServiceChecklist.SelectedIndex = 0;
         txtSelfServiceChecklistDescription.Text = string.Empty;
-        TextBox[] questions = { txtSelfServiceChecklistQuestion1, txtSelfServiceChecklistQuestion2, txtSelfServiceChecklistQuestion3, txtSelfServiceChecklistQuestion4, txtSelfServiceChecklistQuestion5 };
-        DropDownList[] types = { ddlSelfServiceQuestion1, ddlSelfServiceQuestion2, ddlSelfServiceQuestion3, ddlSelfServiceQuestion4, ddlSelfServiceQuestion5 };
+        TextBox[] questions = Questions;
+        DropDownList[] types = QuestionTypes;
         for (int i = 0; i < questions.Length; i++)
         {
             questions[i].Text = string.Empty;
@@ -332,21 +343,8 @@ public partial class Administration_templates_selfservice
         if (!int.TryParse(hdnSelfServiceChecklistID.Value, out checklistId))
             return;
 
-        DataTable checklist = new DataTable();
-        DataTable details = new DataTable();
-        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
-        {
-            using (SqlDataAdapter da = new SqlDataAdapter("SELECT eventid, selfServiceChecklistDesc FROM SMTicket_SelfServiceChecklist WHERE selfServiceChecklistID = @id", conn))
-            {
-                da.SelectCommand.Parameters.AddWithValue("@id", checklistId);
-                da.Fill(checklist);
-            }
-            using (SqlDataAdapter da = new SqlDataAdapter("SELECT selfserviceChecklistDetailsID, selfserviceChecklistDetailsQuestion, selfserviceChecklistDetailsQuestionType FROM SMTicket_SelfServiceChecklistDetails WHERE selfserviceChecklistID = @id ORDER BY selfserviceChecklistDetailsID", conn))
-            {
-                da.SelectCommand.Parameters.AddWithValue("@id", checklistId);
-                da.Fill(details);
-            }
-        }
+        DataTable checklist = DbHelper.Fill("SELECT eventid, selfServiceChecklistDesc FROM SMTicket_SelfServiceChecklist WHERE selfServiceChecklistID = @id", "@id", checklistId);
+        DataTable details = ChecklistQuestions(checklistId);
         if (checklist.Rows.Count == 0)
             return;
 
@@ -357,8 +355,8 @@ public partial class Administration_templates_selfservice
             eventItem.Selected = true;
         txtSelfServiceChecklistDescription.Text = checklist.Rows[0]["selfServiceChecklistDesc"].ToString();
 
-        TextBox[] questions = { txtSelfServiceChecklistQuestion1, txtSelfServiceChecklistQuestion2, txtSelfServiceChecklistQuestion3, txtSelfServiceChecklistQuestion4, txtSelfServiceChecklistQuestion5 };
-        DropDownList[] types = { ddlSelfServiceQuestion1, ddlSelfServiceQuestion2, ddlSelfServiceQuestion3, ddlSelfServiceQuestion4, ddlSelfServiceQuestion5 };
+        TextBox[] questions = Questions;
+        DropDownList[] types = QuestionTypes;
         for (int i = 0; i < questions.Length; i++)
         {
             types[i].ClearSelection();
@@ -393,13 +391,7 @@ public partial class Administration_templates_selfservice
             return;
         ddlSelfServiceChecklist.Items.Clear();
         ddlSelfServiceChecklist.Items.Add(new ListItem("", ""));
-        DataTable events = new DataTable();
-        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
-        using (SqlDataAdapter da = new SqlDataAdapter("SELECT Event_ID, Event_Name FROM SMEvents ORDER BY Event_Name", conn))
-        {
-            da.Fill(events);
-        }
-        ddlSelfServiceChecklist.DataSource = events;
+        ddlSelfServiceChecklist.DataSource = DbHelper.Fill("SELECT Event_ID, Event_Name FROM SMEvents ORDER BY Event_Name");
         ddlSelfServiceChecklist.DataTextField = "Event_Name";
         ddlSelfServiceChecklist.DataValueField = "Event_ID";
         ddlSelfServiceChecklist.DataBind();
@@ -415,20 +407,8 @@ public partial class Administration_templates_selfservice
         {
             String checklistid = e.CommandArgument.ToString();
 
-            using (SqlConnection conn = new SqlConnection(Globals.ConnString))
-            {
-                SqlCommand cmdDC = new SqlCommand("DELETE FROM SMTicket_SelfServiceChecklist WHERE selfServiceChecklistID = @checklistid", conn);
-                SqlCommand cmdDCD = new SqlCommand("DELETE FROM SMTicket_SelfServiceChecklistDetails WHERE selfserviceChecklistID = @checklistid", conn);
-                cmdDC.Parameters.AddWithValue("@checklistid", checklistid);
-                cmdDCD.Parameters.AddWithValue("@checklistid", checklistid);
-
-                conn.Open();
-
-                cmdDC.ExecuteNonQuery();
-                cmdDCD.ExecuteNonQuery();
-
-                conn.Close();
-            }
+            DbHelper.Execute("DELETE FROM SMTicket_SelfServiceChecklist WHERE selfServiceChecklistID = @checklistid", "@checklistid", checklistid);
+            DbHelper.Execute("DELETE FROM SMTicket_SelfServiceChecklistDetails WHERE selfserviceChecklistID = @checklistid", "@checklistid", checklistid);
 
             this.grdSelfServiceChecklist.DataBind();
             this.upSelfServiceChecklists.Update();
@@ -468,15 +448,7 @@ public partial class Administration_templates_selfservice
         var hdnChecklistID = (HiddenField)row.Cells[3].FindControl("hdnSelfServiceChecklistID");
         int checklistID = Convert.ToInt32(hdnChecklistID.Value);
 
-        using (SqlConnection conn = new SqlConnection(Globals.ConnString))
-        {
-            SqlCommand cmd = new SqlCommand("UPDATE SMTicket_SelfServiceChecklist SET selfServiceChecklistStatus = @status WHERE selfServiceChecklistID = @checklistid", conn);
-            cmd.Parameters.AddWithValue("@status", status);
-            cmd.Parameters.AddWithValue("@checklistid", checklistID);
-            conn.Open();
-            cmd.ExecuteNonQuery();
-            conn.Close();
-        }
+        DbHelper.Execute("UPDATE SMTicket_SelfServiceChecklist SET selfServiceChecklistStatus = @status WHERE selfServiceChecklistID = @checklistid", "@status", status, "@checklistid", checklistID);
     }
 
     #endregion

@@ -136,5 +136,25 @@ namespace TicketRelationships
             get { return Get("AutoPopulateAttachments"); }
             set { Set("AutoPopulateAttachments", value); }
         }
+
+        // The AutoPopulate rule of each field of the administration pages' auto-populate check list, by the item's value.
+        private static readonly System.Collections.Generic.Dictionary<string, string> AutoPopulateSettings = new System.Collections.Generic.Dictionary<string, string>
+        {
+            { "site", "AutoPopulateSite" }, { "location", "AutoPopulateLocation" }, { "roomnumber", "AutoPopulateRoomNumber" },
+            { "group", "AutoPopulateGroup" }, { "assignedto", "AutoPopulateAssignedTo" }, { "assetinfo", "AutoPopulateAssetInfo" },
+            { "priority", "AutoPopulatePriority" }, { "eventtype", "AutoPopulateEventType" }, { "customerinfo", "AutoPopulateCustomerInfo" },
+            { "attachments", "AutoPopulateAttachments" }, { "checklists", "AutoPopulateChecklists" }
+        };
+
+        /// <summary>Whether a new child ticket takes that check list field ("site", "roomnumber", ...) from its parent.</summary>
+        public static bool GetAutoPopulate(string field)
+        {
+            return Get(AutoPopulateSettings[field]);
+        }
+
+        public static void SetAutoPopulate(string field, bool value)
+        {
+            Set(AutoPopulateSettings[field], value);
+        }
     }
 }

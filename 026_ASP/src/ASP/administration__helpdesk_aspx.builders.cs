@@ -1449,7 +1449,7 @@ namespace ASP {
             this.rdoAutoReassignChildren.SelectedValue = TicketRelationships.TicketRelationships.AutoReassignChildren ? "0" : "1";
             this.rdoAutoPopulateChildren.SelectedValue = TicketRelationships.TicketRelationships.AutoPopulateChildren ? "0" : "1";
             foreach (ListItem item in this.chkAutoPopulateFields.Items)
-                item.Selected = AutoPopulateField(item.Value, false, false);
+                item.Selected = TicketRelationships.TicketRelationships.GetAutoPopulate(item.Value);
             this.panelCascadeOptions.Enabled = TicketRelationships.TicketRelationships.Cascade;
             this.panelCascadeFields.Enabled = TicketRelationships.TicketRelationships.AutoPopulateChildren;
 
@@ -1457,24 +1457,6 @@ namespace ASP {
             CustomControlExtensions.Load(controls);
             this.grdCustomControls.DataSource = controls;
             this.grdCustomControls.DataBind();
-        }
-
-        // Reads (set false) or stores (set true) the rule that a new child ticket takes the field from its parent.
-        private static bool AutoPopulateField(string field, bool set, bool value) {
-            switch (field) {
-                case "site": if (set) TicketRelationships.TicketRelationships.AutoPopulateSite = value; else value = TicketRelationships.TicketRelationships.AutoPopulateSite; break;
-                case "location": if (set) TicketRelationships.TicketRelationships.AutoPopulateLocation = value; else value = TicketRelationships.TicketRelationships.AutoPopulateLocation; break;
-                case "roomnumber": if (set) TicketRelationships.TicketRelationships.AutoPopulateRoomNumber = value; else value = TicketRelationships.TicketRelationships.AutoPopulateRoomNumber; break;
-                case "group": if (set) TicketRelationships.TicketRelationships.AutoPopulateGroup = value; else value = TicketRelationships.TicketRelationships.AutoPopulateGroup; break;
-                case "assignedto": if (set) TicketRelationships.TicketRelationships.AutoPopulateAssignedTo = value; else value = TicketRelationships.TicketRelationships.AutoPopulateAssignedTo; break;
-                case "assetinfo": if (set) TicketRelationships.TicketRelationships.AutoPopulateAssetInfo = value; else value = TicketRelationships.TicketRelationships.AutoPopulateAssetInfo; break;
-                case "priority": if (set) TicketRelationships.TicketRelationships.AutoPopulatePriority = value; else value = TicketRelationships.TicketRelationships.AutoPopulatePriority; break;
-                case "eventtype": if (set) TicketRelationships.TicketRelationships.AutoPopulateEventType = value; else value = TicketRelationships.TicketRelationships.AutoPopulateEventType; break;
-                case "customerinfo": if (set) TicketRelationships.TicketRelationships.AutoPopulateCustomerInfo = value; else value = TicketRelationships.TicketRelationships.AutoPopulateCustomerInfo; break;
-                case "attachments": if (set) TicketRelationships.TicketRelationships.AutoPopulateAttachments = value; else value = TicketRelationships.TicketRelationships.AutoPopulateAttachments; break;
-                case "checklists": if (set) TicketRelationships.TicketRelationships.AutoPopulateChecklists = value; else value = TicketRelationships.TicketRelationships.AutoPopulateChecklists; break;
-            }
-            return value;
         }
 
         protected void rdoPreventParentClosure_SelectedIndexChanged(object sender, EventArgs e) {
@@ -1513,7 +1495,7 @@ namespace ASP {
 
         protected void chkAutoPopulateFields_OnSelectedIndexChanged(object sender, EventArgs e) {
             foreach (ListItem item in this.chkAutoPopulateFields.Items)
-                AutoPopulateField(item.Value, true, item.Selected);
+                TicketRelationships.TicketRelationships.SetAutoPopulate(item.Value, item.Selected);
         }
 
         // The custom fields the help desk's tickets show.
