@@ -77,9 +77,11 @@ namespace Tests.Part005
             var tag = Tag();
             var eventId = NewEvent("Event " + tag);
             var checklistId = Convert.ToInt32(Db.Scalar("INSERT INTO PORTAL_CHECKLIST (name, json) VALUES (@n, '[]'); SELECT SCOPE_IDENTITY()", "@n", "List " + tag));
+            var siteId = Guid.NewGuid().ToString();
+            Db.Scalar("INSERT INTO Sites (Site_ID, Name, isManaged) VALUES (@s, @n, 1)", "@s", siteId, "@n", "Site " + tag);
             var site = AdminSite.Open("Administration/_publicform.aspx");
-            var siteId = Regex.Match(site.Html, "<select name=\"ddlEmailSite\"[\\s\\S]*?<option value=\"([0-9a-fA-F-]{36})\"").Groups[1].Value;
-            Assert.NotEqual("", siteId);
+            // the managed sites to choose from
+            Assert.Matches("<select name=\"ddlEmailSite\"[\\s\\S]*?<option value=\"" + siteId + "\">Site " + tag + "</option>", site.Html);
 
             // no checklist chosen: nothing is stored
             site.PostBack(new Dictionary<string, string> { { "ddlChecklist", "" }, { "ddlEmailEvent", eventId.ToString() }, { "ddlEmailSite", siteId }, { "txtFormResponse", "Thanks " + tag }, { "btnSavePublicForm", "Save" } });
@@ -91,6 +93,7 @@ namespace Tests.Part005
             Assert.Contains("Thanks " + tag, Tests.Part012.UserManagementTests.PageMethod("Administration/_publicform.aspx", "Administration/_publicform.aspx/GetForms", "{}"));
             Tests.Part012.UserManagementTests.PageMethod("Administration/_publicform.aspx", "Administration/_publicform.aspx/DeleteForm", "{\"id\":\"" + id + "\"}");
             Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM PUBLICFORM WHERE id = @id", "@id", id)));
+            Db.Scalar("DELETE FROM Sites WHERE Site_ID = @s", "@s", siteId);
         }
 
         [Fact]
