@@ -157,13 +157,36 @@ namespace Tests.Part005
             site.PostBackFile(new Dictionary<string, string> { { "btnImportSubscribers", "Import" } }, "fuUploadSubscribers", "subscribers.txt", csv);
             Assert.Contains("The file format is not valid. Please choose a .csv file.", site.Html);
 
+            var mapping = Import(site, csv);
+            Assert.Equal(new[] { "subscriberid", "fullname", "studentemail" }, new List<string>(mapping.Values).GetRange(1, 3).ToArray());
+            Assert.Equal(tag + "@import.test", Db.Scalar("SELECT email FROM APP_SUBSCRIBER WHERE subscriberid = @s AND fullname = @n", "@s", tag, "@n", "Imported " + tag));
+        }
+
+        /// <summary>Uploads the CSV file of subscribers and imports it with the columns mapped as the page preselects them (by their headers).</summary>
+        private static Dictionary<string, string> Import(Site site, byte[] csv)
+        {
             site.PostBackFile(new Dictionary<string, string> { { "btnImportSubscribers", "Import" } }, "fuUploadSubscribers", "subscribers.csv", csv);
             var mapping = new Dictionary<string, string> { { "btnSaveImport", "Save" } };
             foreach (Match m in Regex.Matches(site.Html, "<select name=\"([^\"]*ddlSubscriberData)\"[\\s\\S]*?<option selected=\"selected\" value=\"([^\"]*)\""))
                 mapping[m.Groups[1].Value] = m.Groups[2].Value;
-            Assert.Equal(new[] { "subscriberid", "fullname", "studentemail" }, new List<string>(mapping.Values).GetRange(1, 3).ToArray());
             site.PostBack(mapping);
-            Assert.Equal(tag + "@import.test", Db.Scalar("SELECT email FROM APP_SUBSCRIBER WHERE subscriberid = @s AND fullname = @n", "@s", tag, "@n", "Imported " + tag));
+            return mapping;
+        }
+
+        [Fact]
+        public void PolicyImportedFromATemplateKeepsItsTermsAndGetsItsInvoiceAndPayment()
+        {
+            var tag = Tag();
+            var template = Convert.ToInt32(Db.Scalar("INSERT INTO APP_POLICY (title, policyid, description, premium, premiumInterval) VALUES (@t, @t, 'Screen cover', 120, 12); SELECT SCOPE_IDENTITY()", "@t", tag));
+            var asset = Convert.ToInt32(Db.Scalar("INSERT INTO Assets (MachineName, Serial_Number) VALUES (@t, @t); SELECT SCOPE_IDENTITY()", "@t", tag));
+            var site = AdminSite.Open("Administration/_policyHolders.aspx");
+            Import(site, System.Text.Encoding.UTF8.GetBytes("subscriberid,policytemplateid,invoiceid,serialnumber,payment\r\n" + tag + "," + template + ",INV-" + tag + "," + tag + ",50\r\n"));
+
+            var policy = Convert.ToInt32(Db.Scalar("SELECT p.id FROM APP_POLICY p INNER JOIN APP_SUBSCRIBER s ON s.id = p.customerid INNER JOIN APP_SUBSCRIBER_POLICY_ASSIGNMENT a ON a.policyid = p.id AND a.subscriberid = s.id " +
+                "WHERE s.subscriberid = @t AND p.policyid = @t AND p.description = 'Screen cover' AND p.premium = 120 AND p.premiumInterval = 12", "@t", tag));
+            Assert.Equal(50m, Convert.ToDecimal(Db.Scalar("SELECT SUM(y.amount) FROM APP_INVOICE i INNER JOIN APP_Payment y ON y.invoiceID = i.id WHERE i.invoiceID = @i AND i.policyID = @p AND i.amount = 120", "@i", "INV-" + tag, "@p", policy)));
+            // the asset is linked to the stored policy only
+            Assert.Equal(policy, Convert.ToInt32(Db.Scalar("SELECT MIN(PolicyID) FROM APP_POLICY_ASSET_ASSIGNMENT WHERE AssetID = @a", "@a", asset)));
         }
     }
 }

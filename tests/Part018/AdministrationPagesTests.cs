@@ -156,17 +156,20 @@ namespace Tests.Part018
                 site.PostBack(Fields("btnImportPolicies", "Upload File"));
                 Assert.DoesNotContain("1ddlSubscriberData", site.Html);
 
-                var csv = Encoding.UTF8.GetBytes("firstname,city,subscriberid,policyid\r\nAnna,Springfield,p018-sub,P018-IMPORTED\r\n");
+                var csv = Encoding.UTF8.GetBytes("firstname,city,subscriberid,policyid\r\nAnna,Springfield,p018-sub,P018-IMPORTED\r\nBob,Shelbyville,p018-sub2,P018-LISTED\r\n");
                 site.PostBackFile(Fields("btnImportPolicies", "Upload File"), "fuUploadPolicies", "policies.csv", csv);
                 Assert.Matches("<select name=\"1ddlSubscriberData\"", site.Html);
 
                 site.PostBack(Fields("1ddlSubscriberData", "firstname", "2ddlSubscriberData", "city", "3ddlSubscriberData", "subscriberid", "4ddlSubscriberData", "policyid", "btnSaveImport", "Import"));
                 Assert.Equal("Springfield", Db.Scalar("SELECT city FROM APP_SUBSCRIBER WHERE subscriberid = 'p018-sub' AND firstname = 'Anna'"));
-                Assert.Equal("P018-IMPORTED", Db.Scalar("SELECT p.title FROM APP_POLICY p INNER JOIN APP_SUBSCRIBER_POLICY_ASSIGNMENT a ON a.policyid = p.id INNER JOIN APP_SUBSCRIBER s ON s.id = a.subscriberid WHERE s.subscriberid = 'p018-sub'"));
+                Func<string, object> policyOf = sub => Db.Scalar("SELECT p.title FROM APP_POLICY p INNER JOIN APP_SUBSCRIBER_POLICY_ASSIGNMENT a ON a.policyid = p.id INNER JOIN APP_SUBSCRIBER s ON s.id = a.subscriberid WHERE s.subscriberid = @s", "@s", sub);
+                Assert.Equal("P018-IMPORTED", policyOf("p018-sub"));
+                // a subscriber of a policy already there is linked to it
+                Assert.Equal("p018 listed policy", policyOf("p018-sub2"));
             }
             finally
             {
-                Db.Scalar("DELETE FROM APP_SUBSCRIBER_POLICY_ASSIGNMENT WHERE subscriberid IN (SELECT id FROM APP_SUBSCRIBER WHERE subscriberid = 'p018-sub'); DELETE FROM APP_SUBSCRIBER WHERE subscriberid = 'p018-sub'; " +
+                Db.Scalar("DELETE FROM APP_SUBSCRIBER_POLICY_ASSIGNMENT WHERE subscriberid IN (SELECT id FROM APP_SUBSCRIBER WHERE subscriberid LIKE 'p018-sub%'); DELETE FROM APP_SUBSCRIBER WHERE subscriberid LIKE 'p018-sub%'; " +
                     "DELETE FROM APP_POLICY WHERE title IN ('p018 listed policy', 'P018-IMPORTED')");
             }
         }

@@ -55,7 +55,10 @@ public partial class CPP
         /// <summary>The name and address parts of the subscriber (the policies page's import, 018_ASP), stored when given.</summary>
         partial void SaveDetails();
 
-        /// <summary>Adds or updates the subscriber, and stores each new policy with its assets.</summary>
+        /// <summary>
+        /// Adds or updates the subscriber, stores each new policy with its terms and assets and makes its invoice
+        /// (as the invoices page makes one), and links the subscriber to each of their policies.
+        /// </summary>
         public void Save()
         {
             object[] values = { "@fullname", fullname, "@subscriberid", subscriberID, "@email", email, "@telephone", telephone, "@active", isActive, "@parentName", parentName, "@parentEmail", parentEmail, "@id", id };
@@ -66,13 +69,16 @@ public partial class CPP
             SaveDetails();
             foreach (Policy policy in policies)
             {
-                if (policy.id > 0)
-                    continue;
-                policy.id = Convert.ToInt32(DbHelper.Fill("INSERT INTO APP_POLICY (title, effectiveStartDate, effectiveEndDate) VALUES (@title, @start, @end); SELECT CAST(SCOPE_IDENTITY() AS int);",
-                    "@title", policy.title, "@start", policy.effectiveStartDate == DateTime.MinValue ? (object)null : policy.effectiveStartDate, "@end", policy.effectiveEndDate == DateTime.MinValue ? (object)null : policy.effectiveEndDate).Rows[0][0]);
-                DbHelper.Execute("INSERT INTO APP_SUBSCRIBER_POLICY_ASSIGNMENT (policyid, subscriberid) VALUES (@policy, @subscriber)", "@policy", policy.id, "@subscriber", id);
-                foreach (int asset in policy.assets)
-                    DbHelper.Execute("INSERT INTO APP_POLICY_ASSET_ASSIGNMENT (AssetID, PolicyID) VALUES (@asset, @policy)", "@asset", asset, "@policy", policy.id);
+                if (policy.id < 1)
+                {
+                    policy.id = Convert.ToInt32(DbHelper.Fill("INSERT INTO APP_POLICY (title, effectiveStartDate, effectiveEndDate, policyid, customerid) VALUES (@title, @start, @end, @number, @customer); SELECT CAST(SCOPE_IDENTITY() AS int);",
+                        "@title", policy.title, "@start", policy.effectiveStartDate == DateTime.MinValue ? (object)null : policy.effectiveStartDate, "@end", policy.effectiveEndDate == DateTime.MinValue ? (object)null : policy.effectiveEndDate,
+                        "@number", policy.policyid, "@customer", id).Rows[0][0]);
+                    policy.Save();
+                    new Invoice { invoiceID = policy.invoiceid, invoiceDate = DateTime.Now, customerID = id, policyID = policy.id, productCode = policy.policyid, description = policy.title, amount = policy.premium ?? 0 }.Save();
+                }
+                DbHelper.Execute("IF NOT EXISTS (SELECT 1 FROM APP_SUBSCRIBER_POLICY_ASSIGNMENT WHERE policyid = @policy AND subscriberid = @subscriber) INSERT INTO APP_SUBSCRIBER_POLICY_ASSIGNMENT (policyid, subscriberid) VALUES (@policy, @subscriber)",
+                    "@policy", policy.id, "@subscriber", id);
             }
         }
     }

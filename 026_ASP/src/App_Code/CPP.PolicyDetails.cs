@@ -43,9 +43,11 @@ public partial class CPP
             return events;
         }
 
-        /// <summary>Stores the policy's title and terms and the assets it covers.</summary>
+        /// <summary>Stores the policy's title and terms and the assets it covers; a new policy (no id yet) is stored by Customer.Save.</summary>
         public void Save()
         {
+            if (id < 1)
+                return;
             DbHelper.Execute("UPDATE APP_POLICY SET title = @title, description = @description, premium = @premium, premiumInterval = @interval WHERE id = @id",
                 "@title", title, "@description", description, "@premium", premium, "@interval", premiumInterval, "@id", id);
             DbHelper.Execute("DELETE FROM APP_POLICY_ASSET_ASSIGNMENT WHERE PolicyID = @id", "@id", id);
