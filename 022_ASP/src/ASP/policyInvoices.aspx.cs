@@ -97,6 +97,10 @@ namespace ASP
             {
                 this.ViewState["sortDirection_invoice"] = "DESC";
                 this.ViewState["sortField_invoice"] = "invoiceDate";
+                foreach (DataRow row in DbHelper.Fill("SELECT id, title FROM APP_POLICY ORDER BY title, id").Rows)
+                    ddlPolicy.Items.Add(new ListItem(Convert.ToString(row["title"]), Convert.ToString(row["id"])));
+                foreach (DataRow row in DbHelper.Fill("SELECT id, fullname FROM APP_SUBSCRIBER ORDER BY fullname, id").Rows)
+                    ddlSubscriber.Items.Add(new ListItem(Convert.ToString(row["fullname"]), Convert.ToString(row["id"])));
                 
                 if (Request.QueryString["subscriberid"] != null && Request.QueryString["subscriberid"] != string.Empty)
                 {
