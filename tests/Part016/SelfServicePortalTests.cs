@@ -90,6 +90,10 @@ namespace Tests.Part016
             Assert.Contains("\"p016 Printer\":\"" + eventId + "\"", Call(site, "LoadEventTADs", "{\"siteid\":\"" + siteId + "\"}"));
             // no site chosen yet (-1): no locations
             Assert.Equal("", Call(site, "LoadLocationNames", "{\"siteid\":\"-1\"}"));
+            // the asset of that name, with its values
+            var asset = "p016 PC " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            Db.Scalar("INSERT INTO Assets (MachineName, Serial_Number) VALUES (@n, 'SN016')", "@n", asset);
+            Assert.Contains("\"Serial_Number\":\"SN016\"", Call(site, "LoadAsset", "{\"assetname\":\"" + asset + "\"}"));
         }
 
         [Fact]

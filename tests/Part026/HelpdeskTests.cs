@@ -98,8 +98,11 @@ namespace Tests.Part026
 
             site.PostBack(new Dictionary<string, string> { { "hdnAssetID", "" }, { "btnSaveAsset", "Save" } });
             Assert.Equal(0, System.Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM APP_POLICY_ASSET_ASSIGNMENT WHERE PolicyID = @p", new SqlParameter("@p", policy))));
-            site.PostBack(new Dictionary<string, string> { { "hdnAssetID", "4026" }, { "btnSaveAsset", "Save" } });
-            Assert.Equal(4026, System.Convert.ToInt32(Db.Scalar("SELECT AssetID FROM APP_POLICY_ASSET_ASSIGNMENT WHERE PolicyID = @p", new SqlParameter("@p", policy))));
+            int asset = System.Convert.ToInt32(Db.Scalar("INSERT INTO Assets (MachineName, Serial_Number) VALUES ('PC026', 'SN026'); SELECT CAST(SCOPE_IDENTITY() AS int);"));
+            site.PostBack(new Dictionary<string, string> { { "hdnAssetID", asset.ToString() }, { "btnSaveAsset", "Save" } });
+            Assert.Equal(asset, System.Convert.ToInt32(Db.Scalar("SELECT AssetID FROM APP_POLICY_ASSET_ASSIGNMENT WHERE PolicyID = @p", new SqlParameter("@p", policy))));
+            // the asset's panel lists its fields
+            Assert.Contains("SerialNumber : SN026", site.Html);
         }
     }
 }

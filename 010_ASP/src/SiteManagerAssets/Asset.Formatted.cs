@@ -1,26 +1,28 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Data.SqlClient;
 
 namespace SiteManagerAssets
 {
     public partial class Asset
     {
-        /// <summary>An asset's row of Assets as stored.</summary>
+        /// <summary>An asset's row of Assets as stored: its values by column name.</summary>
         public class RawAsset
         {
-            public DataRow Row;
+            public Dictionary<string, object> Row;
             public int AssetID;
         }
 
         /// <summary>An asset's fields as the pages show them.</summary>
         public class FormattedAsset
         {
-            public string Classification = string.Empty;
-            public string IPAddress = string.Empty;
-            public string SerialNumber = string.Empty;
-            public string Manufacturer = string.Empty;
-            public string MachineName = string.Empty;
+            public string Classification { get; set; } = string.Empty;
+            public string IPAddress { get; set; } = string.Empty;
+            public string SerialNumber { get; set; } = string.Empty;
+            public string Manufacturer { get; set; } = string.Empty;
+            public string MachineName { get; set; } = string.Empty;
         }
 
         public static RawAsset GetAssetInfo(int assetID)
@@ -33,7 +35,7 @@ namespace SiteManagerAssets
                 new SqlDataAdapter(cmd).Fill(table);
             }
             RawAsset raw = new RawAsset();
-            raw.Row = table.Rows.Count > 0 ? table.Rows[0] : null;
+            raw.Row = table.Rows.Count > 0 ? table.Columns.Cast<DataColumn>().ToDictionary(c => c.ColumnName, c => table.Rows[0][c] == DBNull.Value ? null : table.Rows[0][c]) : null;
             raw.AssetID = assetID;
             return raw;
         }
