@@ -59,16 +59,13 @@ public partial class SelfService : System.Web.UI.Page
         int eventID = Convert.ToInt32(ddlWizardEventList.SelectedValue == "" ? "0" : ddlWizardEventList.SelectedValue);
         int areaID = Convert.ToInt32(ddlWizardEventAreaList.SelectedValue == "" ? "0" : ddlWizardEventAreaList.SelectedValue);
         int definitionID = Convert.ToInt32(ddlWizardEventDefinitionList.SelectedValue == "" ? "0" : ddlWizardEventDefinitionList.SelectedValue);
-        List<string> emails = new List<string>();
-        foreach (ListItem item in lbDistributionList.Items)
-            emails.Add(item.Value);
         string systemName = SelectedAssetName();
 
         int ticketID = Ticket.AddNewTicket(Ticket.TicketGenerationType.SelfService, siteID, null, Ticket.TicketPriority.Normal,
             txtIssueDescription.Text, systemName, null, eventID, areaID, definitionID, DateTime.MinValue, null,
             txtIssueCustomer.Text, txtIssueCustomerEmail.Text, txtIssueCustomerPhone.Text, UserDetails.GetCurrentUserName(),
             UserDetails.GetCurrentUserName(), txtRoomNumber.Text, null, null, txtAssetTag.Text == string.Empty ? null : txtAssetTag.Text, null,
-            ddlLocation.SelectedValue, null, string.Join(";", emails));
+            ddlLocation.SelectedValue, null, Ticket.GetDistributionListIdsList(lbDistributionList.Items));
 
         // the wizard's attachments become the ticket's
         string tempPath = Path.Combine(Server.MapPath("~/SelfServiceTemp"), hdnSelfServiceDirectory.Value);

@@ -72,7 +72,8 @@ namespace Tests.Part023
                     Assert.Equal("555-0100", r["Customer_Phone"]);
                     Assert.Equal("12", r["RoomNumber"]);
                     Assert.Equal("Room " + tag, r["AssetLocation"]);
-                    Assert.Equal("bob@example.com", r["AddlEmails"]);
+                    // the list as the rest of the program keeps it: the ids of its addresses in SMTicket_EmailAddresses
+                    Assert.Equal(Convert.ToString(Db.Scalar("SELECT ID FROM SMTicket_EmailAddresses WHERE Email = 'bob@example.com'")), r["AddlEmails"]);
                     // the user's earlier tickets, listed on the page it comes back to
                     Assert.Matches("<td align=\"center\">" + r["Ticket_ID"] + "</td><td align=\"center\">Printer jams " + tag, site.Html);
                 }
