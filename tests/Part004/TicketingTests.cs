@@ -58,6 +58,29 @@ namespace Tests.Part004
         }
 
         [Fact]
+        public void DetailsPageOpenedInANewSessionIsRedirectedOnTheSitesHost()
+        {
+            var site = Part024.AdminSite.Open(TicketDesk.Details, TicketDesk.User);
+            Assert.Equal(Site.Root + TicketDesk.Details, site.Url);
+        }
+
+        [Fact]
+        public void TicketSavedThreeTimesKeepsItsSummaryExactly()
+        {
+            desk.CreateTicket(Summary("kept"));
+            int ticket = desk.TicketOf(Summary("kept"));
+            var site = desk.Open(TicketDesk.Details + "?ticketid=" + ticket);
+            for (int i = 0; i < 3; i++)
+            {
+                // a browser posts the text area's content back, less the one line break that follows its start tag
+                string text = System.Text.RegularExpressions.Regex.Match(site.Html, "name=\"[^\"]*txtTicket_Summary\"[^>]*>\r?\n?([^<]*)</textarea>").Groups[1].Value;
+                site.PostBack(new Dictionary<string, string> { { TicketDesk.Tab + "ddlTicket_EventType", desk.EventID.ToString() }, { TicketDesk.Tab + "lbTicket_Users", desk.UserPk.ToString() },
+                    { TicketDesk.Tab + "txtTicket_Summary", System.Web.HttpUtility.HtmlDecode(text) }, { "btnTicket_SaveTicket", "Save" } });
+            }
+            Assert.Equal(Summary("kept"), TicketDesk.Scalar("SELECT Summary FROM SMTickets WHERE Pk_Ticket = @t", "@t", ticket));
+        }
+
+        [Fact]
         public void CommentIsStoredAndOpensANewTicket()
         {
             desk.CreateTicket(Summary("comment"));
