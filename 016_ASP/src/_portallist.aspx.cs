@@ -35,7 +35,7 @@ public partial class SelfService_portallist : System.Web.UI.Page
             
             // Any directory type other than Active Directory is read through the eDirectory
             // helper.
-            if (DirectoryServicesHelper.GetDirectoryType() == DirectoryServicesHelper.DirectoryType.ActiveDirectory.ToString())
+            if (DirectoryServicesHelper.GetDirectoryType() == DirectoryServicesHelper.DirectoryType.ActiveDirectory.ToString("D"))
             {
                 lstUsersGroups = ActiveDirectoryHelper.GetGroupsForUser(UserDetails.GetCurrentUserName());
             }

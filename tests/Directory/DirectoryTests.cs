@@ -2,8 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using System.Net;
 using System.Web;
 using Tests.Part004;
+using Tests.Part024;
 using Xunit;
 
 namespace Tests.Ldap
@@ -21,7 +23,7 @@ namespace Tests.Ldap
         {
             using (var adapter = new SqlDataAdapter("SELECT setint, setval FROM SMDirectorySettings", Site.ConnString))
                 adapter.Fill(saved);
-            Set(new Dictionary<int, string> { { 1, "1" }, { 2, "127.0.0.1" }, { 3, "3890" }, { 5, "sitemanager.local" },
+            Set(new Dictionary<int, string> { { 1, "1" }, { 2, "127.0.0.1" }, { 3, "3890" }, { 5, "127.0.0.1:3890/dc=sitemanager,dc=local" },
                 { 6, "127.0.0.1:3890/dc=sitemanager,dc=local" }, { 7, "127.0.0.1:3890/dc=sitemanager,dc=local" } });
         }
 
@@ -52,6 +54,29 @@ namespace Tests.Ldap
                 string html = HttpUtility.HtmlDecode(site.Html);
                 Assert.Contains("Ann Lee * ann.lee@sitemanager.local * alee * 555-0101 * Main Office", html);
                 Assert.DoesNotContain("bob.ray@sitemanager.local", html);
+            }
+        }
+
+        [Fact]
+        public void DirectoryUsersGroupChosenForAPortalOpensItsPortalList()
+        {
+            const string group = "Staff (sitemanager.local)";
+            TicketDesk.Scalar("DELETE FROM PORTAL_ADGROUPS WHERE groupName = @g", "@g", group);
+            int portal = Convert.ToInt32(TicketDesk.Scalar("INSERT INTO PORTAL (name) VALUES ('dir Staff'); SELECT CAST(SCOPE_IDENTITY() AS int)"));
+            try
+            {
+                var admin = AdminSite.Open("Administration/portaldetails.aspx?portalid=" + portal);
+                Assert.Contains("data-tad='" + group + "'", admin.Html);
+                admin.PostBack(new Dictionary<string, string> { { "hdnGroupList", group }, { "btnSaveADGroups", "Save" } });
+
+                var user = new Site("SITEMANAGER\\bray"); // a member of Staff
+                user.Get("SelfService/_portallist.aspx");
+                Assert.Equal(HttpStatusCode.OK, user.Status);
+                Assert.Contains("index.aspx?portalid=" + portal + "'", user.Html);
+            }
+            finally
+            {
+                TicketDesk.Scalar("DELETE FROM PORTAL_ADGROUPS WHERE portalID = @p; DELETE FROM PORTAL WHERE id = @p", "@p", portal);
             }
         }
     }
