@@ -129,7 +129,7 @@ public static class Globals
         }
     }
 
-    public static String getAdminFeatureID() { return GetFeatureID("Admin_Text"); }
+    public static String getAdminFeatureID() { return GetFeatureID("Administration_Text"); }
     public static String getManageSitesID() { return GetFeatureID("ManageSites_Text"); }
     public static String getEditSitesID() { return GetFeatureID("EditSites_Text"); }
     public static String getLicenseID() { return GetFeatureID("License_Text"); }
