@@ -110,6 +110,30 @@ namespace Tests.Part006
             Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM SMTransactions WHERE Details = @details", "@details", "User " + Admin + " removed site p006 remove managed (ID " + id + ")")));
         }
 
+        [Fact]
+        public void RemovingASiteOnTheAdministrationPageReturnsToItsList()
+        {
+            var id = NewSite("p006 remove administration", true);
+            EnsureAdmin();
+            var site = Part024.AdminSite.Open("Administration/_manageSites.aspx", Admin);
+            site.PostBack(new Dictionary<string, string> { { "GridView1$ctl" + (RowOf(site, id) + 2).ToString("00") + "$removeBtn", "Remove" } });
+            Assert.EndsWith("/Administration/ManageSites.aspx", site.Url);
+            Assert.Contains("GridView1", site.Html);
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM Sites WHERE Site_ID = @id", id));
+        }
+
+        [Fact]
+        public void GroupWithOnlyTheAdministrationRightOpensThePage()
+        {
+            const string user = "SITEMANAGER\\rights006";
+            EnsureAdmin();
+            Db.Scalar("IF NOT EXISTS (SELECT 1 FROM SMUser_Types WHERE User_Type = 'p006 administration') INSERT INTO SMUser_Types (User_Type, Rights) VALUES ('p006 administration', '1'); " +
+                "IF NOT EXISTS (SELECT 1 FROM SMUsers WHERE User_Name = @name) INSERT INTO SMUsers (User_Name, Pk_User_Type, Email, EmailTicketChanges, Timeout, startupFeature, IsActive) " +
+                "SELECT @name, Pk_User_Type, '', 0, 10, '-1', 1 FROM SMUser_Types WHERE User_Type = 'p006 administration'", "@name", user);
+            var site = Part024.AdminSite.Open("ManageSites.aspx", user);
+            Assert.EndsWith("/ManageSites.aspx", site.Url);
+        }
+
         private static void AddDefaultTicketUser(Guid id)
         {
             Db.Scalar("INSERT INTO SiteDefaultTicketUsers (Site_ID, Pk_User) SELECT TOP 1 @id, Pk_User FROM SMUsers", "@id", id);

@@ -9,7 +9,7 @@ using Xunit;
 namespace Tests.Part016
 {
     /// <summary>
-    /// The self-service portal (SelfService/index.aspx and its page methods, _portallist.aspx, protectionplan.aspx,
+    /// The self-service portal (SelfService/index.aspx and its page methods, _portallist.aspx, _protectionplan.aspx,
     /// uploadattachment.aspx), run against a portal of its own ("p016 …") with the site signed in as a known user.
     /// </summary>
     public class SelfServicePortalTests : IDisposable
@@ -105,7 +105,7 @@ namespace Tests.Part016
         public void ProtectionPlanPageShowsItsPortalsText()
         {
             Db.Scalar("INSERT INTO PORTAL_CUSTOMTEXT (portalID, customTextID, customTextValue) VALUES (@p, 85, 'p016 Protect your laptop')", "@p", portal);
-            var site = AdminSite.Open("SelfService/protectionplan.aspx?portalid=" + portal);
+            var site = AdminSite.Open("SelfService/_protectionplan.aspx?portalid=" + portal);
             Assert.Equal(HttpStatusCode.OK, site.Status);
             Assert.Contains("p016 Protect your laptop", site.Html);
         }

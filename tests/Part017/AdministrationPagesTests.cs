@@ -129,6 +129,7 @@ namespace Tests.Part017
 
             site.PostBack(new Dictionary<string, string> { { "txtbxPContactName", "Pat Contact" }, { "txtbxPContactEmail", "pat@school.test" }, { "txtbxNotes", "Rack B" },
                 { "ddlDefaultTicketUser", user }, { "submitBtn", "Save" } });
+            Assert.EndsWith("/_manageSites.aspx", site.Url); // the site list
             Assert.Equal("Pat Contact", Db.Scalar("SELECT pContactName FROM Sites WHERE Site_ID = @id", "@id", id));
             Assert.Equal("Rack B", Db.Scalar("SELECT Notes FROM Sites WHERE Site_ID = @id", "@id", id));
             Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM Access_Assignment A JOIN SMUser_Types T ON T.Pk_User_Type = A.FK_User_Type WHERE A.FK_Site_ID = @id AND T.User_Type = 'Administrators'", "@id", id)));

@@ -100,7 +100,7 @@ namespace Tests.Part027
                 Db.Scalar("INSERT INTO Assets (Site_ID, Is_Managed, ManagedSystem_ID, MachineName) VALUES (@site, 1, @id, @id)", "@id", tag + "-" + i, "@site", site);
             }
 
-            var browser = AdminSite.Open("NewReports/OperatingSystem_Summary.aspx");
+            var browser = AdminSite.Open("NewReports/OperatingSystem Summary.aspx");
             var row = Regex.Match(browser.Html, "<tr[^>]*>(?:(?!</tr>).)*" + tag + " OS(?:(?!</tr>).)*</tr>", RegexOptions.Singleline);
             Assert.True(row.Success, "no row of the test's operating system");
             Assert.Matches(">\\s*2\\s*<", row.Value);
