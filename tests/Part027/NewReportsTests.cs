@@ -110,13 +110,25 @@ namespace Tests.Part027
         public void TicketingSummaryListsTheTickets()
         {
             var user = Db.Scalar("SELECT MIN(Pk_User) FROM SMUsers WHERE IsActive = 1").ToString();
-            // the lowest ticket number, so that the summary binds it first
             Db.Scalar("INSERT INTO SMTickets (Ticket_ID, Gen_Type, Site_ID, Opened_DT, Assignee, Priority_ID, Summary, Status_ID) VALUES (-27027, 'M', @site, GETDATE(), @user, 5, @summary, 'O')",
                 "@site", site, "@user", user, "@summary", tag + " printer jam");
 
             var browser = AdminSite.Open("NewReports/Ticketing%20Summary.aspx");
             Assert.Contains("Ticketing Summary Report", browser.Html);
             Assert.Contains(tag + " printer jam", browser.Html);
+        }
+
+        [Fact]
+        public void TicketingSummaryListsAnUnassignedTicketAndTheTicketsAfterIt()
+        {
+            Db.Scalar("INSERT INTO SMTickets (Ticket_ID, Gen_Type, Site_ID, Opened_DT, Priority_ID, Summary, Status_ID) VALUES (-27029, 'M', @site, GETDATE(), 5, @summary, 'O')",
+                "@site", site, "@summary", tag + " unassigned");
+            Db.Scalar("INSERT INTO SMTickets (Ticket_ID, Gen_Type, Site_ID, Opened_DT, Priority_ID, Summary, Status_ID) VALUES (-27028, 'M', @site, GETDATE(), 5, @summary, 'O')",
+                "@site", site, "@summary", tag + " after it");
+
+            var browser = AdminSite.Open("NewReports/Ticketing%20Summary.aspx");
+            Assert.Contains(tag + " unassigned", browser.Html);
+            Assert.Contains(tag + " after it", browser.Html);
         }
 
         [Fact]

@@ -61,7 +61,17 @@ public static class Globals
     public static Dictionary<Guid, String> ReportResult = new Dictionary<Guid, String>();
 
     /// <summary>Users of the application: user pk to user name.</summary>
-    public static Dictionary<String, String> Users = new Dictionary<String, String>();
+    public static UserNames Users = new UserNames();
+
+    /// <summary>User pk to user name; a pk it doesn't hold (an inactive user, an empty cell's "&amp;nbsp;") has no name (null).</summary>
+    public class UserNames : Dictionary<String, String>
+    {
+        public new String this[String pk]
+        {
+            get { String name; return TryGetValue(pk, out name) ? name : null; }
+            set { base[pk] = value; }
+        }
+    }
 
     private static readonly object logLock = new object();
 
@@ -90,7 +100,7 @@ public static class Globals
     /// <summary>Reloads the list of active users from the database.</summary>
     public static void RefreshUsers()
     {
-        Dictionary<String, String> users = new Dictionary<String, String>();
+        UserNames users = new UserNames();
         using (SqlConnection conn = new SqlConnection(ConnString))
         {
             SqlCommand command = new SqlCommand("SELECT Pk_User, User_Name FROM SMUsers WHERE IsActive = 1", conn);
