@@ -100,7 +100,7 @@ namespace Tests.Part027
                 Db.Scalar("INSERT INTO Assets (Site_ID, Is_Managed, ManagedSystem_ID, MachineName) VALUES (@site, 1, @id, @id)", "@id", tag + "-" + i, "@site", site);
             }
 
-            var browser = AdminSite.Open("NewReports/OperatingSystem_Summary.aspx");
+            var browser = AdminSite.Open("NewReports/OperatingSystem Summary.aspx");
             var row = Regex.Match(browser.Html, "<tr[^>]*>(?:(?!</tr>).)*" + tag + " OS(?:(?!</tr>).)*</tr>", RegexOptions.Singleline);
             Assert.True(row.Success, "no row of the test's operating system");
             Assert.Matches(">\\s*2\\s*<", row.Value);
@@ -110,13 +110,25 @@ namespace Tests.Part027
         public void TicketingSummaryListsTheTickets()
         {
             var user = Db.Scalar("SELECT MIN(Pk_User) FROM SMUsers WHERE IsActive = 1").ToString();
-            // the lowest ticket number, so that the summary binds it first
             Db.Scalar("INSERT INTO SMTickets (Ticket_ID, Gen_Type, Site_ID, Opened_DT, Assignee, Priority_ID, Summary, Status_ID) VALUES (-27027, 'M', @site, GETDATE(), @user, 5, @summary, 'O')",
                 "@site", site, "@user", user, "@summary", tag + " printer jam");
 
             var browser = AdminSite.Open("NewReports/Ticketing%20Summary.aspx");
             Assert.Contains("Ticketing Summary Report", browser.Html);
             Assert.Contains(tag + " printer jam", browser.Html);
+        }
+
+        [Fact]
+        public void TicketingSummaryListsAnUnassignedTicketAndTheTicketsAfterIt()
+        {
+            Db.Scalar("INSERT INTO SMTickets (Ticket_ID, Gen_Type, Site_ID, Opened_DT, Priority_ID, Summary, Status_ID) VALUES (-27029, 'M', @site, GETDATE(), 5, @summary, 'O')",
+                "@site", site, "@summary", tag + " unassigned");
+            Db.Scalar("INSERT INTO SMTickets (Ticket_ID, Gen_Type, Site_ID, Opened_DT, Priority_ID, Summary, Status_ID) VALUES (-27028, 'M', @site, GETDATE(), 5, @summary, 'O')",
+                "@site", site, "@summary", tag + " after it");
+
+            var browser = AdminSite.Open("NewReports/Ticketing%20Summary.aspx");
+            Assert.Contains(tag + " unassigned", browser.Html);
+            Assert.Contains(tag + " after it", browser.Html);
         }
 
         [Fact]
