@@ -520,7 +520,7 @@ public partial class Ticketing_ticketDetails : System.Web.UI.Page, System.Web.Se
         #region AssetFieldsOnTicket
         // When no asset is linked, the fields are filled again from the ticket row, which restores
         // values that the listbox population above may have changed.
-        if (lbTicket_AssociatedAssets.GetSelectedIndices().Length>0)
+        if (lbTicket_AssociatedAssets.Items.Count > 0 && lbTicket_AssociatedAssets.GetSelectedIndices().Length>0)
         {
         }else{
             txtTicket_AssetName.Text = drTicket["System_Name"].ToString();

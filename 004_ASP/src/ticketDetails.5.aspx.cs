@@ -629,7 +629,7 @@ public partial class Ticketing_ticketDetails : System.Web.UI.Page
                                 TicketRelationships.TicketRelationships.AutoPopulateAssetInfo)
                             {
                                 var lAssociatedAssetIDs = new List<int>();
-                                foreach (int index in lbTicket_AssociatedAssets.GetSelectedIndices())
+                                foreach (int index in lbTicket_AssociatedAssets.Items.Count == 0 ? new int[0] : lbTicket_AssociatedAssets.GetSelectedIndices())
                                 {
                                     lAssociatedAssetIDs.Add(Convert.ToInt32(lbTicket_AssociatedAssets.Items[index].Value));
                                 }
@@ -717,7 +717,7 @@ public partial class Ticketing_ticketDetails : System.Web.UI.Page
 
             // Insert all affected assets
             var assignedAssetIDs = new List<int>();
-            foreach (int index in lbTicket_AssociatedAssets.GetSelectedIndices())
+            foreach (int index in lbTicket_AssociatedAssets.Items.Count == 0 ? new int[0] : lbTicket_AssociatedAssets.GetSelectedIndices())
             {
                 assignedAssetIDs.Add(Convert.ToInt32(lbTicket_AssociatedAssets.Items[index].Value));
             }

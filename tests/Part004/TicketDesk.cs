@@ -88,13 +88,14 @@ namespace Tests.Part004
             return site;
         }
 
-        /// <summary>A new ticket made on the details page as a technician does: site, event type, the assets listed, then save.</summary>
-        public Site CreateTicket(string summary, string customerEmail = "jane@example.test")
+        /// <summary>A new ticket made on the details page as a technician does: site, event type, the assets listed (unless not asked for), then save.</summary>
+        public Site CreateTicket(string summary, string customerEmail = "jane@example.test", bool listAssets = true)
         {
             Site site = Open(Details);
             site.PostBack(new Dictionary<string, string> { { Tab + "ddlTicket_Sites", SiteID.ToString() } }, Tab + "ddlTicket_Sites");
             site.PostBack(new Dictionary<string, string> { { Tab + "ddlTicket_EventType", EventID.ToString() } }, Tab + "ddlTicket_EventType");
-            site.PostBack(new Dictionary<string, string> { { Tab + "btnRefreshAvailableAssets", "" } });
+            if (listAssets)
+                site.PostBack(new Dictionary<string, string> { { Tab + "btnRefreshAvailableAssets", "" } });
             site.PostBack(new Dictionary<string, string> {
                 { Tab + "ddlTicket_Sites", SiteID.ToString() },
                 { Tab + "ddlTicket_EventType", EventID.ToString() },

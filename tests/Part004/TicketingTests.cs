@@ -40,6 +40,20 @@ namespace Tests.Part004
         }
 
         [Fact]
+        public void TicketWithNoAssetsListedIsSavedOpenedAndSavedAgain()
+        {
+            var site = desk.CreateTicket(Summary("no asset"), listAssets: false);
+            Assert.EndsWith(TicketDesk.Details, site.Url);
+            int ticket = desk.TicketOf(Summary("no asset"));
+
+            site = desk.Open(TicketDesk.Details + "?ticketid=" + ticket);
+            site.PostBack(new Dictionary<string, string> { { TicketDesk.Tab + "ddlTicket_EventType", desk.EventID.ToString() }, { TicketDesk.Tab + "lbTicket_Users", desk.UserPk.ToString() },
+                { TicketDesk.Tab + "txtTicket_Summary", Summary("no asset, saved") }, { "btnTicket_SaveTicket", "Save" } });
+            Assert.EndsWith(TicketDesk.Details + "?ticketid=" + ticket, site.Url);
+            Assert.Equal(Summary("no asset, saved"), TicketDesk.Scalar("SELECT Summary FROM SMTickets WHERE Pk_Ticket = @t", "@t", ticket));
+        }
+
+        [Fact]
         public void TicketWithAMalformedCustomerEmailIsNotSaved()
         {
             desk.CreateTicket(Summary("bad email"), "jane-at-example");
