@@ -277,7 +277,7 @@ public partial class Ticketing : System.Web.UI.Page, System.Web.SessionState.IRe
 
         // When no associated asset is selected, the asset fields and history are filled again from
         // the ticket row, since the calls above may have changed them.
-        if (lbTicket_AssociatedAssets.GetSelectedIndices().Length > 0)
+        if (lbTicket_AssociatedAssets.Items.Count > 0 && lbTicket_AssociatedAssets.GetSelectedIndices().Length > 0)
         {
         }
         else

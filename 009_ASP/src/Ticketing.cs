@@ -744,6 +744,7 @@ public partial class Ticketing : System.Web.UI.Page
             SqlDataAdapter da = new SqlDataAdapter(cmd);
             da.Fill(tickets);
             conn.Close();
+            lstCustomerHistory.Visible = true;
             lstCustomerHistory.DataSource = tickets;
             lstCustomerHistory.DataBind();
         }
@@ -759,6 +760,7 @@ public partial class Ticketing : System.Web.UI.Page
             SqlDataAdapter da = new SqlDataAdapter(cmd);
             da.Fill(tickets);
             conn.Close();
+            lstAssetHistory.Visible = true;
             lstAssetHistory.DataSource = tickets;
             lstAssetHistory.DataBind();
         }

@@ -448,8 +448,8 @@ public partial class Ticketing : System.Web.UI.Page, System.Web.SessionState.IRe
         litCustomer.Text = String.Empty;
         litSummary.Text = String.Empty;
 
-        lstCustomerHistory.DataSource = null;
-        lstCustomerHistory.DataBind();
+        // hidden rather than bound to nothing: Mono's ListView, once bound to no rows, puts the rows of its next binding into the layout it dropped
+        lstCustomerHistory.Visible = false;
 
         pnCustFields.Update();
 
@@ -481,8 +481,7 @@ public partial class Ticketing : System.Web.UI.Page, System.Web.SessionState.IRe
         txtTicket_FinanceNotes.Text = string.Empty;
         txtTicket_ServiceNotes.Text = string.Empty;
 
-        lstAssetHistory.DataSource = null;
-        lstAssetHistory.DataBind();
+        lstAssetHistory.Visible = false;
 
         upAssoicatedAssetsSerialNumber.Update();
         upAssociatedAssetsOwner.Update();

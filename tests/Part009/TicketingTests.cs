@@ -80,6 +80,15 @@ namespace Tests.Part009
             return s;
         }
 
+        /// <summary>Another open ticket of the test's site, event type, customer and (unless not on it) asset, numbered as the program numbers them (Ticket_ID = Pk_Ticket); its number.</summary>
+        private int AddTicket(string summary, bool onAsset = true)
+        {
+            return Convert.ToInt32(Db.Scalar("INSERT INTO SMTickets (Ticket_ID, Gen_Type, Site_ID, Opened_DT, Modified_DT, Assignee, Priority_ID, Summary, Status_ID, Event_ID, Customer_Name) " +
+                "VALUES (0, 'Manual', @site, GETDATE(), GETDATE(), '', 5, @summary, 'O', @event, @customer); UPDATE SMTickets SET Ticket_ID = Pk_Ticket WHERE Site_ID = @site AND Ticket_ID = 0; " +
+                (onAsset ? "INSERT INTO AssetTicketAssign (Asset_ID, Pk_Ticket) SELECT @asset, MAX(Pk_Ticket) FROM SMTickets WHERE Site_ID = @site; " : "") +
+                "SELECT MAX(Pk_Ticket) FROM SMTickets WHERE Site_ID = @site", "@site", site, "@summary", summary, "@event", eventID, "@asset", asset, "@customer", "Bob " + tag));
+        }
+
         private static Dictionary<string, string> Image(string button)
         {
             return new Dictionary<string, string> { { C + button + ".x", "3" }, { C + button + ".y", "3" } };
@@ -150,9 +159,7 @@ namespace Tests.Part009
         [Fact]
         public void ClosingTheCheckedTicketClosesItAndNoneCheckedClosesNothing()
         {
-            int other = Convert.ToInt32(Db.Scalar("INSERT INTO SMTickets (Ticket_ID, Gen_Type, Site_ID, Opened_DT, Modified_DT, Assignee, Priority_ID, Summary, Status_ID, Event_ID) " +
-                "VALUES (@id, 'Manual', @site, GETDATE(), GETDATE(), '', 5, @summary, 'O', @event); SELECT MAX(Pk_Ticket) FROM SMTickets WHERE Site_ID = @site",
-                "@id", ticketID + 1, "@site", site, "@summary", "Still open " + tag, "@event", eventID));
+            int other = AddTicket("Still open " + tag);
             var s = Open("close");
 
             // the mistake its code checks for: confirming with no ticket checked closes nothing
@@ -177,6 +184,22 @@ namespace Tests.Part009
             s.PostBack(new Dictionary<string, string> { { RowBox(s, ticketPk), "on" }, { Field(s, "lbUpdateTechnicians"), tech }, { C + "btnUpdateTicket", "Update" } });
             Assert.Equal(HttpStatusCode.OK, s.Status);
             Assert.Equal(tech, Db.Scalar("SELECT Assignee FROM SMTickets WHERE Pk_Ticket = @t", "@t", ticketPk));
+        }
+
+        [Fact]
+        public void TicketsOpenedOneAfterAnotherShowTheirOwnDetails()
+        {
+            var s = Open("open");
+            // the second has no asset (its asset list is empty)
+            foreach (var summary in new[] { "Copier jams " + tag, "Scanner jams " + tag, "Fax jams " + tag })
+            {
+                int id = AddTicket(summary, !summary.StartsWith("Scanner"));
+                s.PostBack(new Dictionary<string, string> { { Field(s, "hdnTicketID"), id.ToString() }, { Field(s, "btnLoadTicket"), "Load" } });
+                Assert.EndsWith("/" + Page, s.Url);
+                Assert.Matches("txtTicket_Summary\"[^>]*>\\s*" + summary + "<", s.Html);
+                // the histories of its asset and of its customer list it
+                Assert.Contains("Ticketing.aspx?TicketID=" + id + "'", s.Html);
+            }
         }
 
         [Fact]
