@@ -328,8 +328,8 @@ using System.Net.Mime;
         {
             string ID = hdnTicketID.Value;
             string filename = hdnFileName.Value;
-            string attachmentsDir = Server.MapPath(@"..\TicketAttachments");
-            string ticketDir = Server.MapPath(@"..\TicketAttachments\" + ID);
+            string attachmentsDir = Server.MapPath(@"..\ticketAttachments");
+            string ticketDir = Server.MapPath(@"..\ticketAttachments\" + ID);
             string path = ticketDir + @"\" + filename;
 
             if (ID != string.Empty && filename != string.Empty

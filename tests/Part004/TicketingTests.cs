@@ -217,18 +217,22 @@ namespace Tests.Part004
         }
 
         [Fact]
-        public void AttachmentIsListedAndDeleted()
+        public void UploadedAttachmentIsListedAndDeletedWithItsFile()
         {
             desk.CreateTicket(Summary("attachment"));
             int ticket = desk.TicketOf(Summary("attachment"));
-            string file = Guid.NewGuid() + "_" + desk.Tag + ".txt";
-            TicketDesk.Scalar("INSERT INTO SMTickets_Attachments (Ticket_ID, Attachment_Url) VALUES (@t, @f)", "@t", ticket, "@f", file);
+            var site = desk.Open("UploadAttachment.aspx?ticketid=" + ticket);
+            site.PostBackFile(new Dictionary<string, string> { { "btnUploadAttachment", "Upload" } }, "fileUploadAttachment", desk.Tag + ".txt", new byte[] { 1, 2, 3 });
+            string file = (string)TicketDesk.Scalar("SELECT Attachment_Url FROM SMTickets_Attachments WHERE Ticket_ID = @t", "@t", ticket);
+            string path = Path.Combine(Programs.Run.Top, "web", "ticketAttachments", ticket.ToString(), file);
+            Assert.True(File.Exists(path));
 
-            var site = desk.Open(TicketDesk.Details + "?ticketid=" + ticket);
+            site = desk.Open(TicketDesk.Details + "?ticketid=" + ticket);
             Assert.Contains(desk.Tag + ".txt", site.Html);
             site.PostBack(new Dictionary<string, string> { { TicketDesk.Comments + "hdnFileName", file }, { TicketDesk.Comments + "btnDeleteAttachment", "Delete" } });
 
             Assert.Equal(0, Convert.ToInt32(TicketDesk.Scalar("SELECT COUNT(*) FROM SMTickets_Attachments WHERE Ticket_ID = @t", "@t", ticket)));
+            Assert.False(File.Exists(path));
         }
 
         [Fact]
