@@ -55,7 +55,7 @@ namespace Tests.Part009
                 "DELETE FROM Sites WHERE Site_ID = @site" })
                 Db.Scalar(sql, "@site", site);
             Db.Scalar("DELETE FROM AssetLocation WHERE Location_ID = @l", "@l", location);
-            Db.Scalar("DELETE FROM SMEvents WHERE Event_ID = @e", "@e", eventID);
+            Db.Scalar("DELETE FROM SMTickets WHERE Event_ID = @e; DELETE FROM SMEvents WHERE Event_ID = @e", "@e", eventID);
             Db.Scalar("DELETE FROM SMUser_Types WHERE Pk_User_Type = @g", "@g", group);
             foreach (var u in users)
             {
@@ -200,6 +200,23 @@ namespace Tests.Part009
                 // the histories of its asset and of its customer list it
                 Assert.Contains("Ticketing.aspx?TicketID=" + id + "'", s.Html);
             }
+        }
+
+        [Fact]
+        public void ParentIsAssociatedFromTheListOfTheUsersTickets()
+        {
+            int parent = AddTicket("Network down " + tag), child = AddTicket("Printer offline " + tag);
+            // besides them a ticket with no event type, and one of a site the user's group is not given
+            Db.Scalar("INSERT INTO SMTickets (Ticket_ID, Gen_Type, Site_ID, Opened_DT, Modified_DT, Priority_ID, Summary, Status_ID, Event_ID) VALUES (@id, 'Manual', @site, GETDATE(), GETDATE(), 5, 'no event type', 'O', NULL), " +
+                "(@id, 'Manual', @other, GETDATE(), GETDATE(), 5, @summary, 'O', @event)", "@id", ticketID + 1, "@site", site, "@other", Guid.NewGuid(), "@summary", "Other site " + tag, "@event", eventID);
+            var s = Open("parent");
+            s.PostBack(new Dictionary<string, string> { { Field(s, "hdnTicketID"), child.ToString() }, { Field(s, "btnLoadTicket"), "Load" } });
+            s.PostBack(new Dictionary<string, string> { { Field(s, "btnAssociateParent"), "Associate" } });
+            Assert.DoesNotContain("Other site " + tag, s.Html);
+            // the row's click: __doPostBack(grid, 'Select$N')
+            Match row = Regex.Match(s.Html, "__doPostBack\\(&#39;([^&]*grdParentTickets)&#39;,&#39;(Select\\$\\d+)&#39;\\)\">\\s*<td>" + parent + "<");
+            s.PostBack(new Dictionary<string, string> { { "__EVENTARGUMENT", row.Groups[2].Value } }, row.Groups[1].Value);
+            Assert.Equal(parent, Convert.ToInt32(Db.Scalar("SELECT parent_TicketID FROM SMTickets WHERE Pk_Ticket = @t", "@t", child)));
         }
 
         [Fact]

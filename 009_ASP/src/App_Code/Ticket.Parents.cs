@@ -11,13 +11,15 @@ public partial class Ticket
     }
 
     /// <summary>
-    /// The tickets the ticket can be attached to: open, not itself, not a child of another ticket
-    /// (a child has no children) and not one of its own children.
+    /// The tickets the ticket can be attached to: open, with an event type, of the sites the current user's
+    /// group may see, not itself, not a child of another ticket (a child has no children) and not one of its
+    /// own children.
     /// </summary>
     public static DataTable FetchAvailableParentTickets(int ticketID)
     {
-        return DbHelper.Fill("SELECT * FROM SMTickets WHERE Pk_Ticket <> @id AND parent_TicketID IS NULL AND Closed_DT IS NULL " +
-            "AND Pk_Ticket NOT IN (SELECT Pk_Ticket FROM SMTickets WHERE parent_TicketID = @id) ORDER BY Pk_Ticket DESC", "@id", ticketID);
+        return DbHelper.Fill("SELECT * FROM SMTickets WHERE Pk_Ticket <> @id AND parent_TicketID IS NULL AND Closed_DT IS NULL AND Event_ID IS NOT NULL " +
+            "AND Site_ID IN (SELECT A.FK_Site_ID FROM Access_Assignment A JOIN SMUsers u ON u.Pk_User_Type = A.FK_User_Type WHERE u.User_Name = @user AND A.isActive = 1) " +
+            "AND Pk_Ticket NOT IN (SELECT Pk_Ticket FROM SMTickets WHERE parent_TicketID = @id) ORDER BY Pk_Ticket DESC", "@id", ticketID, "@user", UserDetails.GetCurrentUserName());
     }
 }
 
