@@ -157,6 +157,18 @@ namespace Tests.Part009
         }
 
         [Fact]
+        public void AddingAWidgetTheUserHasShowsTheWarning()
+        {
+            var s = Open("widget");
+            s.PostBack(Image("btnGenerateDashboard"));
+            Assert.DoesNotContain("not licensed for use", s.Html);
+            var add = Image("ImageButton1");
+            add[Field(s, "ddlDashboardWidgets")] = "1";
+            s.PostBack(add);
+            Assert.Matches("lblAddWidgetWarning\"[^>]*>Some widgets are unavailable as they are not licensed for use.<", s.Html);
+        }
+
+        [Fact]
         public void ClosingTheCheckedTicketClosesItAndNoneCheckedClosesNothing()
         {
             int other = AddTicket("Still open " + tag);

@@ -140,7 +140,8 @@ namespace ASP {
             this.lblAddWidgetWarning = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lblAddWidgetWarning";
-            @__ctrl.Text = "";
+            @__ctrl.Visible = false;
+            @__ctrl.Text = System.Convert.ToString(this.GetGlobalResourceObject("SMResources", "SMDashboard_WidgetWarning"), System.Globalization.CultureInfo.CurrentCulture);
             return @__ctrl;
         }
         
