@@ -55,7 +55,7 @@ namespace Tests.Part009
                 "DELETE FROM Sites WHERE Site_ID = @site" })
                 Db.Scalar(sql, "@site", site);
             Db.Scalar("DELETE FROM AssetLocation WHERE Location_ID = @l", "@l", location);
-            Db.Scalar("DELETE FROM SMEvents WHERE Event_ID = @e", "@e", eventID);
+            Db.Scalar("DELETE FROM SMTickets WHERE Event_ID = @e; DELETE FROM SMEvents WHERE Event_ID = @e", "@e", eventID);
             Db.Scalar("DELETE FROM SMUser_Types WHERE Pk_User_Type = @g", "@g", group);
             foreach (var u in users)
             {
@@ -78,6 +78,15 @@ namespace Tests.Part009
             Assert.Equal(HttpStatusCode.OK, s.Status);
             Assert.EndsWith("/" + Page, s.Url);
             return s;
+        }
+
+        /// <summary>Another open ticket of the test's site, event type, customer and (unless not on it) asset, numbered as the program numbers them (Ticket_ID = Pk_Ticket); its number.</summary>
+        private int AddTicket(string summary, bool onAsset = true)
+        {
+            return Convert.ToInt32(Db.Scalar("INSERT INTO SMTickets (Ticket_ID, Gen_Type, Site_ID, Opened_DT, Modified_DT, Assignee, Priority_ID, Summary, Status_ID, Event_ID, Customer_Name) " +
+                "VALUES (0, 'Manual', @site, GETDATE(), GETDATE(), '', 5, @summary, 'O', @event, @customer); UPDATE SMTickets SET Ticket_ID = Pk_Ticket WHERE Site_ID = @site AND Ticket_ID = 0; " +
+                (onAsset ? "INSERT INTO AssetTicketAssign (Asset_ID, Pk_Ticket) SELECT @asset, MAX(Pk_Ticket) FROM SMTickets WHERE Site_ID = @site; " : "") +
+                "SELECT MAX(Pk_Ticket) FROM SMTickets WHERE Site_ID = @site", "@site", site, "@summary", summary, "@event", eventID, "@asset", asset, "@customer", "Bob " + tag));
         }
 
         private static Dictionary<string, string> Image(string button)
@@ -148,11 +157,21 @@ namespace Tests.Part009
         }
 
         [Fact]
+        public void AddingAWidgetTheUserHasShowsTheWarning()
+        {
+            var s = Open("widget");
+            s.PostBack(Image("btnGenerateDashboard"));
+            Assert.DoesNotContain("not licensed for use", s.Html);
+            var add = Image("ImageButton1");
+            add[Field(s, "ddlDashboardWidgets")] = "1";
+            s.PostBack(add);
+            Assert.Matches("lblAddWidgetWarning\"[^>]*>Some widgets are unavailable as they are not licensed for use.<", s.Html);
+        }
+
+        [Fact]
         public void ClosingTheCheckedTicketClosesItAndNoneCheckedClosesNothing()
         {
-            int other = Convert.ToInt32(Db.Scalar("INSERT INTO SMTickets (Ticket_ID, Gen_Type, Site_ID, Opened_DT, Modified_DT, Assignee, Priority_ID, Summary, Status_ID, Event_ID) " +
-                "VALUES (@id, 'Manual', @site, GETDATE(), GETDATE(), '', 5, @summary, 'O', @event); SELECT MAX(Pk_Ticket) FROM SMTickets WHERE Site_ID = @site",
-                "@id", ticketID + 1, "@site", site, "@summary", "Still open " + tag, "@event", eventID));
+            int other = AddTicket("Still open " + tag);
             var s = Open("close");
 
             // the mistake its code checks for: confirming with no ticket checked closes nothing
@@ -177,6 +196,39 @@ namespace Tests.Part009
             s.PostBack(new Dictionary<string, string> { { RowBox(s, ticketPk), "on" }, { Field(s, "lbUpdateTechnicians"), tech }, { C + "btnUpdateTicket", "Update" } });
             Assert.Equal(HttpStatusCode.OK, s.Status);
             Assert.Equal(tech, Db.Scalar("SELECT Assignee FROM SMTickets WHERE Pk_Ticket = @t", "@t", ticketPk));
+        }
+
+        [Fact]
+        public void TicketsOpenedOneAfterAnotherShowTheirOwnDetails()
+        {
+            var s = Open("open");
+            // the second has no asset (its asset list is empty)
+            foreach (var summary in new[] { "Copier jams " + tag, "Scanner jams " + tag, "Fax jams " + tag })
+            {
+                int id = AddTicket(summary, !summary.StartsWith("Scanner"));
+                s.PostBack(new Dictionary<string, string> { { Field(s, "hdnTicketID"), id.ToString() }, { Field(s, "btnLoadTicket"), "Load" } });
+                Assert.EndsWith("/" + Page, s.Url);
+                Assert.Matches("txtTicket_Summary\"[^>]*>\\s*" + summary + "<", s.Html);
+                // the histories of its asset and of its customer list it
+                Assert.Contains("Ticketing.aspx?TicketID=" + id + "'", s.Html);
+            }
+        }
+
+        [Fact]
+        public void ParentIsAssociatedFromTheListOfTheUsersTickets()
+        {
+            int parent = AddTicket("Network down " + tag), child = AddTicket("Printer offline " + tag);
+            // besides them a ticket with no event type, and one of a site the user's group is not given
+            Db.Scalar("INSERT INTO SMTickets (Ticket_ID, Gen_Type, Site_ID, Opened_DT, Modified_DT, Priority_ID, Summary, Status_ID, Event_ID) VALUES (@id, 'Manual', @site, GETDATE(), GETDATE(), 5, 'no event type', 'O', NULL), " +
+                "(@id, 'Manual', @other, GETDATE(), GETDATE(), 5, @summary, 'O', @event)", "@id", ticketID + 1, "@site", site, "@other", Guid.NewGuid(), "@summary", "Other site " + tag, "@event", eventID);
+            var s = Open("parent");
+            s.PostBack(new Dictionary<string, string> { { Field(s, "hdnTicketID"), child.ToString() }, { Field(s, "btnLoadTicket"), "Load" } });
+            s.PostBack(new Dictionary<string, string> { { Field(s, "btnAssociateParent"), "Associate" } });
+            Assert.DoesNotContain("Other site " + tag, s.Html);
+            // the row's click: __doPostBack(grid, 'Select$N')
+            Match row = Regex.Match(s.Html, "__doPostBack\\(&#39;([^&]*grdParentTickets)&#39;,&#39;(Select\\$\\d+)&#39;\\)\">\\s*<td>" + parent + "<");
+            s.PostBack(new Dictionary<string, string> { { "__EVENTARGUMENT", row.Groups[2].Value } }, row.Groups[1].Value);
+            Assert.Equal(parent, Convert.ToInt32(Db.Scalar("SELECT parent_TicketID FROM SMTickets WHERE Pk_Ticket = @t", "@t", child)));
         }
 
         [Fact]
