@@ -153,3 +153,18 @@ BEGIN
     EXEC (@sql)
 END
 GO
+
+-- The home page's widget dashboard (dashboardType 3, the asset dashboard; widgetID as
+-- AssetManagementDashboard.DashboardAssets.WidgetID): one row an asset, counted by its group or date
+INSERT INTO SMDashboard_Widgets (widgetID, dashboardType, title, xAxisTitle, yAxisTitle, query) VALUES (1, 3, 'Assets by Category', 'Category', 'Assets', 'SELECT A.Asset_ID, C.Classification FROM Assets A LEFT JOIN AssetClassification C ON C.Classification_ID = A.Classification_ID');
+GO
+INSERT INTO SMDashboard_Widgets (widgetID, dashboardType, title, xAxisTitle, yAxisTitle, query) VALUES (2, 3, 'Assets by Age', 'Age (years)', 'Assets', 'SELECT Asset_ID, CAST(DATEDIFF(year, AssetDate_Installed, GETDATE()) AS nvarchar(10)) FROM Assets');
+GO
+INSERT INTO SMDashboard_Widgets (widgetID, dashboardType, title, xAxisTitle, yAxisTitle, query) VALUES (3, 3, 'Assets by Status', 'Status', 'Assets', 'SELECT A.Asset_ID, S.Status FROM Assets A LEFT JOIN AssetStatus S ON S.Status_ID = A.Status_ID');
+GO
+INSERT INTO SMDashboard_Widgets (widgetID, dashboardType, title, xAxisTitle, yAxisTitle, query) VALUES (4, 3, 'Asset Additions', 'Date', 'Assets', 'SELECT Asset_ID, AssetDate_Installed FROM Assets WHERE AssetDate_Installed >= @start AND AssetDate_Installed <= @end');
+GO
+INSERT INTO SMDashboard_Widgets (widgetID, dashboardType, title, xAxisTitle, yAxisTitle, query) VALUES (5, 3, 'Asset Additions and Disposals', 'Date', 'Assets', 'SELECT Asset_ID, AssetDate_Installed FROM Assets WHERE AssetDate_Installed >= @start AND AssetDate_Installed <= @end UNION ALL SELECT Asset_ID, Asset_Date_Removed FROM Assets WHERE Asset_Date_Removed >= @start AND Asset_Date_Removed <= @end');
+GO
+INSERT INTO SMDashboard_Widgets (widgetID, dashboardType, title, xAxisTitle, yAxisTitle, query) VALUES (6, 3, 'Assets by Last Update', 'Date', 'Assets', 'SELECT Asset_ID, LastInventoried FROM Assets WHERE LastInventoried >= @start AND LastInventoried <= @end');
+GO

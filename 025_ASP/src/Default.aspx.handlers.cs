@@ -1,8 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Web.UI;
 using System.Web.UI.WebControls;
+using AssetManagementDashboard;
+using DataTableExtensions;
 using GarlaVoDashboard;
 
 // The handlers of the home page _Default that its generated class ASP.default_aspx wires and that the
@@ -41,6 +44,13 @@ public partial class _Default
         {
             txtDashboardStart.Text = hdnCalStart.Value != String.Empty ? hdnCalStart.Value : DateTime.Now.AddDays(-7).ToShortDateString();
             txtDashboardEnd.Text = hdnCalEnd.Value != String.Empty ? hdnCalEnd.Value : DateTime.Now.ToShortDateString();
+        }
+        if (!IsPostBack)
+        {
+            foreach (DashboardAssets.WidgetID id in Enum.GetValues(typeof(DashboardAssets.WidgetID)))
+            {
+                ddlDashboardWidgets.Items.Add(new ListItem(DashboardAssets.FetchWidgetTitle(id), ((int)id).ToString()));
+            }
         }
         if (dashboardUserControl.Controls.Count == 0)
         {
@@ -241,7 +251,7 @@ public partial class _Default
 
     #region Widget dashboard
 
-    private void LoadDashboard()
+    private Dashboard_customcontrol_dashboardWidget LoadDashboard()
     {
         Dashboard_customcontrol_dashboardWidget dashboardControl = (Dashboard_customcontrol_dashboardWidget)LoadControl("~/Dashboard/customcontrol/dashboardWidget.ascx");
         dashboardControl.DashboardTypeID = (int)HomeDashboardType;
@@ -255,6 +265,27 @@ public partial class _Default
         }
         dashboardUserControl.Controls.Clear();
         dashboardUserControl.Controls.Add(dashboardControl);
+        return dashboardControl;
+    }
+
+    // The add button (ImageButton1) has no handler in the generated class; it is joined here.
+    protected void Page_Init(object sender, EventArgs e)
+    {
+        ImageButton1.Click += btnAddWidget_OnClick;
+    }
+
+    // A widget already on the user's dashboard is not added twice; the warning is shown instead.
+    protected void btnAddWidget_OnClick(object sender, ImageClickEventArgs e)
+    {
+        int userPk = CurrentUserPk();
+        DashboardAssets.WidgetID widgetID = (DashboardAssets.WidgetID)Convert.ToInt32(ddlDashboardWidgets.SelectedValue);
+        lblAddWidgetWarning.Visible = Dashboard.WidgetExists(HomeDashboardType, userPk, (int)widgetID);
+        if (!lblAddWidgetWarning.Visible)
+        {
+            Dashboard.InsertWidget(HomeDashboardType, widgetID, userPk);
+            LoadDashboard();
+            upDashboard.Update();
+        }
     }
 
     protected void btnCalendar_Click(object sender, EventArgs e)
@@ -269,9 +300,40 @@ public partial class _Default
         upDashboard.Update();
     }
 
+    // The chosen widget (hdnWidgetID) drawn large over the dashboard's dates, with its values and their
+    // sum, average, minimum and maximum.
     protected void btnExpandChart_OnClick(object sender, EventArgs e)
     {
-        LoadDashboard();
+        Dashboard_customcontrol_dashboardWidget dashboardControl = LoadDashboard();
+        dashboardMain.Controls.Clear();
+        if (hdnWidgetID.Value != String.Empty)
+        {
+            DateTime start = dashboardControl.DashboardStart, end = dashboardControl.DashboardEnd;
+            int widgetID = Convert.ToInt32(hdnWidgetID.Value);
+            Dashboard.DashboardWidget widget = Dashboard.fetchALLDashboardWidgets(HomeDashboardType, CurrentUserPk(), start, end).Find(w => w.WidgetID == widgetID);
+            DataTable data = widget.WidgetData;
+            int width = hdnchartdisplaywidth.Value != String.Empty ? Convert.ToInt32(hdnchartdisplaywidth.Value) : 500;
+            dashboardMain.Controls.Add(data.ToChart(0, 1, widget.WidgetTitle, widget.WidgetXAxisTitle, widget.WidgetYAxisTitle, width, 300, start, end, false, String.Empty));
+            DataTable statistics = new DataTable();
+            statistics.Columns.Add("method");
+            statistics.Columns.Add("yvalue", typeof(double));
+            statistics.Columns.Add("xvalue");
+            KeyValuePair<string, double> min = data.getMin(0, 1, false, start, end), max = data.getMax(0, 1, false, start, end);
+            statistics.Rows.Add(Resources.SMResources.SMDashboard_SUMText, data.getSum(0, 1, false, start, end), "");
+            statistics.Rows.Add(Resources.SMResources.SMDashboard_AVGText, Math.Round(data.getMean(0, 1, false, start, end), 1), "");
+            statistics.Rows.Add(Resources.SMResources.SMDashboard_MINText, Math.Round(min.Value, 1), min.Key);
+            statistics.Rows.Add(Resources.SMResources.SMDashboard_MAXText, Math.Round(max.Value, 1), max.Key);
+            foreach (DataTable table in new DataTable[] { data.ToChartData(0, 1, start, end, false), statistics })
+            {
+                GridView grid = new GridView();
+                grid.DataSource = table;
+                grid.DataBind();
+                grid.ShowHeader = false;
+                grid.GridLines = GridLines.None;
+                grid.CssClass = "table table-striped";
+                dashboardMain.Controls.Add(grid);
+            }
+        }
         upDashboardDisplayPanel.Update();
     }
 

@@ -67,5 +67,21 @@ namespace Tests.Part025
             Assert.Equal(widgets, System.Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM SMDashboard_UserWidgets w JOIN SMUsers u ON u.Pk_User = w.userID WHERE u.User_Name = @name",
                 new System.Data.SqlClient.SqlParameter("@name", AdminSite.User))));
         }
+
+        [Fact]
+        public void AWidgetIsAddedAndExpandedWithItsValues()
+        {
+            var category = "p025 class " + System.Guid.NewGuid().ToString("N").Substring(0, 8);
+            Db.Scalar("INSERT INTO AssetClassification (Classification) VALUES (@c); INSERT INTO Assets (AssetNumber, Classification_ID) VALUES (@c, SCOPE_IDENTITY())", "@c", category);
+            var site = AdminSite.Open("Default.aspx");
+            const string Widget = "FROM SMDashboard_UserWidgets WHERE dashboardType = 3 AND widgetID = 1 AND userID = (SELECT Pk_User FROM SMUsers WHERE User_Name = @name)";
+            Db.Scalar("DELETE " + Widget, "@name", AdminSite.User);
+
+            site.PostBack(new Dictionary<string, string> { { Tab + "ddlDashboardWidgets", "1" }, { Tab + "ImageButton1.x", "1" }, { Tab + "ImageButton1.y", "1" } });
+            Assert.Equal(1, System.Convert.ToInt32(Db.Scalar("SELECT COUNT(*) " + Widget, "@name", AdminSite.User)));
+
+            site.PostBack(new Dictionary<string, string> { { Tab + "hdnWidgetID", "1" } }, Tab + "btnExpandChart");
+            Assert.Matches("<td>" + category + "</td><td>1</td>", site.Html);
+        }
     }
 }
