@@ -122,7 +122,24 @@
     <asp:Button ID="btnCreateTicketTemplate" runat="server" CssClass="btn" Text="New template" OnClick="btnCreateTicketTemplate_OnClick" />
     <asp:Button ID="btnPopulateTicketTemplate" runat="server" CssClass="btn" Style="display:none" OnClick="btnPopulateTicketTemplate_OnClick" />
     <asp:UpdatePanel ID="upTicketTemplates" runat="server" UpdateMode="Conditional"><ContentTemplate>
-        <asp:GridView ID="grdTicketTemplates" runat="server" />
+        <asp:GridView ID="grdTicketTemplates" runat="server" HeaderStyle-CssClass="gridTicketTemplatesHeader" CssClass="gridTicketTemplates" AutoGenerateColumns="false" PageSize="10" AllowPaging="true" AllowSorting="false"
+            DataSourceID="sqlTicketTemplates" DataKeyNames="templateID" BorderStyle="None" HeaderStyle-BorderStyle="None" AlternatingRowStyle-BackColor="WhiteSmoke" OnRowDataBound="gridTicketTemplates_OnRowDataBound" OnRowCommand="gridTicketTemplates_OnRowCommand">
+            <Columns>
+                <asp:TemplateField HeaderStyle-Width="2%"><ItemTemplate>
+                    <asp:LinkButton ID="lbtnDeleteTemplate" runat="server" CommandName="deleteTemplate" CommandArgument='<%# Eval("templateID") %>'><asp:Image ID="imgDeleteButton" runat="server" CssClass="deleteButton" ImageUrl="images/x.PNG" /></asp:LinkButton>
+                </ItemTemplate></asp:TemplateField>
+                <asp:BoundField DataField="eventid" SortExpression="eventid" ItemStyle-CssClass="ticketTemplateLabel" HeaderText="<%$ Resources:SMResources, EventNameText %>" />
+                <asp:BoundField DataField="templateDesc" SortExpression="templateDesc" HeaderText="<%$ Resources:SMResources, DescriptionText %>" />
+                <asp:TemplateField><HeaderTemplate><asp:Label ID="Label38" runat="server" Text="<%$ Resources:SMResources, StatusText %>" /></HeaderTemplate><ItemTemplate>
+                    <asp:HiddenField ID="hdnTemplateStatus" runat="server" Value='<%# Eval("templateStatus") %>' />
+                    <asp:HiddenField ID="hdnTemplateID" runat="server" Value='<%# Eval("templateID") %>' />
+                    <asp:RadioButtonList ID="rdoTemplateStatus" runat="server" AutoPostBack="true" RepeatDirection="Horizontal" OnSelectedIndexChanged="rdoTemplateStatus_OnSelectedIndexChanged">
+                        <asp:ListItem Text="enabled" Value="1" onclick="alertSave3()" /><asp:ListItem Text="disabled" Value="0" onclick="alertSave3()" />
+                    </asp:RadioButtonList>
+                </ItemTemplate></asp:TemplateField>
+            </Columns>
+        </asp:GridView>
+        <asp:SqlDataSource ID="sqlTicketTemplates" runat="server" SelectCommand="SELECT * FROM SMTicket_Templates" ConnectionString="<%$ ConnectionStrings:syamdbConnectionString %>" />
     </ContentTemplate></asp:UpdatePanel>
     <asp:UpdatePanel ID="upCreateTicketTemplate" runat="server" UpdateMode="Conditional"><ContentTemplate>
     <asp:Panel ID="panelCreateTicketTemplate" runat="server" Visible="false">

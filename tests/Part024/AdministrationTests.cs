@@ -92,6 +92,28 @@ namespace Tests.Part024
         }
 
         [Fact]
+        public void TicketTemplatesAreListedDisabledAndDeleted()
+        {
+            const string Grid = "ctl00$container$tabcontainerMain$tabTicketTemplates$grdTicketTemplates";
+            var tag = System.Guid.NewGuid().ToString("N").Substring(0, 8);
+            var eventId = Db.Scalar("INSERT INTO SMEvents (Event_Name) VALUES (@name); SELECT SCOPE_IDENTITY()", "@name", "Listed event " + tag);
+            var templateId = System.Convert.ToInt32(Db.Scalar("INSERT INTO SMTicket_Templates (eventid, templateDesc) VALUES (@id, @desc); SELECT SCOPE_IDENTITY()", "@id", eventId, "@desc", "Listed " + tag));
+            var site = AdminSite.Open("Administration.aspx");
+            // ten templates a page, in the order of their numbers
+            var page = System.Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM SMTicket_Templates WHERE templateid < @id", "@id", templateId)) / 10;
+            if (page > 0)
+                site.PostBack(new Dictionary<string, string> { { "__EVENTARGUMENT", "Page$" + (page + 1) } }, Grid);
+            Assert.Matches(">Listed event " + tag + "</td><td>Listed " + tag + "</td>", site.Html);
+            var row = Grid + "$" + Regex.Match(site.Html, Regex.Escape(Grid) + "\\$(ctl\\d+)\\$hdnTemplateID\" value=\"" + templateId + "\"").Groups[1].Value + "$";
+
+            site.PostBack(new Dictionary<string, string> { { row + "rdoTemplateStatus", "0" } });
+            Assert.False(System.Convert.ToBoolean(Db.Scalar("SELECT templateStatus FROM SMTicket_Templates WHERE templateid = @id", "@id", templateId)));
+
+            site.PostBack(new Dictionary<string, string>(), row + "lbtnDeleteTemplate");
+            Assert.Equal(0, System.Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM SMTicket_Templates WHERE templateid = @id", "@id", templateId)));
+        }
+
+        [Fact]
         public void MailServerIsSavedOnlyWithAValidSenderAndShownAgain()
         {
             Db.Scalar("DELETE FROM EmailServer");
