@@ -5,7 +5,7 @@ using System.Web.UI.WebControls;
 
 /// <summary>
 /// The members of the administration page that its other pieces call and that no piece of the
-/// first commit holds: the first load of the settings (ticketing and e-mail), and filling the ticket template form.
+/// first commit holds: the first load of the settings (ticketing, e-mail and self-service texts), and filling the ticket template form.
 /// </summary>
 public partial class Administration
 {
@@ -15,6 +15,7 @@ public partial class Administration
         {
             GetTicketingSettings();
             LoadEmailSettings();
+            GetSelfServiceCustomText();
         }
     }
 

@@ -65,6 +65,8 @@ namespace Tests.Part024
             Assert.EndsWith("/Administration.aspx", site.Url);
             Assert.Equal("Welcome to the desk", Db.Scalar("SELECT textValue FROM SelfServiceCustomText WHERE textName = 'Intro1'"));
             Assert.Contains("lblWizardIntro1\">Welcome to the desk<", site.Html);
+            site = AdminSite.Open("Administration.aspx");
+            Assert.Contains("lblWizardIntro1\">Welcome to the desk<", site.Html);
 
             site.PostBack(new Dictionary<string, string>(), SelfService + "btnClearSelfServiceCustomText");
             Assert.Equal(0, System.Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM SelfServiceCustomText")));
