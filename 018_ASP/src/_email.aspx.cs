@@ -93,11 +93,11 @@ public partial class Administration_email : System.Web.UI.Page, System.Web.Sessi
 
         // The incoming server goes to the mail-to-ticket program's settings row (made when there is none).
         string sql = Convert.ToInt32(DbHelper.Scalar("SELECT COUNT(*) FROM EmailClient")) == 0
-            ? "INSERT INTO EmailClient (server, port, usessl, username) VALUES (@server, @port, @ssl, @user)"
-            : "UPDATE EmailClient SET server = @server, port = @port, usessl = @ssl, username = @user";
+            ? "INSERT INTO EmailClient (server, port, usessl) VALUES (@server, @port, @ssl)"
+            : "UPDATE EmailClient SET server = @server, port = @port, usessl = @ssl";
         int imapPort;
         DbHelper.Execute(sql, "@server", txtImapServer.Text.Trim(), "@port", Int32.TryParse(txtImapPort.Text, out imapPort) ? (object)imapPort : DBNull.Value,
-            "@ssl", cbImapSSL.Checked, "@user", txtEmailUsername.Text.Trim());
+            "@ssl", cbImapSSL.Checked);
         ScriptManager.RegisterStartupScript(this, GetType(), "saved", "showModalEmailSettingsSaved();", true);
     }
 

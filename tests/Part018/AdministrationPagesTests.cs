@@ -41,6 +41,7 @@ namespace Tests.Part018
         public void EmailSettingsAreSavedAndAnEmptyServerIsRefused()
         {
             var before = Db.Scalar("SELECT COUNT(*) FROM EmailServer");
+            Db.Scalar("IF EXISTS (SELECT 1 FROM EmailClient) UPDATE EmailClient SET username = 'helpdesk' ELSE INSERT INTO EmailClient (username) VALUES ('helpdesk')");
             var site = AdminSite.Open("Administration/_email.aspx");
             Assert.EndsWith("/Administration/_email.aspx", site.Url);
 
@@ -52,6 +53,7 @@ namespace Tests.Part018
                 "txtEmailPassword", "", "txtImapServer", "127.0.0.1", "txtImapPort", "1143", "btnSaveEmailSettings", "Save"));
             Assert.Equal("p018@example.test", Db.Scalar("SELECT FromAddress FROM EmailServer WHERE Server = '127.0.0.1' AND Port = 2525"));
             Assert.Equal(1143, Convert.ToInt32(Db.Scalar("SELECT TOP 1 port FROM EmailClient")));
+            Assert.Equal("helpdesk", Db.Scalar("SELECT TOP 1 username FROM EmailClient")); // the mailbox, not the outgoing server's user
         }
 
         [Fact]
