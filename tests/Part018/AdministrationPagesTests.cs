@@ -78,6 +78,8 @@ namespace Tests.Part018
                 Assert.EndsWith("/Administration/_directoryServices.aspx", site.Url);
                 site.PostBack(Fields("rblInDirectory", "1"), "rblInDirectory$1");
                 Assert.Matches("<option selected=\"selected\" value=\"sitemanager.local\">", site.Html);
+                Assert.Matches("value=\"1\">AD</option>", site.Html);
+                Assert.Matches("name=\"btnSaveDirectorySettings\" value=\"Save\"", site.Html);
 
                 site.PostBack(Fields("rblInDirectory", "1", "ddlDirectoryTypesAvailable", "1", "ddlDomainsAvailable", "sitemanager.local", "btnSaveDirectorySettings", "Save"));
                 Assert.Equal("1", Db.Scalar("SELECT setval FROM SMDirectorySettings WHERE setint = 1"));
