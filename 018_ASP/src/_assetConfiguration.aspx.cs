@@ -14,6 +14,20 @@ using System.Collections.Generic;
 
 public partial class Administration_assetConfiguration : System.Web.UI.Page
 {
+    // The grids list the model's assets (one is chosen by its Select link) and custom fields.
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        if (!IsPostBack)
+        {
+            using (AssetTrakEntities Dal = new AssetTrakEntities())
+            {
+                gdAssetsAssignedControls.DataSource = Dal.AssetProducts.ToList();
+                gdAssetsAssignedControls.DataBind();
+                grdCustomControls.DataSource = Dal.CustomControls.ToList();
+                grdCustomControls.DataBind();
+            }
+        }
+    }
 
     public void btnSaveConfiguration_Click(object sender, EventArgs e)
     {
@@ -55,9 +69,9 @@ public partial class Administration_assetConfiguration : System.Web.UI.Page
         {
             using (AssetTrakEntities Dal = new AssetTrakEntities())
             {
-                // Looks up the asset by the key taken from gdAssetsAssignedControls.ID; if no
-                // asset matches, the next line throws and the whole save reports failure.
-                UpdateAsset = Dal.AssetProducts.Find(gdAssetsAssignedControls.ID);
+                // Looks up the asset chosen in gdAssetsAssignedControls by its key; if none is
+                // chosen, the next line throws and the whole save reports failure.
+                UpdateAsset = Dal.AssetProducts.Find(gdAssetsAssignedControls.SelectedValue);
                 // Flags the asset as carrying contextual fields; this is saved before any field
                 // links are added, so it stays set even if a later row fails.
                 UpdateAsset.Is_contexualfields = true;

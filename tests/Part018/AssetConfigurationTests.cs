@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Text.RegularExpressions;
 using Tests.Part024;
 using Xunit;
 
@@ -46,7 +47,7 @@ namespace Tests.Part018
                 Assert.Equal("False", Setting("Allow Location to be Captured through iOS Clients"));
                 Assert.Equal(6, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM AssetConfigurations")));
 
-                // The custom field save looks the asset up by a control's ID, which is no asset's key: it reports the error and logs it.
+                // With no asset chosen in the grid the custom field save reports the error and logs it.
                 var logged = Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM ExceptionLogging"));
                 site.PostBack(Fields("btnSaveCustomFieldAssignment", "Save Custom Fields"));
                 Assert.Contains("alert-danger'>Error during custom fields save.", site.Html);
@@ -56,6 +57,23 @@ namespace Tests.Part018
             {
                 Db.Scalar("DELETE FROM Access_Assignment WHERE FK_Site_ID = @s; DELETE FROM Sites WHERE Site_ID = @s", "@s", customer);
             }
+        }
+
+        [Fact]
+        public void CustomFieldsAreAssignedToTheAssetChosenInTheGrid()
+        {
+            var asset = Guid.NewGuid();
+            var name = "p018 " + asset.ToString("N").Substring(0, 8);
+            var field = Db.Scalar("INSERT INTO AssetProducts (Id, Description) VALUES (@a, @n); INSERT INTO CUSTOMCONTROL (label) VALUES (@n); SELECT SCOPE_IDENTITY()", "@a", asset, "@n", name);
+            var site = AdminSite.Open("Administration/_assetConfiguration.aspx");
+            var select = Regex.Match(site.Html, "(Select\\$\\d+)&#39;\\)\">Select</a></td><td>" + asset + "</td><td>" + name + "<").Groups[1].Value;
+            var box = Regex.Match(site.Html, "name=\"([^\"]*cbSelect)\" />\\s*<input[^>]*value=\"" + field + "\" />\\s*</td><td>" + name + "<").Groups[1].Value;
+
+            site.PostBack(Fields("__EVENTARGUMENT", select), "gdAssetsAssignedControls");
+            site.PostBack(Fields(box, "on", "btnSaveCustomFieldAssignment", "Save Custom Fields"));
+            Assert.Contains("alert-success'>Custom fields saved successfully.", site.Html);
+            Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM AssetContextControls WHERE AssetProductId = @a AND CustomControlId = @f", "@a", asset, "@f", field)));
+            Assert.True(Convert.ToBoolean(Db.Scalar("SELECT Is_contexualfields FROM AssetProducts WHERE Id = @a", "@a", asset)));
         }
     }
 }

@@ -40,7 +40,7 @@
     <asp:Button ID="btnSaveConfiguration" runat="server" CssClass="btn btn-primary" Text="Save" OnClick="btnSaveConfiguration_Click" />
 
     <h4>Custom Fields</h4>
-    <asp:GridView ID="gdAssetsAssignedControls" runat="server" />
+    <asp:GridView ID="gdAssetsAssignedControls" runat="server" DataKeyNames="Id" AutoGenerateSelectButton="true" />
     <asp:GridView ID="grdCustomControls" runat="server" AutoGenerateColumns="false" CssClass="table" OnRowDataBound="grdCustomControls_RowDataBound">
         <Columns>
             <asp:TemplateField>
