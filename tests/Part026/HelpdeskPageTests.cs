@@ -101,5 +101,19 @@ namespace Tests.Part026
             site.PostBack(form);
             Assert.Equal(1, Id("SELECT COUNT(*) FROM CUSTOMCONTROL_PRODUCTDISPLAY WHERE customcontrolid = @c AND productid = 2", "@c", controlID));
         }
+
+        [Fact]
+        public void ReassignMovesEveryTicketOfTheFromUserToTheToUser()
+        {
+            var tag = System.Guid.NewGuid().ToString("N").Substring(0, 8);
+            const string User = "INSERT INTO SMUsers (User_Name, Pk_User_Type, Email, EmailTicketChanges, Timeout, startupFeature, IsActive) SELECT @name, Pk_User_Type, '', 0, 10, '-1', 1 FROM SMUser_Types WHERE User_Type = 'Administrators'; SELECT SCOPE_IDENTITY()";
+            string from = Id(User, "@name", "SITEMANAGER\\from026" + tag).ToString(), to = Id(User, "@name", "SITEMANAGER\\to026" + tag).ToString();
+            int ticket = Id("INSERT INTO SMTickets (Opened_DT, Summary, Status_ID, Assignee) VALUES (GETDATE(), 'p026 reassign', 'O', @a); SELECT SCOPE_IDENTITY()", "@a", from);
+
+            var site = AdminSite.Open(Page);
+            Assert.Contains("<option value=\"" + to + "\">SITEMANAGER\\to026" + tag + "</option>", site.Html);
+            site.PostBack(new Dictionary<string, string> { { "ddlReassignTicketsFromUser", from }, { "ddlReassignTicketsToUser", to }, { "btnApplyTicketReassign", "Submit" } });
+            Assert.Equal(to, Db.Scalar("SELECT Assignee FROM SMTickets WHERE Pk_Ticket = @t", "@t", ticket));
+        }
     }
 }

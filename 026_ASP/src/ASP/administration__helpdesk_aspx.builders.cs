@@ -123,7 +123,6 @@ namespace ASP {
             return @__ctrl;
         }
 
-        // The reassign button has no handler: btnApplyTicketReassign_OnClick, which the markup names, is in no file.
         private UpdatePanel @__BuildControlupTicketReassign() {
             UpdatePanel @__ctrl = new UpdatePanel();
             this.upTicketReassign = @__ctrl;
@@ -140,6 +139,7 @@ namespace ASP {
             button.ApplyStyleSheetSkin(this);
             button.ID = "btnApplyTicketReassign";
             button.Text = this.Resource("Button_Submit");
+            button.Click += new EventHandler(this.btnApplyTicketReassign_OnClick);
             ((IParserAccessor)(@__ctrl)).AddParsedSubObject(button);
         }
 
@@ -1457,6 +1457,23 @@ namespace ASP {
             CustomControlExtensions.Load(controls);
             this.grdCustomControls.DataSource = controls;
             this.grdCustomControls.DataBind();
+
+            // the users whose tickets can be moved, and to whom
+            System.Data.DataTable users = DbHelper.Fill("SELECT Pk_User, User_Name FROM SMUsers ORDER BY User_Name");
+            foreach (DropDownList list in new DropDownList[] { this.ddlReassignTicketsFromUser, this.ddlReassignTicketsToUser }) {
+                list.DataSource = users;
+                list.DataTextField = "User_Name";
+                list.DataValueField = "Pk_User";
+                list.DataBind();
+            }
+        }
+
+        // Moves every ticket of the "from" user to the "to" user (SMTickets.Assignee holds the Pk_User), the former
+        // becoming the previous assignee.
+        protected void btnApplyTicketReassign_OnClick(object sender, EventArgs e) {
+            DbHelper.Execute("UPDATE SMTickets SET Prev_Assignee = Assignee, Assignee = @to, Modified_DT = GETDATE() WHERE Assignee = @from",
+                "@from", this.ddlReassignTicketsFromUser.SelectedValue, "@to", this.ddlReassignTicketsToUser.SelectedValue);
+            this.mpeChangesSaved.Show();
         }
 
         protected void rdoPreventParentClosure_SelectedIndexChanged(object sender, EventArgs e) {
