@@ -184,6 +184,9 @@ public partial class Administration_events : System.Web.UI.Page
          new ListItem(
             Convert.ToString(GetGlobalResourceObject("SMResources", "ChooseEventTypeText"),
                CultureInfo.CurrentCulture)) { Value = "0" });
+      // The classification lists follow the chosen event type.
+      lstAvailableClassifications.DataBind();
+      lstAssignedClassifications.DataBind();
    }
 
    protected void btnAddEventClassification_OnClick(object sender, EventArgs e)
@@ -284,12 +287,9 @@ public partial class Administration_events : System.Web.UI.Page
 
    private void SaveEventClassification()
    {
-      var ds = SqlHelper.ExecuteDataset(KemUtil.GetConnectionString(), "AMP_KLoad_Admin_EventConfig", MaximumItemId, 1);
-
       var eventTypeClassificationEvents = new JournalEvent.ClassificationEvent();
-      // The grid's selected index is used directly as a row index into table 1. This only picks
-      // the right id while the grid and the procedure return rows in the same order.
-      eventTypeClassificationEvents.Id = long.Parse(ds.Tables[1].Rows[grdEvents.SelectedIndex][0].ToString());
+      // The id is the selected row's key (ItemID).
+      eventTypeClassificationEvents.Id = Convert.ToInt64(grdEvents.SelectedValue);
       eventTypeClassificationEvents.EventName = txtEventType.Text.Trim();
       eventTypeClassificationEvents.EventArea = string.IsNullOrEmpty(hdnEventArea.Value) ? (long)0 : long.Parse(hdnEventArea.Value);
       eventTypeClassificationEvents.EventDefinition =

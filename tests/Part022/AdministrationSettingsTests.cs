@@ -66,6 +66,30 @@ namespace Tests.Part022
         }
 
         [Fact]
+        public void EventTypeIsChosenGivenAClassificationEditedAndDeleted()
+        {
+            var name = "Event022 " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var id = Db.Scalar("INSERT INTO SMEvents (Event_Name, Priority_ID, TimeToResolveSeconds) VALUES (@n, 1, 7200); SELECT SCOPE_IDENTITY()", "@n", name).ToString();
+            var classification = Db.Scalar("INSERT INTO AssetClassification (Classification) VALUES (@n); SELECT SCOPE_IDENTITY()", "@n", name).ToString();
+            var type = new Dictionary<string, string> { { "ddlEventTypeClassification", id } };
+            var site = AdminSite.Open("Administration/_events.aspx");
+            site.PostBack(type, "ddlEventTypeClassification");
+            Assert.Contains(">" + name + "</a></td>", site.Html);
+
+            site.PostBack(new Dictionary<string, string>(type) { { "lstAvailableClassifications", classification }, { "btnAddEventClassification", ">" } });
+            Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM SMEventClassifications WHERE eventID = @e AND classificationid = @c", "@e", id, "@c", classification)));
+            Assert.Matches("id=\"lstAssignedClassifications\"[^>]*>\\s*<option value=\"" + classification + "\">" + name + "<", site.Html);
+
+            // the grid's row is chosen, then saved with another name and priority, then deleted
+            site.PostBack(new Dictionary<string, string>(type) { { "__EVENTARGUMENT", "Select$0" } }, "grdEvents");
+            site.PostBack(new Dictionary<string, string>(type) { { "txtEventType", name + " B" }, { "ddlEventPriority", "5" }, { "btnSaveEvent", "Save" } });
+            Assert.Equal(5, Convert.ToInt32(Db.Scalar("SELECT Priority_ID FROM SMEvents WHERE Event_ID = @e AND Event_Name = @n", "@e", id, "@n", name + " B")));
+            site.PostBack(new Dictionary<string, string>(type) { { "__EVENTARGUMENT", "Select$0" } }, "grdEvents");
+            site.PostBack(new Dictionary<string, string>(type) { { "btnDeleteEvent", "Delete" } });
+            Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM SMEvents WHERE Event_ID = @e", "@e", id)));
+        }
+
+        [Fact]
         public void SelfServiceGeneralSettingsPageOpens()
         {
             var site = AdminSite.Open("Administration/_selfserviceGeneral.aspx");

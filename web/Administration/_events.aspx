@@ -182,10 +182,21 @@
                                 </table>
 
                     <asp:UpdatePanel ID="upEventsView" UpdateMode="Conditional" runat="server"><ContentTemplate>
-                        <asp:GridView AutoGenerateColumns="True" BorderWidth="1px" CssClass="table table-striped"
+                        <asp:GridView AutoGenerateColumns="False" DataKeyNames="ItemID" BorderWidth="1px" CssClass="table table-striped"
                                       ID="grdEvents" runat="server" 
                                       onrowdatabound="grdEvents_OnRowDataBound" 
                                       ondatabound="grdEvents_OnDataBound">
+                            <Columns>
+                                <asp:ButtonField CommandName="Select" DataTextField="Event Name" HeaderText="Event Name" />
+                                <asp:BoundField DataField="ItemID" Visible="false" />
+                                <asp:BoundField DataField="Area" HeaderText="Area" />
+                                <asp:BoundField DataField="Definition" HeaderText="Definition" />
+                                <asp:BoundField DataField="Time to Resolve" HeaderText="Time to Resolve" />
+                                <asp:BoundField DataField="Priority" HeaderText="Priority" />
+                                <asp:BoundField DataField="Open Template" HeaderText="Open Template" />
+                                <asp:BoundField DataField="Update Template" HeaderText="Update Template" />
+                                <asp:BoundField DataField="Close Template" HeaderText="Close Template" />
+                            </Columns>
                         </asp:GridView>
                     </ContentTemplate></asp:UpdatePanel>
 
@@ -200,9 +211,14 @@
                     <asp:DropDownList ID="ddlEventTypeClassification" 
                                       OnDataBound="ddlEventTypeClassification_OnDataBound"  runat="server" 
                                       AppendDataBoundItems="True" AutoPostBack="True" 
-                                      onselectedindexchanged="ddlEventTypeClassification_OnSelectedIndexChanged">
+                                      onselectedindexchanged="ddlEventTypeClassification_OnSelectedIndexChanged"
+                                      DataSourceID="sqlEventTypes" DataTextField="Event_Name" DataValueField="Event_ID">
                         <asp:ListItem Value="0" Text="<%$ Resources:SMResources, ChooseEventTypeText %>"></asp:ListItem>
                     </asp:DropDownList>
+                    <asp:SqlDataSource ID="sqlEventTypes" runat="server" ConnectionString="<%$ ConnectionStrings:syamdbConnectionString %>"
+                                       SelectCommand="AMP_KLoad_Admin_EventConfig" SelectCommandType="StoredProcedure">
+                        <SelectParameters><asp:Parameter Name="MaxItemID" DefaultValue="0" /><asp:Parameter Name="Mode" DefaultValue="1" /></SelectParameters>
+                    </asp:SqlDataSource>
 
                     <asp:Label ID="lblSavingEventClassification" runat="server" Text="<%$ Resources:SMResources, Admin_TixAndEvts_Saving %>"
                                style="display:none;Color:Green;font-weight:bold;"></asp:Label>
@@ -229,7 +245,11 @@
                             <ContentTemplate>
                             <asp:ListBox ID="lstAvailableClassifications" 
                                 runat="server" multiple SelectionMode="Single" 
-                                CssClass="form-control"></asp:ListBox>
+                                CssClass="form-control" DataSourceID="sqlAvailableClassifications" DataTextField="Classification" DataValueField="Classification_ID"></asp:ListBox>
+                            <asp:SqlDataSource ID="sqlAvailableClassifications" runat="server" ConnectionString="<%$ ConnectionStrings:syamdbConnectionString %>"
+                                SelectCommand="SELECT Classification_ID, Classification FROM AssetClassification WHERE Classification_ID NOT IN (SELECT classificationid FROM SMEventClassifications WHERE eventID = @eventID) ORDER BY Classification">
+                                <SelectParameters><asp:ControlParameter Name="eventID" ControlID="ddlEventTypeClassification" PropertyName="SelectedValue" /></SelectParameters>
+                            </asp:SqlDataSource>
                         </ContentTemplate></asp:UpdatePanel>
 
                     </div>
@@ -262,7 +282,12 @@
 
                         <asp:UpdatePanel ID="upAssignedClassifications" UpdateMode="Conditional" runat="server">
                             <ContentTemplate>
-                            <asp:ListBox CssClass="form-control" ID="lstAssignedClassifications" runat="server" multiple SelectionMode="Single"></asp:ListBox>
+                            <asp:ListBox CssClass="form-control" ID="lstAssignedClassifications" runat="server" multiple SelectionMode="Single"
+                                DataSourceID="sqlAssignedClassifications" DataTextField="Classification" DataValueField="Classification_ID"></asp:ListBox>
+                            <asp:SqlDataSource ID="sqlAssignedClassifications" runat="server" ConnectionString="<%$ ConnectionStrings:syamdbConnectionString %>"
+                                SelectCommand="SELECT C.Classification_ID, C.Classification FROM AssetClassification C JOIN SMEventClassifications E ON E.classificationid = C.Classification_ID WHERE E.eventID = @eventID ORDER BY C.Classification">
+                                <SelectParameters><asp:ControlParameter Name="eventID" ControlID="ddlEventTypeClassification" PropertyName="SelectedValue" /></SelectParameters>
+                            </asp:SqlDataSource>
                         </ContentTemplate></asp:UpdatePanel>
 
                     </div>
