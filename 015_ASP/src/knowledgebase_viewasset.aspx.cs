@@ -21,6 +21,7 @@ public partial class KnowledgeBase_viewAsset : System.Web.UI.Page
 
     protected void Page_Load(object sender, EventArgs e)
     {      
+        if (!IsPostBack) hdnAsset_ID.Value = Request.QueryString["qryAssetID"]; // the asset the associated-tickets source reads
     }
 
     protected void btnUpdateServiceHistory_Click(object sender, EventArgs e)

@@ -293,6 +293,7 @@ public partial class KnowledgeBase_reviewArticles : System.Web.UI.Page
 
                 //Lastly, delete the article
                 KB.KnowledgeBase.DeleteArticle(Convert.ToInt32(commandArgs));
+                grdManageArticles_OnRowDeleting(sender, null); // Mono's GridView raises RowDeleting on "Delete" only, never on this "delete"
             }
         }
         else if (e.CommandName == "update")
@@ -420,6 +421,7 @@ public partial class KnowledgeBase_reviewArticles : System.Web.UI.Page
             }
             //Deleting the category
             KB.Categories.Categories.RemoveCategory(Convert.ToInt32(categoryID));
+            grdManageCategories_OnRowDeleting(sender, null); // as above: Mono raises no RowDeleting on "delete"
         }
         //Repopulating the data in the grid and updating it
         populateCategoryList();

@@ -76,6 +76,16 @@ namespace Tests.Part015
         }
 
         [Fact]
+        public void DashboardPdfCountsTheViewsOfTheRangesLastDay()
+        {
+            int view = Convert.ToInt32(Db.Scalar("INSERT INTO KB_Analytics (articleID, viewDate, userid) VALUES (1, '1999-05-03 15:00', @u); SELECT SCOPE_IDENTITY()", "@u", userPk));
+            var s = Open("KnowledgeBase/Dashboard.aspx");
+            s.PostBack(new Dictionary<string, string> { { P + "hdnCalStart", "1999-05-01" }, { P + "hdnCalEnd", "1999-05-03" }, { P + "btnExportDashboard", "" } });
+            Assert.StartsWith("%PDF-", s.Html);
+            Assert.Contains("(" + view + " | ", s.Html); // the view of the last day, as a row of the chart's data
+        }
+
+        [Fact]
         public void DashboardRefusesAWidgetItAlreadyShows()
         {
             var s = Open("KnowledgeBase/Dashboard.aspx");
@@ -103,6 +113,38 @@ namespace Tests.Part015
             }
             Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT approval FROM KB_Article WHERE articleID = @id", "@id", keep)));
             Assert.Null(Db.Scalar("SELECT articleID FROM KB_Article WHERE articleID = @id", "@id", drop));
+        }
+
+        /// <summary>The grid of the page (its table), which must be there.</summary>
+        private static string Grid(string html, string id)
+        {
+            var grid = Regex.Match(html, "id=\"ctl00_container_" + id + "\".*?</table>", RegexOptions.Singleline);
+            Assert.True(grid.Success);
+            return grid.Value;
+        }
+
+        /// <summary>The name of the delete button of the grid's row that shows the text.</summary>
+        private static string DeleteButton(string html, string grid, string text)
+        {
+            var row = Regex.Match(Grid(html, grid), "<tr>(?:(?!</tr>).)*" + text + "(?:(?!</tr>).)*</tr>", RegexOptions.Singleline).Value;
+            return Regex.Match(row, "ctl00\\$container\\$" + grid + "\\$ctl\\d+\\$btnDelete\\w*").Value;
+        }
+
+        [Fact]
+        public void ReviewDeletesACategoryAndAnArticleOffTheirGrids()
+        {
+            foreach (var name in new[] { mark + " old", mark + " kept" })
+            {
+                Db.Scalar("INSERT INTO KB_Category (name, parentID) VALUES (@n, NULL)", "@n", name + " category");
+                AddArticle(name + " article", 0);
+            }
+            var s = Open("KnowledgeBase/reviewArticles.aspx");
+            s.PostBack(new Dictionary<string, string>(), DeleteButton(s.Html, "grdManageCategories", mark + " old category")); // a link
+            Assert.DoesNotContain(mark + " old", Grid(s.Html, "grdManageCategories"));
+            s.PostBack(new Dictionary<string, string> { { DeleteButton(s.Html, "grdManageArticles", mark + " old article"), "Delete" } });
+            Assert.DoesNotContain(mark + " old", Grid(s.Html, "grdManageArticles"));
+            Assert.Contains(mark + " kept article", Grid(s.Html, "grdManageArticles"));
+            Assert.Null(Db.Scalar("SELECT articleID FROM KB_Article WHERE title = @t", "@t", mark + " old article"));
         }
 
         [Fact]
@@ -165,11 +207,10 @@ namespace Tests.Part015
             Db.Scalar("INSERT INTO AssetTicketAssign (Asset_ID, PK_Ticket) VALUES (@a, @t)", "@a", asset, "@t", ticket);
 
             var s = Open("KnowledgeBase/viewAsset.aspx?qryAssetID=" + asset);
-            var hidden = Regex.Match(s.Html, "name=\"([^\"]*hdnAsset_ID)\"").Groups[1].Value;
+            Assert.Contains(mark + " fan noise", s.Html); // the asset of the address, on first load
             var update = Regex.Match(s.Html, "name=\"([^\"]*btnUpdateServiceHistory)\"").Groups[1].Value;
             var history = Regex.Match(s.Html, "name=\"([^\"]*txtAssetServiceHistory)\"").Groups[1].Value;
-            s.PostBack(new Dictionary<string, string> { { hidden, asset.ToString() }, { history, "new fan fitted" }, { update, "" } });
-            Assert.Contains(mark + " fan noise", s.Html);
+            s.PostBack(new Dictionary<string, string> { { history, "new fan fitted" }, { update, "" } });
             Assert.Matches("<td>" + ticket + "</td>", s.Html);
             // the signed-in user has no service-manager role in the session, so the history stays as it was
             Assert.Equal("none", Db.Scalar("SELECT Service_History FROM Assets WHERE Asset_ID = @a", "@a", asset));

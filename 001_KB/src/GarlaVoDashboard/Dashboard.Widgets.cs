@@ -28,8 +28,9 @@ namespace GarlaVoDashboard
                 widget.WidgetXAxisTitle = Convert.ToString(row["xAxisTitle"]);
                 widget.WidgetYAxisTitle = Convert.ToString(row["yAxisTitle"]);
 
-                // The widget's query takes the range and the user as @start, @end and @userid.
-                widget.WidgetData = DbHelper.Fill(Convert.ToString(row["query"]), "@start", start, "@end", end, "@userid", userID);
+                // The widget's query takes the range and the user as @start, @end (through that whole day, as the
+                // knowledge base dashboard's own chart counts it) and @userid.
+                widget.WidgetData = DbHelper.Fill(Convert.ToString(row["query"]), "@start", start, "@end", end.Date.AddDays(1).AddTicks(-1), "@userid", userID);
                 widgets.Add(widget);
             }
             return widgets;
