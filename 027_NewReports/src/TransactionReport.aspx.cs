@@ -2208,11 +2208,11 @@ public class TransactionReport : System.Web.UI.Page, System.Web.SessionState.IRe
                 RadComboBox2.Skin = skin;
                 Session["color"] = skin;
 
-                if (reportstring != "" && RadFilter1.RootGroup.Expressions.Count > 0)
+                if (reportstring != "")
                 {
                     ExpressionPersister expressionPersister = new ExpressionPersister();
                     ((IStateManager)RadFilter1.RootGroup).LoadViewState(expressionPersister.Load());
-                    if (((RadFilterEqualToFilterExpression<string>)RadFilter1.RootGroup.Expressions[0]).FieldName == "SMTransactions.Fk_User")
+                    if (RadFilter1.RootGroup.Expressions.Count > 0 && ((RadFilterSingleValueExpression<string>)RadFilter1.RootGroup.Expressions[0]).FieldName == "SMTransactions.Fk_User")
                     {
                         ((RadFilterSingleValueExpression<string>)RadFilter1.RootGroup.Expressions[0]).Value = UserDetails.GetUserNameFromUserPk(((RadFilterSingleValueExpression<string>)RadFilter1.RootGroup.Expressions[0]).Value);
                     }

@@ -140,6 +140,21 @@ namespace Tests.Part019
         }
 
         [Fact]
+        public void ASavedReportOpensWithItsFilter()
+        {
+            var site = AdminSite.Open(AppPage);
+            Post(site, Filter, "add$");
+            Post(site, Filter, "apply$", new Dictionary<string, string> {
+                { Filter + "$op", "And" }, { Filter + "$f0", "Applications.Name" }, { Filter + "$fn0", "Contains" }, { Filter + "$v0", tag + " Viewer" } });
+            Post(site, "ctl00$container$btnsaveas", "", new Dictionary<string, string> { { "ctl00$container$txtreportname", tag + " viewers" } });
+
+            site = AdminSite.Open(AppPage);
+            var node = Regex.Match(site.Html, "rtvClick\\('([^']*)','([0-9_]+)',event\\)\">" + tag + " viewers<");
+            Post(site, node.Groups[1].Value, "click$" + node.Groups[2].Value);
+            Assert.Equal(new[] { tag + " Viewer" }, Mine(site.Html).ConvertAll(r => r[0]).ToArray());
+        }
+
+        [Fact]
         public void SaveAsStoresTheReportAndRefusesAnEmptyOrTakenName()
         {
             var site = AdminSite.Open(AssetPage);

@@ -84,10 +84,51 @@ namespace Tests.Part027
             browser.PostBack(new Dictionary<string, string> { { Form + "txtreportname", tag + " saved" } }, Form + "btnsaveas");
 
             browser = AdminSite.Open("NewReports/AssetList.aspx");
-            var node = Regex.Match(browser.Html, "rtvClick\\('ctl00\\$container\\$RadTreeView1','([0-9_]+)',event\\)\">" + tag + " saved<");
-            Assert.True(node.Success, "the saved report is not in the tree");
-            browser.PostBack(new Dictionary<string, string> { { "__EVENTARGUMENT", "click$" + node.Groups[1].Value } }, Form + "RadTreeView1");
+            browser.PostBack(new Dictionary<string, string> { { "__EVENTARGUMENT", "click$" + Node(browser, "RadTreeView1", tag + " saved") } }, Form + "RadTreeView1");
             Assert.Matches("id=\"ctl00_container_Label1\"[^>]*>" + tag + " saved<", browser.Html);
+        }
+
+        /// <summary>Transactions of the test's own, the oldest of the log so that the report binds them first.</summary>
+        private void AddTransactions(object user, params string[] details)
+        {
+            foreach (var d in details)
+                Db.Scalar("INSERT INTO SMTransactions (Log_Date, Details, Fk_User) VALUES ('2001-01-02 03:04:05', @details, @user)", "@details", tag + " " + d, "@user", user);
+        }
+
+        /// <summary>The path of the node of the page's tree that shows the text.</summary>
+        private static string Node(Site browser, string tree, string text)
+        {
+            var node = Regex.Match(browser.Html, "rtvClick\\('ctl00\\$container\\$" + tree + "','([0-9_]+)',event\\)\">" + text + "<");
+            Assert.True(node.Success, text + " is not in the tree");
+            return node.Groups[1].Value;
+        }
+
+        [Fact]
+        public void ASavedTransactionReportOpensFromItsTreeWithItsFilter()
+        {
+            AddTransactions(0, "kept", "left out");
+            var browser = AdminSite.Open("NewReports/TransactionReport.aspx");
+            browser.PostBack(new Dictionary<string, string> { { "__EVENTARGUMENT", "add$" } }, Form + "RadFilter1");
+            browser.PostBack(new Dictionary<string, string> { { "__EVENTARGUMENT", "apply$" }, { Form + "RadFilter1$op", "And" },
+                { Form + "RadFilter1$f0", "SMTransactions.Details" }, { Form + "RadFilter1$fn0", "Contains" }, { Form + "RadFilter1$v0", tag + " kept" } }, Form + "RadFilter1");
+            browser.PostBack(new Dictionary<string, string> { { Form + "txtreportname", tag + " kept only" } }, Form + "btnsaveas");
+
+            browser = AdminSite.Open("NewReports/TransactionReport.aspx");
+            browser.PostBack(new Dictionary<string, string> { { "__EVENTARGUMENT", "click$" + Node(browser, "RadTreeView1", tag + " kept only") } }, Form + "RadTreeView1");
+            Assert.Contains("<td>" + tag + " kept ", browser.Html);
+            Assert.DoesNotContain(tag + " left out", browser.Html);
+        }
+
+        [Fact]
+        public void TransactionReportShowsTheUserColumnDroppedOnItsGrid()
+        {
+            var user = Db.Scalar("SELECT MIN(Pk_User) FROM SMUsers WHERE IsActive = 1");
+            var name = (string)Db.Scalar("SELECT User_Name FROM SMUsers WHERE Pk_User = @user", "@user", user);
+            AddTransactions(user, "first", "second");
+            var browser = AdminSite.Open("NewReports/TransactionReport.aspx");
+            browser.PostBack(new Dictionary<string, string> { { "__EVENTARGUMENT", "drop;" + Node(browser, "RadTreeView1", "user") + ";;over;ctl00_container_RadGrid1" } }, Form + "RadTreeView1");
+            foreach (var d in new[] { "first", "second" })
+                Assert.Matches(tag + " " + d + "[^<]*</td><td>" + Regex.Escape(name) + "</td>", browser.Html);
         }
 
         [Fact]
@@ -122,8 +163,7 @@ namespace Tests.Part027
         [Fact]
         public void TransactionReportListsTheTransactionLog()
         {
-            // the oldest entry, so that the report binds it first
-            Db.Scalar("INSERT INTO SMTransactions (Log_Date, Details, Fk_User) VALUES ('2001-01-02 03:04:05', @details, 0)", "@details", tag + " changed a site");
+            AddTransactions(0, "changed a site");
 
             var browser = AdminSite.Open("NewReports/TransactionReport.aspx");
             Assert.Contains("Transaction Report", browser.Html);
