@@ -32,6 +32,7 @@ namespace Tests.Part020
 
         public void Dispose()
         {
+            Db.Scalar("DELETE FROM ASSET_USER_DISPLAYCOLUMNS WHERE userid = @user", "@user", userPk);
             Db.Scalar("DELETE FROM Assets WHERE Site_ID = @site", "@site", site);
             Db.Scalar("DELETE FROM EventRecords WHERE Site_ID = @site; DELETE FROM ManagedSystems WHERE Site_ID = @site", "@site", site);
             Db.Scalar("DELETE FROM SMUser_Access_Location_Assignment WHERE siteid = @site", "@site", site);
@@ -67,6 +68,32 @@ namespace Tests.Part020
             var s = OpenList();
             Assert.Contains("p020-laptop", s.Html);
             Assert.Contains("P020-1", s.Html);
+        }
+
+        private Site OpenSettings()
+        {
+            var s = OpenList();
+            s.PostBack(new Dictionary<string, string> { { "ctl00$container$btnSettings.x", "1" }, { "ctl00$container$btnSettings.y", "1" } });
+            return s;
+        }
+
+        [Fact]
+        public void AColumnAddedInTheSettingsShowsInTheReloadedList()
+        {
+            Db.Scalar("UPDATE Assets SET Serial_Number = 'SER-P020' WHERE Asset_ID = @id", "@id", AddAsset("p020-serial", "P020-10"));
+            var s = OpenSettings();
+            s.PostBack(new Dictionary<string, string> { { "ctl00$container$lstAvailableColumns", "9" }, { "ctl00$container$btnAddUserColumn", "&gt;" } });
+            s = OpenList();
+            Assert.Contains(">Serial Number</a></th>", s.Html);
+            Assert.Contains("<td>SER-P020</td>", s.Html);
+        }
+
+        [Fact]
+        public void SettingsDownMovesTheSelectedColumnBelowTheNext()
+        {
+            var s = OpenSettings();
+            s.PostBack(new Dictionary<string, string> { { "ctl00$container$lstUserColumns", "0" }, { "ctl00$container$btnMoveDown", "Down" } });
+            Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT position FROM ASSET_USER_DISPLAYCOLUMNS WHERE userid = @user AND displaycolumnid = 0", "@user", userPk)));
         }
 
         [Fact]

@@ -224,7 +224,7 @@ namespace ASP {
                 });
                 this.upUpDownButtons = NewUpdatePanel("upUpDownButtons", p => {
                     this.btnMoveUp = NewButton("btnMoveUp", "Up", new EventHandler(this.btnMoveUp_OnClick));
-                    this.btnMoveDown = NewButton("btnMoveDown", "Down", null);
+                    this.btnMoveDown = NewButton("btnMoveDown", "Down", new EventHandler(this.btnMoveDown_OnClick));
                     Add(p, this.btnMoveUp, "<br />", this.btnMoveDown);
                 });
                 this.upDefaultSortField = NewUpdatePanel("upDefaultSortField", p => {
@@ -263,6 +263,16 @@ namespace ASP {
             return this.upSettings;
         }
 
+        /// <summary>Down, whose handler no built piece holds: the column below the selected one moves up by the
+        /// Up handler (which stores the order and reloads the list), and the selection stays on the moved column.</summary>
+        private void btnMoveDown_OnClick(object sender, EventArgs e) {
+            int index = this.lstUserColumns.SelectedIndex;
+            if (index < 0 || index + 1 >= this.lstUserColumns.Items.Count) return;
+            this.lstUserColumns.SelectedIndex = index + 1;
+            this.btnMoveUp_OnClick(sender, e);
+            this.lstUserColumns.SelectedIndex = index + 1;
+        }
+
         // ---- asset list ----
 
         private UpdatePanel __BuildControlupFilterString() {
@@ -274,9 +284,9 @@ namespace ASP {
         }
 
         /// <summary>
-        /// The list: a cell holding the row's check box, then one holding its asset id (which the
-        /// RowDataBound handler hides), then the columns of the asset query; the delete handler finds
-        /// both by their IDs in the row.
+        /// The list: a cell holding the row's check box and its asset id, then the columns of the asset
+        /// query, whose first (Asset_ID) the RowDataBound handler hides, so that the user's columns
+        /// start at cell 2 as that handler counts them; the delete handler finds both by their IDs in the row.
         /// </summary>
         private UpdatePanel __BuildControlupdatePanel_gvAssets() {
             this.updatePanel_gvAssets = NewUpdatePanel("updatePanel_gvAssets", c => {
@@ -292,11 +302,6 @@ namespace ASP {
                     CheckBox cb = new CheckBox();
                     cb.ID = "cbSelectAsset";
                     t.Controls.Add(cb);
-                });
-                grid.Columns.Add(first);
-                TemplateField assetID = new TemplateField();
-                assetID.HeaderTemplate = new CompiledTemplateBuilder(t => t.Controls.Add(new LiteralControl("&nbsp;")));
-                assetID.ItemTemplate = new CompiledTemplateBuilder(t => {
                     HiddenField id = new HiddenField();
                     id.ID = "hdnAssetID";
                     id.DataBinding += (s, e) => {
@@ -305,7 +310,7 @@ namespace ASP {
                     };
                     Add(t, id);
                 });
-                grid.Columns.Add(assetID);
+                grid.Columns.Add(first);
                 grid.RowDataBound += new GridViewRowEventHandler(this.AssetManagementGrid_RowDataBound);
                 grid.PageIndexChanging += new GridViewPageEventHandler(this.AssetManagementGrid_OnPageIndexChanging);
                 grid.Sorting += new GridViewSortEventHandler(this.AssetManagementGrid_OnSorting);
