@@ -88,6 +88,18 @@ namespace Tests.Part027
             Assert.Matches("id=\"ctl00_container_Label1\"[^>]*>" + tag + " saved<", browser.Html);
         }
 
+        [Fact]
+        public void ASavedAssetListOpensFromAnotherReportsTree()
+        {
+            var browser = AdminSite.Open("NewReports/AssetList.aspx");
+            browser.PostBack(new Dictionary<string, string> { { Form + "txtreportname", tag + " listed" } }, Form + "btnsaveas");
+
+            browser = AdminSite.Open("NewReports/TransactionReport.aspx");
+            browser.PostBack(new Dictionary<string, string> { { "__EVENTARGUMENT", "click$" + Node(browser, "RadTreeView2", tag + " listed") } }, Form + "RadTreeView2");
+            Assert.EndsWith("/NewReports/Assetlist.aspx", browser.Url);
+            Assert.Contains("Asset List Report", browser.Html);
+        }
+
         /// <summary>Transactions of the test's own, the oldest of the log so that the report binds them first.</summary>
         private void AddTransactions(object user, params string[] details)
         {
