@@ -623,7 +623,7 @@ using System.Net.Mime;
 
 
 
-            if (lbTicket_AssociatedAssets.GetSelectedIndices().Length == 1)
+            if (lbTicket_AssociatedAssets.Items.Count > 0 && lbTicket_AssociatedAssets.GetSelectedIndices().Length == 1)
             {
                 txtTicket_AssetName.Text = lbTicket_AssociatedAssets.SelectedItem.Text;
                 using (SqlConnection conn = new SqlConnection(Globals.ConnString))

@@ -663,7 +663,7 @@ public partial class Ticketing : System.Web.UI.Page
         List<int> AssociatedAssetsPKs = new List<int>();
         // Only assets selected in the list are linked. An empty selection passes an empty list to
         // AssociateAssets.
-        foreach (int i in lbTicket_AssociatedAssets.GetSelectedIndices())
+        foreach (int i in lbTicket_AssociatedAssets.Items.Count == 0 ? new int[0] : lbTicket_AssociatedAssets.GetSelectedIndices())
             AssociatedAssetsPKs.Add(Convert.ToInt32(lbTicket_AssociatedAssets.Items[i].Value));
         Ticket.AssociateAssets(TicketPK, AssociatedAssetsPKs);
         #endregion

@@ -622,7 +622,7 @@ public partial class Ticketing : System.Web.UI.Page
                                     List<int> pkAssetID = new List<int>();
                                     // GetSelectedIndices is called again on every pass, which
                                     // recomputes the same selection each time.
-                                    for (int j = 0; j < lbTicket_AssociatedAssets.GetSelectedIndices().Length; j++)
+                                    for (int j = 0; lbTicket_AssociatedAssets.Items.Count > 0 && j < lbTicket_AssociatedAssets.GetSelectedIndices().Length; j++)
                                     {
                                         int index = lbTicket_AssociatedAssets.GetSelectedIndices()[j];
                                         pkAssetID.Add(Convert.ToInt32(lbTicket_AssociatedAssets.Items[index].Value));
@@ -696,7 +696,7 @@ public partial class Ticketing : System.Web.UI.Page
             }
 
             List<int> pkAssetId = new List<int>();
-            for (int i = 0; i < lbTicket_AssociatedAssets.GetSelectedIndices().Length; i++)
+            for (int i = 0; lbTicket_AssociatedAssets.Items.Count > 0 && i < lbTicket_AssociatedAssets.GetSelectedIndices().Length; i++)
             {
                 int index = lbTicket_AssociatedAssets.GetSelectedIndices()[i];
                 pkAssetId.Add(Convert.ToInt32(lbTicket_AssociatedAssets.Items[index].Value));

@@ -206,7 +206,7 @@ public partial class Ticketing : System.Web.UI.Page
 
         //get the list of selected assets to associate with the ticket
         List<int> assetList = new List<int>();
-        foreach (int i in lbTicket_AssociatedAssets.GetSelectedIndices())
+        foreach (int i in lbTicket_AssociatedAssets.Items.Count == 0 ? new int[0] : lbTicket_AssociatedAssets.GetSelectedIndices())
         {
             assetList.Add(Convert.ToInt32(lbTicket_AssociatedAssets.Items[i].Value));
         }

@@ -634,7 +634,7 @@ public partial class Ticketing : System.Web.UI.Page
 
         // The detail fields are filled only when exactly one asset is selected. With zero or
         // several selected, they are cleared instead, because no single asset applies.
-        if (this.lbTicket_AssociatedAssets.GetSelectedIndices().Length == 1)
+        if (this.lbTicket_AssociatedAssets.Items.Count > 0 && this.lbTicket_AssociatedAssets.GetSelectedIndices().Length == 1)
         {
             txtTicket_AssetName.Text = lbTicket_AssociatedAssets.SelectedItem.Text;
 

@@ -189,6 +189,57 @@ namespace Tests.Part009
         }
 
         [Fact]
+        public void TicketWithNoAssetIsSavedClosedAndReopenedFromItsForm()
+        {
+            int id = AddTicket("Phone dead " + tag, false);
+            var s = Open("noasset");
+            s.PostBack(new Dictionary<string, string> { { Field(s, "hdnTicketID"), id.ToString() }, { Field(s, "btnLoadTicket"), "Load" } });
+            string tech = Convert.ToString(Db.Scalar("SELECT Pk_User FROM SMUsers WHERE User_Name = @u", "@u", users[0]));
+            s.PostBack(new Dictionary<string, string> { { Field(s, "lbTicket_Users"), tech }, { Tab + "txtTicket_Summary", "Phone replaced " + tag }, { C + "btnTicket_SaveTicket", "Save" } });
+            Assert.EndsWith("/" + Page, s.Url);
+            Assert.Equal("Phone replaced " + tag, Db.Scalar("SELECT Summary FROM SMTickets WHERE Pk_Ticket = @t", "@t", id));
+            s.PostBack(new Dictionary<string, string> { { Field(s, "btnTicket_CloseTicket"), "Close" } });
+            s.PostBack(new Dictionary<string, string> { { Field(s, "btnHDNClosingTicketOk"), "" } });
+            Assert.EndsWith("/" + Page, s.Url);
+            Assert.Equal("C", Db.Scalar("SELECT Status_ID FROM SMTickets WHERE Pk_Ticket = @t", "@t", id));
+            s.PostBack(new Dictionary<string, string> { { Field(s, "btnTicket_ReopenTicket"), "Reopen" } });
+            s.PostBack(new Dictionary<string, string> { { Field(s, "btnReopeningTicketOk"), "OK" } });
+            Assert.EndsWith("/" + Page, s.Url);
+            Assert.Equal("O", Db.Scalar("SELECT Status_ID FROM SMTickets WHERE Pk_Ticket = @t", "@t", id));
+        }
+
+        [Theory]
+        [InlineData(Page)]
+        [InlineData("Ticketing/_ticketDetails.aspx")]
+        public void ChildOfATicketWithNoAssetStartsFromItsParent(string page)
+        {
+            // a child takes its parent's assets and room number, and its asset list is empty: on Ticketing.aspx no asset of
+            // the site is in the parent's room; _ticketDetails.aspx starts the child without the room, so there the site has none
+            const string rules = "'Cascade', 'AutoPopulateChildren', 'AutoPopulateAssetInfo', 'AutoPopulateRoomNumber'";
+            int id = AddTicket("Network down " + tag, false);
+            Db.Scalar("UPDATE SMTickets SET RoomNumber = 'Room 9' WHERE Pk_Ticket = @t", "@t", id);
+            if (page != Page)
+                Db.Scalar("DELETE FROM AssetTicketAssign WHERE Asset_ID = @a; DELETE FROM Assets WHERE Asset_ID = @a", "@a", asset);
+            Db.Scalar("DELETE FROM TicketRelationshipSettings WHERE settingName IN (" + rules + "); INSERT INTO TicketRelationshipSettings (settingName, settingValue) " +
+                "VALUES ('Cascade', 1), ('AutoPopulateChildren', 1), ('AutoPopulateAssetInfo', 1), ('AutoPopulateRoomNumber', 1)");
+            try
+            {
+                var s = Open("child" + page.Length);
+                if (page == Page)
+                    s.PostBack(new Dictionary<string, string> { { Field(s, "hdnTicketID"), id.ToString() }, { Field(s, "btnLoadTicket"), "Load" } });
+                else
+                    s.Get(page + "?ticketid=" + id);
+                s.PostBack(new Dictionary<string, string> { { Field(s, "btnCreateChild"), "Create Child Ticket" } });
+                Assert.Contains("/" + page, s.Url);
+                Assert.Matches("<input(?=[^>]*(txtParentTicketID|hdnParentID)\")[^>]*value=\"" + id + "\"", s.Html);
+            }
+            finally
+            {
+                Db.Scalar("UPDATE TicketRelationshipSettings SET settingValue = 0 WHERE settingName IN (" + rules + ")");
+            }
+        }
+
+        [Fact]
         public void AssigningTheCheckedTicketStoresTheTechnician()
         {
             var s = Open("assign");
