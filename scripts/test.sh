@@ -10,6 +10,8 @@ mkdir -p tests/results
 mono "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" tests/bin/Tests.dll \
     -noshadow -parallel none -xml tests/results/results.xml "$@"
 scripts/web.sh stop
+# a crash of the FastCGI server (every later page answers 502) leaves its reason in the log
+grep -v "^Duplicate name" .data/web-${WEB_PORT:-8080}/fastcgi.log | grep -A25 -E "Unhandled Exception|FATAL|SIGSEGV|SIGABRT|Native stacktrace" | head -80
 python3 - <<'PY'
 import sys, xml.etree.ElementTree as ET
 try:

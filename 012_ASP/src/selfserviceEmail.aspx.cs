@@ -465,6 +465,10 @@ public class Administration_selfserviceEmail : System.Web.UI.Page, System.Web.Se
                                         } catch (Exception e) {
                                             Globals.writeToSysLog(e.Message);
                                         } finally {
+                                            // Mono's LDAP client closes a signed-in connection's stream before it stops the
+                                            // connection's reader thread, which ends the whole server if it reads again; it is
+                                            // given the moment to get back to its blocking read first.
+                                            System.Threading.Thread.Sleep(20);
                                             de.Close();
                                         }
                                     }

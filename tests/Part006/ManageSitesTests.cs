@@ -157,8 +157,9 @@ namespace Tests.Part006
         {
             Guid a = NewSite("p006 default a", true), b = NewSite("p006 default b", true);
             var site = OpenAsAdmin();
-            // The list changes only to a site other than the one it shows (with none stored, the first one listed is saved).
-            var id = Regex.IsMatch(site.Html, "<option selected=\"selected\" value=\"" + a + "\"", RegexOptions.IgnoreCase) ? b : a;
+            // The list changes only to a site other than the one it shows: the stored one (with none stored, the first
+            // one listed is saved, and Mono marks no option selected).
+            var id = (Guid)Db.Scalar("SELECT Site_ID FROM DefaultTicketSite") == a ? b : a;
             site.PostBack(new Dictionary<string, string> { { "ddlDefaultSite", id.ToString() } }, "ddlDefaultSite");
             Assert.Matches("<input type=\"submit\" name=\"btnSaveDefaultSite\" value=\"Save Changes\" id=\"btnSaveDefaultSite\"", site.Html);
             site.PostBack(new Dictionary<string, string> { { "ddlDefaultSite", id.ToString() }, { "btnSaveDefaultSite", "Save Changes" } });
