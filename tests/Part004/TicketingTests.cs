@@ -54,6 +54,28 @@ namespace Tests.Part004
         }
 
         [Fact]
+        public void AvailableAssetsAreRefreshedForASiteWithNoAssetsAndForOneWithAssets()
+        {
+            Guid bare = Guid.NewGuid();
+            TicketDesk.Scalar("INSERT INTO Sites (Site_ID, Name, isManaged) VALUES (@site, 'p004 bare', 1); INSERT INTO Access_Assignment (FK_User_Type, FK_Site_ID, isActive) SELECT Pk_User_Type, @site, 1 FROM SMUsers WHERE Pk_User = @user", "@site", bare, "@user", desk.UserPk);
+            try
+            {
+                var site = desk.Open(TicketDesk.Details);
+                foreach (Guid id in new[] { bare, desk.SiteID })
+                {
+                    site.PostBack(new Dictionary<string, string> { { TicketDesk.Tab + "ddlTicket_Sites", id.ToString() } }, TicketDesk.Tab + "ddlTicket_Sites");
+                    site.PostBack(new Dictionary<string, string> { { TicketDesk.Tab + "btnRefreshAvailableAssets", "" } });
+                    Assert.EndsWith(TicketDesk.Details, site.Url);
+                }
+                Assert.Contains("value=\"" + desk.AssetID + "\">" + desk.Tag + "-prn<", site.Html);
+            }
+            finally
+            {
+                TicketDesk.Scalar("DELETE FROM Access_Assignment WHERE FK_Site_ID = @site; DELETE FROM Sites WHERE Site_ID = @site", "@site", bare);
+            }
+        }
+
+        [Fact]
         public void TicketWithAMalformedCustomerEmailIsNotSaved()
         {
             desk.CreateTicket(Summary("bad email"), "jane-at-example");

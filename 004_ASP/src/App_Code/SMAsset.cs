@@ -64,7 +64,7 @@ public static partial class SMAsset
                     case AssetFieldFilter.Location:
                         if (filter.Value == Resources.SMResources.UngroupedText)
                             sql += " AND A.Location_ID IS NULL";
-                        else
+                        else if (filter.Value != String.Empty) // "" is the location list's placeholder: no location chosen
                         {
                             sql += " AND A.Location_ID = @location";
                             cmd.Parameters.AddWithValue("@location", Convert.ToInt32(filter.Value));
