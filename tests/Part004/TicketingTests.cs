@@ -153,6 +153,7 @@ namespace Tests.Part004
                 Assert.NotNull(mail);
                 Assert.Contains("To: tech004@example.test", File.ReadAllText(mail));
                 Assert.Contains("Subject: Ticket " + ticket + " updated: " + Summary("mailed"), File.ReadAllText(mail));
+                Assert.DoesNotContain("{{", File.ReadAllText(mail));
             }
             finally
             {
