@@ -184,7 +184,9 @@ public partial class Administration_events : System.Web.UI.Page
          new ListItem(
             Convert.ToString(GetGlobalResourceObject("SMResources", "ChooseEventTypeText"),
                CultureInfo.CurrentCulture)) { Value = "0" });
-      // The classification lists follow the chosen event type.
+      // The bind replaced the items, so the posted event type is chosen again; the classification
+      // lists follow it.
+      ddlEventTypeClassification.SelectedValue = Request.Form[ddlEventTypeClassification.UniqueID];
       lstAvailableClassifications.DataBind();
       lstAssignedClassifications.DataBind();
    }

@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
+using System.Linq;
 using System.Net;
+using System.Text.RegularExpressions;
 using Tests.Part024;
 using Xunit;
 
@@ -79,6 +81,8 @@ namespace Tests.Part022
             site.PostBack(new Dictionary<string, string>(type) { { "lstAvailableClassifications", classification }, { "btnAddEventClassification", ">" } });
             Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM SMEventClassifications WHERE eventID = @e AND classificationid = @c", "@e", id, "@c", classification)));
             Assert.Matches("id=\"lstAssignedClassifications\"[^>]*>\\s*<option value=\"" + classification + "\">" + name + "<", site.Html);
+            site.PostBack(new Dictionary<string, string>(type) { { "lstAssignedClassifications", classification }, { "btnRemoveEventClassification", "<" } });
+            Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM SMEventClassifications WHERE eventID = @e", "@e", id)));
 
             // the grid's row is chosen, then saved with another name and priority, then deleted
             site.PostBack(new Dictionary<string, string>(type) { { "__EVENTARGUMENT", "Select$0" } }, "grdEvents");
@@ -87,6 +91,9 @@ namespace Tests.Part022
             site.PostBack(new Dictionary<string, string>(type) { { "__EVENTARGUMENT", "Select$0" } }, "grdEvents");
             site.PostBack(new Dictionary<string, string>(type) { { "btnDeleteEvent", "Delete" } });
             Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM SMEvents WHERE Event_ID = @e", "@e", id)));
+            // the event-type list, bound again after each of these, holds each type and its placeholder once
+            var types = Regex.Matches(Regex.Match(site.Html, "id=\"ddlEventTypeClassification\".*?</select>", RegexOptions.Singleline).Value, "value=\"(\\d+)\"");
+            Assert.Equal(types.Count, types.Cast<Match>().Select(m => m.Groups[1].Value).Distinct().Count());
         }
 
         [Fact]

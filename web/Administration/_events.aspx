@@ -210,7 +210,7 @@
                     <ContentTemplate>
                     <asp:DropDownList ID="ddlEventTypeClassification" 
                                       OnDataBound="ddlEventTypeClassification_OnDataBound"  runat="server" 
-                                      AppendDataBoundItems="True" AutoPostBack="True" 
+                                      AutoPostBack="True" 
                                       onselectedindexchanged="ddlEventTypeClassification_OnSelectedIndexChanged"
                                       DataSourceID="sqlEventTypes" DataTextField="Event_Name" DataValueField="Event_ID">
                         <asp:ListItem Value="0" Text="<%$ Resources:SMResources, ChooseEventTypeText %>"></asp:ListItem>
