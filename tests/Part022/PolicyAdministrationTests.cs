@@ -52,7 +52,8 @@ namespace Tests.Part022
         {
             var number = "POL022-" + Guid.NewGuid().ToString("N").Substring(0, 6);
             var subscriber = Convert.ToInt32(Db.Scalar("INSERT INTO APP_SUBSCRIBER (fullname, subscriberid, isActive) VALUES (@n, @n, 1); SELECT CAST(SCOPE_IDENTITY() AS int);", "@n", number));
-            var policy = Convert.ToInt32(Db.Scalar("INSERT INTO APP_POLICY (title, policyid, customerid, premium) VALUES (@n, @n, @s, 75); SELECT CAST(SCOPE_IDENTITY() AS int);", "@n", number, "@s", subscriber));
+            // a policy template: no customer of its own, the invoice bills the subscriber chosen
+            var policy = Convert.ToInt32(Db.Scalar("INSERT INTO APP_POLICY (title, policyid, customerid, premium) VALUES (@n, @n, 0, 75); SELECT CAST(SCOPE_IDENTITY() AS int);", "@n", number));
             var site = AdminSite.Open("Administration/_policyInvoices.aspx");
             site.PostBack(new Dictionary<string, string> { { "ddlPolicy", policy.ToString() }, { "ddlSubscriber", subscriber.ToString() }, { "btnSaveInvoice", "Save" } });
             Assert.Equal(75m, Convert.ToDecimal(Db.Scalar("SELECT amount FROM APP_INVOICE WHERE policyID = @p AND customerID = @s AND productCode = @n", "@p", policy, "@s", subscriber, "@n", number)));

@@ -202,7 +202,7 @@ namespace ASP
             template.Load(Convert.ToInt32(policyid));
             tInvoice.policyID = template.id;   
             tInvoice.productCode = template.policyid;
-            tInvoice.customerID = template.customerid;
+            tInvoice.customerID = Convert.ToInt32(subscriberid);
             tInvoice.amount = (template.premium == null ? 0 : template.premium.Value);
             tInvoice.invoiceDate = DateTime.Now;
             tInvoice.description = template.title;
