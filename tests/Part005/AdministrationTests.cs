@@ -173,17 +173,40 @@ namespace Tests.Part005
             return mapping;
         }
 
+        /// <summary>A policy template with its premium, maximum payout and claims and term.</summary>
+        private static int Template(string tag)
+        {
+            return Convert.ToInt32(Db.Scalar("INSERT INTO APP_POLICY (title, policyid, description, premium, premiumInterval, maxpayout, maxclaims, term) VALUES (@t, @t, 'Screen cover', 120, 12, 900, 2, 24); SELECT SCOPE_IDENTITY()", "@t", tag));
+        }
+
+        [Fact]
+        public void PolicySavedFromATemplateShowsItsTermsOnItsInvoiceAndPdf()
+        {
+            var tag = Tag();
+            var template = Template(tag);
+            var site = AdminSite.Open("Administration/_policyHolders.aspx");
+            site.PostBack(new Dictionary<string, string> { { "hdnSubscriberID", "" }, { "txtSubscriberID", tag }, { "txtFullName", "Student " + tag }, { "hdnPolicyTemplateID", template.ToString() },
+                { "hdnAssetID", "0" }, { "txtInvoiceNumber", "INV-" + tag }, { "btnSavePolicy", "Save" } });
+            var invoice = Db.Scalar("SELECT id FROM APP_INVOICE WHERE invoiceID = @i", "@i", "INV-" + tag);
+            site = AdminSite.Open("Administration/_policyInvoiceDetails.aspx?invoiceid=" + invoice);
+            Assert.Contains("Max Payout : $900.00</span><br /><span>Max Claims : 2<", site.Html);
+
+            site = AdminSite.Open("Administration/_policyConfiguration.aspx");
+            site.PostBack(new Dictionary<string, string> { { "hdnTemplateID", Db.Scalar("SELECT policyID FROM APP_INVOICE WHERE id = @i", "@i", invoice).ToString() }, { "btnPrintPolicyPDF", "Print" } });
+            Assert.Contains("(Maximum payout: 900.00   Maximum claims: 2   Term: 24) Tj", site.Html);
+        }
+
         [Fact]
         public void PolicyImportedFromATemplateKeepsItsTermsAndGetsItsInvoiceAndPayment()
         {
             var tag = Tag();
-            var template = Convert.ToInt32(Db.Scalar("INSERT INTO APP_POLICY (title, policyid, description, premium, premiumInterval) VALUES (@t, @t, 'Screen cover', 120, 12); SELECT SCOPE_IDENTITY()", "@t", tag));
+            var template = Template(tag);
             var asset = Convert.ToInt32(Db.Scalar("INSERT INTO Assets (MachineName, Serial_Number) VALUES (@t, @t); SELECT SCOPE_IDENTITY()", "@t", tag));
             var site = AdminSite.Open("Administration/_policyHolders.aspx");
             Import(site, System.Text.Encoding.UTF8.GetBytes("subscriberid,policytemplateid,invoiceid,serialnumber,payment\r\n" + tag + "," + template + ",INV-" + tag + "," + tag + ",50\r\n"));
 
             var policy = Convert.ToInt32(Db.Scalar("SELECT p.id FROM APP_POLICY p INNER JOIN APP_SUBSCRIBER s ON s.id = p.customerid INNER JOIN APP_SUBSCRIBER_POLICY_ASSIGNMENT a ON a.policyid = p.id AND a.subscriberid = s.id " +
-                "WHERE s.subscriberid = @t AND p.policyid = @t AND p.description = 'Screen cover' AND p.premium = 120 AND p.premiumInterval = 12", "@t", tag));
+                "WHERE s.subscriberid = @t AND p.policyid = @t AND p.description = 'Screen cover' AND p.premium = 120 AND p.premiumInterval = 12 AND p.maxpayout = 900 AND p.maxclaims = 2 AND p.term = 24", "@t", tag));
             Assert.Equal(50m, Convert.ToDecimal(Db.Scalar("SELECT SUM(y.amount) FROM APP_INVOICE i INNER JOIN APP_Payment y ON y.invoiceID = i.id WHERE i.invoiceID = @i AND i.policyID = @p AND i.amount = 120", "@i", "INV-" + tag, "@p", policy)));
             // the asset is linked to the stored policy only
             Assert.Equal(policy, Convert.ToInt32(Db.Scalar("SELECT MIN(PolicyID) FROM APP_POLICY_ASSET_ASSIGNMENT WHERE AssetID = @a", "@a", asset)));

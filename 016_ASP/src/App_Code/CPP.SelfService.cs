@@ -71,9 +71,9 @@ public partial class CPP
             {
                 if (policy.id < 1)
                 {
-                    policy.id = Convert.ToInt32(DbHelper.Fill("INSERT INTO APP_POLICY (title, effectiveStartDate, effectiveEndDate, policyid, customerid) VALUES (@title, @start, @end, @number, @customer); SELECT CAST(SCOPE_IDENTITY() AS int);",
+                    policy.id = Convert.ToInt32(DbHelper.Fill("INSERT INTO APP_POLICY (title, effectiveStartDate, effectiveEndDate, policyid, customerid, maxpayout, maxclaims, term) VALUES (@title, @start, @end, @number, @customer, @maxpayout, @maxclaims, @term); SELECT CAST(SCOPE_IDENTITY() AS int);",
                         "@title", policy.title, "@start", policy.effectiveStartDate == DateTime.MinValue ? (object)null : policy.effectiveStartDate, "@end", policy.effectiveEndDate == DateTime.MinValue ? (object)null : policy.effectiveEndDate,
-                        "@number", policy.policyid, "@customer", id).Rows[0][0]);
+                        "@number", policy.policyid, "@customer", id, "@maxpayout", policy.maxpayout, "@maxclaims", policy.maxclaims, "@term", policy.term).Rows[0][0]);
                     policy.Save();
                     new Invoice { invoiceID = policy.invoiceid, invoiceDate = DateTime.Now, customerID = id, policyID = policy.id, productCode = policy.policyid, description = policy.title, amount = policy.premium ?? 0 }.Save();
                 }
@@ -112,7 +112,7 @@ public partial class CPP
             LoadTerms();
         }
 
-        /// <summary>A new policy (not yet stored) with the template's title and period.</summary>
+        /// <summary>A new policy (not yet stored) with the template's title, period and terms.</summary>
         public void LoadByTemplate(int templateId)
         {
             Load(templateId);

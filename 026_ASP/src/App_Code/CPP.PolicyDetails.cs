@@ -16,10 +16,10 @@ public partial class CPP
         public decimal? premium { get; set; }
         public int? premiumInterval { get; set; }
 
-        /// <summary>Reads the policy's description, subscriber and premium (called by Load).</summary>
+        /// <summary>Reads the policy's description, subscriber, premium, maximum payout and claims and term (called by Load).</summary>
         private void LoadTerms()
         {
-            DataTable table = DbHelper.Fill("SELECT description, customerid, premium, premiumInterval, policyid FROM APP_POLICY WHERE id = @id", "@id", id);
+            DataTable table = DbHelper.Fill("SELECT description, customerid, premium, premiumInterval, policyid, maxpayout, maxclaims, term FROM APP_POLICY WHERE id = @id", "@id", id);
             if (table.Rows.Count == 0)
                 return;
             DataRow row = table.Rows[0];
@@ -28,6 +28,9 @@ public partial class CPP
             premium = row["premium"] == DBNull.Value ? (decimal?)null : Convert.ToDecimal(row["premium"]);
             premiumInterval = row["premiumInterval"] == DBNull.Value ? (int?)null : Convert.ToInt32(row["premiumInterval"]);
             policyid = Convert.ToString(row["policyid"]);
+            maxpayout = row["maxpayout"] == DBNull.Value ? (decimal?)null : Convert.ToDecimal(row["maxpayout"]);
+            maxclaims = row["maxclaims"] == DBNull.Value ? 0 : Convert.ToInt32(row["maxclaims"]);
+            term = row["term"] == DBNull.Value ? (int?)null : Convert.ToInt32(row["term"]);
         }
 
         /// <summary>The events the policy covers, by their full name ("Event > Area > Definition").</summary>
