@@ -27,7 +27,7 @@ GO
 CREATE TABLE SMTicket_Templates (
     templateid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     eventid int NOT NULL,
-    description nvarchar(max) NULL,
+    templateDesc nvarchar(max) NULL,
     templateStatus bit NOT NULL DEFAULT 1
 );
 GO
@@ -44,7 +44,7 @@ CREATE PROCEDURE usp_Insert_Ticket_Template
     @desc nvarchar(max)
 AS
 BEGIN
-    INSERT INTO SMTicket_Templates (eventid, description, templateStatus) VALUES (@eventid, @desc, 1);
+    INSERT INTO SMTicket_Templates (eventid, templateDesc, templateStatus) VALUES (@eventid, @desc, 1);
     SELECT SCOPE_IDENTITY();
 END
 GO
@@ -54,7 +54,7 @@ CREATE PROCEDURE usp_Update_Ticket_Template
     @templateid int
 AS
 BEGIN
-    UPDATE SMTicket_Templates SET eventid = @eventid, description = @desc WHERE templateid = @templateid;
+    UPDATE SMTicket_Templates SET eventid = @eventid, templateDesc = @desc WHERE templateid = @templateid;
 END
 GO
 CREATE PROCEDURE usp_Insert_Ticket_Template_Details

@@ -2,8 +2,8 @@
 -- templates), the help-desk import (~/Administration/_helpdeskImport.aspx) and the policy details page
 -- (~/Administration/_policyDetails.aspx) read and write. SMTicket_Templates and its procedures are 024_ASP's.
 
--- PredefinedSQLFunctions: the template's description as the template list shows it, who added it and when
-ALTER TABLE SMTicket_Templates ADD templateDesc nvarchar(200) NULL, customerID int NULL, addedBy nvarchar(255) NULL, dateAdded nvarchar(50) NULL;
+-- PredefinedSQLFunctions: the template's customer, who added it and when
+ALTER TABLE SMTicket_Templates ADD customerID int NULL, addedBy nvarchar(255) NULL, dateAdded nvarchar(50) NULL;
 GO
 
 -- The ticket field values a template applies (0: not set), one row a template

@@ -29,7 +29,7 @@ public partial class Administration
         hdnTicketTemplateID.Value = templateid.ToString();
         using (SqlConnection conn = new SqlConnection(Globals.ConnString))
         {
-            SqlCommand cmd = new SqlCommand("SELECT eventid, description FROM SMTicket_Templates WHERE templateid = @templateid", conn);
+            SqlCommand cmd = new SqlCommand("SELECT eventid, templateDesc FROM SMTicket_Templates WHERE templateid = @templateid", conn);
             cmd.Parameters.AddWithValue("@templateid", templateid);
             DataTable template = new DataTable();
             new SqlDataAdapter(cmd).Fill(template);
@@ -41,7 +41,7 @@ public partial class Administration
                 ddlTemplateEventName.ClearSelection();
                 eventItem.Selected = true;
             }
-            txtTemplateDescription.Text = Convert.ToString(template.Rows[0]["description"]);
+            txtTemplateDescription.Text = Convert.ToString(template.Rows[0]["templateDesc"]);
 
             SqlCommand details = new SqlCommand("SELECT setint, setstr, templatenum FROM SMTicket_TemplateDetails2 WHERE templateid = @templateid ORDER BY templatenum, setint", conn);
             details.Parameters.AddWithValue("@templateid", templateid);

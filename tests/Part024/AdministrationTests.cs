@@ -12,6 +12,7 @@ namespace Tests.Part024
         private const string Ticketing = "ctl00$container$tabcontainerMain$tabTicketing$";
         private const string SelfService = "ctl00$container$tabcontainerMain$tabSelfService$";
         private const string Email = "ctl00$container$tabcontainerMain$tabEmail$";
+        private const string Templates = "ctl00$container$tabcontainerMain$tabTicketTemplates$";
 
         private static object Attachment(string name)
         {
@@ -74,9 +75,9 @@ namespace Tests.Part024
         }
 
         [Fact]
-        public void TicketTemplateIsSavedWithItsChildTicket()
+        public void TicketTemplateIsSavedListedOpenedDisabledAndDeleted()
         {
-            const string Templates = "ctl00$container$tabcontainerMain$tabTicketTemplates$";
+            const string Grid = Templates + "grdTicketTemplates";
             var tag = System.Guid.NewGuid().ToString("N").Substring(0, 8);
             var eventId = System.Convert.ToInt32(Db.Scalar("INSERT INTO SMEvents (Event_Name) VALUES (@name); SELECT SCOPE_IDENTITY()", "@name", "Template event " + tag));
             var site = AdminSite.Open("Administration.aspx");
@@ -89,24 +90,20 @@ namespace Tests.Part024
                 { Templates + "ddlChildTemplate_EventType1", eventId.ToString() }, { Templates + "txtChildTemplate_Summary1", "Unplug phone " + tag },
                 { Templates + "btnTemplateSave", "Save" }
             });
-            var templateId = System.Convert.ToInt32(Db.Scalar("SELECT templateid FROM SMTicket_Templates WHERE eventid = @id AND description = @desc", new SqlParameter("@id", eventId), new SqlParameter("@desc", "Move desk " + tag)));
+            var templateId = System.Convert.ToInt32(Db.Scalar("SELECT templateid FROM SMTicket_Templates WHERE eventid = @id AND templateDesc = @desc", new SqlParameter("@id", eventId), new SqlParameter("@desc", "Move desk " + tag)));
             Assert.Equal("Unplug phone " + tag, Db.Scalar("SELECT setstr FROM SMTicket_TemplateDetails2 WHERE templateid = @id AND setint = 4 AND templatenum = 1", "@id", templateId));
-        }
 
-        [Fact]
-        public void TicketTemplatesAreListedDisabledAndDeleted()
-        {
-            const string Grid = "ctl00$container$tabcontainerMain$tabTicketTemplates$grdTicketTemplates";
-            var tag = System.Guid.NewGuid().ToString("N").Substring(0, 8);
-            var eventId = Db.Scalar("INSERT INTO SMEvents (Event_Name) VALUES (@name); SELECT SCOPE_IDENTITY()", "@name", "Listed event " + tag);
-            var templateId = System.Convert.ToInt32(Db.Scalar("INSERT INTO SMTicket_Templates (eventid, templateDesc) VALUES (@id, @desc); SELECT SCOPE_IDENTITY()", "@id", eventId, "@desc", "Listed " + tag));
-            var site = AdminSite.Open("Administration.aspx");
+            site = AdminSite.Open("Administration.aspx");
             // ten templates a page, in the order of their numbers
             var page = System.Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM SMTicket_Templates WHERE templateid < @id", "@id", templateId)) / 10;
             if (page > 0)
                 site.PostBack(new Dictionary<string, string> { { "__EVENTARGUMENT", "Page$" + (page + 1) } }, Grid);
-            Assert.Matches(">Listed event " + tag + "</td><td>Listed " + tag + "</td>", site.Html);
+            Assert.Matches(">Template event " + tag + "</td><td>Move desk " + tag + "</td>", site.Html);
             var row = Grid + "$" + Regex.Match(site.Html, Regex.Escape(Grid) + "\\$(ctl\\d+)\\$hdnTemplateID\" value=\"" + templateId + "\"").Groups[1].Value + "$";
+
+            // opened from the list, the form shows its description
+            site.PostBack(new Dictionary<string, string> { { Templates + "hdnTicketTemplateID", templateId.ToString() } }, Templates + "btnPopulateTicketTemplate");
+            Assert.Matches("<input[^>]*value=\"Move desk " + tag + "\"[^>]*txtTemplateDescription", site.Html);
 
             site.PostBack(new Dictionary<string, string> { { row + "rdoTemplateStatus", "0" } });
             Assert.False(System.Convert.ToBoolean(Db.Scalar("SELECT templateStatus FROM SMTicket_Templates WHERE templateid = @id", "@id", templateId)));
