@@ -16,7 +16,7 @@ CREATE TABLE KB_ArticleTags (
     tag nvarchar(255) NOT NULL
 );
 GO
--- One row a file of an article: its path under ~/KnowledgeBase/ (articleAttachments/<articleID>/<name>)
+-- One row a file of an article: its name in ~/KnowledgeBase/articleAttachments/<articleID>/
 CREATE TABLE KB_ArticleAttachments (
     id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     articleID int NOT NULL,

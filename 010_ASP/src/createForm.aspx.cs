@@ -107,8 +107,8 @@ public class KnowledgeBase_createForm : KnowledgeBase_default
                 string fileName = Path.GetFileName(file.FileName);
                 Directory.CreateDirectory(Server.MapPath("articleAttachments/" + articleID));
                 file.SaveAs(Server.MapPath("articleAttachments/" + articleID + "/" + fileName));
-                KnowledgeBase.DeleteArticleAttachment(articleID, "articleAttachments/" + articleID + "/" + fileName);
-                KnowledgeBase.AddArticleAttachment(articleID, "articleAttachments/" + articleID + "/" + fileName);
+                KnowledgeBase.DeleteArticleAttachment(articleID, fileName);
+                KnowledgeBase.AddArticleAttachment(articleID, fileName);
             }
         }
 
@@ -129,10 +129,11 @@ public class KnowledgeBase_createForm : KnowledgeBase_default
     {
         if (String.Equals(e.CommandName, "delete", StringComparison.OrdinalIgnoreCase))
         {
-            // The link's argument is its row: the row's hidden field holds the file's path
+            // The link's argument is its row: the row's hidden field holds the file's name
             int articleID = Convert.ToInt32(hdnArticleID.Value);
             string url = ((HiddenField)grdExistingAttachments.Rows[Convert.ToInt32(e.CommandArgument)].FindControl("hdnURL")).Value;
             KnowledgeBase.DeleteArticleAttachment(articleID, url);
+            url = "articleAttachments/" + articleID + "/" + url;
             if (File.Exists(Server.MapPath(url)))
             {
                 File.Delete(Server.MapPath(url));

@@ -81,7 +81,7 @@ public class KnowledgeBase_viewArticle : KnowledgeBase_default
         string links = string.Empty;
         foreach (DataRow attachment in KnowledgeBase.GetArticleAttachments(articleID).Rows)
         {
-            string url = attachment["attachment_url"].ToString();
+            string url = "articleAttachments/" + articleID + "/" + attachment["attachment_url"];
             links += "<a href='" + HttpUtility.HtmlAttributeEncode(url) + "' target='_blank'>" + HttpUtility.HtmlEncode(Path.GetFileName(url)) + "</a><br />";
         }
         lblAttachmentContent.Text = links;

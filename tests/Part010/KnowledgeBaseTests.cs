@@ -112,7 +112,7 @@ namespace Tests.Part010
             Assert.NotNull(id);
             Assert.Equal("How to reset the p010 router.", Db.Scalar("SELECT sectionContent FROM KB_ArticleSection WHERE articleID = @id", "@id", id));
             Assert.Equal(2, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM KB_ArticleTags WHERE articleID = @id AND tag IN ('alpha', 'beta')", "@id", id)));
-            Assert.Equal("articleAttachments/" + id + "/p010-steps.txt", Db.Scalar("SELECT attachment_url FROM KB_ArticleAttachments WHERE articleID = @id", "@id", id));
+            Assert.Equal("p010-steps.txt", Db.Scalar("SELECT attachment_url FROM KB_ArticleAttachments WHERE articleID = @id", "@id", id));
         }
 
         [Fact]

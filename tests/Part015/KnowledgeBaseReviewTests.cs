@@ -148,6 +148,20 @@ namespace Tests.Part015
         }
 
         [Fact]
+        public void ReviewDeletesAnArticlesFilesWithIt()
+        {
+            var s = Open("KnowledgeBase/createForm.aspx");
+            s.PostBackFile(new Dictionary<string, string> { { P + "ddlCategories", "0" }, { P + "txtArticleTitle", mark + " filed" }, { P + "txtArticleTags", "x" },
+                { P + "txtArticleEditor", "text" }, { P + "btnSaveArticle", "Save" } }, P + "upload1", "p015-notes.txt", System.Text.Encoding.UTF8.GetBytes("notes " + mark));
+            var link = Regex.Match(s.Html, "<a href='(articleAttachments/[0-9]+/p015-notes.txt)'");
+            Assert.True(link.Success);
+            s = Open("KnowledgeBase/reviewArticles.aspx");
+            s.PostBack(new Dictionary<string, string> { { DeleteButton(s.Html, "grdManageArticles", mark + " filed"), "Delete" } });
+            s.Get("KnowledgeBase/" + link.Groups[1].Value);
+            Assert.NotEqual("notes " + mark, s.Html); // the file is gone
+        }
+
+        [Fact]
         public void ReviewTurnsApprovalOnSoNewArticlesWait()
         {
             var s = Open("KnowledgeBase/reviewArticles.aspx");

@@ -231,7 +231,7 @@ namespace KB {
         #endregion
 
         #region Attachments
-        /// <summary>The article's files: one row each, attachment_url being the file's path under the site.</summary>
+        /// <summary>The article's files: one row each, attachment_url being the file's name in the article's folder of articleAttachments.</summary>
         public static DataTable GetArticleAttachments(int articleID)
         {
             List<SqlParameter> parameters = new List<SqlParameter>();
