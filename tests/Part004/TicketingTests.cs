@@ -154,9 +154,19 @@ namespace Tests.Part004
                 Assert.Contains("To: tech004@example.test", File.ReadAllText(mail));
                 Assert.Contains("Subject: Ticket " + ticket + " updated: " + Summary("mailed"), File.ReadAllText(mail));
                 Assert.DoesNotContain("{{", File.ReadAllText(mail));
+
+                // a change mail lists the change; the legend's spelling {{Ticket Changes}} is filled as well
+                Db.Scalar("INSERT INTO SMEmailTemplates (name, title, message, eventTypeID, templateType) VALUES ('p004 changes', 'Changed', 'Changes: {{Ticket Changes}} {{Site Name}}', @e, 2)", "@e", desk.EventID);
+                site.PostBack(new Dictionary<string, string> { { TicketDesk.Tab + "ddlTicket_EventType", desk.EventID.ToString() }, { TicketDesk.Tab + "lbTicket_Users", desk.UserPk.ToString() },
+                    { TicketDesk.Tab + "txtTicket_Summary", Summary("mailed, changed") }, { "btnTicket_SaveTicket", "Save" } });
+                for (int i = 0; i < 40 && (mail = Array.Find(Directory.GetFiles(Path.Combine(Programs.Run.Top, ".data", "mail"), "*.eml"), f => File.ReadAllText(f).Contains(" -> " + Summary("mailed, changed")))) == null; i++)
+                    System.Threading.Thread.Sleep(250);   // sent by the page's notification thread
+                Assert.NotNull(mail);
+                Assert.DoesNotContain("{{", File.ReadAllText(mail));
             }
             finally
             {
+                Db.Scalar("DELETE FROM SMEmailTemplates WHERE name = 'p004 changes'");
                 TicketDesk.Scalar("UPDATE SMUsers SET EmailTicketChanges = 0 WHERE Pk_User = @u", "@u", desk.UserPk);
             }
         }

@@ -67,14 +67,18 @@ public static partial class EmailServer
         }
     }
 
-    /// <summary>Fills the template's fields; HTML text gets its values encoded. A field the notice gives no value for is dropped.</summary>
+    /// <summary>Fills the template's fields, named as the defaults or as the e-mail templates' legend shows them
+    /// ({{Ticket Changes}}); HTML text gets its values encoded. A field the notice gives no value for is dropped.</summary>
     private static string Fill(string text, Dictionary<string, string> values, bool html)
     {
         if (text == null)
             return String.Empty;
-        foreach (KeyValuePair<string, string> value in values)
-            text = text.Replace("{{" + value.Key + "}}", html ? System.Web.HttpUtility.HtmlEncode(value.Value ?? String.Empty) : (value.Value ?? String.Empty));
-        return Regex.Replace(text, @"\{\{[^{}]*\}\}", String.Empty);
+        return Regex.Replace(text, @"\{\{([^{}]*)\}\}", field =>
+        {
+            string value;
+            values.TryGetValue(field.Groups[1].Value.Replace(" ", String.Empty), out value);
+            return html ? System.Web.HttpUtility.HtmlEncode(value ?? String.Empty) : (value ?? String.Empty);
+        });
     }
 
     private static void SendTemplate(string to, string subject, string message, string messageHTML, bool includeLink, string link, Dictionary<string, string> values)
