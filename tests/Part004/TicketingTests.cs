@@ -19,6 +19,15 @@ namespace Tests.Part004
             desk.Dispose();
         }
 
+        /// <summary>The mail the SMTP stand-in kept that holds the text (a change mail is sent by the page's notification thread).</summary>
+        private static string Mail(string text)
+        {
+            string mail = null;
+            for (int i = 0; i < 40 && (mail = Array.Find(Directory.GetFiles(Path.Combine(Programs.Run.Top, ".data", "mail"), "*.eml"), f => File.ReadAllText(f).Contains(text))) == null; i++)
+                System.Threading.Thread.Sleep(250);
+            return mail;
+        }
+
         private string Summary(string what)
         {
             return desk.Tag + " " + what;
@@ -149,7 +158,7 @@ namespace Tests.Part004
                     { TicketDesk.Comments + "txtTicket_ActualTimeSpent", "1" },
                     { TicketDesk.Comments + "btnTicket_ApplyNewComment", "Apply" } });
 
-                string mail = Array.Find(Directory.GetFiles(Path.Combine(Programs.Run.Top, ".data", "mail"), "*.eml"), f => File.ReadAllText(f).Contains(desk.Tag + " toner replaced"));
+                string mail = Mail(desk.Tag + " toner replaced");
                 Assert.NotNull(mail);
                 Assert.Contains("To: tech004@example.test", File.ReadAllText(mail));
                 Assert.Contains("Subject: Ticket " + ticket + " updated: " + Summary("mailed"), File.ReadAllText(mail));
@@ -159,8 +168,7 @@ namespace Tests.Part004
                 Db.Scalar("INSERT INTO SMEmailTemplates (name, title, message, eventTypeID, templateType) VALUES ('p004 changes', 'Changed', 'Changes: {{Ticket Changes}} {{Site Name}}', @e, 2)", "@e", desk.EventID);
                 site.PostBack(new Dictionary<string, string> { { TicketDesk.Tab + "ddlTicket_EventType", desk.EventID.ToString() }, { TicketDesk.Tab + "lbTicket_Users", desk.UserPk.ToString() },
                     { TicketDesk.Tab + "txtTicket_Summary", Summary("mailed, changed") }, { "btnTicket_SaveTicket", "Save" } });
-                for (int i = 0; i < 40 && (mail = Array.Find(Directory.GetFiles(Path.Combine(Programs.Run.Top, ".data", "mail"), "*.eml"), f => File.ReadAllText(f).Contains(" -> " + Summary("mailed, changed")))) == null; i++)
-                    System.Threading.Thread.Sleep(250);   // sent by the page's notification thread
+                mail = Mail(" -> " + Summary("mailed, changed"));
                 Assert.NotNull(mail);
                 Assert.DoesNotContain("{{", File.ReadAllText(mail));
             }
