@@ -6,6 +6,8 @@ using Xunit;
 namespace Tests.Part006
 {
     /// <summary>The no-access page (~/NoAuth.aspx) and the manage-sites page (~/ManageSites.aspx).</summary>
+    // the stored default site of unassigned tickets is one for the whole site: one test class sets it at a time
+    [Collection("DefaultTicketSite")]
     public class ManageSitesTests : IDisposable
     {
         private const string Admin = "SITEMANAGER\\admin006";
@@ -155,11 +157,10 @@ namespace Tests.Part006
         [Fact]
         public void SavesTheDefaultSiteOfUnassignedTickets()
         {
-            Guid a = NewSite("p006 default a", true), b = NewSite("p006 default b", true);
+            Guid a = NewSite("p006 default a", true), id = NewSite("p006 default b", true);
+            // the list shows the stored site; it changes only to another one
+            Db.Scalar("DELETE FROM DefaultTicketSite; INSERT INTO DefaultTicketSite (Site_ID) VALUES (@id)", "@id", a);
             var site = OpenAsAdmin();
-            // The list changes only to a site other than the one it shows: the stored one (with none stored, the first
-            // one listed is saved, and Mono marks no option selected).
-            var id = (Guid)Db.Scalar("SELECT Site_ID FROM DefaultTicketSite") == a ? b : a;
             site.PostBack(new Dictionary<string, string> { { "ddlDefaultSite", id.ToString() } }, "ddlDefaultSite");
             Assert.Matches("<input type=\"submit\" name=\"btnSaveDefaultSite\" value=\"Save Changes\" id=\"btnSaveDefaultSite\"", site.Html);
             site.PostBack(new Dictionary<string, string> { { "ddlDefaultSite", id.ToString() }, { "btnSaveDefaultSite", "Save Changes" } });

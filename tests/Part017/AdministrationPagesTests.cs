@@ -14,6 +14,8 @@ namespace Tests.Part017
     /// (~/Administration/), a portal's details (~/Administration/portaldetails.aspx) and edit site (~/EditSite.aspx,
     /// where the manage-sites page sends a site it adds, and ~/Administration/EditSite.aspx).
     /// </summary>
+    // the site list stores a default site of unassigned tickets while none is: one test class sets it at a time
+    [Collection("DefaultTicketSite")]
     public class AdministrationPagesTests : IDisposable
     {
         public void Dispose()
@@ -21,6 +23,7 @@ namespace Tests.Part017
             Db.Scalar("DELETE FROM SMEmailTemplates WHERE name LIKE 'p017 %'");
             Db.Scalar("DELETE FROM PORTAL_OPTIONS WHERE portalID IN (SELECT id FROM PORTAL WHERE name LIKE 'p017 %'); DELETE FROM PORTAL WHERE name LIKE 'p017 %'; DELETE FROM PORTAL_CHECKLIST WHERE name LIKE 'p017 %'");
             Db.Scalar("DELETE FROM Access_Assignment WHERE FK_Site_ID IN (SELECT Site_ID FROM Sites WHERE Name LIKE 'p017 %'); DELETE FROM SiteDefaultTicketUsers WHERE Site_ID IN (SELECT Site_ID FROM Sites WHERE Name LIKE 'p017 %'); " +
+                "DELETE FROM DefaultTicketSite WHERE Site_ID IN (SELECT Site_ID FROM Sites WHERE Name LIKE 'p017 %'); " +
                 "DELETE FROM SMDashboard_SiteOrder WHERE Site_ID IN (SELECT Site_ID FROM Sites WHERE Name LIKE 'p017 %'); DELETE FROM Sites WHERE Name LIKE 'p017 %'");
         }
 

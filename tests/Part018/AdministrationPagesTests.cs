@@ -12,6 +12,8 @@ namespace Tests.Part018
     /// The administration pages of part 018 under ~/Administration/: the home page, e-mail, directory services,
     /// licence management, manage sites, policies and the portal preview.
     /// </summary>
+    // the stored default site of unassigned tickets is one for the whole site: one test class sets it at a time
+    [Collection("DefaultTicketSite")]
     public class AdministrationPagesTests
     {
         private static Dictionary<string, string> Fields(params string[] nameValues)
