@@ -14,8 +14,9 @@ namespace Tests.Part017
     /// (~/Administration/), a portal's details (~/Administration/portaldetails.aspx) and edit site (~/EditSite.aspx,
     /// where the manage-sites page sends a site it adds, and ~/Administration/EditSite.aspx).
     /// </summary>
-    // the site list stores a default site of unassigned tickets while none is: one test class sets it at a time
-    [Collection("DefaultTicketSite")]
+    // site-wide settings (default ticket site, directory, mail server, mail client) are one row set each: the classes that
+    // change or rely on them run one at a time
+    [Collection("SiteSettings")]
     public class AdministrationPagesTests : IDisposable
     {
         public void Dispose()
