@@ -15,9 +15,6 @@ namespace Tests.Ldap
     /// scripts/web.sh) reached through the site's own directory settings (SMDirectorySettings), which the test sets
     /// and puts back.
     /// </summary>
-    // site-wide settings (default ticket site, directory, mail server, mail client) are one row set each: the classes that
-    // change or rely on them run one at a time
-    [Collection("SiteSettings")]
     public class DirectoryTests : IDisposable
     {
         private readonly DataTable saved = new DataTable();

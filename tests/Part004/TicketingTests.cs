@@ -10,9 +10,6 @@ namespace Tests.Part004
     /// The ticket details page, the ticket list and the ticketing dashboard (part 004) driven over HTTP as a
     /// technician works them, each job checked in the database.
     /// </summary>
-    // site-wide settings (default ticket site, directory, mail server, mail client) are one row set each: the classes that
-    // change or rely on them run one at a time
-    [Collection("SiteSettings")]
     public class TicketingTests : IDisposable
     {
         private readonly TicketDesk desk = new TicketDesk();

@@ -6,9 +6,6 @@ using Xunit;
 namespace Tests.Part006
 {
     /// <summary>The no-access page (~/NoAuth.aspx) and the manage-sites page (~/ManageSites.aspx).</summary>
-    // site-wide settings (default ticket site, directory, mail server, mail client) are one row set each: the classes that
-    // change or rely on them run one at a time
-    [Collection("SiteSettings")]
     public class ManageSitesTests : IDisposable
     {
         private const string Admin = "SITEMANAGER\\admin006";

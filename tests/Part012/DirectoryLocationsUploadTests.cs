@@ -13,9 +13,6 @@ namespace Tests.Part012
     /// whose LOCATION is written to each user's office in the directory stand-in (scripts/ldap.sh), as its administrator.
     /// The site's directory settings point at the stand-in for the test and are put back after it.
     /// </summary>
-    // site-wide settings (default ticket site, directory, mail server, mail client) are one row set each: the classes that
-    // change or rely on them run one at a time
-    [Collection("SiteSettings")]
     public class DirectoryLocationsUploadTests
     {
         private const string Page = "Administration/_selfserviceEmail.aspx";

@@ -9,9 +9,6 @@ namespace Tests.Part012
     /// The self-service e-mail settings (~/Administration/_selfserviceEmail.aspx), the service page
     /// (~/Administration/_service.aspx) and the self-service preview (~/Administration/_selfservicePreview.aspx).
     /// </summary>
-    // site-wide settings (default ticket site, directory, mail server, mail client) are one row set each: the classes that
-    // change or rely on them run one at a time
-    [Collection("SiteSettings")]
     public class SelfServiceEmailTests
     {
         private const string Page = "Administration/_selfserviceEmail.aspx";

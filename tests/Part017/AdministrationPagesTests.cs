@@ -14,9 +14,6 @@ namespace Tests.Part017
     /// (~/Administration/), a portal's details (~/Administration/portaldetails.aspx) and edit site (~/EditSite.aspx,
     /// where the manage-sites page sends a site it adds, and ~/Administration/EditSite.aspx).
     /// </summary>
-    // site-wide settings (default ticket site, directory, mail server, mail client) are one row set each: the classes that
-    // change or rely on them run one at a time
-    [Collection("SiteSettings")]
     public class AdministrationPagesTests : IDisposable
     {
         public void Dispose()

@@ -12,9 +12,6 @@ namespace Tests.Part018
     /// The administration pages of part 018 under ~/Administration/: the home page, e-mail, directory services,
     /// licence management, manage sites, policies and the portal preview.
     /// </summary>
-    // site-wide settings (default ticket site, directory, mail server, mail client) are one row set each: the classes that
-    // change or rely on them run one at a time
-    [Collection("SiteSettings")]
     public class AdministrationPagesTests
     {
         private static Dictionary<string, string> Fields(params string[] nameValues)

@@ -7,9 +7,6 @@ using Xunit;
 namespace Tests.Part024
 {
     /// <summary>The administration page (~/Administration.aspx): its settings load and save through the database.</summary>
-    // site-wide settings (default ticket site, directory, mail server, mail client) are one row set each: the classes that
-    // change or rely on them run one at a time
-    [Collection("SiteSettings")]
     public class AdministrationTests
     {
         private const string Ticketing = "ctl00$container$tabcontainerMain$tabTicketing$";

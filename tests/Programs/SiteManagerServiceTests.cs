@@ -14,9 +14,6 @@ namespace Tests.Programs
     /// database and an install folder whose Email folder holds SymeRex; its Windows sign-in to the database is an NTLM
     /// sign-in (gss-ntlmssp, NTLM_USER_FILE). Its event log is Mono's local one.
     /// </summary>
-    // site-wide settings (default ticket site, directory, mail server, mail client) are one row set each: the classes that
-    // change or rely on them run one at a time
-    [Collection("SiteSettings")]
     public class SiteManagerServiceTests
     {
         static string StartAndWait(string dir, Func<string, bool> done, int seconds)

@@ -12,9 +12,6 @@ namespace Tests.Programs
     /// (scripts/imap.sh, mailbox helpdesk) and the running site's mail web service. Senders of *@allowed.test are let in
     /// through a domain exception; the allowed directory group is one no test sender is in.
     /// </summary>
-    // site-wide settings (default ticket site, directory, mail server, mail client) are one row set each: the classes that
-    // change or rely on them run one at a time
-    [Collection("SiteSettings")]
     public class SymeRexTests
     {
         // SymeRex keeps what comes before the first comma of its argument, so the address has no ",port".
