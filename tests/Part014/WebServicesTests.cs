@@ -49,7 +49,7 @@ namespace Tests.Part014
 
         static string NewTicket(string marker, string email, string tempdir)
         {
-            var site = Db.Scalar("SELECT TOP 1 Site_ID FROM Sites").ToString();
+            var site = Db.Scalar("IF NOT EXISTS (SELECT * FROM Sites) INSERT INTO Sites (Name) VALUES (N'Main Campus'); SELECT TOP 1 Site_ID FROM Sites").ToString();
             var eventType = Db.Scalar("IF NOT EXISTS (SELECT * FROM SMEvents) INSERT INTO SMEvents (Event_Name) VALUES (N'Email request'); SELECT MIN(Event_ID) FROM SMEvents").ToString();
             return Call(Email + "SaveTicket", "{\"ticket\":{\"id\":0,\"siteName\":\"" + site + "\",\"summary\":\"Projector broken " + marker + "\",\"customerName\":\"Carl\"," +
                 "\"customerEmail\":\"" + email + "\",\"status\":\"N\",\"genType\":\"E\",\"eventType\":\"" + eventType + "\",\"location\":\"\"},\"tempdir\":\"" + tempdir + "\",\"lst\":[\"" + email + "\",\"copy-" + marker + "@allowed.test\"]}");

@@ -63,16 +63,25 @@ namespace Tests.Part026
         {
             EventID("Import026");
             Db.Scalar("DELETE FROM SMTickets WHERE Summary = 'Jammed tray 026'");
-            var site = AdminSite.Open("Administration/_helpdeskImport.aspx");
-            string siteID = Regex.Match(site.Html, "<option[^>]*value=\"([0-9a-fA-F-]{36})\"").Groups[1].Value;
-            Assert.NotEqual("", siteID);
-            byte[] csv = Encoding.UTF8.GetBytes("Summary,Event Type,Priority\r\nJammed tray 026,Import026,High\r\n");
-            site.PostBackFile(new Dictionary<string, string> { { "ddlSiteName", siteID }, { "btnImportTickets", "Import" } }, "fuUploadSubscribers", "tickets026.csv", csv);
-            Assert.Contains("1ddlTicketData", site.Html);
+            // a managed site of the test's own, which the import's site list offers
+            string siteID = System.Guid.NewGuid().ToString();
+            Db.Scalar("INSERT INTO Sites (Site_ID, Name, SiteLocation, isManaged) VALUES (@id, 'p026 import site', 'p026 room', 1)", new SqlParameter("@id", siteID));
+            try
+            {
+                var site = AdminSite.Open("Administration/_helpdeskImport.aspx");
+                Assert.Matches("<option[^>]*value=\"" + siteID + "\"", site.Html);
+                byte[] csv = Encoding.UTF8.GetBytes("Summary,Event Type,Priority\r\nJammed tray 026,Import026,High\r\n");
+                site.PostBackFile(new Dictionary<string, string> { { "ddlSiteName", siteID }, { "btnImportTickets", "Import" } }, "fuUploadSubscribers", "tickets026.csv", csv);
+                Assert.Contains("1ddlTicketData", site.Html);
 
-            site.PostBack(new Dictionary<string, string> { { "ddlSiteName", siteID }, { "1ddlTicketData", "summary" }, { "2ddlTicketData", "event_type" },
-                { "3ddlTicketData", "priority" }, { "btnSaveImport", "Save" } });
-            Assert.Equal(9, System.Convert.ToInt32(Db.Scalar("SELECT Priority_ID FROM SMTickets WHERE Summary = 'Jammed tray 026'")));
+                site.PostBack(new Dictionary<string, string> { { "ddlSiteName", siteID }, { "1ddlTicketData", "summary" }, { "2ddlTicketData", "event_type" },
+                    { "3ddlTicketData", "priority" }, { "btnSaveImport", "Save" } });
+                Assert.Equal(9, System.Convert.ToInt32(Db.Scalar("SELECT Priority_ID FROM SMTickets WHERE Summary = 'Jammed tray 026'")));
+            }
+            finally
+            {
+                Db.Scalar("DELETE FROM SMTickets WHERE Summary = 'Jammed tray 026'; DELETE FROM Sites WHERE Site_ID = @id", new SqlParameter("@id", siteID));
+            }
         }
 
         [Fact]
