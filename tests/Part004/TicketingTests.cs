@@ -164,13 +164,19 @@ namespace Tests.Part004
                 Assert.Contains("Subject: Ticket " + ticket + " updated: " + Summary("mailed"), File.ReadAllText(mail));
                 Assert.DoesNotContain("{{", File.ReadAllText(mail));
 
-                // a change mail lists the change; the legend's spelling {{Ticket Changes}} is filled as well
-                Db.Scalar("INSERT INTO SMEmailTemplates (name, title, message, eventTypeID, templateType) VALUES ('p004 changes', 'Changed', 'Changes: {{Ticket Changes}} {{Site Name}}', @e, 2)", "@e", desk.EventID);
+                // a change mail lists the change, through an event's template written with the legend's tags; a summary of two
+                // paragraphs gives a one-line subject and leaves the header whole
+                Db.Scalar("INSERT INTO SMEmailTemplates (name, title, message, eventTypeID, templateType) VALUES ('p004 changes', 'Ticket {{Ticket Number}}: {{Summary}}', " +
+                    "'Changes: {{Ticket Changes}} by {{TelreVio Account}} {{Site Name}}', @e, 2)", "@e", desk.EventID);
                 site.PostBack(new Dictionary<string, string> { { TicketDesk.Tab + "ddlTicket_EventType", desk.EventID.ToString() }, { TicketDesk.Tab + "lbTicket_Users", desk.UserPk.ToString() },
-                    { TicketDesk.Tab + "txtTicket_Summary", Summary("mailed, changed") }, { "btnTicket_SaveTicket", "Save" } });
+                    { TicketDesk.Tab + "txtTicket_Summary", Summary("mailed, changed\r\n\r\nsecond paragraph") }, { "btnTicket_SaveTicket", "Save" } });
                 mail = Mail(" -> " + Summary("mailed, changed"));
                 Assert.NotNull(mail);
-                Assert.DoesNotContain("{{", File.ReadAllText(mail));
+                string text = File.ReadAllText(mail), header = text.Substring(0, text.IndexOf("\r\n\r\n"));
+                Assert.Contains("Subject: Ticket " + ticket + ": " + Summary("mailed, changed second paragraph") + "\r\n", header);
+                Assert.Contains("Content-Type: text/plain", header);
+                Assert.Contains("second paragraph\r\n by " + TicketDesk.User, text);
+                Assert.DoesNotContain("{{", text);
             }
             finally
             {
