@@ -69,19 +69,16 @@ public static partial class EmailServer
 
     /// <summary>The e-mail templates page shows each field as its legend resource's text ({{Ticket Number}}, {{TelreVio Account}}),
     /// the form staff type into a template; each stands for the value its resource key names.</summary>
-    private static Dictionary<string, string> LegendFields()
-    {
-        return new Dictionary<string, string> {
-            { Resources.SMResources.AdminPageTab_EmailTemplates_Legend_TicketNum, "TicketNum" }, { Resources.SMResources.AdminPageTab_EmailTemplates_Legend_User, "User" },
-            { Resources.SMResources.AdminPageTab_EmailTemplates_Legend_UserComment, "UserComment" }, { Resources.SMResources.AdminPageTab_EmailTemplates_Legend_SiteName, "SiteName" },
-            { Resources.SMResources.AdminPageTab_EmailTemplates_Legend_Location, "SiteLocation" }, { Resources.SMResources.AdminPageTab_EmailTemplates_Legend_Date, "Opened" },
-            { Resources.SMResources.AdminPageTab_EmailTemplates_Legend_Summary, "Summary" }, { Resources.SMResources.AdminPageTab_EmailTemplates_Legend_TicketChanges, "TicketChanges" },
-            { Resources.SMResources.AdminPageTab_EmailTemplates_Legend_RoomNumber, "RoomNumber" }, { Resources.SMResources.AdminPageTab_EmailTemplates_Legend_EventType, "EventType" },
-            { Resources.SMResources.AdminPageTab_EmailTemplates_Legend_EventArea, "EventArea" }, { Resources.SMResources.AdminPageTab_EmailTemplates_Legend_EventDef, "EventDefinition" },
-            { Resources.SMResources.AdminPageTab_EmailTemplates_Legend_AssetName, "AssetName" }, { Resources.SMResources.AdminPageTab_EmailTemplates_Legend_AssetIp, "AssetIP" },
+    private static readonly Dictionary<string, string> LegendFields = new Dictionary<string, string> {
+        { Resources.SMResources.AdminPageTab_EmailTemplates_Legend_TicketNum, "TicketNum" }, { Resources.SMResources.AdminPageTab_EmailTemplates_Legend_User, "User" },
+        { Resources.SMResources.AdminPageTab_EmailTemplates_Legend_UserComment, "UserComment" }, { Resources.SMResources.AdminPageTab_EmailTemplates_Legend_SiteName, "SiteName" },
+        { Resources.SMResources.AdminPageTab_EmailTemplates_Legend_Location, "SiteLocation" }, { Resources.SMResources.AdminPageTab_EmailTemplates_Legend_Date, "Opened" },
+        { Resources.SMResources.AdminPageTab_EmailTemplates_Legend_Summary, "Summary" }, { Resources.SMResources.AdminPageTab_EmailTemplates_Legend_TicketChanges, "TicketChanges" },
+        { Resources.SMResources.AdminPageTab_EmailTemplates_Legend_RoomNumber, "RoomNumber" }, { Resources.SMResources.AdminPageTab_EmailTemplates_Legend_EventType, "EventType" },
+        { Resources.SMResources.AdminPageTab_EmailTemplates_Legend_EventArea, "EventArea" }, { Resources.SMResources.AdminPageTab_EmailTemplates_Legend_EventDef, "EventDefinition" },
+        { Resources.SMResources.AdminPageTab_EmailTemplates_Legend_AssetName, "AssetName" }, { Resources.SMResources.AdminPageTab_EmailTemplates_Legend_AssetIp, "AssetIP" },
             { Resources.SMResources.AdminPageTab_EmailTemplates_Legend_CustEmail, "CustomerEmail" }, { Resources.SMResources.AdminPageTab_EmailTemplates_Legend_CustPhone, "CustomerPhone" },
             { Resources.SMResources.AdminPageTab_EmailTemplates_Legend_CompDate, "CompletionDate" } };
-    }
 
     /// <summary>Fills the template's fields, named as the defaults ({{TicketNum}}) or as the legend shows them
     /// ({{Ticket Number}}); HTML text gets its values encoded. A field the notice gives no value for is dropped.</summary>
@@ -89,11 +86,10 @@ public static partial class EmailServer
     {
         if (text == null)
             return String.Empty;
-        Dictionary<string, string> legend = LegendFields();
         return Regex.Replace(text, @"\{\{([^{}]*)\}\}", field =>
         {
             string name = field.Groups[1].Value, value;
-            values.TryGetValue(legend.ContainsKey(name) ? legend[name] : name, out value);
+            values.TryGetValue(LegendFields.ContainsKey(name) ? LegendFields[name] : name, out value);
             return html ? System.Web.HttpUtility.HtmlEncode(value ?? String.Empty) : (value ?? String.Empty);
         });
     }
