@@ -51,10 +51,10 @@ namespace KB.Analytics {
 
             using (SqlConnection conn = new SqlConnection(Globals.ConnString))
             {
-                SqlCommand cmd = new SqlCommand("select top(5) author, COUNT(author) as [count] " +
+                SqlCommand cmd = new SqlCommand("select top(10) author, COUNT(author) as [count] " +
                                                 "from kb_article " +
                                                 "group by author " +
-                                                "order by author asc", conn);
+                                                "order by [count] desc", conn);
                 SqlDataAdapter adapter = new SqlDataAdapter(cmd);
 
                 adapter.Fill(table);
