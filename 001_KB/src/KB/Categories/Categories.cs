@@ -14,6 +14,7 @@ namespace KB.Categories {
     {
         public static DataTable subCategories;
         public static int level = -1;
+        private static readonly object subCategoriesLock = new object();
 
         public static string FetchCategoryName(int categoryid)
         {
@@ -350,12 +351,15 @@ namespace KB.Categories {
             DataTable dtParent = FetchCategoryList();
 
 
+            lock (subCategoriesLock)
+            {
                 subCategories = new DataTable();
             subCategories.Columns.Add(new DataColumn("id", typeof(int)));
 
             if (dtParent.Rows.Count > 0)
             {
                 dt = RecursiveFillTree(dtParent, categoryID);
+            }
             }
 
 
