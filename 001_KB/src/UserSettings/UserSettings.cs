@@ -328,7 +328,7 @@ namespace UserSettings
                 conn.Close();
                 // ExecuteScalar returns null when no row matches, which leaves the -1 default in
                 // place. When several rows match, only the first row's value is used.
-                if (customcontrolid != null)
+                if (customcontrolid != null && customcontrolid != DBNull.Value)
                     result = Convert.ToInt32(customcontrolid);
             }
             return result;
