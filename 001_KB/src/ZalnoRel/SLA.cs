@@ -161,11 +161,12 @@ namespace ZalnoRel
                 for (int i = 0; i < list.Count; i++)
                 {
                     // Slots come back sorted by their AM/PM suffix first, so every AM slot comes
-                    // before every PM slot, then by the number before the first colon. The
+                    // before every PM slot, then by the hour before the first colon, with 12
+                    // counted as 0. The
                     // due-date walk visits slots in this order and skips any slot whose end has
                     // already passed, so this order decides which slot's minutes are counted
                     // first.
-                    SqlCommand cmd3 = new SqlCommand("SELECT startTime, endTime FROM SLA_BusinessDays WHERE slaID = @slaid AND dayinweek = @dayinweek ORDER BY RIGHT(starttime, 2), CAST( SUBSTRING(starttime,0,CHARINDEX(':', starttime) ) AS INT), CAST( SUBSTRING(starttime,CHARINDEX(':', starttime)+1,CHARINDEX(':', starttime)-1 ) AS INT)", conn);
+                    SqlCommand cmd3 = new SqlCommand("SELECT startTime, endTime FROM SLA_BusinessDays WHERE slaID = @slaid AND dayinweek = @dayinweek ORDER BY RIGHT(starttime, 2), CAST( SUBSTRING(starttime,0,CHARINDEX(':', starttime) ) AS INT) % 12, CAST( SUBSTRING(starttime,CHARINDEX(':', starttime)+1,CHARINDEX(':', starttime)-1 ) AS INT)", conn);
                     cmd3.Parameters.AddWithValue("@slaid", sla.id);
                     cmd3.Parameters.AddWithValue("dayinweek", (int)list[i].day);
                     SqlDataReader r = cmd3.ExecuteReader();
@@ -322,14 +323,14 @@ namespace ZalnoRel
                                         // PM adds 12 unless the hour is already 12, so "3:07:PM"
                                         // gives 15:07 and "12:30:PM" stays 12:30. A string with
                                         // fewer than two colons throws here.
-                                        startTime = new DateTime(estimatedCompletionDate.Year, estimatedCompletionDate.Month, estimatedCompletionDate.Day, startTimeArray[2] == "PM" && Convert.ToInt32(startTimeArray[0]) < 12 ? Convert.ToInt32(startTimeArray[0]) + 12 : Convert.ToInt32(startTimeArray[0]), Convert.ToInt32(startTimeArray[1]), 0);
-                                        endTime = new DateTime(estimatedCompletionDate.Year, estimatedCompletionDate.Month, estimatedCompletionDate.Day, endTimeArray[2] == "PM" && Convert.ToInt32(endTimeArray[0]) < 12 ? Convert.ToInt32(endTimeArray[0]) + 12 : Convert.ToInt32(endTimeArray[0]), Convert.ToInt32(endTimeArray[1]), 0);
+                                        startTime = new DateTime(estimatedCompletionDate.Year, estimatedCompletionDate.Month, estimatedCompletionDate.Day, Convert.ToInt32(startTimeArray[0]) % 12 + (startTimeArray[2] == "PM" ? 12 : 0), Convert.ToInt32(startTimeArray[1]), 0);
+                                        endTime = new DateTime(estimatedCompletionDate.Year, estimatedCompletionDate.Month, estimatedCompletionDate.Day, Convert.ToInt32(endTimeArray[0]) % 12 + (endTimeArray[2] == "PM" ? 12 : 0), Convert.ToInt32(endTimeArray[1]), 0);
 
                                         // Before the slot opens, the clock jumps forward to its
                                         // start, so time before opening is never counted.
                                         if (estimatedCompletionDate.TimeOfDay < startTime.TimeOfDay)
                                         {
-                                            estimatedCompletionDate = new DateTime(estimatedCompletionDate.Year, estimatedCompletionDate.Month, estimatedCompletionDate.Day, startTimeArray[2] == "PM" && Convert.ToInt32(startTimeArray[0]) < 12 ? Convert.ToInt32(startTimeArray[0]) + 12 : Convert.ToInt32(startTimeArray[0]), Convert.ToInt32(startTimeArray[1]), 0);
+                                            estimatedCompletionDate = new DateTime(estimatedCompletionDate.Year, estimatedCompletionDate.Month, estimatedCompletionDate.Day, Convert.ToInt32(startTimeArray[0]) % 12 + (startTimeArray[2] == "PM" ? 12 : 0), Convert.ToInt32(startTimeArray[1]), 0);
                                         }
 
                                         // Minutes are spent one at a time until the slot closes or
@@ -444,12 +445,12 @@ namespace ZalnoRel
                                         string[] startTimeArray = day.timeSlots[i].startTime.Split(':');//3:03:PM
                                         string[] endTimeArray = day.timeSlots[i].endTime.Split(':');//3:07:PM
 
-                                        startTime = new DateTime(estimatedCompletionDate.Year, estimatedCompletionDate.Month, estimatedCompletionDate.Day, startTimeArray[2] == "PM" && Convert.ToInt32(startTimeArray[0]) < 12 ? Convert.ToInt32(startTimeArray[0]) + 12 : Convert.ToInt32(startTimeArray[0]), Convert.ToInt32(startTimeArray[1]), 0);
-                                        endTime = new DateTime(estimatedCompletionDate.Year, estimatedCompletionDate.Month, estimatedCompletionDate.Day, endTimeArray[2] == "PM" && Convert.ToInt32(endTimeArray[0]) < 12 ? Convert.ToInt32(endTimeArray[0]) + 12 : Convert.ToInt32(endTimeArray[0]), Convert.ToInt32(endTimeArray[1]), 0);
+                                        startTime = new DateTime(estimatedCompletionDate.Year, estimatedCompletionDate.Month, estimatedCompletionDate.Day, Convert.ToInt32(startTimeArray[0]) % 12 + (startTimeArray[2] == "PM" ? 12 : 0), Convert.ToInt32(startTimeArray[1]), 0);
+                                        endTime = new DateTime(estimatedCompletionDate.Year, estimatedCompletionDate.Month, estimatedCompletionDate.Day, Convert.ToInt32(endTimeArray[0]) % 12 + (endTimeArray[2] == "PM" ? 12 : 0), Convert.ToInt32(endTimeArray[1]), 0);
 
                                         if (estimatedCompletionDate.TimeOfDay < startTime.TimeOfDay)
                                         {
-                                            estimatedCompletionDate = new DateTime(estimatedCompletionDate.Year, estimatedCompletionDate.Month, estimatedCompletionDate.Day, startTimeArray[2] == "PM" && Convert.ToInt32(startTimeArray[0]) < 12 ? Convert.ToInt32(startTimeArray[0]) + 12 : Convert.ToInt32(startTimeArray[0]), Convert.ToInt32(startTimeArray[1]), 0);
+                                            estimatedCompletionDate = new DateTime(estimatedCompletionDate.Year, estimatedCompletionDate.Month, estimatedCompletionDate.Day, Convert.ToInt32(startTimeArray[0]) % 12 + (startTimeArray[2] == "PM" ? 12 : 0), Convert.ToInt32(startTimeArray[1]), 0);
                                         }
 
                                         if (estimatedCompletionDate.TimeOfDay >= startTime.TimeOfDay && estimatedCompletionDate.TimeOfDay < endTime.TimeOfDay)
