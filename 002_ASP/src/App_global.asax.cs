@@ -223,7 +223,7 @@ public class global_asax : System.Web.HttpApplication {
 	    }
 		
 		// If the request is coming from the SelfServiceTicket site then we do not want to pull domain user information
-	    if (!Path.GetFileName(Request.FilePath).Equals("NoAuth.aspx") && !String.IsNullOrEmpty(Request.FilePath) && Path.GetFileName(Request.FilePath.ToLower()) == "selfservice.aspx" && Path.GetFileName(Request.FilePath.ToLower()) == "uploadattachment.aspx" && Path.GetFileName(Request.FilePath.ToLower()) != "uploadimageattachment.aspx" && Path.GetFileName(Request.FilePath.ToLower()) != "index.aspx" && Path.GetFileName(Request.FilePath.ToLower()) != "_portallist.aspx" && Path.GetFileName(Request.FilePath.ToLower()) != "_protectionplan.aspx" && Path.GetFileName(Request.FilePath.ToLower()) != "_formrender.html" && Path.GetDirectoryName(Request.FilePath.ToLower()).Contains("selfservicetemp"))
+	    if (!Path.GetFileName(Request.FilePath).Equals("NoAuth.aspx") && !String.IsNullOrEmpty(Request.FilePath) && Path.GetFileName(Request.FilePath.ToLower()) == "selfservice.aspx" && Path.GetFileName(Request.FilePath.ToLower()) != "uploadattachment.aspx" && Path.GetFileName(Request.FilePath.ToLower()) != "uploadimageattachment.aspx" && Path.GetFileName(Request.FilePath.ToLower()) != "index.aspx" && Path.GetFileName(Request.FilePath.ToLower()) != "_portallist.aspx" && Path.GetFileName(Request.FilePath.ToLower()) != "_protectionplan.aspx" && Path.GetFileName(Request.FilePath.ToLower()) != "_formrender.html" && Path.GetDirectoryName(Request.FilePath.ToLower()).Contains("selfservicetemp"))
 		{
 			// Pull the current user name and put it into a session 
 			String uName = UserDetails.GetCurrentUserName();
