@@ -43,7 +43,7 @@ public partial class Ticketing_ticketing : System.Web.UI.Page
         }
         else if (sortField == Resources.SMResources.NameText)
         {
-            sortField = "S.Name";
+            sortField = "[Name]";
         }
         else if (sortField == "eventdefinition")
         {
@@ -86,7 +86,7 @@ public partial class Ticketing_ticketing : System.Web.UI.Page
         try
         {
             /*Build cuostm fields*/
-            SqlCommand customFieldComm = new SqlCommand("select STUFF(( SELECT distinct ' , Min(Case cc.label WHEN ''' +  (label)  + ''' THEN cc.value END) ' +  QUOTENAME(label) FROM CUSTOMCONTROL LEFT JOIN CUSTOMCONTROL_PRODUCTDISPLAY cd ON cd.customcontrolid = CUSTOMCONTROL.id WHERE cd.productid = 2 AND CUSTOMCONTROL.isactive = 1 FOR XML PATH(''), TYPE  ).value('.', 'NVARCHAR(MAX)') ,1,1,'')", myConnection);
+            SqlCommand customFieldComm = new SqlCommand("select STUFF(( SELECT distinct ' , Min(Case cc.label WHEN ''' +  REPLACE(label, '''', '''''')  + ''' THEN cc.value END) ' +  QUOTENAME(label) FROM CUSTOMCONTROL LEFT JOIN CUSTOMCONTROL_PRODUCTDISPLAY cd ON cd.customcontrolid = CUSTOMCONTROL.id WHERE cd.productid = 2 AND CUSTOMCONTROL.isactive = 1 FOR XML PATH(''), TYPE  ).value('.', 'NVARCHAR(MAX)') ,1,1,'')", myConnection);
             myConnection.Open();
             var customFields = customFieldComm.ExecuteScalar();
             myConnection.Close();
@@ -252,7 +252,7 @@ public partial class Ticketing_ticketing : System.Web.UI.Page
                         filterIDVAl = lstFilters[i].FilterName;
                     }
 
-                    TreeNode childNode = new TreeNode("<div class='checkbox tvcheckbox'><label><input type='checkbox' name='cbFilter' class='cbFilter' data-filtername='" + lstFilters[i].FilterName + "'  data-filterid='" + filterIDVAl + "' data-filtervalue='" + id + "' /><span class='btn btn-node ougroup' >" + text + "</span></label></div>", id);
+                    TreeNode childNode = new TreeNode("<div class='checkbox tvcheckbox'><label><input type='checkbox' name='cbFilter' class='cbFilter' data-filtername='" + lstFilters[i].FilterName + "'  data-filterid='" + filterIDVAl + "' data-filtervalue='" + HttpUtility.HtmlEncode(id) + "' /><span class='btn btn-node ougroup' >" + HttpUtility.HtmlEncode(text) + "</span></label></div>", id);
                     childNode.ShowCheckBox = false;
                     childNode.SelectAction = TreeNodeSelectAction.None;
 
@@ -296,7 +296,7 @@ public partial class Ticketing_ticketing : System.Web.UI.Page
             string Param = "@searchText";
             SqlParameter param = new SqlParameter(Param, strKBSearchValue);
 
-            string customWhere = string.Format("(t.Ticket_ID in (select distinct t.pk_ticket from smtickets t left join smticket_comments c on c.Pk_Ticket = t.Pk_Ticket " +
+            string customWhere = string.Format("(t.PK_Ticket in (select distinct t.pk_ticket from smtickets t left join smticket_comments c on c.Pk_Ticket = t.Pk_Ticket " +
                 "where (t.Ticket_ID LIKE '%' + {0} + '%' OR t.Summary LIKE '%' + {0} + '%' OR t.Customer_Name LIKE '%' + {0} + '%' OR c.comment LIKE '%' +{0} + '%')))", Param);
 
             string customWhereParent = string.Empty;
@@ -486,7 +486,7 @@ public partial class Ticketing_ticketing : System.Web.UI.Page
                         }
                         else if (curTable == "cc")
                         {
-                            curBottomWhere += "[" + curFilter.Replace("]", "]]") + "] like '%" + curValue + "'";
+                            curBottomWhere += "[" + curFilter.Replace("]", "]]") + "] like '%" + curValue + "%'";
                             curBottomWhere += " OR ";
 
                             belongsToBottom++;
