@@ -44,7 +44,7 @@ public partial class Ticketing_ticketing : System.Web.UI.Page
         {
             string sqlparameter_name = "@searchText";
             SqlParameter sqlParam = new SqlParameter(sqlparameter_name, searchtxt);
-            string sqlClause = string.Format("(t.Ticket_ID in (select distinct t.pk_ticket from smtickets t left join smticket_comments c on c.Pk_Ticket = t.Pk_Ticket where (t.Ticket_ID LIKE '%' + {0} + '%' OR t.Summary LIKE '%' + {0} + '%' OR t.Customer_Name LIKE '%' + {0} + '%' OR c.comment LIKE '%' +{0} + '%')))", sqlparameter_name);
+            string sqlClause = string.Format("(t.PK_Ticket in (select distinct t.pk_ticket from smtickets t left join smticket_comments c on c.Pk_Ticket = t.Pk_Ticket where (t.Ticket_ID LIKE '%' + {0} + '%' OR t.Summary LIKE '%' + {0} + '%' OR t.Customer_Name LIKE '%' + {0} + '%' OR c.comment LIKE '%' +{0} + '%')))", sqlparameter_name);
             string sqlClauseCustom = string.Empty;
             dt = LoadMoreAssets(pageIndex, pageSize, sqlClause, sqlClauseCustom, sqlParam, true, sortfield, sortorder);
         }
@@ -136,7 +136,7 @@ public partial class Ticketing_ticketing : System.Web.UI.Page
                         }
                         else if (filtertable == "cc")
                         {
-                            sqlClauseCustom += "[" + filterfield.Replace("]", "]]") + "] like '%" + filtervalue + "'";
+                            sqlClauseCustom += "[" + filterfield.Replace("]", "]]") + "] like '%" + filtervalue + "%'";
                             sqlClauseCustom += " OR ";
                             customClause++;
                         }
@@ -244,7 +244,7 @@ public partial class Ticketing_ticketing : System.Web.UI.Page
         }
         else if (sortfield == Resources.SMResources.NameText)
         {
-            sortfield = "S.Name";
+            sortfield = "[Name]";
         }
         else if (sortfield == "eventdefinition")
         {
@@ -274,7 +274,7 @@ public partial class Ticketing_ticketing : System.Web.UI.Page
         }
         using (SqlConnection conn = new SqlConnection(Globals.ConnString))
         {
-            SqlCommand oCommand2 = new SqlCommand("select STUFF(( SELECT distinct ' , Min(Case cc.label WHEN ''' +  (label)  + ''' THEN cc.value END) ' +  QUOTENAME(label) FROM CUSTOMCONTROL LEFT JOIN CUSTOMCONTROL_PRODUCTDISPLAY cd ON cd.customcontrolid = CUSTOMCONTROL.id WHERE cd.productid = 2 AND CUSTOMCONTROL.isactive = 1 FOR XML PATH(''), TYPE  ).value('.', 'NVARCHAR(MAX)') ,1,1,'')", conn);
+            SqlCommand oCommand2 = new SqlCommand("select STUFF(( SELECT distinct ' , Min(Case cc.label WHEN ''' +  REPLACE(label, '''', '''''')  + ''' THEN cc.value END) ' +  QUOTENAME(label) FROM CUSTOMCONTROL LEFT JOIN CUSTOMCONTROL_PRODUCTDISPLAY cd ON cd.customcontrolid = CUSTOMCONTROL.id WHERE cd.productid = 2 AND CUSTOMCONTROL.isactive = 1 FOR XML PATH(''), TYPE  ).value('.', 'NVARCHAR(MAX)') ,1,1,'')", conn);
 
             conn.Open();
             object names = oCommand2.ExecuteScalar();
