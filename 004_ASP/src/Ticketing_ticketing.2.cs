@@ -238,7 +238,7 @@ public partial class Ticketing_ticketing : System.Web.UI.Page
             //Search text is passed as a parameter to prevent injection
             string searchParameter = "@searchText";
             var sqlParam = new System.Data.SqlClient.SqlParameter(searchParameter, searchText);
-            var subClause = string.Format("(t.Ticket_ID in (select distinct t.pk_ticket from smtickets t left join smticket_comments c on c.Pk_Ticket = t.Pk_Ticket where (t.Ticket_ID LIKE '%' + {0} + '%' OR t.Summary LIKE '%' + {0} + '%' OR t.Customer_Name LIKE '%' + {0} + '%' OR c.comment LIKE '%' +{0} + '%')))", searchParameter);
+            var subClause = string.Format("(t.PK_Ticket in (select distinct t.pk_ticket from smtickets t left join smticket_comments c on c.Pk_Ticket = t.Pk_Ticket where (t.Ticket_ID LIKE '%' + {0} + '%' OR t.Summary LIKE '%' + {0} + '%' OR t.Customer_Name LIKE '%' + {0} + '%' OR c.comment LIKE '%' +{0} + '%')))", searchParameter);
             var subCCClause = string.Empty;
             filteredTickets = LoadTicketIDs(subClause, string.Empty, sqlParam);
         }
@@ -352,7 +352,7 @@ public partial class Ticketing_ticketing : System.Web.UI.Page
                                         }
                                         else if (filterValue == "This Week")
                                         {
-                                            subClause += "Opened_DT  >=  DATEADD(wk,DATEDIFF(wk,7,GETDATE()),0) AND Opened_DT < DATEADD(wk,DATEDIFF(wk,0,GETDATE()),0)";
+                                            subClause += "Opened_DT  >=  DATEADD(wk,DATEDIFF(wk,0,GETDATE()),0)";
                                         }
                                         else if (filterValue == "This Year")
                                         {
@@ -360,7 +360,7 @@ public partial class Ticketing_ticketing : System.Web.UI.Page
                                         }
                                         else if (filterValue == "Last Week")
                                         {
-                                            subClause += "Opened_DT >= DATEADD(wk,DATEDIFF(wk,14,GETDATE()),0) AND Opened_DT < DATEADD(wk,DATEDIFF(wk,7,GETDATE()),0)";
+                                            subClause += "Opened_DT >= DATEADD(wk,DATEDIFF(wk,7,GETDATE()),0) AND Opened_DT < DATEADD(wk,DATEDIFF(wk,0,GETDATE()),0)";
                                         }
                                         else if (filterValue == "Last Month")
                                         {
@@ -387,7 +387,7 @@ public partial class Ticketing_ticketing : System.Web.UI.Page
                                         }
                                         else if (filterValue == "This Week")
                                         {
-                                            subClause += "Closed_DT  >=  DATEADD(wk,DATEDIFF(wk,7,GETDATE()),0) AND Closed_DT < DATEADD(wk,DATEDIFF(wk,0,GETDATE()),0)";
+                                            subClause += "Closed_DT  >=  DATEADD(wk,DATEDIFF(wk,0,GETDATE()),0)";
                                         }
                                         else if (filterValue == "This Year")
                                         {
@@ -395,7 +395,7 @@ public partial class Ticketing_ticketing : System.Web.UI.Page
                                         }
                                         else if (filterValue == "Last Week")
                                         {
-                                            subClause += "Closed_DT >= DATEADD(wk,DATEDIFF(wk,14,GETDATE()),0) AND Closed_DT < DATEADD(wk,DATEDIFF(wk,7,GETDATE()),0)";
+                                            subClause += "Closed_DT >= DATEADD(wk,DATEDIFF(wk,7,GETDATE()),0) AND Closed_DT < DATEADD(wk,DATEDIFF(wk,0,GETDATE()),0)";
                                         }
                                         else if (filterValue == "Last Month")
                                         {
@@ -421,7 +421,7 @@ public partial class Ticketing_ticketing : System.Web.UI.Page
                         }
                         else if (tableName == "cc")
                         {
-                            subCCClause += '[' + (filterName ?? String.Empty).Replace("]", "]]") + ']' + " like '%" + filterValue + "'";
+                            subCCClause += '[' + (filterName ?? String.Empty).Replace("]", "]]") + ']' + " like '%" + filterValue + "%'";
 
                             subCCClause += " OR ";
 
