@@ -160,12 +160,17 @@ public partial class Ticketing_ticketing : System.Web.UI.Page, System.Web.Sessio
                 hdnOU.Value = savedQuery;
             }
 
-            // When both "TicketID" and "Pk_Ticket" are given, "Pk_Ticket" wins because it is
-            // checked second; the value from "TicketID" alone is never stored.
+            // When both "TicketID" and "Pk_Ticket" are given, "Pk_Ticket" wins if that ticket
+            // exists, because it is checked second.
             int pkassetid = 0;
             if (Request.QueryString.AllKeys.Contains("TicketID") && Request["TicketID"] != null)
             {
                 pkassetid = Ticket.GetTicketPKFromID(Request["TicketID"]);
+                if (Ticket.TicketExists(pkassetid))
+                {
+                    Session["Pk_Ticket"] = pkassetid;
+                    hdnTicketID.Value = pkassetid.ToString();
+                }
             }
             //if pk_ticket specified in query string, 
             if (Request.QueryString.AllKeys.Contains("Pk_Ticket") && Request["Pk_Ticket"] != null)
@@ -335,8 +340,8 @@ public partial class Ticketing_ticketing : System.Web.UI.Page, System.Web.Sessio
         lbUpdateTechnicians.DataBind();
 
         // The list box is sized to show every technician without scrolling; with zero technicians
-        // Rows is set to 0.
-        lbUpdateTechnicians.Rows = dtTechnicians.Rows.Count;
+        // Rows is set to 1.
+        lbUpdateTechnicians.Rows = Math.Max(1, dtTechnicians.Rows.Count);
 
     }
 
