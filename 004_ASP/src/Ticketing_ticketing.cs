@@ -139,24 +139,20 @@ public partial class Ticketing_ticketing : System.Web.UI.Page, System.Web.Sessio
     #region Asset Filter
 
     /// <summary>
-    /// Filters are fetched and trimmed only while lstFilters is null. FilterFilter changes the
-    /// widgets in lstFilters itself, so the tree below shows the trimmed options.
+    /// Filters are fetched and trimmed for the current user on each call. FilterFilter changes the
+    /// widgets in the list itself, so the tree below shows the trimmed options.
     /// </summary>
     protected void InitializeAssetFilter()
     {
-        // refresh filters if not defined
-        if (lstFilters == null)
-        {
-            lstFilters = new List<GarlaVoFilter.Filter.FilterWidget>();
-            lstFilters = GarlaVoFilter.Filter.FetchFilters(GarlaVoFilter.Filter.FilterType.Ticket);
+        // refresh filters for the current user
+        List<GarlaVoFilter.Filter.FilterWidget> filters = GarlaVoFilter.Filter.FetchFilters(GarlaVoFilter.Filter.FilterType.Ticket);
 
-            DataTable dt = GetAccessibleTickets();
-            List<GarlaVoFilter.Filter.FilterWidget> filteredFilters = FilterFilter(dt, lstFilters);
-        }
+        DataTable dt = GetAccessibleTickets();
+        FilterFilter(dt, filters);
 
         // display filters in asset filter panel
         pl_OrgUnits.Controls.Clear();
-        pl_OrgUnits.Controls.Add(PopulateAssetFilterTree(lstFilters));
+        pl_OrgUnits.Controls.Add(PopulateAssetFilterTree(filters));
     }
 
     /// <summary>
@@ -303,7 +299,7 @@ public partial class Ticketing_ticketing : System.Web.UI.Page, System.Web.Sessio
                     {
                         if (val == "Within SLA")
                         {
-                            query = "TimeRemaining Like '%-%'";
+                            query = "TimeRemaining Not Like '%-%'";
                         }
                         else
                         {
