@@ -484,6 +484,10 @@ public partial class Ticketing_dashboard : System.Web.UI.Page, IRequiresSessionS
                     DataTable dtfinal = new DataTable();
                     dtfinal.Columns.Add("date created", typeof(DateTime));
                     dtfinal.Columns.Add("count", typeof(int));
+                    foreach (DataRow row in dt.Rows) {
+                        dtfinal.Rows.Add(Convert.ToDateTime(row[0]), row[1]);
+                    }
+                    dt = dtfinal;
                     // Every granularity ends with a final sort on the date column, so the monthly
                     // rows are put in date order here.
                     dt.DefaultView.Sort = "date created ASC";
