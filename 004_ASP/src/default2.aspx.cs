@@ -342,21 +342,27 @@ public partial class Ticketing_ticketing : System.Web.UI.Page, System.Web.Sessio
                     }
 
 
-                    if (open)
+                    //apply the orphan and cascade rules to the open child tickets
                     {
-                        if (TicketRelationships.TicketRelationships.PreventOrphans && (!TicketRelationships.TicketRelationships.Cascade || !TicketRelationships.TicketRelationships.AutoResolveChildren))
+                        if (open && TicketRelationships.TicketRelationships.PreventOrphans && (!TicketRelationships.TicketRelationships.Cascade || !TicketRelationships.TicketRelationships.AutoResolveChildren))
                         {
                             hasOpenChildren = true;
                             openChildMessage.AppendLine("Can not close ticket #" + checkedTicketID + ". You must delete or close all child tickets first.");
                         }
                         else
                         {
-                            if (TicketRelationships.TicketRelationships.Cascade && TicketRelationships.TicketRelationships.AutoResolveChildren)
+                            if (open && TicketRelationships.TicketRelationships.Cascade && TicketRelationships.TicketRelationships.AutoResolveChildren)
                             {
                                 foreach (DataRow row in childTickets.Tables[0].Rows)
                                 {
 
                                     int ticket = Convert.ToInt32(row["Ticket_ID"].ToString());
+
+                                    //skip child tickets that are already closed
+                                    if (row["Status_ID"].ToString() != "O" && row["Status_ID"].ToString() != "N")
+                                    {
+                                        continue;
+                                    }
 
                                     if (comment.Trim().Length > 0)
                                     {
