@@ -91,10 +91,10 @@ public partial class Ticketing_ticketDetails : System.Web.UI.Page
         // Get the managed system linked to the ticket's asset
         using (SqlConnection conn = new SqlConnection(Globals.ConnString))
         {
-            SqlCommand cmd = new SqlCommand("SELECT ManagedSystem_ID FROM Assets WHERE Asset_ID = (SELECT Asset_ID FROM AssetTicketAssign WHERE PK_Ticket = @ticket)", conn);
+            SqlCommand cmd = new SqlCommand("SELECT ManagedSystem_ID FROM Assets WHERE Asset_ID IN (SELECT Asset_ID FROM AssetTicketAssign WHERE PK_Ticket = @ticket)", conn);
             cmd.Parameters.AddWithValue("@ticket", hdnAssetID.Value);
             conn.Open();
-            deviceid = cmd.ExecuteScalar().ToString();
+            deviceid = Convert.ToString(cmd.ExecuteScalar());
             conn.Close();
         }
 
@@ -107,7 +107,7 @@ public partial class Ticketing_ticketDetails : System.Web.UI.Page
 
             using (SqlConnection conn = new SqlConnection(Globals.ConnString))
             {
-                SqlCommand cmd3 = new SqlCommand("SELECT MDMID FROM MDM_Asset_Assignment WHERE AssetID = (SELECT Asset_ID FROM AssetTicketAssign WHERE PK_Ticket = @ticket)", conn);
+                SqlCommand cmd3 = new SqlCommand("SELECT MDMID FROM MDM_Asset_Assignment WHERE AssetID IN (SELECT Asset_ID FROM AssetTicketAssign WHERE PK_Ticket = @ticket)", conn);
                 cmd3.Parameters.AddWithValue("@ticket", hdnAssetID.Value);
                 conn.Open();
                 object master = cmd3.ExecuteScalar();
@@ -121,7 +121,7 @@ public partial class Ticketing_ticketDetails : System.Web.UI.Page
             {
                 using (SqlConnection conn = new SqlConnection(Globals.ConnString))
                 {
-                    SqlCommand cmd3 = new SqlCommand("SELECT ChromeID FROM MDM_Chrome_Asset_Assignment WHERE AssetID = (SELECT Asset_ID FROM AssetTicketAssign WHERE PK_Ticket = @ticket)", conn);
+                    SqlCommand cmd3 = new SqlCommand("SELECT ChromeID FROM MDM_Chrome_Asset_Assignment WHERE AssetID IN (SELECT Asset_ID FROM AssetTicketAssign WHERE PK_Ticket = @ticket)", conn);
                     cmd3.Parameters.AddWithValue("@ticket", hdnAssetID.Value);
                     conn.Open();
                     object master = cmd3.ExecuteScalar();
