@@ -36,7 +36,7 @@ public partial class Ticketing_ticketDetails : System.Web.UI.Page
 
         try
         {
-            useCmd = new System.Data.SqlClient.SqlCommand("select STUFF(( SELECT distinct ' , Min(Case cc.label WHEN ''' +  (label)  + ''' THEN cc.value END) ' +  QUOTENAME(label) FROM CUSTOMCONTROL LEFT JOIN CUSTOMCONTROL_PRODUCTDISPLAY cd ON cd.customcontrolid = CUSTOMCONTROL.id WHERE cd.productid = 2 AND CUSTOMCONTROL.isactive = 1 FOR XML PATH(''), TYPE  ).value('.', 'NVARCHAR(MAX)') ,1,1,'')", conn);
+            useCmd = new System.Data.SqlClient.SqlCommand("select STUFF(( SELECT distinct ' , Min(Case cc.label WHEN ''' +  REPLACE(label, '''', '''''')  + ''' THEN cc.value END) ' +  QUOTENAME(label) FROM CUSTOMCONTROL LEFT JOIN CUSTOMCONTROL_PRODUCTDISPLAY cd ON cd.customcontrolid = CUSTOMCONTROL.id WHERE cd.productid = 2 AND CUSTOMCONTROL.isactive = 1 FOR XML PATH(''), TYPE  ).value('.', 'NVARCHAR(MAX)') ,1,1,'')", conn);
             conn.Open();
             object customColumns = useCmd.ExecuteScalar();
             conn.Close();
@@ -217,9 +217,9 @@ public partial class Ticketing_ticketDetails : System.Web.UI.Page
             {
                 while (reader.Read())
                 {
-                    CommenterEmailHTML.AppendLine(reader["Pk_User"].ToString());
+                    CommenterEmailHTML.AppendLine(HttpUtility.HtmlEncode(reader["Pk_User"].ToString()));
                     CommenterEmailHTML.AppendLine(reader["modified_dt"].ToString());
-                    CommenterEmailHTML.AppendLine(reader["comment"].ToString());
+                    CommenterEmailHTML.AppendLine(HttpUtility.HtmlEncode(reader["comment"].ToString()));
                     CommenterEmailHTML.AppendLine("");
                 }
                 strMessageCmtHTML = CommenterEmailHTML.ToString();
