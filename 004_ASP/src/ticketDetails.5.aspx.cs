@@ -50,7 +50,7 @@ public partial class Ticketing_ticketDetails : System.Web.UI.Page
                 strAssignedUsers.Append(lbTicket_Users.Items[index].Value);
                 strAssignedUsers.Append(",");
             }
-            strAssignedUsers.Remove(strAssignedUsers.Length - 1, 1);
+            if (strAssignedUsers.Length > 0) strAssignedUsers.Remove(strAssignedUsers.Length - 1, 1);
             
             //Check to see if Customer email checkbox is checked
             if (cbAlertCustomerEmail.Checked)
@@ -149,7 +149,7 @@ public partial class Ticketing_ticketDetails : System.Web.UI.Page
                 {
                     int ticketPK = Convert.ToInt32(hdnTicketID.Value);
                     int userPK = Convert.ToInt32(UserDetails.GetUserPkFromUserName(UserDetails.GetCurrentUserName()));
-                    int lTimeSpentOnTicket = Convert.ToInt32(txtTicket_ActualTimeSpent.Text);
+                    int lTimeSpentOnTicket = String.IsNullOrWhiteSpace(txtTicket_ActualTimeSpent.Text) ? 0 : Convert.ToInt32(txtTicket_ActualTimeSpent.Text);
 
                     if (cbPublicComment.Checked)
                     {
@@ -633,7 +633,7 @@ public partial class Ticketing_ticketDetails : System.Web.UI.Page
                                 {
                                     lAssociatedAssetIDs.Add(Convert.ToInt32(lbTicket_AssociatedAssets.Items[index].Value));
                                 }
-                                Ticket.AssociateAssets(_intChildTicketID, lAssociatedAssetIDs);
+                                Ticket.AssociateAssets(_intChildPKID, lAssociatedAssetIDs);
                             }
                             
 
