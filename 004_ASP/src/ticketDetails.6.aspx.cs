@@ -38,7 +38,7 @@ public partial class Ticketing_ticketDetails : System.Web.UI.Page
             DataTable techTable = GetTechniciansForSite(new Guid(siteid));
 
             lbTicket_Users.DataSource = techTable;
-            lbTicket_Users.Rows = techTable.Rows.Count;
+            lbTicket_Users.Rows = Math.Max(1, techTable.Rows.Count);
             lbTicket_Users.DataTextField = "user_name";
             lbTicket_Users.DataValueField = "pk_user";
             lbTicket_Users.DataBind();
@@ -281,7 +281,7 @@ public partial class Ticketing_ticketDetails : System.Web.UI.Page
             String comment = HttpUtility.HtmlEncode(txtTicket_NewComment.Text.Trim());
             int ticketID = Convert.ToInt32(hdnTicketID.Value);
             int _TechUserPK = Convert.ToInt32(UserDetails.GetUserPkFromUserName(UserDetails.GetCurrentUserName()));
-            int _TimeSpent = Convert.ToInt32(txtTicket_ActualTimeSpent.Text);
+            int _TimeSpent = String.IsNullOrWhiteSpace(txtTicket_ActualTimeSpent.Text) ? 0 : Convert.ToInt32(txtTicket_ActualTimeSpent.Text);
             Ticket.TicketCommentType commentType = Ticket.TicketCommentType.Private;
             if (cbPublicComment.Checked)
             {
@@ -472,10 +472,10 @@ public partial class Ticketing_ticketDetails : System.Web.UI.Page
             {
                 parentId = hdnParentID.Value;
             }
-            // we don't want a ticket to be it's own child and if it's from a child popup, update the child ticket, otherwise do a new ticket.
+            // we don't want a ticket to be it's own child, so in that case the ticket is updated without a parent.
             if (parentId == hdnTicketID.Value)
             {
-                hdnTicketID.Value = string.Empty;
+                parentId = string.Empty;
             }
 
             Ticket.TicketStatus status = Ticket.TicketStatus.Open;
