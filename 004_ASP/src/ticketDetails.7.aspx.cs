@@ -174,12 +174,12 @@ using System.Net.Mime;
                 if (e.Row.Cells[0].Text == "Event Type")
                 {
                     e.Row.Cells[0].Text = Resources.SMResources.EventTypeText;
-                    string eventType = SMEvent.GetEventNameForEventID(Convert.ToInt32(e.Row.Cells[1].Text));
+                    string eventType = SMEvent.GetEventNameForEventID(Convert.ToInt32(e.Row.Cells[1].Text == "&nbsp;" ? "0" : e.Row.Cells[1].Text));
                     string translatedEventType = SMEvent.GetTranslatedTypeName(eventType);
                     e.Row.Cells[1].Text = translatedEventType;
 
 
-                    string oldEventType = SMEvent.GetEventNameForEventID(Convert.ToInt32(e.Row.Cells[2].Text));
+                    string oldEventType = SMEvent.GetEventNameForEventID(Convert.ToInt32(e.Row.Cells[2].Text == "&nbsp;" ? "0" : e.Row.Cells[2].Text));
                     string translatedOldEventType = SMEvent.GetTranslatedTypeName(oldEventType);
                     e.Row.Cells[2].Text = translatedOldEventType;
                 }
@@ -397,7 +397,7 @@ using System.Net.Mime;
 
                 sb.Append("    <div class='row form-group'>");
                 sb.Append("<div class='col-xs-2'>");
-                sb.Append("         <a href='" + filePath + "' target='_blank'>");
+                sb.Append("         <a href='" + HttpUtility.HtmlEncode(filePath) + "' target='_blank'>");
                 string icon = string.Empty;
                 switch (Path.GetExtension(fullFilename).ToLower())
                 {
@@ -407,7 +407,7 @@ using System.Net.Mime;
                     case ".gif":
                     case ".jpeg":
                         {
-                            icon += "<img src='" + filePath + "' class='appicon' />";
+                            icon += "<img src='" + HttpUtility.HtmlEncode(filePath) + "' class='appicon' />";
                             break;
                         }
                     case ".log":
@@ -458,11 +458,11 @@ using System.Net.Mime;
                 sb.Append("</a>");
                 sb.Append("</div>");
                 sb.Append("<div class='col-xs-5'>");
-                sb.Append("<p class='inline'>" + (Path.GetFileNameWithoutExtension(fullFilename).Length > 37 ? Path.GetFileNameWithoutExtension(fullFilename).Substring(37, Path.GetFileNameWithoutExtension(fullFilename).Length - 37) : Path.GetFileNameWithoutExtension(fullFilename)) + ext + "<br />" + imageSize + "</p>");
+                sb.Append("<p class='inline'>" + HttpUtility.HtmlEncode((Path.GetFileNameWithoutExtension(fullFilename).Length > 37 ? Path.GetFileNameWithoutExtension(fullFilename).Substring(37, Path.GetFileNameWithoutExtension(fullFilename).Length - 37) : Path.GetFileNameWithoutExtension(fullFilename)) + ext) + "<br />" + imageSize + "</p>");
                 sb.Append("</div>");
                 sb.Append("<div class='col-xs-5'>");
-                sb.Append("<a class='btn btn-sm btn-default pull-right' href='" + filePath + "' download='" + filePath + "'><span class='fa fa-download'></span></a>");
-                sb.Append("<a class='btn btn-sm btn-danger btn-DeleteAttachment pull-right' data-filename='" + fullFilename + "'><span class='fa fa-trash'></span></a>");
+                sb.Append("<a class='btn btn-sm btn-default pull-right' href='" + HttpUtility.HtmlEncode(filePath) + "' download='" + HttpUtility.HtmlEncode(filePath) + "'><span class='fa fa-download'></span></a>");
+                sb.Append("<a class='btn btn-sm btn-danger btn-DeleteAttachment pull-right' data-filename='" + HttpUtility.HtmlEncode(fullFilename) + "'><span class='fa fa-trash'></span></a>");
                 sb.Append("</div>");
                 sb.Append("</div>");
             }
@@ -487,7 +487,7 @@ using System.Net.Mime;
                 txtParentTicketID.Text = hdnParentID.Value;
                 txtParentTicketID.Visible = true;
                 string ticketSummary = Ticket.GetSummary(TicketID);
-                litParentTicketID.Text = "<button data-toggle='tooltip' data-html='true' title='" + ticketSummary + "' class='btn btn-default btn-sm btn-related' data-ticketid='" + hdnParentID.Value + "'><span class='fa fa-female'></span><span>" + hdnParentID.Value + "</span></button>";
+                litParentTicketID.Text = "<button data-toggle='tooltip' data-html='true' title='" + HttpUtility.HtmlEncode(HttpUtility.HtmlEncode(ticketSummary)) + "' class='btn btn-default btn-sm btn-related' data-ticketid='" + hdnParentID.Value + "'><span class='fa fa-female'></span><span>" + hdnParentID.Value + "</span></button>";
                 btnAddParent.Visible = false;
                 btnRemoveParent.Enabled = true;
                 btnRemoveParent.Visible = true;
@@ -534,7 +534,7 @@ using System.Net.Mime;
                     upCreateChild.Update();
                     txtParentTicketID.Text = "";
                     string ticketSummary = Ticket.GetSummary(TicketID);
-                    litParentTicketID.Text = "<button data-toggle='tooltip' data-html='true' title='" + ticketSummary + "' class='btn btn-info btn-sm' data-ticketid='" + hdnParentID.Value + "'><span class='fa fa-female'></span><span>" + TicketID.ToString() + "</span></button>";
+                    litParentTicketID.Text = "<button data-toggle='tooltip' data-html='true' title='" + HttpUtility.HtmlEncode(HttpUtility.HtmlEncode(ticketSummary)) + "' class='btn btn-info btn-sm' data-ticketid='" + hdnParentID.Value + "'><span class='fa fa-female'></span><span>" + TicketID.ToString() + "</span></button>";
                     txtParentTicketID.Visible = false;
                     btnAddParent.Visible = false;
                     btnRemoveParent.Visible = false;
