@@ -179,6 +179,12 @@ public partial class Ticketing_ticketDetails : System.Web.UI.Page
                     {
                         Int32 childticketid = Convert.ToInt32(childRow["Ticket_ID"].ToString());
 
+                        //skip child tickets that are already closed
+                        if (childRow["Status_ID"].ToString() != "O" && childRow["Status_ID"].ToString() != "N")
+                        {
+                            continue;
+                        }
+
                         if (comment.Trim().Length > 0)
                         {
                             // Apply the comment
@@ -577,7 +583,7 @@ public partial class Ticketing_ticketDetails : System.Web.UI.Page
 
             if (((Literal)e.Item.FindControl("litModifiedDate")).Text == "&nbsp;")
             {
-                ((Literal)e.Item.FindControl("litModifiedDate")).Text = FormatCommentDate(Convert.ToDateTime(((Literal)e.Item.FindControl("litModifiedDate")).Text));
+                ((Literal)e.Item.FindControl("litModifiedDate")).Text = string.Empty;
             }
             else
             {
@@ -711,7 +717,7 @@ public partial class Ticketing_ticketDetails : System.Web.UI.Page
         //Scalar to check for garlaVo assets
         object chromeId;
         using (var conn = new SqlConnection(Globals.ConnString))
-        using (var garlavoAssetCmd = new SqlCommand("SELECT ManagedSystem_ID FROM Assets WHERE Asset_ID = (SELECT Asset_ID FROM AssetTicketAssign WHERE PK_Ticket = @ticketid)", conn))
+        using (var garlavoAssetCmd = new SqlCommand("SELECT ManagedSystem_ID FROM Assets WHERE Asset_ID IN (SELECT Asset_ID FROM AssetTicketAssign WHERE PK_Ticket = @ticketid)", conn))
         {
             garlavoAssetCmd.Parameters.AddWithValue("ticketid", ticketid);
             conn.Open();
@@ -728,7 +734,7 @@ public partial class Ticketing_ticketDetails : System.Web.UI.Page
         {
             //check for MDM Chrome
             using (var conn = new SqlConnection(Globals.ConnString))
-            using (var mdmChromeCmd = new SqlCommand("SELECT ChromeID FROM MDM_Chrome_Asset_Assignment WHERE AssetID = (SELECT Asset_ID FROM AssetTicketAssign WHERE PK_Ticket = @ticketid)", conn))
+            using (var mdmChromeCmd = new SqlCommand("SELECT ChromeID FROM MDM_Chrome_Asset_Assignment WHERE AssetID IN (SELECT Asset_ID FROM AssetTicketAssign WHERE PK_Ticket = @ticketid)", conn))
             {
                 mdmChromeCmd.Parameters.AddWithValue("ticketid", ticketid);
                 conn.Open();
@@ -745,7 +751,7 @@ public partial class Ticketing_ticketDetails : System.Web.UI.Page
         {
             //check for MDM Device
             using (var conn = new SqlConnection(Globals.ConnString))
-            using (var mdmAssetCmd = new SqlCommand("SELECT MDMID FROM MDM_Asset_Assignment WHERE AssetID = (SELECT Asset_ID FROM AssetTicketAssign WHERE PK_Ticket = @ticketid)", conn))
+            using (var mdmAssetCmd = new SqlCommand("SELECT MDMID FROM MDM_Asset_Assignment WHERE AssetID IN (SELECT Asset_ID FROM AssetTicketAssign WHERE PK_Ticket = @ticketid)", conn))
             {
                 mdmAssetCmd.Parameters.AddWithValue("ticketid", ticketid);
                 conn.Open();
