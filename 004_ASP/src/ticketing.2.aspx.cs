@@ -71,7 +71,7 @@ public partial class Ticketing_ticketing : System.Web.UI.Page, System.Web.Sessio
                 object tmpu;
                 using (SqlConnection conn = new SqlConnection(Globals.ConnString))
                 {
-                    SqlCommand cmd2 = new SqlCommand(@"SELECT ManagedSystem_ID FROM Assets WHERE Asset_ID = (SELECT Asset_ID FROM AssetTicketAssign WHERE PK_Ticket = @TicketId)", conn);
+                    SqlCommand cmd2 = new SqlCommand(@"SELECT ManagedSystem_ID FROM Assets WHERE Asset_ID IN (SELECT Asset_ID FROM AssetTicketAssign WHERE PK_Ticket = @TicketId)", conn);
                     cmd2.Parameters.AddWithValue("@TicketId", ticketid);
                     conn.Open();
                     tmpu = cmd2.ExecuteScalar();
@@ -97,7 +97,7 @@ public partial class Ticketing_ticketing : System.Web.UI.Page, System.Web.Sessio
                     l.Text = x;
                     using (SqlConnection conn = new SqlConnection(Globals.ConnString))
                     {
-                        SqlCommand cmd3 = new SqlCommand(@"SELECT MachineName FROM Assets WHERE Asset_ID = (SELECT Asset_ID FROM AssetTicketAssign WHERE PK_Ticket = @TicketId)", conn);
+                        SqlCommand cmd3 = new SqlCommand(@"SELECT MachineName FROM Assets WHERE Asset_ID IN (SELECT Asset_ID FROM AssetTicketAssign WHERE PK_Ticket = @TicketId)", conn);
                         cmd3.Parameters.AddWithValue("@TicketId", ticketid);
                         conn.Open();
                         Object o = cmd3.ExecuteScalar();
@@ -117,7 +117,7 @@ public partial class Ticketing_ticketing : System.Web.UI.Page, System.Web.Sessio
                 {
                     using (SqlConnection conn = new SqlConnection(Globals.ConnString))
                     {
-                        SqlCommand cmd4 = new SqlCommand(@"SELECT MachineName FROM Assets WHERE Asset_ID = (SELECT Asset_ID FROM AssetTicketAssign WHERE PK_Ticket = @TicketId)", conn);
+                        SqlCommand cmd4 = new SqlCommand(@"SELECT MachineName FROM Assets WHERE Asset_ID IN (SELECT Asset_ID FROM AssetTicketAssign WHERE PK_Ticket = @TicketId)", conn);
                         cmd4.Parameters.AddWithValue("@TicketId", ticketid);
                         conn.Open();
                         Object o = cmd4.ExecuteScalar();
@@ -125,7 +125,7 @@ public partial class Ticketing_ticketing : System.Web.UI.Page, System.Web.Sessio
                         if (o != null && o != DBNull.Value)
                         {
                             Label lcomp = new Label();
-                            lcomp.Text = o.ToString();
+                            lcomp.Text = HttpUtility.HtmlEncode(o.ToString());
                             e.Row.Cells[(Session["UserSettings"] as UserSettings.UserSettings).AssetNameColumnIndex + blankcolscnt].Text = lcomp.Text;
                         }
 
@@ -195,7 +195,7 @@ public partial class Ticketing_ticketing : System.Web.UI.Page, System.Web.Sessio
             if ((Session["UserSettings"] as UserSettings.UserSettings).OpenDTColumnIndex != -1)
             {
                 string non_formatted_date = e.Row.Cells[(Session["UserSettings"] as UserSettings.UserSettings).OpenDTColumnIndex + blankcolscnt].Text;
-                if (non_formatted_date != string.Empty)
+                if (non_formatted_date != string.Empty && non_formatted_date != "&nbsp;")
                 {
                     DateTime dt = Convert.ToDateTime(non_formatted_date);
                     if (dt == DateTime.MinValue)
