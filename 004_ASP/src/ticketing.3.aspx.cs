@@ -37,7 +37,7 @@ public partial class Ticketing_ticketing : System.Web.UI.Page {
             sortColumn = "eventarea";
         }
         else if (sortColumn == Resources.SMResources.NameText) {
-            sortColumn = "S.Name";
+            sortColumn = "[Name]";
         }
         else if (sortColumn == "eventdefinition") {
             sortColumn = "eventdefinition";
@@ -63,7 +63,7 @@ public partial class Ticketing_ticketing : System.Web.UI.Page {
         }
 
         using (SqlConnection con = new SqlConnection(Globals.ConnString)) {
-            SqlCommand cmd = new SqlCommand("select STUFF(( SELECT distinct ' , Min(Case cc.label WHEN ''' +  (label)  + ''' THEN cc.value END) ' +  QUOTENAME(label) FROM CUSTOMCONTROL LEFT JOIN CUSTOMCONTROL_PRODUCTDISPLAY cd ON cd.customcontrolid = CUSTOMCONTROL.id WHERE cd.productid = 2 AND CUSTOMCONTROL.isactive = 1 FOR XML PATH(''), TYPE  ).value('.', 'NVARCHAR(MAX)') ,1,1,'')", con);
+            SqlCommand cmd = new SqlCommand("select STUFF(( SELECT distinct ' , Min(Case cc.label WHEN ''' +  REPLACE(label, '''', '''''')  + ''' THEN cc.value END) ' +  QUOTENAME(label) FROM CUSTOMCONTROL LEFT JOIN CUSTOMCONTROL_PRODUCTDISPLAY cd ON cd.customcontrolid = CUSTOMCONTROL.id WHERE cd.productid = 2 AND CUSTOMCONTROL.isactive = 1 FOR XML PATH(''), TYPE  ).value('.', 'NVARCHAR(MAX)') ,1,1,'')", con);
 
             con.Open();
             Object columnNames = cmd.ExecuteScalar();
