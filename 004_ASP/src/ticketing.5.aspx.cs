@@ -43,6 +43,11 @@ public partial class Ticketing_ticketing : System.Web.UI.Page, IRequiresSessionS
             StringBuilder sb = new StringBuilder();
             foreach (var item in TicketsToMerge)
             {
+                if (item == checkInt)
+                {
+                    sb.AppendLine("Warning. Ticket " + item + " is the destination ticket and can not be merged into itself.<br />");
+                    continue;
+                }
                 // check for parent ticket
                 bool hasParent = Ticket.isParentTicket(item);
                 // A parent ticket is rejected even if it is also closed, so only the parent
