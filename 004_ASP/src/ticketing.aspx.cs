@@ -288,7 +288,7 @@ using System.Drawing;
                         using (SqlConnection sqlConnection = new SqlConnection(Globals.ConnString))
                         {
 
-                            SqlCommand sqlcmd = new SqlCommand("SELECT ManagedSystem_ID FROM Assets WHERE Asset_ID = (SELECT Asset_ID FROM AssetTicketAssign WHERE PK_Ticket = " + PKTicket + ")", sqlConnection);
+                            SqlCommand sqlcmd = new SqlCommand("SELECT ManagedSystem_ID FROM Assets WHERE Asset_ID IN (SELECT Asset_ID FROM AssetTicketAssign WHERE PK_Ticket = " + PKTicket + ")", sqlConnection);
                             sqlConnection.Open();
                             objSysID = sqlcmd.ExecuteScalar();
                             sqlConnection.Close();
@@ -318,7 +318,7 @@ using System.Drawing;
                             using (SqlConnection sqlConnection = new SqlConnection(Globals.ConnString))
                             {
 
-                                SqlCommand sqlcmd = new SqlCommand("SELECT MachineName FROM Assets WHERE Asset_ID = (SELECT Asset_ID FROM AssetTicketAssign WHERE PK_Ticket = " + PKTicket + ")", sqlConnection);
+                                SqlCommand sqlcmd = new SqlCommand("SELECT MachineName FROM Assets WHERE Asset_ID IN (SELECT Asset_ID FROM AssetTicketAssign WHERE PK_Ticket = " + PKTicket + ")", sqlConnection);
                                 sqlConnection.Open();
                                 object strComputerName = sqlcmd.ExecuteScalar();
                                 sqlConnection.Close();
@@ -340,7 +340,7 @@ using System.Drawing;
                             using (SqlConnection sqlConnection = new SqlConnection(Globals.ConnString))
                             {
 
-                                SqlCommand sqlcmd = new SqlCommand("SELECT MachineName FROM Assets WHERE Asset_ID = (SELECT Asset_ID FROM AssetTicketAssign WHERE PK_Ticket = " + PKTicket + ")", sqlConnection);
+                                SqlCommand sqlcmd = new SqlCommand("SELECT MachineName FROM Assets WHERE Asset_ID IN (SELECT Asset_ID FROM AssetTicketAssign WHERE PK_Ticket = " + PKTicket + ")", sqlConnection);
                                 sqlConnection.Open();
                                 objComputerName = sqlcmd.ExecuteScalar();
                                 sqlConnection.Close();
@@ -350,7 +350,7 @@ using System.Drawing;
                             if (objComputerName != null && objComputerName != DBNull.Value)
                             {
                                 Label lblMachineName = new Label();
-                                lblMachineName.Text = objComputerName.ToString();
+                                lblMachineName.Text = HttpUtility.HtmlEncode(objComputerName.ToString());
                                 e.Row.Cells[((UserSettings.UserSettings)(HttpContext.Current.Session["UserSettings"])).AssetNameColumnIndex + j].Text = lblMachineName.Text;
                             }
                         }
@@ -460,10 +460,10 @@ using System.Drawing;
                     //IF THE VALUE OF THE OPEN DATE IS MIN VALUE THEN PRINT NOTHING IN THE TEXT VALUE ELSE PRINT THE FORMATTED DATE
                     if (((UserSettings.UserSettings)(HttpContext.Current.Session["UserSettings"])).OpenDTColumnIndex != -1)
                     {
-                        // Only an empty string skips parsing here. A value of DateTime.MinValue
+                        // An empty string or "&nbsp;" skips parsing here. A value of DateTime.MinValue
                         // acts as the "no date" marker and is shown blank.
                         string sOpenDT = e.Row.Cells[((UserSettings.UserSettings)(HttpContext.Current.Session["UserSettings"])).OpenDTColumnIndex + j].Text;
-                        if (sOpenDT != "")
+                        if (sOpenDT != "" && sOpenDT != "&nbsp;")
                         {
                             DateTime DtOpenDT = Convert.ToDateTime(sOpenDT);
                             if (DtOpenDT == DateTime.MinValue)
@@ -502,7 +502,7 @@ using System.Drawing;
                     {
                         string sModifiedDT = e.Row.Cells[((UserSettings.UserSettings)(HttpContext.Current.Session["UserSettings"])).ModifiedDTColumnIndex + j].Text;
 
-                        if (sModifiedDT != "")
+                        if (sModifiedDT != "" && sModifiedDT != "&nbsp;")
                         {
                             DateTime DtModifiedDT = Convert.ToDateTime(sModifiedDT);
                             if (DtModifiedDT == DateTime.MinValue)
@@ -520,7 +520,7 @@ using System.Drawing;
                     if (((UserSettings.UserSettings)(HttpContext.Current.Session["UserSettings"])).EstimatedDTColumnIndex != -1)
                     {
                         string sEstimatedDT = e.Row.Cells[((UserSettings.UserSettings)(HttpContext.Current.Session["UserSettings"])).EstimatedDTColumnIndex + j].Text;
-                        if (sEstimatedDT != "")
+                        if (sEstimatedDT != "" && sEstimatedDT != "&nbsp;")
                         {
                             DateTime DtEstimatedDT = Convert.ToDateTime(sEstimatedDT);
                             if (DtEstimatedDT == DateTime.MinValue)
