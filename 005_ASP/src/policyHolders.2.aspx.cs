@@ -23,12 +23,12 @@ public partial class Administration_policyHolders : System.Web.UI.Page
 {
     const string QUOTE = "\"";
     const string ESCAPED_QUOTE = "\"\"";
-    static decimal totalDue;
-    static decimal totalPaid;
-    static int totalPolicies;
-    static int totalClaims;
-    static int totalStudents;
-    static int totalAssets;
+    decimal totalDue;
+    decimal totalPaid;
+    int totalPolicies;
+    int totalClaims;
+    int totalStudents;
+    int totalAssets;
     static char[] CHARACTERS_THAT_MUST_BE_QUOTED = { ',', '"', '\n' };
     protected void Page_Load(object sender, EventArgs e)
     {
@@ -267,7 +267,7 @@ public partial class Administration_policyHolders : System.Web.UI.Page
             {
 
                 uploadCSV();
-                GenerateTable(fuUploadSubscribers.FileName);
+                GenerateTable(System.Web.HttpContext.Current.Server.MapPath("~\\administration\\upload\\" + this.ViewState["subscribersFile"]));
 
 
                 ScriptManager.RegisterStartupScript(this, this.GetType(), "Pop", "openModal();", true);
@@ -421,9 +421,8 @@ public partial class Administration_policyHolders : System.Web.UI.Page
     {
         bool output = false;
 
-        // The filename argument is not used here; the method always reads the fixed upload path
-        // that uploadCSV writes to.
-        string path = System.Web.HttpContext.Current.Server.MapPath("~\\administration\\upload\\subscribers.csv");
+        // filename is the path of this user's upload that uploadCSV wrote.
+        string path = filename;
         TextReader tr = new StreamReader(path, true);
 
         string[] lines = tr.ReadToEnd().Split('\n');
@@ -455,7 +454,7 @@ public partial class Administration_policyHolders : System.Web.UI.Page
     static bool CheckForEmptyValues(string filename, int fieldIndex)
     {
         bool output = false;
-        string path = System.Web.HttpContext.Current.Server.MapPath("~\\administration\\upload\\subscribers.csv");
+        string path = filename;
         TextReader tr = new StreamReader(path, true);
 
         string[] lines = tr.ReadToEnd().Split('\n');
@@ -481,7 +480,7 @@ public partial class Administration_policyHolders : System.Web.UI.Page
 
     static List<string[]> getUserColumnNames(string filename)
     {
-        String path = System.Web.HttpContext.Current.Server.MapPath("~\\administration\\upload\\subscribers.csv");
+        String path = filename;
 
         // Open File to get to header, and read the header to get most recent columns.
         // Do mapping against those.
@@ -512,9 +511,11 @@ public partial class Administration_policyHolders : System.Web.UI.Page
             try
             {
                 System.IO.Directory.CreateDirectory(System.Web.HttpContext.Current.Server.MapPath("~\\administration\\upload\\"));
-                // Every upload overwrites the same single file, so the mapping and the import that
-                // follows always work on the most recent upload.
-                fuUploadSubscribers.SaveAs(System.Web.HttpContext.Current.Server.MapPath("~\\administration\\upload\\subscribers.csv"));
+                // Each upload gets its own file, kept in the view state, so the mapping and the import
+                // that follows work on this user's upload.
+                string importFile = "subscribers_" + Guid.NewGuid().ToString("N") + ".csv";
+                fuUploadSubscribers.SaveAs(System.Web.HttpContext.Current.Server.MapPath("~\\administration\\upload\\" + importFile));
+                this.ViewState["subscribersFile"] = importFile;
             }
             catch (IOException iex)
             {
@@ -619,7 +620,7 @@ public partial class Administration_policyHolders : System.Web.UI.Page
         }
 
 
-        DataTable dtCsv = GetDataTableFromCsv(System.Web.HttpContext.Current.Server.MapPath("~\\administration\\upload\\subscribers.csv"), true);
+        DataTable dtCsv = GetDataTableFromCsv(System.Web.HttpContext.Current.Server.MapPath("~\\administration\\upload\\" + this.ViewState["subscribersFile"]), true);
         foreach (System.Data.DataRow row in dtCsv.Rows)
         {
             // do import here
@@ -822,13 +823,15 @@ public partial class Administration_policyHolders : System.Web.UI.Page
             dt.Columns.Add(fields[i].ToLower(), typeof(string));
         DataRow row;
         // Each line is split on its own, so a quoted field that contains a line break becomes two
-        // broken rows. A row with fewer fields than the header throws IndexOutOfRangeException.
+        // broken rows. A blank line is skipped, and a row with fewer fields than the header gets
+        // empty values for the missing ones.
         for (int i = 1; i < lines.GetLength(0); i++)
         {
+            if (lines[i].Trim().Length == 0) continue;
             fields = CSVParser.Split(lines[i]);
             row = dt.NewRow();
             for (int f = 0; f < columns; f++)
-                row[f] = fields[f].Replace("\"", "");
+                row[f] = f < fields.Length ? fields[f].Replace("\"", "") : string.Empty;
             dt.Rows.Add(row);
         }
         return dt;
@@ -1062,10 +1065,11 @@ public partial class Administration_policyHolders : System.Web.UI.Page
             // create policy first.
             var policy = new Policy();
             policy.LoadByTemplate(Convert.ToInt32(policyid));
-            // A policy template with no chosen asset leaves hdnAssetID empty, and Convert.ToInt32
-            // of an empty string throws FormatException.
-            int assetID = Convert.ToInt32(hdnAssetID.Value);
-            policy.assets.Add(assetID);
+            // A policy template with no chosen asset leaves hdnAssetID empty, and the policy is
+            // then saved without a device.
+            int assetID;
+            if (hdnAssetID.Value != string.Empty && Int32.TryParse(hdnAssetID.Value, out assetID))
+                policy.assets.Add(assetID);
 
             if (txtInvoiceNumber.Text != string.Empty)
                 policy.invoiceid = txtInvoiceNumber.Text;
@@ -1304,8 +1308,7 @@ public partial class Administration_policyHolders : System.Web.UI.Page
             lblStudentCount.Text = string.Format("{0:n0}", CPPExtensions.GetSubscriberCount(search));
 
             Label lblTotalPolicies = (Label)e.Row.FindControl("lblTotalPolicies");
-            // totalPolicies is a static field, so all requests to this page share it; it holds the
-            // count from the most recent LoadSubscribers call.
+            // totalPolicies holds the count from this request's LoadSubscribers call.
             lblTotalPolicies.Text = string.Format("{0:n0}", totalPolicies);
 
 
