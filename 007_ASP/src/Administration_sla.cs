@@ -43,8 +43,8 @@ public partial class Administration_sla : PageBase
                         slaHelper slaLookup = new slaHelper();
                         BusinessService.slaDataTable slaData = slaLookup.getSLAObj(id);
 
-                        // The stored name is HTML-encoded before it goes into the text box.
-                        txtName.Text = Server.HtmlEncode(slaData.SLAName);
+                        // The stored name goes into the text box as is; the text box encodes it when rendering.
+                        txtName.Text = slaData.SLAName;
                         // Each SelectedValue must match an existing list item value, or the
                         // drop-down list throws when it renders.
                         ddlAvgResponsePercent.SelectedValue = slaData.AvgResponseTimePercent.ToString();
