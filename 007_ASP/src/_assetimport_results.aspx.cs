@@ -11,9 +11,12 @@ public partial class AssetImport_results : System.Web.UI.Page
         List<string> args = new List<string>();
         args.Add(Request.QueryString["args"]);
         args.Add(Request.QueryString["path"]);
-        ParameterizedThreadStart pstart = new ParameterizedThreadStart(assetUtility.runAssetUtility);
-        Thread assetThread = new Thread(pstart);
-        assetThread.Start(args);
+        if (!IsPostBack)
+        {
+            ParameterizedThreadStart pstart = new ParameterizedThreadStart(assetUtility.runAssetUtility);
+            Thread assetThread = new Thread(pstart);
+            assetThread.Start(args);
+        }
         ClientScript.RegisterClientScriptBlock(typeof(Page), "postbackcheck", "setTimeout('DoPostBackCheck()', 2500);", true);
         
     }
