@@ -456,8 +456,7 @@ public partial class Ticketing : System.Web.UI.Page
         // and every other status allows the close.
         DataSet dsChildTickets = Ticket.FetchChildTickets(Convert.ToInt32(hdnTicketID.Value));
         bool isOpen = false;
-        // When there are no child tickets, the label and the OK button keep whatever state an
-        // earlier close attempt left them in.
+        // When there are no child tickets, the label is hidden and the OK button is enabled.
         if (dsChildTickets.Tables[0].Rows.Count != 0)
         {
             foreach (DataRow dr in dsChildTickets.Tables[0].Rows)
@@ -489,6 +488,11 @@ public partial class Ticketing : System.Web.UI.Page
                 btnClosingTicketOk.Enabled = true;
             }
         }
+        else
+        {
+            lblChildTicketsOpen.Visible = false;
+            btnClosingTicketOk.Enabled = true;
+        }
 
         upCloseTixMpe.Update();
         mpeClosingTickets.Show();
@@ -508,9 +512,9 @@ public partial class Ticketing : System.Web.UI.Page
         {
             int ticketId = Convert.ToInt32(hdnTicketID.Value);
             int commentPosterPK = Convert.ToInt32(UserDetails.GetUserPkFromUserName(UserDetails.GetCurrentUserName()));
-            // This throws if the time box is empty or not a number, even though the box is reset
-            // to "0" after each comment.
-            int actualTimeSpent = Convert.ToInt32(txtTicket_ActualTimeSpent.Text);
+            // An empty time box counts as 0. This throws if the box is not a number, even though
+            // the box is reset to "0" after each comment.
+            int actualTimeSpent = string.IsNullOrWhiteSpace(txtTicket_ActualTimeSpent.Text) ? 0 : Convert.ToInt32(txtTicket_ActualTimeSpent.Text);
             if (cbPublicComment.Checked)
             {
                 commentType = Ticket.TicketCommentType.Public;
