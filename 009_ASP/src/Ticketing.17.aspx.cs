@@ -43,6 +43,7 @@ public partial class Ticketing : SitePage
             {
                 e.Row.CssClass = "yellow bold";
             }
+            values = HttpUtility.HtmlEncode(values).Replace("&lt;br&gt;", "<br>");
             try
             {
                 values = values.Replace("<br>", "<br\\>");
@@ -69,7 +70,8 @@ public partial class Ticketing : SitePage
             }
             values = values.Replace("<br>", "<br\\>");
             values = values.Replace("changed", Convert.ToString(GetGlobalResourceObject("SMResources", "Admin_ChangedHistory")) + ": ");
-            values = values.Replace("to", "\n" + Convert.ToString(GetGlobalResourceObject("SMResources", "Ticketing_Changed_To").ToString() + ": ") + "\n");
+            String changedTo = "\n" + Convert.ToString(GetGlobalResourceObject("SMResources", "Ticketing_Changed_To").ToString() + ": ") + "\n";
+            values = System.Text.RegularExpressions.Regex.Replace(values, @"\bto\b", m => changedTo);
             values = values.Replace("ticketTitle", Convert.ToString(GetGlobalResourceObject("SMResources", "Ticketing_Changed_ticketTitle").ToString()));
             values = values.Replace("TicketCSDID", Convert.ToString(GetGlobalResourceObject("SMResources", "Ticketing_Changed_TicketCSDID").ToString()));
             values = values.Replace("custom1", Convert.ToString(GetGlobalResourceObject("SMResources", "fieldNameLabel_Tickets_Custom1")));
