@@ -933,11 +933,11 @@ public partial class Ticketing : System.Web.UI.Page
                 e.Row.Cells[0].Text = Resources.SMResources.EventTypeText;
 
                 // Event type IDs are mapped to a name first, then translated.
-                string _EventName = SMEvent.GetEventNameForEventID(Convert.ToInt32(e.Row.Cells[1].Text));
+                string _EventName = SMEvent.GetEventNameForEventID(Convert.ToInt32(e.Row.Cells[1].Text == "&nbsp;" ? "0" : e.Row.Cells[1].Text));
                 string _OldEvent = SMEvent.GetTranslatedTypeName(_EventName);
                 e.Row.Cells[1].Text = _OldEvent;
 
-                string _NewEventName = SMEvent.GetEventNameForEventID(Convert.ToInt32(e.Row.Cells[2].Text));
+                string _NewEventName = SMEvent.GetEventNameForEventID(Convert.ToInt32(e.Row.Cells[2].Text == "&nbsp;" ? "0" : e.Row.Cells[2].Text));
                 string _NewEvent = SMEvent.GetTranslatedTypeName(_NewEventName);
                 e.Row.Cells[2].Text = _NewEvent;
             } //END CHANGED EVENT_TYPE_ID
