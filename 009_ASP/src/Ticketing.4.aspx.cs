@@ -130,10 +130,10 @@ public partial class Ticketing : System.Web.UI.Page
                 {
                     int pkTicketID = Convert.ToInt32(hdnTicketID.Value);
                     int pkUserID = Convert.ToInt32(UserDetails.GetUserPkFromUserName(UserDetails.GetCurrentUserName()));
-                    // The time-spent box must hold a whole number whenever a comment is entered,
-                    // or Convert.ToInt32 throws. After the save it is reset to "0" so the next
+                    // An empty time-spent box counts as 0; other text must be a whole number, or
+                    // Convert.ToInt32 throws. After the save it is reset to "0" so the next
                     // comment starts from a number.
-                    int actualTimeSpentValue = Convert.ToInt32(txtTicket_ActualTimeSpent.Text);
+                    int actualTimeSpentValue = string.IsNullOrWhiteSpace(txtTicket_ActualTimeSpent.Text) ? 0 : Convert.ToInt32(txtTicket_ActualTimeSpent.Text);
 
                     if (cbPublicComment.Checked)
                     {
@@ -627,7 +627,7 @@ public partial class Ticketing : System.Web.UI.Page
                                         int index = lbTicket_AssociatedAssets.GetSelectedIndices()[j];
                                         pkAssetID.Add(Convert.ToInt32(lbTicket_AssociatedAssets.Items[index].Value));
                                     }
-                                    Ticket.AssociateAssets(PkTicketId, pkAssetID);
+                                    Ticket.AssociateAssets(PkTicket, pkAssetID);
                                 }
                             }
 
