@@ -51,6 +51,8 @@ public partial class Ticketing : System.Web.UI.Page, System.Web.SessionState.IRe
                 sb.Append(lbTicket_Users.Items[selectedIndex].Value);
                 sb.Append(",");
             }
+            if (sb.Length == 0)
+                return;
             sb.Remove(sb.Length - 1, 1);
             string ticketURL = (Request.Url.AbsoluteUri.Substring(0, Request.Url.AbsoluteUri.ToLower().LastIndexOf("ticketing"))) + "Ticketing.aspx?Pk_Ticket=" + ticketId.ToString();
             string[] techIds = sb.ToString().Split(new char[] { ',' });
@@ -129,15 +131,12 @@ public partial class Ticketing : System.Web.UI.Page, System.Web.SessionState.IRe
 
     protected void InitializeAssetFilter()
     {
-        // If there are no filters, populate the filters list
-        if (lstFilters == null)
-        {
-            lstFilters = new List<FilterWidget>();
-            lstFilters = GarlaVoFilter.Filter.FetchFilters(GarlaVoFilter.Filter.FilterType.Tickets);
-            DataTable dt = GetAccessibleTickets();
-            FilterFilter(dt, lstFilters);
-        }
-        treeviewFilter.Controls.Add(PopulateAssetFilterTree(lstFilters));
+        // Populate the filters list for the current user
+        List<FilterWidget> filters = new List<FilterWidget>();
+        filters = GarlaVoFilter.Filter.FetchFilters(GarlaVoFilter.Filter.FilterType.Tickets);
+        DataTable dt = GetAccessibleTickets();
+        FilterFilter(dt, filters);
+        treeviewFilter.Controls.Add(PopulateAssetFilterTree(filters));
     }
 
     public static DataTable GetAccessibleTickets()
@@ -256,7 +255,7 @@ public partial class Ticketing : System.Web.UI.Page, System.Web.SessionState.IRe
                     {
                         if (value == "Within SLA")
                         {
-                            dsfilter = "TimeRemaining Like '%-%'";
+                            dsfilter = "TimeRemaining Not Like '%-%'";
                         }
                         else
                         {
@@ -723,7 +722,7 @@ public partial class Ticketing : System.Web.UI.Page, System.Web.SessionState.IRe
                         }
                         else if (nodeValue == "cc")
                         {
-                            assetCustomField += @"[" + filterName + "] like '%" + value + "'";
+                            assetCustomField += @"[" + filterName + "] like '%" + value + "%'";
                             assetCustomField += " OR ";
                             customFields++;
                         }
