@@ -44,7 +44,7 @@ public void LoadAssets(string sqlClause, string sqlClauseCustom, SqlParameter pa
     { }
     else if (sortDirection == Resources.SMResources.NameText)
     {
-      sortDirection = "S.Name";
+      sortDirection = "[Name]";
     }
     else if (sortDirection == "eventdefinition")
     { }
