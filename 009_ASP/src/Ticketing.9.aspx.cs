@@ -148,9 +148,9 @@ public partial class Ticketing : System.Web.UI.Page
                             string filterParamName = "@filter" + filterParams.Count;
                             filterParams.Add(new SqlParameter(filterParamName, paramValue));
                             // Any "]" in the label is doubled so the bracketed column name stays
-                            // valid. The pattern is '%' + value with no trailing wildcard, so
-                            // "abc" matches "xabc" but not "abcx".
-                            whereSQLCustom += "[" + dbFieldName.Replace("]", "]]") + "] like '%' + " + filterParamName;
+                            // valid. The pattern is '%' + value + '%', so "abc" matches "xabc"
+                            // and "abcx".
+                            whereSQLCustom += "[" + dbFieldName.Replace("]", "]]") + "] like '%' + " + filterParamName + " + '%'";
                             whereSQLCustom += " OR ";
                             sqlCountCustom++;
 
@@ -249,7 +249,7 @@ public partial class Ticketing : System.Web.UI.Page
             // first character, so the leading comma remains and the list can be appended straight
             // after the TimeRemaining column. If there are no controls the scalar is null, and
             // concatenating it adds nothing.
-            SqlCommand ccquery = new SqlCommand(@"select STUFF(( SELECT distinct ' , Min(Case cc.label WHEN ''' +  (label)  + ''' THEN cc.value END) ' +  QUOTENAME(label) FROM CUSTOMCONTROL LEFT JOIN CUSTOMCONTROL_PRODUCTDISPLAY cd ON cd.customcontrolid = CUSTOMCONTROL.id WHERE cd.productid = 2 FOR XML PATH(''), TYPE  ).value('.', 'NVARCHAR(MAX)') ,1,1,'')", conn);
+            SqlCommand ccquery = new SqlCommand(@"select STUFF(( SELECT distinct ' , Min(Case cc.label WHEN ''' +  REPLACE(label, '''', '''''')  + ''' THEN cc.value END) ' +  QUOTENAME(label) FROM CUSTOMCONTROL LEFT JOIN CUSTOMCONTROL_PRODUCTDISPLAY cd ON cd.customcontrolid = CUSTOMCONTROL.id WHERE cd.productid = 2 FOR XML PATH(''), TYPE  ).value('.', 'NVARCHAR(MAX)') ,1,1,'')", conn);
             conn.Open();
             var ccstuff = ccquery.ExecuteScalar();
             conn.Close();
