@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
@@ -77,7 +78,7 @@ public partial class Ticketing
     private void RenderUploadAttachmentFrame(HtmlTextWriter writer, Control container)
     {
         writer.Write("<iframe src=\"uploadAttachment.aspx?ticketid=");
-        writer.Write(hdnTicketID.Value);
+        writer.Write(HttpUtility.HtmlAttributeEncode(HttpUtility.UrlEncode(hdnTicketID.Value)));
         writer.Write("\" frameborder=\"0\" id=\"iUploadAttachments\" width=\"100%\"  class=\"noprint\"></iframe>");
     }
 
