@@ -256,7 +256,7 @@ public partial class Ticketing : System.Web.UI.Page, System.Web.SessionState.IRe
                 DataSet childTickets = Ticket.FetchChildTickets( ticketIDToClose );
                 bool areChildTicketsOpen = false;
 
-                if ( childTickets.Tables[0].Rows.Count > 0 )
+                if ( childTickets.Tables[0].Rows.Cast<DataRow>().Any( r => r[ "Status_ID" ].ToString() == "O" || r[ "Status_ID" ].ToString() == "N" ) )
                 {
                     foreach ( DataRow childTicket in childTickets.Tables[ 0 ].Rows )
                     {
@@ -281,13 +281,15 @@ public partial class Ticketing : System.Web.UI.Page, System.Web.SessionState.IRe
                         else
                         {
                             // With PreventOrphans off and no auto-resolve, the parent is closed
-                            // and its open children stay open. Every child row is closed here,
-                            // including ones already closed, since the rows are not filtered again
-                            // by status.
+                            // and its open children stay open. Otherwise every open child is
+                            // closed here; children already closed are skipped.
                             if( TR.TicketRelationships.Cascade && TR.TicketRelationships.AutoResolveChildren )
                             {
                                 foreach ( DataRow childTicket in childTickets.Tables[ 0 ].Rows )
                                 {
+                                    if ( childTicket[ "Status_ID" ].ToString() != "O" && childTicket[ "Status_ID" ].ToString() != "N" )
+                                        continue;
+
                                     int childTicketID = Convert.ToInt32( childTicket[ "Ticket_ID" ].ToString() );
 
                                     if( ticketComment.Trim().Length > 0 )
