@@ -106,7 +106,7 @@ public partial class Ticketing : System.Web.UI.Page
             // leading space, so the result starts with "," and is appended right after the
             // TimeRemaining column. Example: labels Color and Size give " , Min(...) [Color] ,
             // Min(...) [Size]" minus its first character.
-            SqlCommand cmdCreateView = new SqlCommand(@"select STUFF(( SELECT distinct ' , Min(Case cc.label WHEN ''' +  (label)  + ''' THEN cc.value END) ' +  QUOTENAME(label)
+            SqlCommand cmdCreateView = new SqlCommand(@"select STUFF(( SELECT distinct ' , Min(Case cc.label WHEN ''' +  REPLACE(label, '''', '''''')  + ''' THEN cc.value END) ' +  QUOTENAME(label)
               FROM CUSTOMCONTROL
               LEFT JOIN CUSTOMCONTROL_PRODUCTDISPLAY cd
               ON cd.customcontrolid = CUSTOMCONTROL.id
@@ -337,10 +337,10 @@ public partial class Ticketing : System.Web.UI.Page
                         }
                         else if (fieldTable == "cc")
                         {
-                            // Custom values use a leading-wildcard LIKE because the pivot joins
+                            // Custom values use a LIKE with wildcards on both sides because the pivot joins
                             // multiple response values with ", ". Brackets are doubled to keep the
                             // column name quoted.
-                            customString += "[" + columnField.Replace("]", "]]") + "] like '%" + fieldValue.Replace("'", "''") + "'";
+                            customString += "[" + columnField.Replace("]", "]]") + "] like '%" + fieldValue.Replace("'", "''") + "%'";
                             customString += " OR ";
                             custominnervalue++;
 
@@ -440,7 +440,7 @@ public partial class Ticketing : System.Web.UI.Page
         // negative id (-1, -2, …) so the list boxes can tell them apart.
         foreach (DataRow row in (HttpContext.Current.Session["UserSettings"] as UserSettings.UserSettings).dtUserColumns.Rows)
         {
-            if (row[0] == string.Empty)
+            if (row[0].ToString() == string.Empty)
             {
                 row[0] = UserSettings.Ticketing.Ticketing.FetchCustomControlName(Convert.ToInt32(row[3]));
                 row[1] = count;
