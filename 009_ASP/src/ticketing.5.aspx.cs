@@ -32,7 +32,7 @@ public partial class Ticketing : System.Web.UI.Page, System.Web.SessionState.IRe
         string comment = System.Web.HttpUtility.HtmlEncode(txtTicket_NewComment.Text.Trim());
         int ticketID = Convert.ToInt32(hdnTicketID.Value);
         int currentUserId = Convert.ToInt32(UserDetails.GetUserPkFromUserName(UserDetails.GetCurrentUserName()));
-        int actualTime = Convert.ToInt32(txtTicket_ActualTimeSpent.Text);
+        int actualTime = string.IsNullOrWhiteSpace(txtTicket_ActualTimeSpent.Text) ? 0 : Convert.ToInt32(txtTicket_ActualTimeSpent.Text);
 
         //set comment type
         Ticket.TicketCommentType commentType = Ticket.TicketCommentType.PRIVATE;
@@ -757,10 +757,10 @@ public partial class Ticketing : System.Web.UI.Page, System.Web.SessionState.IRe
         //Get the system the user has clicked on:
         using (SqlConnection connGetMID = new SqlConnection(Globals.ConnString))
         {
-            SqlCommand cmdGetMID = new SqlCommand("SELECT ManagedSystem_ID FROM Assets WHERE Asset_ID = (SELECT Asset_ID FROM AssetTicketAssign WHERE PK_Ticket = @ticketID)", connGetMID);
+            SqlCommand cmdGetMID = new SqlCommand("SELECT ManagedSystem_ID FROM Assets WHERE Asset_ID IN (SELECT Asset_ID FROM AssetTicketAssign WHERE PK_Ticket = @ticketID)", connGetMID);
             cmdGetMID.Parameters.AddWithValue("@ticketID", assetID);
             connGetMID.Open();
-            mID = cmdGetMID.ExecuteScalar().ToString();
+            mID = Convert.ToString(cmdGetMID.ExecuteScalar());
             connGetMID.Close();
         }
 
@@ -800,7 +800,7 @@ public partial class Ticketing : System.Web.UI.Page, System.Web.SessionState.IRe
 
             using (SqlConnection connGetMID = new SqlConnection(Globals.ConnString))
             {
-                SqlCommand cmdGetMID = new SqlCommand("SELECT MDMID FROM MDM_Asset_Assignment WHERE AssetID = (SELECT Asset_ID FROM AssetTicketAssign WHERE PK_Ticket = @ticketID)", connGetMID);
+                SqlCommand cmdGetMID = new SqlCommand("SELECT MDMID FROM MDM_Asset_Assignment WHERE AssetID IN (SELECT Asset_ID FROM AssetTicketAssign WHERE PK_Ticket = @ticketID)", connGetMID);
                 cmdGetMID.Parameters.AddWithValue("@ticketID", assetID.ToString());
                 connGetMID.Open();
                 Object result = cmdGetMID.ExecuteScalar();
@@ -813,7 +813,7 @@ public partial class Ticketing : System.Web.UI.Page, System.Web.SessionState.IRe
             {
                 using (SqlConnection connGetMID = new SqlConnection(Globals.ConnString))
                 {
-                    SqlCommand cmdGetMID = new SqlCommand("SELECT ChromeID FROM MDM_Chrome_Asset_Assignment WHERE AssetID = (SELECT Asset_ID FROM AssetTicketAssign WHERE PK_Ticket = @ticketID)", connGetMID);
+                    SqlCommand cmdGetMID = new SqlCommand("SELECT ChromeID FROM MDM_Chrome_Asset_Assignment WHERE AssetID IN (SELECT Asset_ID FROM AssetTicketAssign WHERE PK_Ticket = @ticketID)", connGetMID);
                     cmdGetMID.Parameters.AddWithValue("@ticketID", assetID.ToString());
                     connGetMID.Open();
                     Object result = cmdGetMID.ExecuteScalar();
