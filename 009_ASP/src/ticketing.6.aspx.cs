@@ -275,13 +275,13 @@ public partial class Ticketing : System.Web.UI.Page
             //Get the ManagedSystem_ID if the assigned asset has an ID
             using (SqlConnection con = new SqlConnection(Globals.ConnString))
             {
-                SqlCommand cmd = new SqlCommand("SELECT ManagedSystem_ID FROM Assets WHERE Asset_ID = (SELECT Asset_ID FROM AssetTicketAssign WHERE PK_Ticket = @ticketId)", con);
+                SqlCommand cmd = new SqlCommand("SELECT ManagedSystem_ID FROM Assets WHERE Asset_ID IN (SELECT Asset_ID FROM AssetTicketAssign WHERE PK_Ticket = @ticketId)", con);
                 cmd.Parameters.AddWithValue("@ticketId", e.CommandArgument);
                 con.Open();
                 // A NULL ManagedSystem_ID yields DBNull, whose ToString is empty. That empty value
                 // is what the check below uses to skip the popup when the asset has no managed
                 // system.
-                sysGuid = cmd.ExecuteScalar().ToString();
+                sysGuid = Convert.ToString(cmd.ExecuteScalar());
                 con.Close();
             }
 
