@@ -478,9 +478,8 @@ public partial class Ticketing : System.Web.UI.Page
         // just rebuilt.
         ddlTicket_Location_SelectedIndexChanged(new object(), new EventArgs());
 
-        // The site value is parsed as a Guid. A non-empty value that is not a Guid, such as the
-        // divider entry, would throw here.
-        if (ddlTicket_Sites.SelectedValue != string.Empty)
+        // The site value is parsed as a Guid. The empty value and the divider entry are skipped.
+        if (ddlTicket_Sites.SelectedValue != string.Empty && ddlTicket_Sites.SelectedValue != "--------")
         {
             Guid siteid = new Guid(ddlTicket_Sites.SelectedValue);
             GetTechniciansForSite(siteid);
@@ -658,9 +657,8 @@ public partial class Ticketing : System.Web.UI.Page
                     txtTicket_AssetNumber.Text = rdr["AssetNumber"].ToString();
                     txtTicket_Description.Text = rdr["AssetDescription"].ToString();
 
-                    // Column 0 of "SELECT *" is whatever the Assets table lists first. That value
-                    // goes into the IP field, so this depends on the table's column order.
-                    string machine = rdr[0].ToString();
+                    // The IP field is read by column name, so it does not depend on column order.
+                    string machine = rdr["ipaddress"].ToString();
                     this.txtTicket_AssetIP.Text = machine;
                 }
                 rdr.Close();
