@@ -153,7 +153,7 @@ public partial class KnowledgeBase_default : System.Web.UI.Page
             DateTime dateCreated = new DateTime();
             dateCreated = Convert.ToDateTime(dr["Opened_DT"].ToString());
             lblTicketOpenDate.Text = dateCreated.ToString("MMMM dd, yyyy H:mm:ss");
-            lblTicketDescription.Text = dr["summary"].ToString();
+            lblTicketDescription.Text = Server.HtmlEncode(dr["summary"].ToString());
 
             //Get Ticket Comments
             DataSet dsTicketComments = new DataSet();
@@ -165,7 +165,7 @@ public partial class KnowledgeBase_default : System.Web.UI.Page
             {
                 foreach (DataRow drCom in dsTicketComments.Tables[0].Rows)
                 {
-                    commentText = drCom["comment"].ToString();
+                    commentText = Server.HtmlEncode(drCom["comment"].ToString());
                     commentDate = System.Convert.ToDateTime(drCom["Modified_DT"].ToString());
                     ticketComment = ticketComment + commentText + "<br />" + "<span style='font-size:smaller;font-style:italic;'>" + Resources.SMResources.CommentLeftAt + " " + commentDate.ToString("MMMM dd, yyyy H:mm:ss") + "</span><br /><br />";
                 }
