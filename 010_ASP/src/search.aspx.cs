@@ -233,6 +233,7 @@ public partial class KnowledgeBase_search : System.Web.UI.Page
                             }
 
                         }
+                        MergeResults(results_tagsFromkeywords, ds.Tables[0], "a");
                         if (results_tagFormkeywords.Tables.Count > 0)
                         {
                             DataSet tmp = new DataSet();
@@ -360,6 +361,7 @@ public partial class KnowledgeBase_search : System.Web.UI.Page
                         results_exactPhrase1 = KnowledgeBase.searchArticlesByExactPhrase(extag);
                         results_freeText1 = KnowledgeBase.searchArticlesByKeywords(strSearchType);
                         results_tagFormkeywords1 = KnowledgeBase.searchTagsByKeywords(strSearchType);
+                        DataSet results_tagsFromkeywords1 = KnowledgeBase.searchArticlesByTags(strTags);
 
                         DataSet results_exact_ticket1 = new DataSet();
                         DataSet results_keyword_ticket1 = new DataSet();
@@ -440,6 +442,7 @@ public partial class KnowledgeBase_search : System.Web.UI.Page
                             }
 
                         }
+                        MergeResults(results_tagsFromkeywords1, ds.Tables[0], "a");
                         if (results_tagFormkeywords1.Tables.Count > 0)
                         {
                             DataSet tmp = new DataSet();
@@ -561,6 +564,7 @@ public partial class KnowledgeBase_search : System.Web.UI.Page
                         results_exactCategory = KnowledgeBase.searchArticlesByExactPhrase(extag, nCategoryID);
                         results_freeTextCategory = KnowledgeBase.searchArticlesByKeywords(strSearchType, nCategoryID);
                         results_tagFromFreeTextCategory = KnowledgeBase.searchTagsByKeywords(strSearchType, nCategoryID);
+                        DataSet results_tagFromArticlesCategory = KnowledgeBase.searchArticlesByTags(strTags, nCategoryID);
 
                         //Creating a new table for showing search results.
                         ds.Tables.Add();
@@ -635,6 +639,7 @@ public partial class KnowledgeBase_search : System.Web.UI.Page
                             }
 
                         }
+                        MergeResults(results_tagFromArticlesCategory, ds.Tables[0], "a");
                         if (results_tagFromFreeTextCategory.Tables.Count > 0)
                         {
                             DataSet tmp = new DataSet();
@@ -1093,6 +1098,7 @@ public partial class KnowledgeBase_search : System.Web.UI.Page
                     DataSet results_tag_ticket = new DataSet();
                     results_exact_ticket = KnowledgeBase.searchTicketsByExactPhrase(extag);
                     results_keyword_ticket = KnowledgeBase.searchTicketsByKeywords(strSearchType);
+                    results_tag_ticket = KnowledgeBase.searchTicketsByTags(strTags);
 
                     //Creating a new table for showing search results.
                     articles.Tables.Add();
@@ -1154,6 +1160,7 @@ public partial class KnowledgeBase_search : System.Web.UI.Page
 
 
 
+                    MergeResults(results_tag_ticket, articles.Tables[0], "t");
                     break;
                 case "everything":
                     #region Search for everything ...
@@ -1548,6 +1555,24 @@ public partial class KnowledgeBase_search : System.Web.UI.Page
         }
         return articles;
 
+    }
+
+    private static void MergeResults(DataSet source, DataTable target, String weight)
+    {
+        if (source.Tables.Count > 0)
+        {
+            DataSet tmp = source.Clone();
+            tmp.Tables[0].Columns.Add("weight");
+            foreach (DataRow dr in source.Tables[0].Rows)
+            {
+                tmp.Tables[0].ImportRow(dr);
+            }
+            foreach (DataRow dr in tmp.Tables[0].Rows)
+            {
+                dr["weight"] = weight;
+                target.ImportRow(dr);
+            }
+        }
     }
 
     private void PopulateAdvancedSearch()
