@@ -324,7 +324,7 @@ public class Administration_selfserviceEmail : System.Web.UI.Page, System.Web.Se
                             using (GroupPrincipal grp = GroupPrincipal.FindByIdentity(context, groupname)) {
                                 if (grp != null) {
                                     PrincipalSearchResult<Principal> mem = grp.GetMembers(true);
-                                    foreach (UserPrincipal members in mem) {
+                                    foreach (Principal members in mem) {
                                         DirectoryEntry de = members.GetUnderlyingObject() as DirectoryEntry;
 
                                         if (de.Properties.Contains("displayname") && de.Properties["displayname"].Value != null) {
@@ -409,14 +409,13 @@ public class Administration_selfserviceEmail : System.Web.UI.Page, System.Web.Se
                     if (!Directory.Exists(HttpContext.Current.Server.MapPath("~\\administration\\upload\\"))) Directory.CreateDirectory(HttpContext.Current.Server.MapPath("~\\administration\\upload\\"));
                     fuUploadLocations.SaveAs(HttpContext.Current.Server.MapPath("~\\administration\\upload\\adusers.csv"));
                     result = true;
-                } catch (IOException ex) { message = ex.Message; result = false; }
+                } catch (IOException ex) { message = ex.Message; result = false; Globals.writeToSysLog(ex.Message); }
                 fuUploadLocations.Dispose();
 
                 if (result == true) {
                     message = Resources.SMResources.Admin_Asset_File_Uploaded;
+                    UpdateADUserLocations(HttpContext.Current.Server.MapPath("~\\administration\\upload\\adusers.csv"), txtADUsername.Text, txtADPassword.Text);
                 }
-
-                UpdateADUserLocations(HttpContext.Current.Server.MapPath("~\\administration\\upload\\adusers.csv"), txtADUsername.Text, txtADPassword.Text);
             }
         }
     }
@@ -432,7 +431,7 @@ public class Administration_selfserviceEmail : System.Web.UI.Page, System.Web.Se
 
         for (int i = 1; i < lines.GetLength(0); i++) {
             line = lines[i];
-            columns = line.Split(',');
+            columns = SplitCsvLine(line);
             DataRow row = dt.NewRow();
             for (int j = 0; j < columnQty; j++) row[j] = columns[j];
             dt.Rows.Add(row);
@@ -485,6 +484,24 @@ public class Administration_selfserviceEmail : System.Web.UI.Page, System.Web.Se
                 Globals.writeToSysLog(e.Message);
             }
         }
+    }
+
+    private static string[] SplitCsvLine(string line) {
+        List<string> fields = new List<string>();
+        StringBuilder field = new StringBuilder();
+        bool inQuotes = false;
+        foreach (char ch in line) {
+            if (ch == '"') {
+                inQuotes = !inQuotes;
+            } else if (ch == ',' && !inQuotes) {
+                fields.Add(field.ToString());
+                field.Length = 0;
+            } else {
+                field.Append(ch);
+            }
+        }
+        fields.Add(field.ToString());
+        return fields.ToArray();
     }
 
     private static string EscapeLdapFilterValue(string value) {
@@ -588,9 +605,9 @@ public class Administration_selfserviceEmail : System.Web.UI.Page, System.Web.Se
                 groups.Sort();
                 foreach (string s in groups) {
                     if (client.allowedDomains.Any(g => g == s)) {
-                        sb.Append("<a href='#adgroupaccess' class='list-group-item active' data-group='" + s + "'>" + s + "</a>");
+                        sb.Append("<a href='#adgroupaccess' class='list-group-item active' data-group='" + HttpUtility.HtmlEncode(s) + "'>" + HttpUtility.HtmlEncode(s) + "</a>");
                     } else {
-                        sb.Append("<a href='#adgroupaccess' class='list-group-item' data-group='" + s + "'>" + s + "</a>");
+                        sb.Append("<a href='#adgroupaccess' class='list-group-item' data-group='" + HttpUtility.HtmlEncode(s) + "'>" + HttpUtility.HtmlEncode(s) + "</a>");
                     }
                 }
             } catch (System.DirectoryServices.ActiveDirectory.ActiveDirectoryOperationException) {
