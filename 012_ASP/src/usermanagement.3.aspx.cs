@@ -122,7 +122,7 @@ public partial class UserManagement : System.Web.UI.Page
 
 				try
 				{
-					PrincipalContext principalContext = new PrincipalContext(ContextType.Domain, domainName, userName);
+					PrincipalContext principalContext = new PrincipalContext(ContextType.Domain, domainName, ADUserName, ADPassword);
 					UserPrincipal userPrinciple = UserPrincipal.FindByIdentity(principalContext, IdentityType.SamAccountName, userName);
 
 					if (userPrinciple == null)
@@ -177,7 +177,7 @@ public partial class UserManagement : System.Web.UI.Page
             TextBox CtlUserDisplayName = (TextBox)modalUserUpdatePanel.FindControl("txtUserDisplayName");
             string userDisplayName = CtlUserDisplayName.Text.Trim();
 
-            if (userName.Length > 0 && userDisplayName.Length > 0)
+            if (Page.IsValid && userName.Length > 0 && userDisplayName.Length > 0)
             {
 
                 // The parameter order must match the placeholders in ADD_NEW_USER. The name is
