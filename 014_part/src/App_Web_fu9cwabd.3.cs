@@ -78,6 +78,7 @@ internal class AsynchOperation2 : System.IAsyncResult {
     }
     
     private void StartAsyncTask(object workItemState) {
+        try {
         Globals.writeToSysLog("Asset Auditor Get Assets Handler Invoked");
         if ((this._context.Request.QueryString.Count > 0)) {
             string queryentry = this._context.Request.QueryString[0].ToString();
@@ -95,8 +96,14 @@ internal class AsynchOperation2 : System.IAsyncResult {
             this._context.Response.End();
             Globals.writeToSysLog("Get Assets Handler Processed");
         }
+        }
+        catch (System.Exception ex) {
+            Globals.writeToSysLog("Get Assets Handler Error: " + ex.Message);
+        }
+        finally {
         _completed = true;
         this._callback(this);
+        }
     }
     
     public System.Collections.Generic.List<SiteManagerAssets.Asset.FormattedAsset> getAssets(location location) {
