@@ -31,6 +31,13 @@ public class AssetAuditorImageHandler : IHttpHandler {
 
                 string ext = Path.GetExtension(context.Request.Files[0].FileName);
 
+                if (Array.IndexOf(new string[] { ".jpg", ".jpeg", ".png", ".gif", ".bmp" }, ext.ToLowerInvariant()) == -1)
+                {
+                    Globals.writeToSysLog("Unsupported file extension: " + ext);
+                    context.Response.StatusCode = 400;
+                    return;
+                }
+
                 String fileName = Path.GetFileName(context.Request.Files[0].FileName);
 
                 Guid guid = Guid.NewGuid();
