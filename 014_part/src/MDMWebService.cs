@@ -127,6 +127,9 @@ System.Web.Script.Serialization.JavaScriptSerializer serializer = new System.Web
         HttpContext.Current.Response.Clear();
         HttpContext.Current.Response.Flush();
         HttpContext.Current.Response.Write(json);
+        HttpContext.Current.Response.Flush();
+        HttpContext.Current.Response.SuppressContent = true;
+        HttpContext.Current.ApplicationInstance.CompleteRequest();
         
     }
 }
