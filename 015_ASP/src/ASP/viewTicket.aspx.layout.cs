@@ -135,6 +135,7 @@ namespace ASP {
         /// controls are created in BuildContainer and its template builders, not here.
         /// </summary>
         private void RenderHeadScript(HtmlTextWriter writer, Control container) {
+            writer.Write("\r\n    <script type=\"text/javascript\">\r\n        function setSearchSource() {\r\n            var source = $('#");
             writer.Write(ddlAdvancedSearch.ClientID);
             writer.Write(" option:selected').val();\r\n            var hdn = $('#");
             writer.Write(hdnSearchSource.ClientID);
@@ -142,6 +143,9 @@ namespace ASP {
             writer.Write(txtSearch.ClientID);
             writer.Write("').focus().keyup(function (event) {\r\n                if (event.keyCode == 13) {\r\n                    $(\"#");
             writer.Write(btnSearch.ClientID);
+            writer.Write("\")[0].click();\r\n                }\r\n            });\r\n\r\n            $('#");
+            writer.Write(ddlAdvancedSearch.ClientID);
+            writer.Write("').change(setSearchSource);\r\n            setSearchSource();\r\n        });\r\n    </script>\r\n");
         }
 
         private void BuildTitle(Control container) {
