@@ -185,7 +185,7 @@ public partial class KnowledgeBase_Dashboard : System.Web.UI.Page
             dt = Convert.ToDateTime(dr["Opened_DT"].ToString());
             lblTicketOpenDate.Text = dt.ToString("MMMM dd, yyyy H:mm:ss");
 
-            lblTicketDescription.Text = dr["summary"].ToString();
+            lblTicketDescription.Text = HttpUtility.HtmlEncode(dr["summary"].ToString());
 
             //get comments as well
             DataSet dscomments = new DataSet();
@@ -201,7 +201,7 @@ public partial class KnowledgeBase_Dashboard : System.Web.UI.Page
                 //loop through comments to add in
                 foreach (DataRow cmt in dscomments.Tables[0].Rows)
                 {
-                    comment = cmt["comment"].ToString();
+                    comment = HttpUtility.HtmlEncode(cmt["comment"].ToString());
                     modifiedDT = Convert.ToDateTime(cmt["Modified_DT"].ToString());
 
                     comments += comment + "<br />";
