@@ -47,6 +47,7 @@ public partial class KnowledgeBase_viewAsset : System.Web.UI.Page
             }
             catch (Exception ex)
             {
+                ScriptManager.RegisterStartupScript(this, GetType(), "serviceHistoryError", "alert('Unable to save service notes and history. Please try again.');", true);
             }
         }
 
