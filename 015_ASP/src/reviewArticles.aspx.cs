@@ -393,7 +393,7 @@ public partial class KnowledgeBase_reviewArticles : System.Web.UI.Page
                 foreach (DataRow dr in dtChildCategories.Rows)
                 {
                     //Get the children articles for each category first
-                    DataTable dtArticlesChildCat = KB.Categories.Categories.FetchArticleNamesByCategory(Convert.ToInt32(categoryID));
+                    DataTable dtArticlesChildCat = KB.Categories.Categories.FetchArticleNamesByCategory(Convert.ToInt32(dr["id"].ToString()));
                     if(dtArticlesChildCat.Rows.Count > 0)
                     {
                         //Removing the child article categories
@@ -404,6 +404,11 @@ public partial class KnowledgeBase_reviewArticles : System.Web.UI.Page
                     }
 
                     KB.Categories.Categories.RemoveCategory(Convert.ToInt32(dr["id"].ToString()));
+                }
+                //Removing the article categories of the category itself
+                foreach (DataRow articleRow in KB.Categories.Categories.FetchArticleNamesByCategory(Convert.ToInt32(categoryID)).Rows)
+                {
+                    KB.KnowledgeBase.RemoveArticleCategory(Convert.ToInt32(articleRow["articleid"].ToString()));
                 }
             }
             else
