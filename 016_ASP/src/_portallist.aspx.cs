@@ -51,7 +51,7 @@ public partial class SelfService_portallist : System.Web.UI.Page
 
             // The list is rebuilt on each load so that portal IDs from an earlier request are not
             // kept.
-            lstPortals = new List<int>();
+            List<int> lstPortals = new List<int>();
 
 
             //Loop through the list of groups to find ones that match the portals naming convention.
@@ -124,7 +124,7 @@ public partial class SelfService_portallist : System.Web.UI.Page
                     String title = p.OPTIONS.Find(o => o.setting == Portal.TicketSettings.Option.Setting.STAB) == null ? SMResources.SelfServiceText : p.OPTIONS.Find(o => o.setting == Portal.TicketSettings.Option.Setting.STAB).val;
 
                     //Get the image (if none, assume default image)
-                    String portalimage = p.OPTIONS.Find(o => o.setting == Portal.TicketSettings.Option.Setting.LOGO) == null ? string.Empty : @"..\customerimages\" + p.OPTIONS.Find(o => o.setting == Portal.TicketSettings.Option.Setting.LOGO).val;
+                    String portalimage = p.OPTIONS.Find(o => o.setting == Portal.TicketSettings.Option.Setting.LOGO) == null ? string.Empty : p.OPTIONS.Find(o => o.setting == Portal.TicketSettings.Option.Setting.LOGO).val;
 
                     //If the text is empty then we should use the default
                     if (title == string.Empty)
@@ -174,7 +174,7 @@ public partial class SelfService_portallist : System.Web.UI.Page
 
             int tmpPortalID = -1;
 
-            lstPortals = new List<int>();
+            List<int> lstPortals = new List<int>();
 
 
             //We are not using directory so only display portals that are active.
@@ -234,7 +234,7 @@ public partial class SelfService_portallist : System.Web.UI.Page
                     String title = p.OPTIONS.Find(o => o.setting == Portal.TicketSettings.Option.Setting.STAB) == null ? SMResources.SelfServiceText : p.OPTIONS.Find(o => o.setting == Portal.TicketSettings.Option.Setting.STAB).val;
 
                     //Get the image (if none, assume default image)
-                    String portalimage = p.OPTIONS.Find(o => o.setting == Portal.TicketSettings.Option.Setting.LOGO) == null ? string.Empty : @"..\customerimages\" + p.OPTIONS.Find(o => o.setting == Portal.TicketSettings.Option.Setting.LOGO).val;
+                    String portalimage = p.OPTIONS.Find(o => o.setting == Portal.TicketSettings.Option.Setting.LOGO) == null ? string.Empty : p.OPTIONS.Find(o => o.setting == Portal.TicketSettings.Option.Setting.LOGO).val;
 
                     //If the text is empty then we should use the default
                     if (title == string.Empty)
