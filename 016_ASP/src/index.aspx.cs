@@ -21,7 +21,7 @@ public partial class SelfService_index : System.Web.UI.Page
 {
     //Initialize the portal
     public static Portal p = new Portal();
-    public static List<int> lstPortals = new List<int>();
+    public List<int> lstPortals = new List<int>();
 
     /// <summary>
     /// Custom Controls w/ associated style Css into Controls placeholder.
@@ -184,6 +184,7 @@ public partial class SelfService_index : System.Web.UI.Page
                 if (hasActiveChildren)
                 {
                     //leave the ticket open while it has active children
+                    return;
                 }
                 else
                 {
@@ -711,6 +712,9 @@ public partial class SelfService_index : System.Web.UI.Page
         Portal.TicketSettings.Option option = new Portal.TicketSettings.Option();
         option = p.OPTIONS.Find(o => o.setting == Portal.TicketSettings.Option.Setting.ExpandEvent);
 
+        if (option == null)
+            return string.Empty;
+
         return option.val;
     }
 
@@ -1064,9 +1068,9 @@ public partial class SelfService_index : System.Web.UI.Page
 
         try
         {
-            if (!Directory.Exists("/SelfServiceTemp"))
+            if (!Directory.Exists(System.Web.HttpContext.Current.Server.MapPath("SelfServiceTemp")))
             {
-                Directory.CreateDirectory("SelfServiceTemp");
+                Directory.CreateDirectory(System.Web.HttpContext.Current.Server.MapPath("SelfServiceTemp"));
             }
 
             Directory.CreateDirectory(System.Web.HttpContext.Current.Server.MapPath(serverPath));
