@@ -191,9 +191,8 @@ public partial class Administration_emailTemplates : System.Web.UI.Page
     protected void btnDeleteTemplate_Click(object sender, EventArgs e)
     {
         var et = new GarlaVoEmailTemplate.EmailTemplate();
-        et.Load(txtEmailTemplateName.Text);
-        // Delete goes by the name in the text box, not by the selected item. Editing the name
-        // before pressing delete changes which template is targeted.
+        et.Load(Convert.ToInt32(ddlEmailTemplates.SelectedValue));
+        // Delete goes by the id of the selected item, not by the name in the text box.
         et.Delete();
 
         btnUpdateTemplateList_Click(null, EventArgs.Empty);
