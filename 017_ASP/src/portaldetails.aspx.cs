@@ -179,7 +179,7 @@ public class Administration_portaldetails : Page, IRequiresSessionState
     protected Button btnSaveCustomText;
     protected HtmlForm form1;
 
-    public static Portal p = new Portal();
+    public Portal p = new Portal();
 
     public Administration_portaldetails()
     {
@@ -206,6 +206,15 @@ public class Administration_portaldetails : Page, IRequiresSessionState
                 LoadChecklists();
                 LoadPolicies();
                 LoadCustomControls();
+            }
+        }
+        else
+        {
+            int postedPortalId;
+            if (int.TryParse(hdnPortalID.Value, out postedPortalId))
+            {
+                PortalExtensions.Load(p, postedPortalId);
+                PortalExtensions.LoadCss(p);
             }
         }
     }
@@ -292,7 +301,7 @@ public class Administration_portaldetails : Page, IRequiresSessionState
     protected void btnSaveADGroups_Click(object sender, EventArgs e)
     {
         List<string> groups = new List<string>();
-        foreach (string group in hdnGroupList.Value.Split('|'))
+        foreach (string group in hdnGroupList.Value.Split(new char[] { '|' }, StringSplitOptions.RemoveEmptyEntries))
         {
             groups.Add(group);
         }
