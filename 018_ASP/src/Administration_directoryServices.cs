@@ -247,12 +247,15 @@ public class Administration_directoryServices : System.Web.UI.Page, IRequiresSes
     /// </summary>
     protected void btnSaveDirectorySettings_Click(object sender, EventArgs e)
     {
+        // An empty port box is saved to Globals as -1; any other non-numeric text ends the save
+        // before anything is changed.
+        int _serverPort             = -1;
+        if (txtServerPort.Text != string.Empty && !int.TryParse(txtServerPort.Text, out _serverPort))
+            return;
         Globals.serverIP            = txtServerIP   .Text                   ;
-        // An empty port box is saved to Globals as -1; any other non-numeric text makes
-        // Convert.ToInt32 throw before anything is saved.
-        Globals.serverPort          = txtServerPort .Text == string.Empty ? -1 : System.Convert.ToInt32(txtServerPort.Text);
-        // Cleared first so that leaving the directory, or saving with no domain past the first
-        // item, leaves no earlier domain behind.
+        Globals.serverPort          = _serverPort                           ;
+        // Cleared first so that leaving the directory, or saving with no domain selected,
+        // leaves no earlier domain behind.
         Globals.SelectedDomain      = null;
         
         string _inDirectory         = rblInDirectory            .SelectedValue  ;
@@ -261,9 +264,9 @@ public class Administration_directoryServices : System.Web.UI.Page, IRequiresSes
         string _directoryPort       = txtServerPort             .Text           ;
         string _directoryDomain     = string.Empty                              ;
 
-        // The domain is stored only when the list index is above 0 and the "in directory" value is
-        // "1"; index 0 is never saved, so a single-domain list saves an empty domain.
-        if (ddlDomainsAvailable.SelectedIndex > 0 && _inDirectory == "1")
+        // The domain is stored only when a domain is selected and the "in directory" value is
+        // "1".
+        if (ddlDomainsAvailable.SelectedIndex >= 0 && _inDirectory == "1")
         {
             _directoryDomain        = ddlDomainsAvailable.SelectedItem.Text     ;
             Globals.SelectedDomain = _directoryDomain;
