@@ -163,12 +163,15 @@ public partial class Administration_policies : System.Web.UI.Page
         {
             uploadCSV();
 
-            // The table must be built from the newly saved file before the modal opens on the
-            // client.
-            GenerateTable("Policies.csv");
+            if (this.ViewState["policiesFile"] != null)
+            {
+                // The table must be built from the newly saved file before the modal opens on the
+                // client.
+                GenerateTable(this.ViewState["policiesFile"].ToString());
 
-            // The "Pop" key keeps the startup script from being registered twice in one response.
-            ScriptManager.RegisterStartupScript(this, GetType(), "Pop", "openModal();", true);
+                // The "Pop" key keeps the startup script from being registered twice in one response.
+                ScriptManager.RegisterStartupScript(this, GetType(), "Pop", "openModal();", true);
+            }
 
         }
     }
@@ -428,9 +431,11 @@ public partial class Administration_policies : System.Web.UI.Page
             Boolean fileOk = false;
             try
             {
-                // Every upload overwrites the same Policies.csv, which GenerateTable and
-                // btnSaveImport both read by that fixed name.
-                fuUploadPolicies.SaveAs(HttpContext.Current.Server.MapPath("~\\administration\\upload\\Policies.csv"));
+                // Each upload gets its own file, kept in the view state, which GenerateTable and
+                // btnSaveImport both read.
+                string importFile = "Policies_" + Guid.NewGuid().ToString("N") + ".csv";
+                fuUploadPolicies.SaveAs(HttpContext.Current.Server.MapPath("~\\administration\\upload\\" + importFile));
+                this.ViewState["policiesFile"] = importFile;
                 fileOk = true;
             }
             catch (System.IO.IOException ex)
@@ -543,22 +548,22 @@ public partial class Administration_policies : System.Web.UI.Page
         {
             // Finds the field whose mapped column number equals the radio-button column, e.g.
             // "subscriberid" mapped from column 2 with key column 2 gives key "subscriberid".
-            key = KVP.Where(x => x.Value == keyIndex.ToString()).FirstOrDefault().Key.ToString();
+            key = KVP.Where(x => x.Value == keyIndex.ToString()).Select(x => x.Key).FirstOrDefault() ?? "";
         }
 
         DataTable dt = null;
 
-        // Reads the same fixed file that uploadCSV wrote and GenerateTable mapped, so the column
+        // Reads the same file that uploadCSV wrote and GenerateTable mapped, so the column
         // positions match the mapping.
-        dt = GetDataTableFromCsv(HttpContext.Current.Server.MapPath("~\\administration\\upload\\Policies.csv"), true);
+        dt = GetDataTableFromCsv(HttpContext.Current.Server.MapPath("~\\administration\\upload\\" + this.ViewState["policiesFile"]), true);
 
         foreach (DataRow row in dt.Rows)
         {
             var customer = new CPP.Customer();
 
-            // The customer is looked up by the key field only when the mapping contains a
-            // "keyfield" entry. Otherwise a new customer is filled from the row.
-            if (KVP.ContainsKey("keyfield")) customer.Load(key, row[Convert.ToInt32(KVP[key]) - 1].ToString());
+            // The customer is looked up by the key field only when a key column was chosen and
+            // mapped. Otherwise a new customer is filled from the row.
+            if (KVP.ContainsKey(key)) customer.Load(key, row[Convert.ToInt32(KVP[key]) - 1].ToString());
             if (KVP.ContainsKey("subscriberid")) customer.subscriberID = row[Convert.ToInt32(KVP["subscriberid"]) - 1].ToString();
 
             if (KVP.ContainsKey("firstname")) customer.firstname = row[Convert.ToInt32(KVP["firstname"]) - 1].ToString();
@@ -619,7 +624,7 @@ public partial class Administration_policies : System.Web.UI.Page
 
         // The whole file is read at once. Line 0 becomes the column names, lowercased.
         var lines = File.ReadAllLines(path);
-        string[] headers = lines[0].Split(',');
+        string[] headers = SplitCsvLine(lines[0]);
         int fields = headers.GetLength(0);
 
         DataTable dt = new DataTable();
@@ -629,17 +634,43 @@ public partial class Administration_policies : System.Web.UI.Page
 
         for (int i = 1; i < lines.GetLength(0); i++)
         {
-            string[] fieldData = lines[i].Split(',');
+            if (lines[i].Trim().Length == 0) continue;
+            string[] fieldData = SplitCsvLine(lines[i]);
             DataRow row = dt.NewRow();
 
-            // Each data line must have at least as many comma-separated fields as the header, or
-            // indexing throws. Extra fields are ignored.
+            // A data line with fewer fields than the header gets empty values for the missing
+            // ones. Extra fields are ignored.
             for (int f = 0; f < fields; f++)
-                row[f] = fieldData[f];
+                row[f] = f < fieldData.Length ? fieldData[f] : string.Empty;
 
             dt.Rows.Add(row);
         }
         return dt;
+    }
+
+    private static string[] SplitCsvLine(string line)
+    {
+        List<string> result = new List<string>();
+        StringBuilder current = new StringBuilder();
+        bool inQuotes = false;
+        for (int c = 0; c < line.Length; c++)
+        {
+            char ch = line[c];
+            if (inQuotes)
+            {
+                if (ch == '"')
+                {
+                    if (c + 1 < line.Length && line[c + 1] == '"') { current.Append('"'); c++; }
+                    else inQuotes = false;
+                }
+                else current.Append(ch);
+            }
+            else if (ch == '"') inQuotes = true;
+            else if (ch == ',') { result.Add(current.ToString()); current.Length = 0; }
+            else current.Append(ch);
+        }
+        result.Add(current.ToString());
+        return result.ToArray();
     }
     #endregion
 }
