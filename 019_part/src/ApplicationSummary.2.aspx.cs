@@ -221,8 +221,6 @@ public partial class ApplicationSummary : System.Web.UI.Page
                 LogError("Unable to generate 'Configurations Report'", "Applications_ReportNG", exc.ToString());
                 lblerror.Text = "Unable to generate 'Configurations Report': " + exc.ToString();
             }
-            this.RadGrid1.DataSource = ReportList;
-            this.RadGrid1.DataBind();
             return ReportList;
         }
 
@@ -294,8 +292,6 @@ public partial class ApplicationSummary : System.Web.UI.Page
                 LogError("Unable to generate 'Configurations Report'", "Applications_ReportNG", exc.ToString());
                 lblerror.Text = "Unable to generate 'Configurations Report': " + exc.ToString();
             }
-            this.RadGrid1.DataSource = ReportList;
-            this.RadGrid1.DataBind();
             return ReportList;
         }
 
@@ -365,8 +361,6 @@ public partial class ApplicationSummary : System.Web.UI.Page
                 LogError("Unable to generate 'Configurations Report'", "Applications_ReportNG", exc.ToString());
                 lblerror.Text = "Unable to generate 'Configurations Report': " + exc.ToString();
             }
-            this.RadGrid1.DataSource = ReportList;
-            this.RadGrid1.DataBind();
             return ReportList;
         }
 
@@ -468,6 +462,10 @@ public partial class ApplicationSummary : System.Web.UI.Page
                                 whereclause += " and i.IsAdaManaged in (0,1) ";
                             }
                   }
+                else
+                {
+                    whereclause += " and i.IsAdaManaged = 1 ";
+                }
 
 
                 using (SqlConnection conn = new SqlConnection(Session["conn"].ToString()))
@@ -516,8 +514,6 @@ public partial class ApplicationSummary : System.Web.UI.Page
                 LogError("Unable to generate 'Directory Report'", "Misc_ReportNG", exc.ToString());
                 lblerror.Text = "Unable to generate 'Directory Report': " + exc.ToString();
             }
-            this.RadGrid1.DataSource = ReportList;
-            this.RadGrid1.DataBind();
             return ReportList;
         }
 
@@ -594,8 +590,6 @@ public partial class ApplicationSummary : System.Web.UI.Page
                 LogError("Unable to generate 'Configurations Report'", "Misc_ReportNG", exc.ToString());
                 lblerror.Text = "Unable to generate 'Configurations Report': " + exc.ToString();
             }
-            this.RadGrid1.DataSource = ReportList;
-            this.RadGrid1.DataBind();
             return ReportList;
         }
         #endregion
@@ -1328,6 +1322,7 @@ public partial class ApplicationSummary : System.Web.UI.Page
 
 
             LoadGrid(null, "Grid");
+            RadGrid1.DataBind();
 
             LoadGridDefaults1();
         }
