@@ -1780,7 +1780,7 @@ public partial class ApplicationSummary : System.Web.UI.Page
             {
                 fillwhere();
             }
-            if (Session["sqlfrmdb"] != null || !string.IsNullOrEmpty(aap))
+            if (Session["sqlfrmdb"] != null)
             {
                 loadsavenode();
 
