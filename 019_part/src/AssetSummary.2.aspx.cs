@@ -1036,8 +1036,8 @@ public partial class AssetSummary : System.Web.UI.Page
         if (lblfilterexp.Text != "")
         {
             filterExpressionParam = lblfilterexp.Text;
-            filterExpressionParam = filterExpressionParam.Replace("and", " and a.");
-            filterExpressionParam = filterExpressionParam.Replace("or", " or a.");
+            filterExpressionParam = Regex.Replace(filterExpressionParam, @"\band\b", " and a.");
+            filterExpressionParam = Regex.Replace(filterExpressionParam, @"\bor\b", " or a.");
         }
 
         var labelValue = Label1.Text;
@@ -1101,21 +1101,21 @@ public partial class AssetSummary : System.Web.UI.Page
         if (e.OldSortOrder.ToString() == "None" && e.NewSortOrder.ToString() == "Ascending")
         {
             sortexp = "a." + e.SortExpression + " Sort";
-            lblsortexp.Text = e.SortExpression;
+            lblsortexp.Text = " ORDER BY " + colname;
         }
         else if (e.OldSortOrder.ToString() == "None" && e.NewSortOrder.ToString() == "Descending")
         {
             sortexp = "a." + e.SortExpression + " Sort Descending";
-            lblsortexp.Text = e.SortExpression + " Descending";
+            lblsortexp.Text = " ORDER BY " + colname + " DESC";
         }
         else if (e.OldSortOrder.ToString() == "Ascending" && e.NewSortOrder.ToString() == "Descending")
         {
-            lblsortexp.Text = e.SortExpression + " Descending";
+            lblsortexp.Text = " ORDER BY " + colname + " DESC";
             sortexp = "a." + e.SortExpression + " Sort Descending";
         }
         else if (e.OldSortOrder.ToString() == "Descending" && e.NewSortOrder.ToString() == "Ascending")
         {
-            lblsortexp.Text = e.SortExpression;
+            lblsortexp.Text = " ORDER BY " + colname;
             sortexp = "a." + e.SortExpression + " Sort";
         }
 
@@ -1139,7 +1139,7 @@ public partial class AssetSummary : System.Web.UI.Page
 				// Defined as query in createReport or _queryReportName in createGrid
 				// Queries all records from database only for current page (if not all pages)
 				// Use default query grabs all records
-				if (_queryReportName == "assetsummary" || lblfilterexp.Text.Contains("Operating System") ||
+				if (string.IsNullOrEmpty(lblfilterexp.Text) || _queryReportName == "assetsummary" || lblfilterexp.Text.Contains("Operating System") ||
                     lblfilterexp.Text.Contains("assetfunction") || lblfilterexp.Text.Contains("Asset Function") ||
                     lblfilterexp.Text.Contains("OS Service Level") || lblfilterexp.Text.Contains("Family Name") ||
                     lblfilterexp.Text.Contains("Country Setting") || lblfilterexp.Text.Contains("Service") ||
@@ -1176,8 +1176,8 @@ public partial class AssetSummary : System.Web.UI.Page
 
 		if (input.Contains("{"))
 		{
-			var test = Guid.Parse(input.ToLower());
-			if (!string.IsNullOrEmpty(_selectedNode))
+			Guid test;
+			if (Guid.TryParse(input.ToLower(), out test) && !string.IsNullOrEmpty(_selectedNode))
 			{
 				switch (_selectedNode)
 				{
@@ -1248,19 +1248,19 @@ public partial class AssetSummary : System.Web.UI.Page
 				{
 					var filterParameter = match.Groups[2].Value;
 
-					if (storedCriteriaExpression.Contains(" lt "))
+					if (filterParameter.Contains(" lt "))
 					{
 						var filterVal = filterParameter.Split(new string[] { " lt " }, StringSplitOptions.None);
 
 						RadFilter1.FilterExpressions.LessThan(filterVal[0], filterVal[1]);
 					}
-					else if (storedCriteriaExpression.Contains(" gt "))
+					else if (filterParameter.Contains(" gt "))
 					{
 						var filterVal = filterParameter.Split(new string[] { " gt " }, StringSplitOptions.None);
 
 						RadFilter1.FilterExpressions.GreaterThan(filterVal[0], filterVal[1]);
 					}
-					else if (storedCriteriaExpression.Contains(" eq "))
+					else if (filterParameter.Contains(" eq "))
 					{
 						var filterVal = filterParameter.Split(new string[] { " eq " }, StringSplitOptions.None);
 
