@@ -446,15 +446,15 @@ public partial class assetmgmt_aspx : global::AssetMgmt, System.Web.IHttpHandler
             this.FetchAllTickets = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ID = "FetchAllTickets";
-            // The query starts from assets and left-joins through AssetTicketAssign, so the
-            // selected asset always yields at least one row. If it has no linked tickets, that row
-            // has null ticket columns, and the null Status falls through to 'OPEN'.
+            // The query starts from assets and inner-joins through AssetTicketAssign to the
+            // tickets, so an asset with no linked tickets yields no rows and the empty-data text
+            // is shown.
             @__ctrl.SelectCommand = "select t.Pk_Ticket, t.Modified_DT, (CASE WHEN t.Status_ID = \'C\' THEN \'Closed\' WHEN" +
                 " t.Status_ID = \'N\' THEN \'NEW\' ELSE \'OPEN\' END ) as [Status], (CASE WHEN LEN(Summary" +
                 ") > 200 THEN (LEFT(Summary, 100) + \'...\') ELSE Summary END) AS [Summary],e.Event_" +
                 "Name as [EventType],isnull(c.name,\'\') as [EventArea], isnull(cd.name,\'\') as [Event" +
-                "Definition] from assets a left join AssetTicketAssign at on at.Asset_ID = a.Asset" +
-                "_ID left join smtickets t on t.Pk_Ticket = at.PK_Ticket left join SMEvents e on e" +
+                "Definition] from assets a inner join AssetTicketAssign at on at.Asset_ID = a.Asset" +
+                "_ID inner join smtickets t on t.Pk_Ticket = at.PK_Ticket left join SMEvents e on e" +
                 ".Event_ID = t.Event_ID left join SMEventCategories c on c.eventID = t.Event_Area_" +
                 "ID left join SMEventCategories cd on cd.eventID = t.Event_Definition_ID  where a." +
                 "Asset_ID=@AssetID order by t.Modified_DT DESC";
