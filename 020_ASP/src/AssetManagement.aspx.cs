@@ -27,7 +27,7 @@ public partial class AssetMgmt : System.Web.UI.Page, System.Web.SessionState.IRe
             {
                 // Only sortable headers hold a LinkButton as their first control. Other header
                 // cells give null here and are left alone.
-                LinkButton lb = e.Row.Cells[index].Controls[0] as LinkButton;
+                LinkButton lb = e.Row.Cells[index].Controls.Count > 0 ? e.Row.Cells[index].Controls[0] as LinkButton : null;
                 if (lb != null)
                 {
                     //For each gridview header, decode the HTML encoding for any characters that have issues.
