@@ -125,7 +125,8 @@ public partial class AssetMgmt : System.Web.UI.Page
                 assetFieldName = "AssetDate_Installed";
                 if (auditValue != "")
                 {
-                    if (DateTime.Compare(Convert.ToDateTime(auditValue), minDate) > 0)
+                    DateTime parsedDate;
+                    if (DateTime.TryParse(auditValue, out parsedDate) && DateTime.Compare(parsedDate, minDate) > 0)
                     {
                         assetFieldValue = auditValue;
                     }
@@ -143,7 +144,8 @@ public partial class AssetMgmt : System.Web.UI.Page
                 assetFieldName = "LastInventoried";
                 if (auditValue != "")
                 {
-                    if (DateTime.Compare(Convert.ToDateTime(auditValue), minDate) > 0)
+                    DateTime parsedDate;
+                    if (DateTime.TryParse(auditValue, out parsedDate) && DateTime.Compare(parsedDate, minDate) > 0)
                     {
                         assetFieldValue = auditValue;
                     }
@@ -232,7 +234,8 @@ public partial class AssetMgmt : System.Web.UI.Page
                 assetFieldName = "Warranty_Exp_Date";
                 if (auditValue != "")
                 {
-                    if (DateTime.Compare(Convert.ToDateTime(auditValue), minDate) > 0)
+                    DateTime parsedDate;
+                    if (DateTime.TryParse(auditValue, out parsedDate) && DateTime.Compare(parsedDate, minDate) > 0)
                     {
                         assetFieldValue = auditValue;
                     }
@@ -252,6 +255,7 @@ public partial class AssetMgmt : System.Web.UI.Page
             if (assetFieldName == "geolocation")
             {
                 string[] geoPair = assetFieldValue.Split(new char[] { '/' });
+                if (geoPair.Length > 1)
                 using (SqlConnection sqlconn = new SqlConnection(Globals.ConnString))
                 {
                     SqlCommand cmd;
@@ -330,7 +334,7 @@ public partial class AssetMgmt : System.Web.UI.Page
         string[] smgeo = new string[2];
 
         if (scanvalue != "")
-            scangeo = scanvalue.Split(new char[] { '/' });
+            scangeo = (scanvalue + "/").Split(new char[] { '/' });
         else
         {
             scangeo[0] = "";
@@ -338,7 +342,7 @@ public partial class AssetMgmt : System.Web.UI.Page
         }
 
         if (sitemanagervalue != "")
-            smgeo = sitemanagervalue.Split(new char[] { '/' });
+            smgeo = (sitemanagervalue + "/").Split(new char[] { '/' });
         else
         {
             smgeo[0] = "";
