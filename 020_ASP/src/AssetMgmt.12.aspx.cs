@@ -238,7 +238,7 @@ public partial class AssetMgmt : System.Web.UI.Page
 
 			Response.Flush();
 		}
-
+		Response.End();
 	}
 
 	public void LoadCustomFields()
