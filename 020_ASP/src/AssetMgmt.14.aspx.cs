@@ -84,10 +84,10 @@ public partial class AssetMgmt: System.Web.UI.Page
         if (lstAvailableColumns.SelectedIndex > -1)
         {
             // Add them all
-            for (int i = 0; i <= lstAvailableColumns.GetSelectedIndices().Length - 1; i++)
+            while (lstAvailableColumns.GetSelectedIndices().Length > 0)
             {
                 // Get the index
-                int index = lstAvailableColumns.GetSelectedIndices()[i];
+                int index = lstAvailableColumns.GetSelectedIndices()[0];
 
                 // Does the user columns listbox contain the description field? If so, remove it
                 if (lstUserColumns.Items.FindByValue("Description") != null)
@@ -108,10 +108,10 @@ public partial class AssetMgmt: System.Web.UI.Page
         // Nothing is moved unless at least one user column is selected.
         if (lstUserColumns.SelectedIndex > -1)
         {
-            for (int i = 0; i <= lstUserColumns.GetSelectedIndices().Length - 1; i++)
+            while (lstUserColumns.GetSelectedIndices().Length > 0)
             {
                 // Get the index
-                int index = lstUserColumns.GetSelectedIndices()[i];
+                int index = lstUserColumns.GetSelectedIndices()[0];
 
                 // Add it to the avail columns list box
                 lstAvailableColumns.Items.Add(new ListItem(lstUserColumns.Items[index].Text, lstUserColumns.Items[index].Value));
