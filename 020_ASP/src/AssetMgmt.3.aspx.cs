@@ -55,10 +55,10 @@ public partial class AssetMgmt : System.Web.UI.Page
                     }
                     break;
                 case "title":
-                    sortColumn = "   (STUFF((SELECT CAST(', ' + p.title AS VARCHAR(MAX))    FROM assets LEFT JOIN APP_POLICY_ASSET_ASSIGNMENT PA ON PA.AssetID = A.Asset_ID    LEFT JOIN APP_POLICY P ON P.id = PA.PolicyID    WHERE (Asset_ID = A.Asset_ID)    FOR XML PATH ('')), 1, 2, ''))  ";
+                    sortColumn = "[title]";
                     break;
                 case "assetdate":
-                    sortColumn = "A.AssetDate_Installed";
+                    sortColumn = "[AssetDate]";
                     break;
                 case "operatingsystem":
                     break;
