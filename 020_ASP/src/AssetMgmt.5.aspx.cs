@@ -88,11 +88,11 @@ public partial class AssetMgmt : System.Web.UI.Page
         if (lat != -1 && lng != -1)
         {
             // The three URLs differ only in zoom: 10, 15 and 18, from area view to street level.
-            // The doubles are joined with the current culture, so a culture using a decimal comma
-            // would give "51,5,-0,1" and break the marker.
-            string url = "http://maps.googleapis.com/maps/api/staticmap?size=1280x720&maptype=roadmap&markers=color:red%7C" + lat + "," + lng + "&sensor=false&zoom=10";
-            string url2 = "http://maps.googleapis.com/maps/api/staticmap?size=1280x720&maptype=roadmap&markers=color:red%7C" + lat + "," + lng + "&sensor=false&zoom=15";
-            string url3 = "http://maps.googleapis.com/maps/api/staticmap?size=1280x720&maptype=roadmap&markers=color:red%7C" + lat + "," + lng + "&sensor=false&zoom=18";
+            // The doubles are formatted with the invariant culture, so the decimal separator is
+            // always a point whatever the page culture.
+            string url = "http://maps.googleapis.com/maps/api/staticmap?size=1280x720&maptype=roadmap&markers=color:red%7C" + lat.ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + lng.ToString(System.Globalization.CultureInfo.InvariantCulture) + "&sensor=false&zoom=10";
+            string url2 = "http://maps.googleapis.com/maps/api/staticmap?size=1280x720&maptype=roadmap&markers=color:red%7C" + lat.ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + lng.ToString(System.Globalization.CultureInfo.InvariantCulture) + "&sensor=false&zoom=15";
+            string url3 = "http://maps.googleapis.com/maps/api/staticmap?size=1280x720&maptype=roadmap&markers=color:red%7C" + lat.ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + lng.ToString(System.Globalization.CultureInfo.InvariantCulture) + "&sensor=false&zoom=18";
             geoZoom1.Text = Resources.SMResources.Zoom1Text;
             geoZoom1.NavigateUrl = url;
             geoZoom2.Text = Resources.SMResources.Zoom2Text;
