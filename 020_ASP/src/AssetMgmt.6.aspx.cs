@@ -528,9 +528,9 @@ public partial class AssetMgmt : System.Web.UI.Page
             using (SqlConnection conn = new SqlConnection(Globals.ConnString))
             {
                 #region Update Event Classifications to NULL
-                // Event references are cleared before the SMEventClassifications check below. A
-                // false return from that check therefore leaves this update already applied.
-                SqlCommand update_cmd = new SqlCommand("UPDATE SMEvents SET Classification_ID = NULL WHERE Classification_ID = @FieldID", conn);
+                // Event references are cleared before the SMEventClassifications check below. The
+                // update applies only when no event classification still lists this value.
+                SqlCommand update_cmd = new SqlCommand("UPDATE SMEvents SET Classification_ID = NULL WHERE Classification_ID = @FieldID AND NOT EXISTS (SELECT 1 FROM SMEventClassifications WHERE Classificationid = @FieldID)", conn);
                 update_cmd.Parameters.AddWithValue("@FieldID", FieldID);
                 conn.Open();
                 update_cmd.ExecuteNonQuery();
