@@ -92,7 +92,7 @@ public partial class AssetMgmt : System.Web.UI.Page
                 // A single-series chart only accepts these types; anything else, such as a stacked
                 // type left over from an earlier comparison, is reset to Column.
                 string loweredChartType = chartType.ToLower();
-                if (loweredChartType != "pie" && loweredChartType != "column" && loweredChartType != "funnel" && loweredChartType != "pyramid" && loweredChartType != "area")
+                if (!hasDateRange && loweredChartType != "pie" && loweredChartType != "column" && loweredChartType != "funnel" && loweredChartType != "pyramid" && loweredChartType != "area")
                 {
                     chartType = "Column";
                 }
@@ -330,7 +330,7 @@ public partial class AssetMgmt : System.Web.UI.Page
                 {
                     chartTypeList.SelectedValue = hdnChartType.Value;
                 }
-                else if (chart.Series.Count > 0)
+                else if (chart.Series.Count > 0 && chartTypes.ContainsKey(chart.Series[0].ChartType.ToString()))
                 {
                     string seriesChartType = chart.Series[0].ChartType.ToString();
                     chartTypeList.SelectedValue = seriesChartType;
