@@ -479,10 +479,8 @@ public partial class AssetMgmt : System.Web.UI.Page
                         CheckBox editCheckbox = (headerRow.Cells[i].Controls[1] as CheckBox);
                         if (editCheckbox != null && editCheckbox.Checked == true)
                         {
-                            // Here only cells with exactly three controls are read. Cells laid out
-                            // with 5 or 7 controls send an empty value, which differs from the
-                            // bulk path.
-                            if (grdAuditDetails.Rows[rowIndex].Cells[i].Controls.Count == 3)
+                            // Cells with 3, 5 or 7 controls are read, as in the bulk path.
+                            if (grdAuditDetails.Rows[rowIndex].Cells[i].Controls.Count == 3 || grdAuditDetails.Rows[rowIndex].Cells[i].Controls.Count == 5 || grdAuditDetails.Rows[rowIndex].Cells[i].Controls.Count == 7)
                             {
                                 // For this column cell in this row, grab the valued attached to its control.
                                 selectedValue = (grdAuditDetails.Rows[rowIndex].Cells[i].Controls[1] as TextBox).Text;
