@@ -136,12 +136,16 @@ public partial class AssetMgmt : System.Web.UI.Page, System.Web.SessionState.IRe
             this.btnAddOwner.Enabled = true;
             this.ddlAssetLocation.Enabled = true;
             // This undoes the "Ungrouped" rename a managed system may have left in the list.
-            // Remove with a null item (no match) does nothing.
-            this.ddlAssetLocation.Items.Remove(ddlAssetLocation.Items.FindByText(Resources.SMResources.UngroupedText));
+            // Nothing changes when no "Ungrouped" item is present.
+            if (this.ddlAssetLocation.Items.FindByText(Resources.SMResources.UngroupedText) != null) {
+                this.ddlAssetLocation.Items.FindByText(Resources.SMResources.UngroupedText).Text = Resources.SMResources.AssetManagementDDLItemNone;
+            }
             this.btnAddLocation.Enabled = true;
             this.btnAddRoomNumber.Enabled = true;
             this.ddlAssetFunction.Enabled = true;
-            this.ddlAssetFunction.Items.Remove(ddlAssetFunction.Items.FindByText(Resources.SMResources.UngroupedText));
+            if (this.ddlAssetFunction.Items.FindByText(Resources.SMResources.UngroupedText) != null) {
+                this.ddlAssetFunction.Items.FindByText(Resources.SMResources.UngroupedText).Text = Resources.SMResources.AssetManagementDDLItemNone;
+            }
             this.btnAddFunction.Enabled = true;
             this.txtAssetValue.Enabled = true;
             TabPanelRootSystemDetails.Visible = false;
