@@ -229,39 +229,38 @@ public partial class AssetMgmt : System.Web.UI.Page, System.Web.SessionState.IRe
         if (txtAssetName.Text == string.Empty)
             ulErrorList.Items.Add(new ListItem(Resources.SMResources.AssetManagementErrorNameCantBeBlank));
 
-        // Numeric fields are checked with double.TryParse under the current culture, while the
-        // save path converts them with Convert.ToDecimal. A value that passes here can still
-        // overflow decimal there; for example 1e30 parses as double but throws on conversion, and
-        // the error is caught in CommitAssetToDatabase.
-        double dblColumnCheck;
+        // Numeric fields are checked with decimal.TryParse under the current culture, matching the
+        // Convert.ToDecimal conversion on the save path, so a value that passes here also converts
+        // there.
+        decimal decColumnCheck;
         if (txtAssetValue.Text != string.Empty)
         {
-            if (!double.TryParse(txtAssetValue.Text, out dblColumnCheck))
+            if (!decimal.TryParse(txtAssetValue.Text, out decColumnCheck))
                 ulErrorList.Items.Add(new ListItem(Resources.SMResources.AssetValueText + ": " + Resources.SMResources.AssetManagementErrorInvalidValue));
         }
         if (txtAssetSalvageValue.Text != string.Empty)
         {
-            if (!double.TryParse(txtAssetSalvageValue.Text, out dblColumnCheck))
+            if (!decimal.TryParse(txtAssetSalvageValue.Text, out decColumnCheck))
                 ulErrorList.Items.Add(new ListItem(Resources.SMResources.AssetManagementErrorInvalidNumber.Replace("{0}", Resources.SMResources.AssetManagementSalvageValueLbl)));
         }
         if (txtAssetLeaseCost.Text != string.Empty)
         {
-            if (!double.TryParse(txtAssetLeaseCost.Text, out dblColumnCheck))
+            if (!decimal.TryParse(txtAssetLeaseCost.Text, out decColumnCheck))
                 ulErrorList.Items.Add(new ListItem(Resources.SMResources.AssetManagementErrorInvalidNumber.Replace("{0}", Resources.SMResources.AssetManagementLeaseCostLbl)));
         }
         if (txtAssetReplacementCost.Text != string.Empty)
         {
-            if (!double.TryParse(txtAssetReplacementCost.Text, out dblColumnCheck))
+            if (!decimal.TryParse(txtAssetReplacementCost.Text, out decColumnCheck))
                 ulErrorList.Items.Add(new ListItem(Resources.SMResources.AssetManagementErrorInvalidNumber.Replace("{0}", Resources.SMResources.AssetManagementReplacementCostLbl)));
         }
         if (txtAssetMonthlyDepreciation.Text != string.Empty)
         {
-            if (!double.TryParse(txtAssetMonthlyDepreciation.Text, out dblColumnCheck))
+            if (!decimal.TryParse(txtAssetMonthlyDepreciation.Text, out decColumnCheck))
                 ulErrorList.Items.Add(new ListItem(Resources.SMResources.AssetManagementErrorInvalidNumber.Replace("{0}", Resources.SMResources.AssetManagementMonthlyDepreciationLbl)));
         }
         if (txtAssetAnnualDepreciation.Text != string.Empty)
         {
-            if (!double.TryParse(txtAssetAnnualDepreciation.Text, out dblColumnCheck))
+            if (!decimal.TryParse(txtAssetAnnualDepreciation.Text, out decColumnCheck))
                 ulErrorList.Items.Add(new ListItem(Resources.SMResources.AssetManagementErrorInvalidNumber.Replace("{0}", Resources.SMResources.AssetManagementAnnualDepreciationLbl)));
         }
 
