@@ -195,9 +195,8 @@ public partial class SMEventLog : System.Web.UI.Page
 		
 		DataTable retVal = new DataTable("SMEventLog");
 
-		if (selitemtxt.Length>0) {
-			// Drops the last comma, so "A,B," becomes "A,B". If no comma is present, LastIndexOf
-			// returns -1 and Remove throws.
+		if (selitemtxt.EndsWith(",")) {
+			// Drops a trailing comma, so "A,B," becomes "A,B". Text without one is left as it is.
 			selitemtxt = selitemtxt.Remove(selitemtxt.LastIndexOf(","), 1);
 		}
 		
@@ -1103,9 +1102,6 @@ public partial class SMEventLog : System.Web.UI.Page
                                 xml_wr.WriteAttributeString("driveLabel", row.ItemArray[8].ToString());
                             }
                         }
-			            // entrytime is written again after the child element. Because the writer
-			            // is now in element content, this call throws and the node gets ErrOut.
-			            xml_wr.WriteAttributeString("entrytime", row.ItemArray[3].ToString());
 			        }
 			        catch (Exception inner_e)
 			        {
@@ -1124,7 +1120,6 @@ public partial class SMEventLog : System.Web.UI.Page
 			//Write the rest of the tags as before
     		//Add in each event type where event type is an index used to link back to node 
     		//entries where records exist containing that event type
-		   		for (int i = 0; i < etCount; i++)
 			{
 			    foreach (DataRow row in dtRecs.Rows)
 			    {
