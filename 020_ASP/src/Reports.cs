@@ -214,10 +214,10 @@ public class Reports : Page, IRequiresSessionState
         {
             Dictionary<string, string> allTheUsers = new Dictionary<string, string>();
 
-            // When every site is selected the full user list is fetched instead of walking each
-            // site's groups. With a single site this branch is taken even though that user picked
-            // only that one.
-            if (DDLSiteList.Items.Count.Equals(sites.Count))
+            // When every site in the system is selected the full user list is fetched instead of
+            // walking each site's groups. With a single site this branch is taken even though that
+            // user picked only that one.
+            if (DDLSiteList.Items.Count.Equals(sites.Count) && sites.Count >= new UniqueLists().getSiteNames().sp_site_distinct_sitenames.Rows.Count)
             {
                 //all Users
                 allTheUsers = UserGroups.FetchAllUsers();
