@@ -197,22 +197,44 @@ public partial class SMRedirector : System.Web.UI.MasterPage
   }
 
   /// <summary>
-  /// Goes down only the first child that has children of its own and returns the deepest collection
-  /// reached. It returns null when the control has no children, and then the caller's Count check
+  /// Goes down each child that has children of its own and returns the collection holding a control
+  /// whose ID equals controlName, or else a collection reached without a match. It returns null when
+  /// the control has no children, and then the caller's Count check
   /// throws into its catch.
   /// </summary>
   private System.Web.UI.ControlCollection findControlRecursiveInnerControl(System.Web.UI.Control control, String controlName) {
     System.Web.UI.ControlCollection retVal = null;
 
     foreach (System.Web.UI.Control tmpControl in control.Controls) {
+      if (tmpControl.ID != null && tmpControl.ID.Equals(controlName)) {
+        return control.Controls;
+      }
       if (tmpControl.HasControls()) {
-        return findControlRecursiveInnerControl(tmpControl, controlName);
+        System.Web.UI.ControlCollection innerVal = findControlRecursiveInnerControl(tmpControl, controlName);
+        if (HasControlWithId(innerVal, controlName)) {
+          return innerVal;
+        }
+        if (retVal == null) {
+          retVal = innerVal;
+        }
       }
       else {
         retVal = control.Controls;
       }
     }
     return retVal;
+  }
+
+  private static bool HasControlWithId(System.Web.UI.ControlCollection controls, String controlName) {
+    if (controls == null) {
+      return false;
+    }
+    foreach (System.Web.UI.Control c in controls) {
+      if (c.ID != null && c.ID.Equals(controlName)) {
+        return true;
+      }
+    }
+    return false;
   }
 
   protected void homeBtn_Click(object sender, EventArgs e)
