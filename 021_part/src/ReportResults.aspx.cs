@@ -370,11 +370,33 @@ public partial class reportresults : System.Web.UI.Page
             }
 
 
-            Thread t = new Thread(ts);
-            t.CurrentCulture = Thread.CurrentThread.CurrentCulture;
-            t.CurrentUICulture = Thread.CurrentThread.CurrentUICulture;
+            if (ts != null)
+            {
+                Thread t = new Thread(() =>
+                {
+                    try
+                    {
+                        ts();
+                    }
+                    catch (Exception)
+                    {
+                        try
+                        {
+                            if (!System.IO.Directory.Exists(Server.MapPath("reportresults")))
+                            {
+                                System.IO.Directory.CreateDirectory(Server.MapPath("reportresults"));
+                            }
+                            File.WriteAllText(Server.MapPath("reportresults/" + hdnReportGuid.Value + ".html"), Resources.SMResources.ReportResults_AgentError);
+                            Globals.ReportResult.Add(new System.Guid(hdnReportGuid.Value), "html");
+                        }
+                        catch (Exception) { }
+                    }
+                });
+                t.CurrentCulture = Thread.CurrentThread.CurrentCulture;
+                t.CurrentUICulture = Thread.CurrentThread.CurrentUICulture;
 
-            t.Start();
+                t.Start();
+            }
         }
 
     }
