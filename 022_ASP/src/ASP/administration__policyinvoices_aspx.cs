@@ -937,7 +937,7 @@ namespace ASP {
             // of three, with an optional two-digit fraction. Worked examples: "$1,234.56" and
             // "1234" pass, while "12,34" and "1,2345" fail. An empty box is not checked by this
             // validator.
-            @__ctrl.ValidationExpression = "^\\$?([0-9]{1,3},([0-9]{3},)*[0-9]{3}|[0-9]+)(.[0-9][0-9])?$";
+            @__ctrl.ValidationExpression = "^\\$?([0-9]{1,3},([0-9]{3},)*[0-9]{3}|[0-9]+)(\\.[0-9][0-9])?$";
             return @__ctrl;
         }
         
