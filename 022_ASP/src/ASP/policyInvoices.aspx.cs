@@ -29,7 +29,7 @@ namespace ASP
     public partial class Administration_policyInvoices : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
     {
         
-        private static decimal totalDue, totalPaid, totalAmount, totalInvoices;
+        private decimal totalDue, totalPaid, totalAmount, totalInvoices;
         
         protected global::System.Web.UI.ScriptManager ScriptManager1;
         
@@ -575,7 +575,7 @@ namespace ASP
                 string ub = dic.FirstOrDefault(x => x.Value == keyColumn.ToString()).Key;
                 keyCol = ub.ToString();
             }
-            DataTable dt1 = GetDataTableFromCsv(HttpContext.Current.Server.MapPath("~\\administration\\upload\\payments.csv"), true);
+            DataTable dt1 = GetDataTableFromCsv(HttpContext.Current.Server.MapPath("~\\administration\\upload\\" + this.ViewState["paymentsFile"]), true);
             foreach (DataRow rw in dt1.Rows)
             {
                 CPP.Invoice invoice = new CPP.Invoice();
@@ -629,8 +629,11 @@ namespace ASP
                 else
                 {
                     uploadCSV();
-                    GenerateTable(fuUploadPayments.FileName);
-                    ScriptManager.RegisterStartupScript(this, this.GetType(), "Pop", "openModal();", true);
+                    if (this.ViewState["paymentsFile"] != null)
+                    {
+                        GenerateTable(HttpContext.Current.Server.MapPath("~\\administration\\upload\\" + this.ViewState["paymentsFile"]));
+                        ScriptManager.RegisterStartupScript(this, this.GetType(), "Pop", "openModal();", true);
+                    }
                 }
             }
         }
@@ -650,12 +653,16 @@ namespace ASP
                 try
                 {
                     Directory.CreateDirectory(HttpContext.Current.Server.MapPath("~\\administration\\upload\\"));
-                    fuUploadPayments.SaveAs(HttpContext.Current.Server.MapPath("~\\administration\\upload\\payments.csv"));
+                    string importFile = "payments_" + Guid.NewGuid().ToString("N") + ".csv";
+                    fuUploadPayments.SaveAs(HttpContext.Current.Server.MapPath("~\\administration\\upload\\" + importFile));
+                    this.ViewState["paymentsFile"] = importFile;
                     isSaved = true;
                 }
                 catch (IOException ex)
                 {
                     status = ex.Message;
+                    litStatus.Text = HttpUtility.HtmlEncode(status);
+                    this.ViewState.Remove("paymentsFile");
                     isSaved = false;
                 }
                 fuUploadPayments.Dispose();
@@ -770,7 +777,7 @@ namespace ASP
         {
             bool isUnique = false;
 
-            string csvFilename = HttpContext.Current.Server.MapPath("~\\administration\\upload\\payments.csv");
+            string csvFilename = filename;
             TextReader tr = new StreamReader(csvFilename, true);
             var csvContent = tr.ReadToEnd()
                 .Split('\n').Where(l => l.Length > 0)
@@ -803,7 +810,7 @@ namespace ASP
         private static bool CheckForEmptyValues(string filename, int fieldIndex)
         {
             bool isEmpty = false;
-            string csvFilename = HttpContext.Current.Server.MapPath("~\\administration\\upload\\payments.csv");
+            string csvFilename = filename;
             TextReader tr = new StreamReader(csvFilename, true);
             var csvContent = tr.ReadToEnd()
                 .Split('\n').Where(l => l.Length > 0)
@@ -828,7 +835,7 @@ namespace ASP
 
         private static List<string[]> getUserColumnNames(string filename)
         {
-            string csvFilename = HttpContext.Current.Server.MapPath("~\\administration\\upload\\payments.csv");
+            string csvFilename = filename;
             
             var reader = new CsvReader(csvFilename);
 
@@ -855,10 +862,11 @@ namespace ASP
 
             for (int i = 1; i < csvData.GetLength(0); i++)
             {
+                if (csvData[i].Trim().Length == 0) continue;
                 data = regex.Split(csvData[i]);
                 DataRow row = dt.NewRow();
                 for (int j = 0; j < count; j++)
-                    row[j] = data[j];
+                    row[j] = j < data.Length ? data[j] : string.Empty;
                 dt.Rows.Add(row);
             }
             return dt;
