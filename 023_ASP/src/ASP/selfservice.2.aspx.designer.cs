@@ -158,7 +158,6 @@ namespace ASP {
         private void BuildAttachmentColumns(DataControlFieldCollection columns) {
             columns.Add(BuildAttachmentNameField());
             columns.Add(BuildDeleteField());
-            columns.Add(BuildAttachmentNameField());
         }
 
         private GridView __BuildControlgrdTicketAttachments() {
