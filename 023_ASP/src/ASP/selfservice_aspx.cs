@@ -578,7 +578,7 @@ namespace ASP {
             // linked asset when a row in AssetTicketAssign exists. Otherwise it uses System_Name,
             // or IP_Address when System_Name is empty (NULLIF turns '' into NULL before COALESCE).
             @__ctrl.SelectCommand = "SELECT Ticket_ID, Summary, CASE WHEN (SELECT COUNT(*) FROM AssetTicketAssign WHER" +
-                "E AssetTicketAssign.Pk_Ticket = SMTickets.Ticket_ID) > 0 THEN (SELECT a.MachineNa" +
+                "E AssetTicketAssign.Pk_Ticket = SMTickets.Ticket_ID) > 0 THEN (SELECT TOP 1 a.MachineNa" +
                 "me FROM Assets a LEFT JOIN AssetTicketAssign t on t.asset_id = a.asset_id WHERE t" +
                 ".pk_ticket = smtickets.ticket_id) ELSE COALESCE(NULLIF(System_Name, \'\'), IP_Addre" +
                 "ss) END AS [System_Name], Status_ID, Closed_DT, Event_ID, Est_Completion_Date, As" +
