@@ -27,7 +27,9 @@ public partial class SMTemplate : System.Web.UI.MasterPage
             if (homeMenu != null)
             {
                 // Page_Init() will then read this cookie and forge ahead
-                Response.Cookies["UserSettings"].Values["siteMenuLastUsed"] = homeMenu;
+                HttpCookie settings = Request.Cookies["UserSettings"];
+                settings.Values["siteMenuLastUsed"] = homeMenu;
+                Response.Cookies.Set(settings);
             }
         }
 
@@ -86,7 +88,9 @@ public partial class SMTemplate : System.Web.UI.MasterPage
         ChangeSiteMenu.Start(projectRoot + "scripts/proxy.php?task=ChangeSiteMenu&SiteMenuToChange=" + SiteMenuList.SelectedValue + "&username=" + Profile.User.Split('|')[2]);
         // Here we save the last menu used for future logins
         // first get the "UserSettings" cookie
-        Response.Cookies["UserSettings"].Values["siteMenuLastUsed"] = SiteMenuList.SelectedValue;
+        HttpCookie userSettings = Request.Cookies["UserSettings"] ?? new HttpCookie("UserSettings");
+        userSettings.Values["siteMenuLastUsed"] = SiteMenuList.SelectedValue;
+        Response.Cookies.Set(userSettings);
 
         // now reload up
         Response.Redirect(Request.Url.AbsoluteUri.ToString()); // use this to go to the current page smoothly
