@@ -55,6 +55,7 @@ public partial class relayWindow : System.Web.UI.Page
 
             Thread relayThread = new Thread(new ThreadStart(getRedirectInfoAndGo));
             relayThread.Start();
+            relayThread.Join();
         }
     }
 
