@@ -174,7 +174,7 @@ namespace ASP
             // This id is a literal, not a ClientID. It only matches while the hidden field keeps
             // exactly this rendered id. If the tab or panel nesting changes, the selector matches
             // nothing and the template id is not cleared.
-            @__w.Write("\").show();\r\n                $(\'#ctl00_container_tabcontainerMain_ctl03_ctl12_hdnTicketT" +
+            @__w.Write("\").show();\r\n                $(\'#ctl00_container_tabcontainerMain_TabPanel2_ctl12_hdnTicketT" +
                     "emplateID\').val(\"\");\r\n            });\r\n\r\n            // self service checklists\r\n\r\n     " +
                     "       $(\"#");
             @__w.Write(this.btnCreateSelfServiceChecklist.ClientID);
