@@ -408,9 +408,16 @@ namespace ASP
             // This text is shown when no dashboards are bound.
             grid.EmptyDataText = Convert.ToString(GetGlobalResourceObject("SMResources", "Admin_CompliReport_NoDashboardsRunning"), CultureInfo.CurrentCulture);
             grid.RowCommand += GvDashboards_RowCommand;
+            grid.PageIndexChanging += GvDashboards_PageIndexChanging;
             // PreRender re-filters the list on every request that renders the grid.
             grid.PreRender += GvDashboards_PreRender;
             return grid;
+        }
+
+        private void GvDashboards_PageIndexChanging(object sender, GridViewPageEventArgs e)
+        {
+            // The new page is bound when PreRender re-filters the list.
+            ((GridView)sender).PageIndex = e.NewPageIndex;
         }
 
         private void __BuildControlGvDashboardsContent(Control container)
