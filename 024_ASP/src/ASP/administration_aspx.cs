@@ -55,6 +55,7 @@ namespace ASP {
             // sees the value. A handler that stores the size should still check that the page is
             // valid.
             @__ctrl.CausesValidation = true;
+            @__ctrl.ValidationGroup = "Attachments";
             @__ctrl.ID = "txtMaxFileSize";
             // The box posts back as soon as its text changes and focus leaves it. The new size is
             // handled right away, and this page section has no separate save button.
