@@ -82,6 +82,11 @@ public partial class Administration : BasePage
         // Cancel and a successful delete both hide it again.
         if (UpdatePanelConfirmRemoveTemplate.Visible)
         {
+            if (!CheckClickRestrictions())
+            {
+                return;
+            }
+
             //Remove current ComplianceTemplate from the database but first get current ID value
             int templateId = Convert.ToInt32(TemplateIDLabel.Text);
 
@@ -108,9 +113,14 @@ public partial class Administration : BasePage
 
             //set visible false
             UpdatePanelConfirmRemoveTemplate.Visible = false;
+            TemplateAddEditPopupErrorLabel.Text = "";
 
             //refresh GridView
             GvTemplates.DataBind();
+        }
+        else if (txtTemplateName.Text == "")
+        {
+            // Nothing is saved; the empty-name message is shown below.
         }
         else if (Convert.ToInt32(TemplateIDLabel.Text) != 0)
         {
@@ -121,14 +131,14 @@ public partial class Administration : BasePage
             CreateUpdateTemplate(true);
         }
 
-        // This check runs after the save attempt. An empty name keeps the popup open with a
-        // message; any other name clears the error and returns to the templates tab.
+        // An empty name is never saved and keeps the popup open with a message; otherwise a
+        // successful action clears the error and returns to the templates tab.
         if (txtTemplateName.Text == "")
         {
             TemplateAddEditPopupErrorLabel.Text = Convert.ToString(GetGlobalResourceObject("SMResources", "Admin_Compliance_NameEmpty"));
             modalPopup_AddEditTemplate.Show();
         }
-        else
+        else if (TemplateAddEditPopupErrorLabel.Text == "")
         {
             TemplateAddEditPopupErrorLabel.Text = "";
             AjaxControlToolkit.TabContainer tabContainer = (AjaxControlToolkit.TabContainer)AdminTabContainer;
@@ -297,7 +307,7 @@ public partial class Administration : BasePage
             }
             // Moves the grid to its last page. For example, a PageCount of 3 gives PageIndex 2,
             // which is where the new row is expected to appear.
-            GvTemplates.PageIndex = Convert.ToInt32(GvTemplates.PageCount) - 1;
+            GvTemplates.PageIndex = Math.Max(0, Convert.ToInt32(GvTemplates.PageCount) - 1);
 
             GetDefaultComplianceThresholds();
         }
