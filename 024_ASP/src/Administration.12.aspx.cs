@@ -152,9 +152,10 @@ public partial class Administration : System.Web.UI.Page
     {
         if (AuthenticationHelper.GetUserRole() == (int)UserRole.Administrator)
         {
-            // The site list starts with an item whose value is empty, so int.Parse throws a
-            // FormatException while that item is selected.
-            var siteId = int.Parse(ddlSite.SelectedValue);
+            // The site list starts with an item whose value is empty, so nothing is saved while
+            // that item is selected.
+            int siteId;
+            if (!int.TryParse(ddlSite.SelectedValue, out siteId)) return;
             //Check if color codes have something set
             //BackgroundColor
             var bgColorValue = txtSelfServiceBGColor.Text;
@@ -181,9 +182,9 @@ public partial class Administration : System.Web.UI.Page
             //button Label
             DataProvider.UpdateSiteParameter(SiteParameterKeys.SMIC_SelfServiceCreateNewButtonLabel.ToString(), btnCreateNewTicket.Text, siteId, false);
         }
-        // This redirect sits outside the role check, so it runs for every caller. The siteid query
-        // value is appended to the current raw URL.
-        Response.Redirect(Request.RawUrl + ((string)this.Request.QueryString["siteid"]));
+        // This redirect sits outside the role check, so it runs for every caller. The current raw
+        // URL already carries any siteid query value.
+        Response.Redirect(Request.RawUrl);
     }
 
     protected void btnClearSelfServiceCustomText_Click(object sender, EventArgs e)
@@ -192,7 +193,8 @@ public partial class Administration : System.Web.UI.Page
         {
             // Unlike branding, these per-site values are reset with an empty string rather than a
             // space.
-            var siteId = int.Parse(ddlSite.SelectedValue);
+            int siteId;
+            if (!int.TryParse(ddlSite.SelectedValue, out siteId)) return;
 
             //top header text label
             DataProvider.UpdateSiteParameter(SiteParameterKeys.SMIC_SelfServiceHeaderText.ToString(), String.Empty, siteId, false);
@@ -212,7 +214,7 @@ public partial class Administration : System.Web.UI.Page
 
             // Here the redirect happens only for administrators. Other callers stay on the current
             // postback.
-            Response.Redirect(Request.RawUrl + ((string)this.Request.QueryString["siteid"]));
+            Response.Redirect(Request.RawUrl);
         }
     }
 }
