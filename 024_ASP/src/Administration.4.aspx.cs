@@ -61,14 +61,11 @@ public partial class Administration : System.Web.UI.Page
         // below. Only siteID is set before the lookup, so the site alone picks which SLA is found.
         newSla = SLAExtensions.GetSLA(newSla);
 
-        //get rid of all block
-        SLAExtensions.DeleteBusinessDays(newSla);
-
         // All blocks are collected in memory first, so no save starts until every checked day has
         // been read.
         List<BusinessDay> week = new List<BusinessDay>();
         #region Monday
-        // An unchecked day adds nothing, even if its boxes hold times. After the delete above,
+        // An unchecked day adds nothing, even if its boxes hold times. After the delete below,
         // that day ends up with no blocks.
         if (this.cbxMondayEnabled.Checked == true)
         {
@@ -591,12 +588,20 @@ public partial class Administration : System.Web.UI.Page
         #endregion
 
 
-        //save all
-        foreach (BusinessDay item in week)
+        using (TransactionScope scope = new TransactionScope())
         {
-            // The SLA id is turned into a string for every block. All blocks of one save share the
-            // same id.
-            SLAExtensions.SaveBusinessDay(item, newSla.id.ToString());
+            //get rid of all block
+            SLAExtensions.DeleteBusinessDays(newSla);
+
+            //save all
+            foreach (BusinessDay item in week)
+            {
+                // The SLA id is turned into a string for every block. All blocks of one save share the
+                // same id.
+                SLAExtensions.SaveBusinessDay(item, newSla.id.ToString());
+            }
+
+            scope.Complete();
         }
 
     }
