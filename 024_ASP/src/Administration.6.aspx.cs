@@ -133,9 +133,10 @@ public partial class Administration : SecurePage
                 TriggerList = (DropDownList)ddlChildTemplate_EventType.FindControl("ddlChildTemplate_EventType" + Count);
                 TargetList = (DropDownList)ddlChildTemplate_EventArea.FindControl("ddlChildTemplate_EventArea" + Count);
 
-                // Reads the selected type, so a list with no selection makes SelectedItem null and
-                // this call throws. The lookup is scoped to the client in session.
-                dsResults = ManageAdministration.ListAdminEventAreaByEventType(TriggerList.SelectedItem.Value, (string)Session["LoginClientId"]);
+                // Reads the selected type, so a list that is missing or has no selection is skipped.
+                // The lookup is scoped to the client in session.
+                if (TriggerList != null && TriggerList.SelectedItem != null)
+                    dsResults = ManageAdministration.ListAdminEventAreaByEventType(TriggerList.SelectedItem.Value, (string)Session["LoginClientId"]);
                 break;
 
             case TriggerTarget.ddlEventArea:
@@ -143,7 +144,8 @@ public partial class Administration : SecurePage
                 TriggerList = (DropDownList)ddlChildTemplate_EventArea.FindControl("ddlChildTemplate_EventArea" + Count);
                 TargetList = (DropDownList)ddlChildTemplate_EventDefinition.FindControl("ddlChildTemplate_EventDefinition" + Count);
 
-                dsResults = ManageAdministration.ListAdminEventDefinitionByEventArea(TriggerList.SelectedItem.Value, (string)Session["LoginClientId"]);
+                if (TriggerList != null && TriggerList.SelectedItem != null)
+                    dsResults = ManageAdministration.ListAdminEventDefinitionByEventArea(TriggerList.SelectedItem.Value, (string)Session["LoginClientId"]);
                 break;
 
             case TriggerTarget.ddlEventDefinition:
