@@ -9,7 +9,7 @@ using System.Net.NetworkInformation;
 using CbdDb;
 using Kent.Boogaart.KBCsv;
 
-public partial class Administration : CBDPage
+public partial class Administration
 {
     private const string SlaValidationGroup = "validateSLA";
     /// <summary>
