@@ -31,6 +31,12 @@ public partial class Administration : System.Web.UI.Page
             this.tabcontainerMain.Attributes["style"] = "font-size:" + productStatus + "%;";
         }
 
+        clsSecurity utilSecurity = new clsSecurity();
+        if (!utilSecurity.CheckAdminRights(Session["UserAuthorizationLevel"], Session["UserSecurityLevel"]))
+        {
+            Response.Redirect(StyleSheetSecurityTemplate.SecureUrl() + "Default.aspx");
+        }
+
         if (!IsPostBack)
         {
             Page_Load_Load();
@@ -1365,11 +1371,12 @@ public partial class Administration : System.Web.UI.Page
         myRow.VSTicketTemplates_auto_email_disabled = DataAccess.GetForWebForms(myDataSet.Tables[0].Rows[0], "VSTicketTemplates_auto_email_disabled");
         myRow.VSTicketTemplates_email_from = myDataSet.Tables[0].Rows[0]["VSTicketTemplates_email_from"].ToString();
         myRow.VSTicketTemplates_email_footer = myDataSet.Tables[0].Rows[0]["VSTicketTemplates_email_footer"].ToString();
+        myRow["VSTicketTemplates_Ticketpriority"] = myDataSet.Tables[0].Rows[0]["VSTicketTemplates_Ticketpriority"];
 
         templateTable.AddVSTicketTemplatesRow(myRow);
         templateTable.AcceptChanges();
 
-        ddlTemplateEventName.SelectedItem.Text = templateTable.Rows[0]["VSTicketTemplates_Event"].ToString();
+        ddlTemplateEventName.SelectedIndex = ddlTemplateEventName.Items.IndexOf(ddlTemplateEventName.Items.FindByText(templateTable.Rows[0]["VSTicketTemplates_Event"].ToString()));
         txtTimeToResolve2.Text = templateTable.Rows[0]["VSTicketTemplates_Completiondate"].ToString();
         ddlEventPriority.SelectedValue = templateTable.Rows[0]["VSTicketTemplates_Ticketpriority"].ToString();
 
@@ -1444,8 +1451,8 @@ public partial class Administration : System.Web.UI.Page
             businesshourheader.Visible = true;
         }
 
-        loadBusinessHoursHeader();
         hideAllRows();
+        loadBusinessHoursHeader();
 
         loadBlackoutDates();
     }
@@ -1653,8 +1660,8 @@ public partial class Administration : System.Web.UI.Page
 
         var containsTimeSlot = alteredRow == "startTimeHourTextBox" ? loopsMon - 1 : alteredRow == "startTimeHourTuesTextBox" ? loopsTues - 1 : alteredRow == "startTimeHourWedTextBox" ? loopsWed - 1 : alteredRow == "startTimeHourThursTextBox" ? loopsThurs - 1 : loopsFri - 1;
 
-        HiddenField rowVal = (HiddenField)FindControl(alteredRow.Replace("startTime", "hdnRowVal") + containsTimeSlot + 1 + "");
-        if (rowVal.Value == "true")
+        HiddenField rowVal = (HiddenField)FindControl(alteredRow.Replace("startTimeHourTextBox", "hdnRowValMon") + (containsTimeSlot + 2) + "");
+        if (rowVal != null && rowVal.Value == "true")
         {
             // Iterate 4 times (amount of timeslots) for each day of the week
             for (int i = 1; i < 5; i++)
@@ -1724,6 +1731,7 @@ public partial class Administration : System.Web.UI.Page
                 // Save
                 if (loopsMon != 1)
                     resaveBusinessTourslot(combinedStr, "mon" + loopsMon);
+                loopsMon++;
             }
         }
 
@@ -1801,13 +1809,14 @@ public partial class Administration : System.Web.UI.Page
                     // Save
                     if (loopsTues != 1)
                         resaveBusinessTourslot(combinedStr, "tuess" + loopsTues);
+                    loopsTues++;
                 }
             }
         }
 
         // Wednesday
-        rowVal = (HiddenField)FindControl(alteredRow.Replace("startTimeHourWed", "hdnRowValWed") + 3 + "");
-        if (rowVal.Value == "true")
+        rowVal = (HiddenField)FindControl(alteredRow.Replace("startTimeHourWedTextBox", "hdnRowValWed") + 2 + "");
+        if (rowVal != null && rowVal.Value == "true")
         {
             // Iterate 4 times (amount of timeslots) for each day of the week
             for (int i = 3; i < 7; i++)
@@ -1877,12 +1886,13 @@ public partial class Administration : System.Web.UI.Page
                 // Save
                 if (loopsWed != 1)
                     resaveBusinessTourslot(combinedStr, "wed" + loopsWed);
+                loopsWed++;
             }
         }
 
         // Thursday
-        rowVal = (HiddenField)FindControl(alteredRow.Replace("startTimeHourThurs", "hdnRowValWed") + 4 + "");
-        if (rowVal.Value == "true")
+        rowVal = (HiddenField)FindControl(alteredRow.Replace("startTimeHourThursTextBox", "hdnRowValThurs") + 2 + "");
+        if (rowVal != null && rowVal.Value == "true")
         {
             // Iterate 4 times (amount of timeslots) for each day of the week
             for (int i = 4; i < 8; i++)
@@ -1952,12 +1962,13 @@ public partial class Administration : System.Web.UI.Page
                 // Save
                 if (loopsThurs != 1)
                     resaveBusinessTourslot(combinedStr, "thursday" + loopsThurs);
+                loopsThurs++;
             }
         }
 
         // Friday
-        rowVal = (HiddenField)FindControl(alteredRow.Replace("startTimeHourFri", "hdnRowValFri") + 5 + "");
-        if (rowVal.Value == "true")
+        rowVal = (HiddenField)FindControl(alteredRow.Replace("startTimeHourFriTextBox", "hdnRowValFri") + 2 + "");
+        if (rowVal != null && rowVal.Value == "true")
         {
             // Iterate 4 times (amount of timeslots) for each day of the week
             for (int i = 5; i < 9; i++)
@@ -2027,6 +2038,7 @@ public partial class Administration : System.Web.UI.Page
                 // Save
                 if (loopsFri != 1)
                     resaveBusinessTourslot(combinedStr, "fri" + loopsFri);
+                loopsFri++;
             }
         }
     }
@@ -2078,10 +2090,10 @@ public partial class Administration : System.Web.UI.Page
 
                 startTimeMinTextBox.Text = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_MondayStart"].ToString().Trim() != "12:00 AM" ? mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_MondayStart"].ToString().Split(' ')[0].Split(':')[0] : "00";
                 startTimeHourTextBox.Text = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_MondayStart"].ToString().Trim() != "12:00 AM" ? mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_MondayStart"].ToString().Split(' ')[0].Split(':')[1] : "00";
-                startRblBox.SelectedValue = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_MondayStart"].ToString().Trim() != "12:00 AM" ? mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_MondayStart"].ToString().Trim().Split(' ')[1] : "0";
+                startRblBox.SelectedValue = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_MondayStart"].ToString().Trim() != "12:00 AM" ? (mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_MondayStart"].ToString().Trim().Split(' ')[1].StartsWith("AM") ? "1" : "0") : "0";
                 endTimeHourOneTextBox.Text = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_MondayEnd"].ToString().Trim() != "12:00 AM" ? mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_MondayEnd"].ToString().Trim().Split(' ')[0].Split(':')[0] : "00";
                 endTimeMinTextBox.Text = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_MondayEnd"].ToString().Trim() != "12:00 AM" ? mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_MondayEnd"].ToString().Trim().Split(' ')[0].Split(':')[1] : "00";
-                endRblBox.SelectedValue = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_MondayEnd"].ToString().Trim() != "12:00 AM" ? mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_MondayEnd"].ToString().Trim().Split(' ')[1] : "0";
+                endRblBox.SelectedValue = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_MondayEnd"].ToString().Trim() != "12:00 AM" ? (mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_MondayEnd"].ToString().Trim().Split(' ')[1].StartsWith("AM") ? "1" : "0") : "0";
             }
             else
             {
@@ -2105,7 +2117,7 @@ public partial class Administration : System.Web.UI.Page
         }
 
         mondayRow = 1;
-        timeResults = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_MondayStart"].ToString().Split(stringSeparator, StringSplitOptions.None);
+        timeResults = mmyDataSet == null ? new string[0] : mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_MondayStart"].ToString().Split(stringSeparator, StringSplitOptions.None);
         int i;
         for (i = 1; i < timeResults.Length; i++)
         {
@@ -2158,10 +2170,10 @@ public partial class Administration : System.Web.UI.Page
 
                 startTimeMinTuesTextBox.Text = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_TuesdayStart"].ToString().Trim() != "12:00 AM" ? mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_TuesdayStart"].ToString().Split(' ')[0].Split(':')[0] : "00";
                 startTimeHourTuesTextBox.Text = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_TuesdayStart"].ToString().Trim() != "12:00 AM" ? mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_TuesdayStart"].ToString().Split(' ')[0].Split(':')[1] : "00";
-                startTuesRblBox.SelectedValue = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_TuesdayStart"].ToString().Trim() != "12:00 AM" ? mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_TuesdayStart"].ToString().Trim().Split(' ')[1] : "0";
+                startTuesRblBox.SelectedValue = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_TuesdayStart"].ToString().Trim() != "12:00 AM" ? (mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_TuesdayStart"].ToString().Trim().Split(' ')[1].StartsWith("AM") ? "1" : "0") : "0";
                 endTimeHourTwoTextBox.Text = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_TuesdayEnd"].ToString().Trim() != "12:00 AM" ? mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_TuesdayEnd"].ToString().Trim().Split(' ')[0].Split(':')[0] : "00";
                 endTimeTuesTextBox.Text = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_TuesdayEnd"].ToString().Trim() != "12:00 AM" ? mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_TuesdayEnd"].ToString().Trim().Split(' ')[0].Split(':')[1] : "00";
-                endTuesRblBox.SelectedValue = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_TuesdayEnd"].ToString().Trim() != "12:00 AM" ? mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_TuesdayEnd"].ToString().Trim().Split(' ')[1] : "0";
+                endTuesRblBox.SelectedValue = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_TuesdayEnd"].ToString().Trim() != "12:00 AM" ? (mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_TuesdayEnd"].ToString().Trim().Split(' ')[1].StartsWith("AM") ? "1" : "0") : "0";
             }
             else
             {
@@ -2188,7 +2200,7 @@ public partial class Administration : System.Web.UI.Page
 
         // Reset tue value
         tuesdayRow = 1;
-        timeResults = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_TuesdayStart"].ToString().Split(stringSeparator, StringSplitOptions.None);
+        timeResults = mmyDataSet == null ? new string[0] : mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_TuesdayStart"].ToString().Split(stringSeparator, StringSplitOptions.None);
         alteredRow = "tuesdayRow";
         for (i = 1; i < timeResults.Length; i++)
         {
@@ -2242,10 +2254,10 @@ public partial class Administration : System.Web.UI.Page
 
                 startTimeMinWedTextBox.Text = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_WednesdayStart"].ToString().Trim() != "12:00 AM" ? mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_WednesdayStart"].ToString().Split(' ')[0].Split(':')[0] : "00";
                 startTimeHourWedTextBox.Text = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_WednesdayStart"].ToString().Trim() != "12:00 AM" ? mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_WednesdayStart"].ToString().Split(' ')[0].Split(':')[1] : "00";
-                startWedRblBox.SelectedValue = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_WednesdayStart"].ToString().Trim() != "12:00 AM" ? mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_WednesdayStart"].ToString().Trim().Split(' ')[1] : "0";
+                startWedRblBox.SelectedValue = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_WednesdayStart"].ToString().Trim() != "12:00 AM" ? (mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_WednesdayStart"].ToString().Trim().Split(' ')[1].StartsWith("AM") ? "1" : "0") : "0";
                 endTimeHourThreeTextBox.Text = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_WednesdayEnd"].ToString().Trim() != "12:00 AM" ? mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_WednesdayEnd"].ToString().Trim().Split(' ')[0].Split(':')[0] : "00";
                 endTimeWedTextBox.Text = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_WednesdayEnd"].ToString().Trim() != "12:00 AM" ? mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_WednesdayEnd"].ToString().Trim().Split(' ')[0].Split(':')[1] : "00";
-                endWedRblBox.SelectedValue = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_WednesdayEnd"].ToString().Trim() != "12:00 AM" ? mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_WednesdayEnd"].ToString().Trim().Split(' ')[1] : "0";
+                endWedRblBox.SelectedValue = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_WednesdayEnd"].ToString().Trim() != "12:00 AM" ? (mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_WednesdayEnd"].ToString().Trim().Split(' ')[1].StartsWith("AM") ? "1" : "0") : "0";
             }
             else
             {
@@ -2272,7 +2284,7 @@ public partial class Administration : System.Web.UI.Page
 
         // Reset wed value
         wednesdayRow = 1;
-        timeResults = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_WednesdayStart"].ToString().Split(stringSeparator, StringSplitOptions.None);
+        timeResults = mmyDataSet == null ? new string[0] : mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_WednesdayStart"].ToString().Split(stringSeparator, StringSplitOptions.None);
         alteredRow = "wednesdayRow";
         for (i = 1; i < timeResults.Length; i++)
         {
@@ -2322,10 +2334,10 @@ public partial class Administration : System.Web.UI.Page
 
                 startTimeMinThursTextBox.Text = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_ThursdayStart"].ToString().Trim() != "12:00 AM" ? mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_ThursdayStart"].ToString().Split(' ')[0].Split(':')[0] : "00";
                 startTimeHourThursTextBox.Text = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_ThursdayStart"].ToString().Trim() != "12:00 AM" ? mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_ThursdayStart"].ToString().Split(' ')[0].Split(':')[1] : "00";
-                startThursRblBox.SelectedValue = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_ThursdayStart"].ToString().Trim() != "12:00 AM" ? mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_ThursdayStart"].ToString().Trim().Split(' ')[1] : "0";
+                startThursRblBox.SelectedValue = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_ThursdayStart"].ToString().Trim() != "12:00 AM" ? (mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_ThursdayStart"].ToString().Trim().Split(' ')[1].StartsWith("AM") ? "1" : "0") : "0";
                 endTimeHourFourTextBox.Text = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_ThursdayEnd"].ToString().Trim() != "12:00 AM" ? mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_ThursdayEnd"].ToString().Trim().Split(' ')[0].Split(':')[0] : "00";
                 endTimeThursTextBox.Text = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_ThursdayEnd"].ToString().Trim() != "12:00 AM" ? mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_ThursdayEnd"].ToString().Trim().Split(' ')[0].Split(':')[1] : "00";
-                endThursRblBox.SelectedValue = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_ThursdayEnd"].ToString().Trim() != "12:00 AM" ? mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_ThursdayEnd"].ToString().Trim().Split(' ')[1] : "0";
+                endThursRblBox.SelectedValue = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_ThursdayEnd"].ToString().Trim() != "12:00 AM" ? (mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_ThursdayEnd"].ToString().Trim().Split(' ')[1].StartsWith("AM") ? "1" : "0") : "0";
             }
             else
             {
@@ -2352,7 +2364,7 @@ public partial class Administration : System.Web.UI.Page
 
         // Reset thurs value
         thurdayRow = 1;
-        timeResults = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_ThursdayStart"].ToString().Split(stringSeparator, StringSplitOptions.None);
+        timeResults = mmyDataSet == null ? new string[0] : mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_ThursdayStart"].ToString().Split(stringSeparator, StringSplitOptions.None);
         alteredRow = "thurdayRow";
         for (i = 1; i < timeResults.Length; i++)
         {
@@ -2403,10 +2415,10 @@ public partial class Administration : System.Web.UI.Page
 
                 startTimeMinFriTextBox.Text = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_FridayStart"].ToString().Trim() != "12:00 AM" ? mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_FridayStart"].ToString().Split(' ')[0].Split(':')[0] : "00";
                 startTimeHourFriTextBox.Text = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_FridayStart"].ToString().Trim() != "12:00 AM" ? mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_FridayStart"].ToString().Split(' ')[0].Split(':')[1] : "00";
-                startFriRblBox.SelectedValue = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_FridayStart"].ToString().Trim() != "12:00 AM" ? mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_FridayStart"].ToString().Trim().Split(' ')[1] : "0";
+                startFriRblBox.SelectedValue = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_FridayStart"].ToString().Trim() != "12:00 AM" ? (mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_FridayStart"].ToString().Trim().Split(' ')[1].StartsWith("AM") ? "1" : "0") : "0";
                 endTimeHourFiveTextBox.Text = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_FridayEnd"].ToString().Trim() != "12:00 AM" ? mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_FridayEnd"].ToString().Trim().Split(' ')[0].Split(':')[0] : "00";
                 endTimeFriTextBox.Text = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_FridayEnd"].ToString().Trim() != "12:00 AM" ? mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_FridayEnd"].ToString().Trim().Split(' ')[0].Split(':')[1] : "00";
-                endFriRblBox.SelectedValue = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_FridayEnd"].ToString().Trim() != "12:00 AM" ? mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_FridayEnd"].ToString().Trim().Split(' ')[1] : "0";
+                endFriRblBox.SelectedValue = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_FridayEnd"].ToString().Trim() != "12:00 AM" ? (mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_FridayEnd"].ToString().Trim().Split(' ')[1].StartsWith("AM") ? "1" : "0") : "0";
             }
             else
             {
@@ -2433,7 +2445,7 @@ public partial class Administration : System.Web.UI.Page
 
         // Reset fri value
         fridayRow = 1;
-        timeResults = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_FridayStart"].ToString().Split(stringSeparator, StringSplitOptions.None);
+        timeResults = mmyDataSet == null ? new string[0] : mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_FridayStart"].ToString().Split(stringSeparator, StringSplitOptions.None);
         alteredRow = "fridayRow";
         for (i = 1; i < timeResults.Length; i++)
         {
@@ -2483,10 +2495,10 @@ public partial class Administration : System.Web.UI.Page
 
                 startTimeMinSatTextBox.Text = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_SaturdayStart"].ToString().Trim() != "12:00 AM" ? mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_SaturdayStart"].ToString().Split(' ')[0].Split(':')[0] : "00";
                 startTimeHourSatTextBox.Text = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_SaturdayStart"].ToString().Trim() != "12:00 AM" ? mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_SaturdayStart"].ToString().Split(' ')[0].Split(':')[1] : "00";
-                startSatRblBox.SelectedValue = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_SaturdayStart"].ToString().Trim() != "12:00 AM" ? mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_SaturdayStart"].ToString().Trim().Split(' ')[1] : "0";
+                startSatRblBox.SelectedValue = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_SaturdayStart"].ToString().Trim() != "12:00 AM" ? (mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_SaturdayStart"].ToString().Trim().Split(' ')[1].StartsWith("AM") ? "1" : "0") : "0";
                 endTimeHourSixTextBox.Text = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_SaturdayEnd"].ToString().Trim() != "12:00 AM" ? mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_SaturdayEnd"].ToString().Trim().Split(' ')[0].Split(':')[0] : "00";
                 endTimeSatTextBox.Text = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_SaturdayEnd"].ToString().Trim() != "12:00 AM" ? mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_SaturdayEnd"].ToString().Trim().Split(' ')[0].Split(':')[1] : "00";
-                endSatRblBox.SelectedValue = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_SaturdayEnd"].ToString().Trim() != "12:00 AM" ? mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_SaturdayEnd"].ToString().Trim().Split(' ')[1] : "0";
+                endSatRblBox.SelectedValue = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_SaturdayEnd"].ToString().Trim() != "12:00 AM" ? (mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_SaturdayEnd"].ToString().Trim().Split(' ')[1].StartsWith("AM") ? "1" : "0") : "0";
             }
             else
             {
@@ -2513,7 +2525,7 @@ public partial class Administration : System.Web.UI.Page
 
         // Reset sat value
         satRow = 1;
-        timeResults = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_SaturdayStart"].ToString().Split(stringSeparator, StringSplitOptions.None);
+        timeResults = mmyDataSet == null ? new string[0] : mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_SaturdayStart"].ToString().Split(stringSeparator, StringSplitOptions.None);
         alteredRow = "satRow";
         for (i = 1; i < timeResults.Length; i++)
         {
@@ -2560,10 +2572,10 @@ public partial class Administration : System.Web.UI.Page
 
                 startTimeMinSunTextBox.Text = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_SundayStart"].ToString().Trim() != "12:00 AM" ? mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_SundayStart"].ToString().Split(' ')[0].Split(':')[0] : "00";
                 startTimeHourSunTextBox.Text = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_SundayStart"].ToString().Trim() != "12:00 AM" ? mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_SundayStart"].ToString().Split(' ')[0].Split(':')[1] : "00";
-                startSunRblBox.SelectedValue = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_SundayStart"].ToString().Trim() != "12:00 AM" ? mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_SundayStart"].ToString().Trim().Split(' ')[1] : "0";
+                startSunRblBox.SelectedValue = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_SundayStart"].ToString().Trim() != "12:00 AM" ? (mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_SundayStart"].ToString().Trim().Split(' ')[1].StartsWith("AM") ? "1" : "0") : "0";
                 endTimeHourSevenTextBox.Text = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_SundayEnd"].ToString().Trim() != "12:00 AM" ? mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_SundayEnd"].ToString().Trim().Split(' ')[0].Split(':')[0] : "00";
                 endTimeSunTextBox.Text = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_SundayEnd"].ToString().Trim() != "12:00 AM" ? mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_SundayEnd"].ToString().Trim().Split(' ')[0].Split(':')[1] : "00";
-                endSunRblBox.SelectedValue = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_SundayEnd"].ToString().Trim() != "12:00 AM" ? mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_SundayEnd"].ToString().Trim().Split(' ')[1] : "0";
+                endSunRblBox.SelectedValue = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_SundayEnd"].ToString().Trim() != "12:00 AM" ? (mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_SundayEnd"].ToString().Trim().Split(' ')[1].StartsWith("AM") ? "1" : "0") : "0";
             }
             else
             {
@@ -2588,7 +2600,7 @@ public partial class Administration : System.Web.UI.Page
         }
 
         sundayRow = 1;
-        timeResults = mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_SundayStart"].ToString().Split(stringSeparator, StringSplitOptions.None);
+        timeResults = mmyDataSet == null ? new string[0] : mmyDataSet.Tables[0].Rows[0]["VSBusinessHourTimeSlot_SundayStart"].ToString().Split(stringSeparator, StringSplitOptions.None);
         alteredRow = "sundayRow";
         for (i = 1; i < timeResults.Length; i++)
         {
