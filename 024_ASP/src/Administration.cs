@@ -79,7 +79,7 @@ public partial class Administration : System.Web.UI.Page, System.Web.SessionStat
         if (hdnlblWizardReviewSummaryIssueDefinition.Value != "") lblWizardReviewSummaryIssueDefinition.Text = hdnlblWizardReviewSummaryIssueDefinition.Value; else lblWizardReviewSummaryIssueDefinition.Text = CustomText.SelfServiceCustomText.EventDefinition;
         if (hdnlblWizardReviewSummaryAffectedAsset.Value != "") lblWizardReviewSummaryAffectedAsset.Text = hdnlblWizardReviewSummaryAffectedAsset.Value; else lblWizardReviewSummaryAffectedAsset.Text = CustomText.SelfServiceCustomText.Device;
         if (hdnlblWizardSummaryAssetTag.Value != "") lblWizardSummaryAssetTag.Text = hdnlblWizardSummaryAssetTag.Value; else lblWizardSummaryAssetTag.Text = CustomText.SelfServiceCustomText.AssetTag;
-        if (hdnlblWizardProblemDescription.Value != "") lblWizardReviewSummaryProblemDescription.Text = hdnlblWizardProblemDescription.Value; else lblWizardReviewSummaryProblemDescription.Text = CustomText.SelfServiceCustomText.IssueTitle;
+        if (hdnlblWizardProblemDescription.Value != "") lblWizardReviewSummaryProblemDescription.Text = hdnlblWizardProblemDescription.Value; else lblWizardReviewSummaryProblemDescription.Text = CustomText.SelfServiceCustomText.ProblemDescription;
         if (hdnlblWizardReviewSummaryAttachments.Value != "") lblWizardReviewSummaryAttachments.Text = hdnlblWizardReviewSummaryAttachments.Value; else lblWizardReviewSummaryAttachments.Text = CustomText.SelfServiceCustomText.Attachments;
         if (hdnlblWizardReviewReportedBy.Value != "") lblWizardReviewReportedBy.Text = hdnlblWizardReviewReportedBy.Value; else lblWizardReviewReportedBy.Text = CustomText.SelfServiceCustomText.SummaryReportedByTitle;
         if (hdnlblWizardReviewSummaryReportName.Value != "") lblWizardReviewSummaryReportName.Text = hdnlblWizardReviewSummaryReportName.Value; else lblWizardReviewSummaryReportName.Text = CustomText.SelfServiceCustomText.SummaryReportedByName;
@@ -156,7 +156,7 @@ public partial class Administration : System.Web.UI.Page, System.Web.SessionStat
         if (hdnlblWizardReviewSummaryIssueDefinition.Value != "") CustomText.SelfServiceCustomText.EventDefinition = hdnlblWizardReviewSummaryIssueDefinition.Value;
         if (hdnlblWizardReviewSummaryAffectedAsset.Value != "") CustomText.SelfServiceCustomText.Device = hdnlblWizardReviewSummaryAffectedAsset.Value;
         if (hdnlblWizardSummaryAssetTag.Value != "") CustomText.SelfServiceCustomText.AssetTag = hdnlblWizardSummaryAssetTag.Value;
-        if (hdnlblWizardProblemDescription.Value != "") CustomText.SelfServiceCustomText.IssueTitle = hdnlblWizardProblemDescription.Value;
+        if (hdnlblWizardProblemDescription.Value != "") CustomText.SelfServiceCustomText.ProblemDescription = hdnlblWizardProblemDescription.Value;
         if (hdnlblWizardReviewSummaryAttachments.Value != "") CustomText.SelfServiceCustomText.Attachments = hdnlblWizardReviewSummaryAttachments.Value;
         if (hdnlblWizardReviewReportedBy.Value != "") CustomText.SelfServiceCustomText.SummaryReportedByTitle = hdnlblWizardReviewReportedBy.Value;
         if (hdnlblWizardReviewSummaryReportName.Value != "") CustomText.SelfServiceCustomText.SummaryReportedByName = hdnlblWizardReviewSummaryReportName.Value;
