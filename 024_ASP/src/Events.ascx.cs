@@ -35,7 +35,7 @@ public partial class Administration : ResourcePage
             string id = ((Label)gvr.FindControl("lblEventId")).Text;
             if (id == "0")
             {
-                ((DropDownList)gvr.FindControl("ddlType")).SelectedValue = Convert.ToString(ddlEventTypeClassification.SelectedItem);
+                ((DropDownList)gvr.FindControl("ddlType")).SelectedValue = ddlEventTypeClassification.SelectedValue;
             }
         }
         SaveEventsInDatabase();
