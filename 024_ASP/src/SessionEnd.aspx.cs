@@ -46,7 +46,15 @@ public partial class SessionEnd : System.Web.UI.Page
                 //logged out other user
                 lblMessage.Text = Resources.SMResources.SessionEndLoggedOutOtherUser.Replace("{0}", UserDetails.GetCurrentUserName());
                 lblMessage2.Visible = false;
-                ((Dictionary<String, String>)Application["Users"]).Remove(UserDetails.GetCurrentUserName());
+                Application.Lock();
+                try
+                {
+                    ((Dictionary<String, String>)Application["Users"]).Remove(UserDetails.GetCurrentUserName());
+                }
+                finally
+                {
+                    Application.UnLock();
+                }
             }//if
             if (Request.QueryString["ps"].Equals("3"))
             {
@@ -55,7 +63,15 @@ public partial class SessionEnd : System.Web.UI.Page
                 lblMessage2.Visible = false;
                 // The close button appears only when another user forced this session out.
                 btnCloseWindow.Visible = true;
-                ((Dictionary<String, String>)Application["Users"]).Remove(UserDetails.GetCurrentUserName());
+                Application.Lock();
+                try
+                {
+                    ((Dictionary<String, String>)Application["Users"]).Remove(UserDetails.GetCurrentUserName());
+                }
+                finally
+                {
+                    Application.UnLock();
+                }
             }//if
 
             if (Request.QueryString["ps"].Equals("4"))
@@ -63,7 +79,15 @@ public partial class SessionEnd : System.Web.UI.Page
                 //logged out due to inactivity
                 lblMessage.Text = Resources.SMResources.SessionEndLoggedOutInactivity;
                 lblMessage2.Visible = false;
-                ((Dictionary<String, String>)Application["Users"]).Remove(UserDetails.GetCurrentUserName());
+                Application.Lock();
+                try
+                {
+                    ((Dictionary<String, String>)Application["Users"]).Remove(UserDetails.GetCurrentUserName());
+                }
+                finally
+                {
+                    Application.UnLock();
+                }
             }//if
 
         }//if
