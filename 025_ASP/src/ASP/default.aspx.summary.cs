@@ -170,9 +170,9 @@ namespace ASP
         public void BindLocationLiteral(object sender, EventArgs e)
         {
             DataBoundLiteralControl literal = (DataBoundLiteralControl)sender;
-            // A blank Location is turned into display text before output. A null value passes
-            // through the string cast, so the translator receives null in that case.
-            literal.SetDataBoundString(0, Convert.ToString(SMSite.translateBlankLocationText((string)Eval("Location")), CultureInfo.CurrentCulture));
+            // A blank Location is turned into display text before output. A null or database-null
+            // value becomes an empty string, so the translator treats it as blank.
+            literal.SetDataBoundString(0, Convert.ToString(SMSite.translateBlankLocationText(Convert.ToString(Eval("Location"), CultureInfo.CurrentCulture)), CultureInfo.CurrentCulture));
         }
 
         private void BuildLocationTemplate(Control container)
