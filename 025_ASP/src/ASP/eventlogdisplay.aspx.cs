@@ -1533,7 +1533,7 @@ namespace ASP {
         private void @__BuildControlTree(global::ASP.eventlogdisplay_aspx @__ctrl) {
             
             #line 1 "H:\trunk\smweb\eventlogdisplay.aspx"
-            @__ctrl.EnableViewStateMac = false;
+            @__ctrl.EnableViewStateMac = true;
             
             #line default
             #line hidden
