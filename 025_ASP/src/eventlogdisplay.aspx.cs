@@ -94,7 +94,7 @@ public partial class eventlogdisplay : System.Web.UI.Page
                 Response.AddHeader("Content-type", "application/octet-stream");
                 Response.AddHeader("Content-Disposition", "attachment;filename=\"eventlog.xml\"");
 
-                ASCIIEncoding enc = new ASCIIEncoding();
+                UTF8Encoding enc = new UTF8Encoding(false);
                 // The names given here become the XML element names: the set is the root, each row
                 // is an Event element, and each column is a child element.
                 ds.DataSetName = "EventRecords";
@@ -106,7 +106,8 @@ public partial class eventlogdisplay : System.Web.UI.Page
                 ds.Tables[0].Columns["Site Name"].ColumnName = "EventName";
                 ds.Tables[0].Columns["IP Address"].ColumnName = "IPAddress";
                 ds.Tables[0].Columns["Managed System Name"].ColumnName = "ManagedSystemName";
-                // ASCII encoding turns every non-ASCII character in the data into '?'.
+                // UTF-8 encoding keeps every character in the data, and it is the default encoding
+                // for XML without a declaration.
                 byte[] bytes = enc.GetBytes(ds.GetXml());
 
                 Response.BinaryWrite(bytes);
