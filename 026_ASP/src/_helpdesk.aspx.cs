@@ -284,7 +284,7 @@ public partial class Administration_helpdesk : SupportCenterPage
             }
             else
             {
-                e.Row.FindControl("cbSelect").Visible = false;
+                e.Row.FindControl("cbSelect").Visible = true;
             }
         }
     }
