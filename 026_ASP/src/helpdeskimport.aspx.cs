@@ -169,9 +169,8 @@ public partial class Administration_helpdeskImport : System.Web.UI.Page
     /// <returns></returns>
     private static List<string[]> getUserColumnNames(string filename)
     {
-        // The file is always read from the fixed upload path that uploadCSV writes to, whatever
-        // filename is passed in.
-        string path = HttpContext.Current.Server.MapPath("~\\administration\\upload\\" + "tickets.csv");
+        // filename is the name that uploadCSV saved this user's upload under.
+        string path = HttpContext.Current.Server.MapPath("~\\administration\\upload\\" + filename);
         CsvReader reader = new CsvReader(path);
 
         string[] record = reader.ReadDataRecordAsStrings();
@@ -192,7 +191,7 @@ public partial class Administration_helpdeskImport : System.Web.UI.Page
         // whether the value in this field is unique
 
         bool returnVal = false;
-        string path = HttpContext.Current.Server.MapPath("~\\administration\\upload\\" + "tickets.csv");
+        string path = HttpContext.Current.Server.MapPath("~\\administration\\upload\\" + filename);
         TextReader tr = new StreamReader(path, true);
         string[] lines = tr.ReadToEnd().Split('\n');
 
@@ -221,7 +220,7 @@ public partial class Administration_helpdeskImport : System.Web.UI.Page
 
         bool returnVal = false;
 
-        string path = HttpContext.Current.Server.MapPath("~\\administration\\upload\\" + "tickets.csv");
+        string path = HttpContext.Current.Server.MapPath("~\\administration\\upload\\" + filename);
         TextReader tr = new StreamReader(path, true);
         string[] lines = tr.ReadToEnd().Split('\n');
 
@@ -261,9 +260,11 @@ public partial class Administration_helpdeskImport : System.Web.UI.Page
             try
             {
                     Directory.CreateDirectory(HttpContext.Current.Server.MapPath("~\\administration\\upload\\"));
-                    // Every upload is saved under the same name and replaces the previous file.
-                    // The mapping step and the import both read this fixed path.
-                    fuUploadSubscribers.SaveAs(HttpContext.Current.Server.MapPath("~\\administration\\upload\\" + "tickets.csv"));
+                    // Every upload is saved under its own name, kept in the view state.
+                    // The mapping step and the import both read this file.
+                    string importFile = "tickets_" + Guid.NewGuid().ToString("N") + ".csv";
+                    fuUploadSubscribers.SaveAs(HttpContext.Current.Server.MapPath("~\\administration\\upload\\" + importFile));
+                    this.ViewState["ticketsFile"] = importFile;
                     fileStatus = true;
             }
             catch (IOException ex)
@@ -301,7 +302,7 @@ public partial class Administration_helpdeskImport : System.Web.UI.Page
             else
             {
                 uploadCSV();
-                GenerateTable(fuUploadSubscribers.FileName);
+                GenerateTable(Convert.ToString(this.ViewState["ticketsFile"]));
                 // Opens the client-side modal that shows the mapping table built above.
                 ScriptManager.RegisterStartupScript(this, this.GetType(), "Pop", "openModal();", true);
             }
@@ -399,7 +400,7 @@ public partial class Administration_helpdeskImport : System.Web.UI.Page
         
         // The mapping stores column positions, so each row's fields are read by index, not by
         // header name.
-        DataTable table = GetDataTableFromCsv(HttpContext.Current.Server.MapPath("~\\administration\\upload\\" + "tickets.csv"), true);
+        DataTable table = GetDataTableFromCsv(HttpContext.Current.Server.MapPath("~\\administration\\upload\\" + this.ViewState["ticketsFile"]), true);
 
         foreach (DataRow dr in table.Rows)
         {
@@ -562,7 +563,7 @@ public partial class Administration_helpdeskImport : System.Web.UI.Page
 
             // selectedSite is the Guid string that PopulateSiteNames stores as each item's value.
             int pkticketid = Ticket.UploadNewTicket(statusVal, gentype, new Guid(selectedSite), assignedTo, priority, summary,
-                null, null, event_type.Value, event_area, event_definition, datedue, hoursspent,
+                null, null, event_type ?? 0, event_area, event_definition, datedue, hoursspent,
                 customername, customeremail, customerphone, customerlogin, null, location, null,
                 null, null, null, null, null, null, null, null, null);
             // History is logged against the ticket ID, not the primary key that UploadNewTicket
