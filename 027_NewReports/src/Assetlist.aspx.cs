@@ -1822,7 +1822,7 @@ public partial class NewReports_Assetlist : System.Web.UI.Page
         try
         {
           
-            if (SelectedColumnValues != "" && Label1.Text!="Asset List Report")
+            if (SelectedColumnValues != "" && Label1.Text!="Asset List Report" && Session["savedtreetogridcolumns"] != null)
             {
                
                 string[] atextarray = SelectedColumnValues.Split(new char[] { ',' },StringSplitOptions.RemoveEmptyEntries);
@@ -1860,7 +1860,7 @@ public partial class NewReports_Assetlist : System.Web.UI.Page
 
 
             }
-            if (Session["sqlfrmdb"] != null || !String.IsNullOrEmpty(SelectedColumnValues))
+            if (Session["savedtreetogridcolumns"] != null)
             {
                 loadsavenode();
 
