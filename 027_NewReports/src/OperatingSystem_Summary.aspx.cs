@@ -1804,11 +1804,11 @@ public partial class OperatingSystem_Summary : System.Web.UI.Page, System.Web.Se
 
                 if (lblfilterexp.Text == "")
                 {
-                    sql = " " + "FROM ManagedSystems  " + join;
+                    sql = " " + "FROM ManagedSystems LEFT JOIN Assets ON ManagedSystems.ManagedSystem_ID = Assets.ManagedSystem_ID " + join + (cbxShowPreviouslyManaged.Checked ? "" : " WHERE Is_Managed = 1 ");
                 }
                 else
                 {
-                    sql = " " + "FROM ManagedSystems  " + filjoin + " " + join;
+                    sql = " " + "FROM ManagedSystems LEFT JOIN Assets ON ManagedSystems.ManagedSystem_ID = Assets.ManagedSystem_ID " + filjoin + " " + join + " " + lblwhereexp.Text + (cbxShowPreviouslyManaged.Checked ? "" : " AND Is_Managed = 1 ");
                 }
 
 
@@ -1856,7 +1856,7 @@ public partial class OperatingSystem_Summary : System.Web.UI.Page, System.Web.Se
 
         try
         {
-            if (selectedColumnFields != "" && Label1.Text != "Operating System Summary Report")
+            if (selectedColumnFields != "" && Label1.Text != "Operating System Summary Report" && Session["savedtreetogridcolumns"] != null)
             {
                 String[] ss = selectedColumnFields.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
                 Session["OldCount1"] = ss.Length;
@@ -1885,7 +1885,7 @@ public partial class OperatingSystem_Summary : System.Web.UI.Page, System.Web.Se
 
                 fillwhere();
             }
-            if (Session["sqlfrmdb"] != null || !string.IsNullOrEmpty(selectedColumnFields))
+            if (Session["savedtreetogridcolumns"] != null)
             {
                 loadsavenode();
             }
