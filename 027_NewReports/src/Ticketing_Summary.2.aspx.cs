@@ -144,7 +144,7 @@ public partial class Ticketing_Summary : System.Web.UI.Page
         foreach (RadTreeNode treenode1 in RadTreeView1.Nodes)
         {
             string Treenodetext = treenode1.Text;
-             lblnodetext.Text=Treenodetext;
+            if (treenode1.Selected) lblnodetext.Text=Treenodetext;
             cnt = 1;
             
             if(txtreportname.Text=="") 
@@ -220,6 +220,7 @@ public partial class Ticketing_Summary : System.Web.UI.Page
 
 
         da12.Fill(ds12);
+        RadTreeNode parentNode = int32 == 0 ? null : RadTreeView1.FindNodeByValue(int32.ToString());
 
 
         foreach (DataRow foldersValue in ds12.Rows)
@@ -228,7 +229,7 @@ public partial class Ticketing_Summary : System.Web.UI.Page
             var node = new RadTreeNode();
             node.Text = foldersValue["Tree_Name"].ToString() + " " + "-";
             node.Value = foldersValue["Tree_ID"].ToString();
-            RadTreeView1.Nodes.Add(node);
+            (parentNode != null ? parentNode.Nodes : RadTreeView1.Nodes).Add(node);
             RadTreeView1.CheckBoxes = true;
             RadTreeView1.TriStateCheckBoxes = true;
             if (foldersValue["Tree_Checked"].ToString() == "T")
@@ -237,7 +238,7 @@ public partial class Ticketing_Summary : System.Web.UI.Page
                 node.Checked = false;
 
 
-            RadTreeView1.Nodes.Add(node);
+            (parentNode != null ? parentNode.Nodes : RadTreeView1.Nodes).Add(node);
             {
                 if ((strprev != lblnodval.Text && strprev != ""))
                 {
@@ -390,6 +391,7 @@ left outer join  QuanoViaTickets.dbo.Incident_Type_Master inctm ON incm.Incident
     new SqlDataAdapter(cmdqry).Fill(tickets);
     RadGrid1.DataSource = tickets.Tables[0];
     RadGrid1.DataBind();
+    Conpub1.Close();
     }
     protected void RadComboBox2_SelectedIndexChanged(object o, Telerik.Web.UI.RadComboBoxSelectedIndexChangedEventArgs e)
     {
@@ -420,6 +422,7 @@ Where Report_Name=@ReportName";
 		btndelete.Visible= true;
 		RadGrid1.Rebind();
         }
+        Conpub1.Close();
         
     }
     public string GetSeparetedValue(object genericObj1, object propObj1, string seperator)
@@ -459,7 +462,7 @@ Where Report_Name=@ReportName";
                     else
                         Session["ROOM"] = Session["ROOM"].ToString() + ',' + val1;
                 }
-                fieldValues1[0] = Session["ROOM"].ToString();
+                fieldValues1[propObj1.ToString()] = Session["ROOM"].ToString();
             }
         }
         StringBuilder sb1 = new StringBuilder();
@@ -468,7 +471,8 @@ Where Report_Name=@ReportName";
 
             sb1.AppendFormat("{0};", de1.Value);
         }
-        sb1.Remove(sb1.Length - 1, 1);
+        if (sb1.Length > 0)
+            sb1.Remove(sb1.Length - 1, 1);
 
         return sb1.ToString();
     }
