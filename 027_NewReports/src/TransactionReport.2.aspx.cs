@@ -419,7 +419,7 @@ public partial class TransactionReport : System.Web.UI.Page
 		                                    @"Verify,AccountId,Account_name,DepartmentId from E, (Technical.Dbo.Psot_log psot left join Technical.Dbo.PSOTest_codes on psot.PSOTest_id = Technical.Dbo.PSOTest_codes.Testcode ) "+
                                             @"left join Technical.Dbo.Technicians tech on psot.tech_initials = tech.TechInitials left join Technical.Dbo.Technicians_Qualifications techqual on tech.TechId = techqual.TechID left join Technical.Dbo.Qualifications qual on techqual.QualId = qual.QualID "+
                                             @"left join Technical.Dbo.CodesStates on PSOTest_reas = CodesStates.Code left join Technical.Dbo.CodesCities on PSOTest_site = CodesCities.Code "+
-                                            @"where E.EID = PSOTEST_ID and  empstatus in('A','P','L') --and empstatus in('A','P','L') "+
+                                            @"where E.EID = PSOTEST_ID and  empstatus in('A','P','L') /*and empstatus in('A','P','L')*/ "+
                                             @"and datetimescheduled >= '2018-01-01 00:00:00'  and datetimescheduled<='2019-12-31 23:59:59') a "+
                                             @"group by service_level,Doctor_remarks,emails,EID,psotest_site,Datetimescheduled,psotest_id,lname,fname,object_id,Verify,optionvalue1,optionvalue2,optionvalues";
         }
@@ -538,7 +538,7 @@ public partial class TransactionReport : System.Web.UI.Page
 
                         (SELECT top 10 SP8.testcode_status as status,SP8.datetimescheduled,SP8.PSOTest_ID
                       ,SP8.object_id 
-                                        FROM Technical.dbo.Psot_log SP8where  entered_date between dateadd(dd,0, CONVERT(DATE, getdate())) and 
+                                        FROM Technical.dbo.Psot_log SP8 where  entered_date between dateadd(dd,0, CONVERT(DATE, getdate())) and 
                                                                     dateadd(mi,100,getdate())    --BETWEEN '10/28/2018' AND  '12/28/2018'
                     and medrev in ('op1','op2') AND SP8.object_id is not null and SP8.PSOTest_ID not like '%XXXXXXXX%'
                     and SP8.usage = 'scr' and SP8.status = 'closed' order by SP8.datetimescheduled desc) U2 on U2.object_id = Previous_eid 
@@ -590,7 +590,7 @@ public partial class TransactionReport : System.Web.UI.Page
                                         @"fname, "+                                      
                                         @"isnull(CodesOccupations.Code_label,'') , "+
                                        @"marks ,clr_EID,Occu_lob, "+
-                                       @"dotnotes ,lastsite ,exam_room_used  ,rejection_remarks,datetimescheduled,EID ,PSOTest_id asm,asp ";
+                                       @"dotnotes ,lastsite ,exam_room_used  ,rejection_remarks,datetimescheduled,EID ,PSOTest_id ,asm,asp ";
         }
         if ((String)HttpContext.Current.Session["htemplate"] == "otrad270")
         {
