@@ -140,10 +140,13 @@ namespace SiteManagerService
                     processInfo.Arguments = "\"" + constring + "\"";
                     using (Process startedProcess = Process.Start(processInfo))
                     {
+                        startedProcess.StandardInput.Close();
+                        startedProcess.ErrorDataReceived += (s, a) => { };
+                        startedProcess.BeginErrorReadLine();
                         using (StreamReader reader = startedProcess.StandardOutput)
                         {
                             // Blocks this timer thread until the child closes stdout. Stderr is
-                            // redirected but never read.
+                            // drained and discarded in the background.
                             string stdoutx = reader.ReadToEnd();
                             log1.WriteToEventLog(stdoutx , "info");
                         }
