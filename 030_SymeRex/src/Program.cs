@@ -237,9 +237,10 @@ namespace SymeRex
                                                 localsnippet = snippet.Replace("\r\n", "\n");
                                                 localsnippet = localsnippet.Replace("\\u00A0", "");
                                                 localsnippet = localsnippet.Replace("&#160;", "");
-                                                while (emailbody.IndexOf(localsnippet, StringComparison.InvariantCultureIgnoreCase) != -1)
+                                                int idx;
+                                                while (localsnippet.Length > 0 && (idx = emailbody.IndexOf(localsnippet, StringComparison.OrdinalIgnoreCase)) != -1)
                                                 {
-                                                    emailbody = emailbody.Replace(localsnippet, "");
+                                                    emailbody = emailbody.Remove(idx, localsnippet.Length);
                                                 }
 
                                             }
@@ -401,9 +402,10 @@ namespace SymeRex
                                                     localsnippet = snippet.Replace("\r\n", "\n");
                                                     localsnippet = localsnippet.Replace("\\u00A0", "");
                                                     localsnippet = localsnippet.Replace("&#160;", "");
-                                                    while (emailbody.IndexOf(localsnippet, StringComparison.InvariantCultureIgnoreCase) != -1)
+                                                    int idx;
+                                                    while (localsnippet.Length > 0 && (idx = emailbody.IndexOf(localsnippet, StringComparison.OrdinalIgnoreCase)) != -1)
                                                     {
-                                                        emailbody = emailbody.Replace(localsnippet, "");
+                                                        emailbody = emailbody.Remove(idx, localsnippet.Length);
                                                     }
 
                                                 }
@@ -612,6 +614,10 @@ namespace SymeRex
             public static Boolean IsEmailDomainException (string email)
             {
             bool withinexceptions = false;
+            if (string.IsNullOrEmpty(email))
+            {
+                return withinexceptions;
+            }
             MailAddress addr = new MailAddress(email);
             foreach (string exception in ec.domainExceptions)
             { 
