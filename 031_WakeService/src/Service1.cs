@@ -44,11 +44,11 @@ namespace WakeService
         private void KeepAliveFunction()
         {
             string url = defaultPath;
-            if (File.Exists(Environment.CurrentDirectory + Path.DirectorySeparatorChar + "wake.sitemgr.config"))
+            if (File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "wake.sitemgr.config")))
             {
                 // Only the first line is used as the address, read once per start, so edits apply
                 // after a restart.
-                url = File.ReadAllLines(Environment.CurrentDirectory + Path.DirectorySeparatorChar + "wake.sitemgr.config")[0];
+                url = File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "wake.sitemgr.config"))[0];
             }
 
             while (serviceStarted)
