@@ -20,9 +20,12 @@ public partial class AssetImport_results : System.Web.UI.Page, System.Web.Sessio
         args.Add(Request.QueryString["args"]);
         args.Add(Request.QueryString["path"]);
         
-        var threadParameters = new System.Threading.ParameterizedThreadStart(assetUtility.runAssetUtility);
-        var t1 = new System.Threading.Thread(threadParameters);
-        t1.Start((object)args);
+        if (!IsPostBack)
+        {
+            var threadParameters = new System.Threading.ParameterizedThreadStart(assetUtility.runAssetUtility);
+            var t1 = new System.Threading.Thread(threadParameters);
+            t1.Start((object)args);
+        }
         ClientScript.RegisterClientScriptBlock(typeof(Page), "postbackcheck", "setTimeout('DoPostBackCheck()', 2500);", true);
 
     }
