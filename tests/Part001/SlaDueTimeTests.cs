@@ -64,5 +64,16 @@ namespace Tests.Part001
                 "@sla", sla, "@start", tomorrow, "@end", tomorrow.AddHours(23).AddMinutes(59));
             Assert.Equal(tomorrow.AddDays(7).AddHours(10).AddMinutes(30), DueOf("closed tomorrow"));
         }
+
+        [Fact]
+        public void SlotAfterMidnightIsCountedAtNight()
+        {
+            // Tomorrow open 12 to 1 AM and 9 AM to 5 PM: 60 minutes after midnight, the other 30 from 9 AM.
+            DateTime tomorrow = DateTime.Today.AddDays(1);
+            foreach (string[] slot in new[] { new[] { "12:00:AM", "1:00:AM" }, new[] { "9:00:AM", "5:00:PM" } })
+                TicketDesk.Scalar("INSERT INTO SLA_BusinessDays (slaID, dayInWeek, startTime, endTime) VALUES (@sla, @day, @start, @end)",
+                    "@sla", sla, "@day", (int)tomorrow.DayOfWeek, "@start", slot[0], "@end", slot[1]);
+            Assert.Equal(tomorrow.AddHours(9).AddMinutes(30), DueOf("slot after midnight"));
+        }
     }
 }
