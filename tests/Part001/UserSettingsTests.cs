@@ -54,5 +54,19 @@ namespace Tests.Part001
             site = desk.Open("Ticketing/ticketing.aspx");
             Assert.Matches(Selected("100"), site.Html);
         }
+
+        [Fact]
+        public void EmptyDefaultSortFieldStillOpensTheList()
+        {
+            int user = desk.UserPk;
+            Db.Scalar("DELETE FROM UserSettings_DefaultSettings WHERE userID = @u", new SqlParameter("@u", user));
+            // An empty sort field choice is saved as 0 with no custom control id (settingID 5, dashboard type 2).
+            Db.Scalar("INSERT INTO UserSettings_DefaultSettings (userID, settingID, settingValue, dashboardtype, customcontrolid) VALUES (@u, 5, 0, 2, NULL)",
+                new SqlParameter("@u", user));
+
+            var site = desk.Open("Ticketing/ticketing.aspx");
+            Assert.Equal(HttpStatusCode.OK, site.Status);
+            Assert.Matches(Selected("25"), site.Html);
+        }
     }
 }
