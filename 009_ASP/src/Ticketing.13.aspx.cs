@@ -61,7 +61,7 @@ public partial class Ticketing : System.Web.UI.Page
 
         using (SqlConnection conn = new SqlConnection(Globals.ConnString))
         {
-            SqlCommand cmd = new SqlCommand("SELECT ManagedSystem_ID FROM Assets WHERE Asset_ID = (SELECT Asset_ID FROM AssetTicketAssign WHERE PK_Ticket = " + ticketid + ")", conn);
+            SqlCommand cmd = new SqlCommand("SELECT ManagedSystem_ID FROM Assets WHERE Asset_ID IN (SELECT Asset_ID FROM AssetTicketAssign WHERE PK_Ticket = " + ticketid + ")", conn);
             conn.Open();
             object sysid = cmd.ExecuteScalar();
             conn.Close();
@@ -76,7 +76,7 @@ public partial class Ticketing : System.Web.UI.Page
         {
             using (SqlConnection conn = new SqlConnection(Globals.ConnString))
             {
-                SqlCommand cmd = new SqlCommand("SELECT ChromeID FROM MDM_Chrome_Asset_Assignment WHERE AssetID = (SELECT Asset_ID FROM AssetTicketAssign WHERE PK_Ticket = " + ticketid + ")", conn);
+                SqlCommand cmd = new SqlCommand("SELECT ChromeID FROM MDM_Chrome_Asset_Assignment WHERE AssetID IN (SELECT Asset_ID FROM AssetTicketAssign WHERE PK_Ticket = " + ticketid + ")", conn);
                 conn.Open();
                 object sysid = cmd.ExecuteScalar();
                 conn.Close();
@@ -92,7 +92,7 @@ public partial class Ticketing : System.Web.UI.Page
         {
             using (SqlConnection conn = new SqlConnection(Globals.ConnString))
             {
-                SqlCommand cmd = new SqlCommand("SELECT MDMID FROM MDM_Asset_Assignment WHERE AssetID = (SELECT Asset_ID FROM AssetTicketAssign WHERE PK_Ticket = " + ticketid + ")", conn);
+                SqlCommand cmd = new SqlCommand("SELECT MDMID FROM MDM_Asset_Assignment WHERE AssetID IN (SELECT Asset_ID FROM AssetTicketAssign WHERE PK_Ticket = " + ticketid + ")", conn);
                 conn.Open();
                 object sysid = cmd.ExecuteScalar();
                 conn.Close();
@@ -484,7 +484,7 @@ public partial class Ticketing : System.Web.UI.Page
         lbUpdateTechnicians.DataTextField = "user_name";
         lbUpdateTechnicians.DataValueField = "pk_user";
         lbUpdateTechnicians.DataBind();
-        lbUpdateTechnicians.Rows = techUsers.Rows.Count;
+        lbUpdateTechnicians.Rows = Math.Max(1, techUsers.Rows.Count);
     }
 
     protected void btnUpdateTicket_Click(object sender, EventArgs e)
