@@ -38,7 +38,7 @@ public partial class Ticketing : System.Web.UI.Page
             new_comment = HttpUtility.HtmlEncode(txtTicket_NewComment.Text.Trim());
             ticketID = Convert.ToInt32(hdnTicketID.Value);
             userID = Convert.ToInt32(UserDetails.GetUserPkFromUserName(UserDetails.GetCurrentUserName()));
-            timeSpent = Convert.ToInt32(txtTicket_ActualTimeSpent.Text);
+            timeSpent = string.IsNullOrWhiteSpace(txtTicket_ActualTimeSpent.Text) ? 0 : Convert.ToInt32(txtTicket_ActualTimeSpent.Text);
             // Comments are private unless the public box is checked.
             commenttype = Ticket.TicketCommentType.Private;
             if (cbPublicComment.Checked)
@@ -657,11 +657,11 @@ public partial class Ticketing : System.Web.UI.Page
                 temp = activitytype + " " + temp;
                 ((Literal)e.Item.FindControl("litUserName")).Text = temp;
             }
-            // Both branches format the date; an "&nbsp;" value does not parse and throws.
+            // An "&nbsp;" value is shown blank; any other value is formatted as a date.
             if (((Literal)e.Item.FindControl("litModifiedDate")).Text == "&nbsp;")
             {
 
-                ((Literal)e.Item.FindControl("litModifiedDate")).Text = FormatCommentDate(Convert.ToDateTime(((Literal)e.Item.FindControl("litModifiedDate")).Text));
+                ((Literal)e.Item.FindControl("litModifiedDate")).Text = string.Empty;
             }
             else
             {
