@@ -497,7 +497,7 @@ public partial class AssetMgmt : System.Web.UI.Page, System.Web.SessionState.IRe
                         {
                             if (value == "Within SLA")
                             {
-                                view = "TimeRemaining Like '%-%'";
+                                view = "TimeRemaining Not Like '%-%'";
                             }
                             else
                             {
@@ -777,7 +777,7 @@ public partial class AssetMgmt : System.Web.UI.Page, System.Web.SessionState.IRe
                         }
                         else if (TABLE_ALIAS == "cc")
                         {
-                            WHERE_AND_AMS += "[" + rootNodeValue + "] like '%" + childNodeValue + "'";
+                            WHERE_AND_AMS += "[" + rootNodeValue + "] like '%" + childNodeValue + "%'";
                             WHERE_AND_AMS += " OR ";
                             asCount++;
 
