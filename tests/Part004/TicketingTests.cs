@@ -267,6 +267,54 @@ namespace Tests.Part004
         }
 
         [Fact]
+        public void TicketListSortedByNameShowsItsTickets()
+        {
+            desk.CreateTicket(Summary("sorted"));
+            var site = desk.Open("Ticketing/ticketing.aspx");
+            site.PostBack(new Dictionary<string, string> { { "btnHdnLoadTickets", "Load" }, { "hdnOU", "[{\"filterID\":\"101\",\"filterValue\":\"N\",\"filterCondition\":\" AND\"}]" } });
+
+            site.PostBack(new Dictionary<string, string> { { "__EVENTARGUMENT", "Sort$Name" } }, "gvTicketsMain");
+
+            Assert.Contains(Summary("sorted"), site.Html);
+        }
+
+        /// <summary>The ticket list loaded with the new tickets, and the given ticket's row ticked.</summary>
+        private Dictionary<string, string> ListWithTicked(Site site, int ticket)
+        {
+            site.PostBack(new Dictionary<string, string> { { "btnHdnLoadTickets", "Load" }, { "hdnOU", "[{\"filterID\":\"101\",\"filterValue\":\"N\",\"filterCondition\":\" AND\"}]" } });
+            string row = System.Text.RegularExpressions.Regex.Match(site.Html, "name=\"([^\"]*)\\$cbTicketID\"[^>]*value=\"" + ticket + "\"").Groups[1].Value;
+            Assert.NotEqual("", row);
+            return new Dictionary<string, string> { { row + "$cbSelectTicket", "on" } };
+        }
+
+        [Fact]
+        public void ParentWhoseChildIsClosedIsClosedFromTheList()
+        {
+            desk.CreateTicket(Summary("list parent"));
+            desk.CreateTicket(Summary("list child"));
+            int parent = desk.TicketOf(Summary("list parent")), child = desk.TicketOf(Summary("list child"));
+            TicketDesk.Scalar("UPDATE SMTickets SET parent_TicketID = @p, Status_ID = 'C' WHERE Pk_Ticket = @c", "@p", parent, "@c", child);
+            var site = desk.Open("Ticketing/ticketing.aspx");
+
+            site.PostBack(new Dictionary<string, string>(ListWithTicked(site, parent)) { { "btnConfirmCloseTickets", "Close tickets" } });
+
+            Assert.Equal("C", TicketDesk.Scalar("SELECT Status_ID FROM SMTickets WHERE Pk_Ticket = @t", "@t", parent));
+        }
+
+        [Fact]
+        public void TicketTickedAndNamedAsTheDestinationIsNotMergedIntoItself()
+        {
+            desk.CreateTicket(Summary("merge self"));
+            int ticket = desk.TicketOf(Summary("merge self"));
+            var site = desk.Open("Ticketing/ticketing.aspx");
+
+            site.PostBack(new Dictionary<string, string>(ListWithTicked(site, ticket)) { { "txtDestinationTicket", ticket.ToString() }, { "btnConfirmMergeTickets", "Merge tickets" } });
+
+            Assert.Equal("N", TicketDesk.Scalar("SELECT Status_ID FROM SMTickets WHERE Pk_Ticket = @t", "@t", ticket));
+            Assert.Equal(0, Convert.ToInt32(TicketDesk.Scalar("SELECT COUNT(*) FROM SMTicket_Comments WHERE Pk_Ticket = @t", "@t", ticket)));
+        }
+
+        [Fact]
         public void DashboardCountsTheOpenTickets()
         {
             int before = Convert.ToInt32(TicketDesk.PageMethod("Ticketing/dashboard.aspx/FetchOpenTicketCount", "{}"));
