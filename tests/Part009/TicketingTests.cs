@@ -189,6 +189,31 @@ namespace Tests.Part009
         }
 
         [Fact]
+        public void ClosingTheCheckedTicketWhoseChildrenAreAllClosedClosesIt()
+        {
+            int parent = AddTicket("Network down " + tag), child = AddTicket("Cable swapped " + tag);
+            Db.Scalar("UPDATE SMTickets SET parent_TicketID = @p, Status_ID = 'C' WHERE Pk_Ticket = @c", "@p", parent, "@c", child);
+            var s = Open("closeparent");
+            s.PostBack(Image("btnCloseTickets"));
+            s.PostBack(new Dictionary<string, string> { { RowBox(s, parent), "on" }, { C + "txtCloseComment", "Network back" }, { C + "btnConfirmCloseTickets", "OK" } });
+            Assert.Equal(HttpStatusCode.OK, s.Status);
+            Assert.Equal("C", Db.Scalar("SELECT Status_ID FROM SMTickets WHERE Pk_Ticket = @t", "@t", parent));
+        }
+
+        [Fact]
+        public void ClosingWithACommentAndABlankTimeBoxClosesTheTicket()
+        {
+            int id = AddTicket("Mouse dead " + tag, false);
+            var s = Open("blanktime");
+            s.PostBack(new Dictionary<string, string> { { Field(s, "hdnTicketID"), id.ToString() }, { Field(s, "btnLoadTicket"), "Load" } });
+            s.PostBack(new Dictionary<string, string> { { Field(s, "btnTicket_CloseTicket"), "Close" } });
+            s.PostBack(new Dictionary<string, string> { { Field(s, "txtTicket_NewComment"), "Mouse replaced" }, { Field(s, "txtTicket_ActualTimeSpent"), "" }, { Field(s, "btnHDNClosingTicketOk"), "" } });
+            Assert.EndsWith("/" + Page, s.Url);
+            Assert.Equal("C", Db.Scalar("SELECT Status_ID FROM SMTickets WHERE Pk_Ticket = @t", "@t", id));
+            Assert.Equal("Mouse replaced", Db.Scalar("SELECT Comment FROM SMTicket_Comments WHERE Pk_Ticket = @t", "@t", id));
+        }
+
+        [Fact]
         public void TicketWithNoAssetIsSavedClosedAndReopenedFromItsForm()
         {
             int id = AddTicket("Phone dead " + tag, false);
