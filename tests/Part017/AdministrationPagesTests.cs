@@ -52,6 +52,19 @@ namespace Tests.Part017
         }
 
         [Fact]
+        public void DeleteRemovesTheChosenTemplateWhateverTheNameBoxHolds()
+        {
+            Db.Scalar("INSERT INTO SMEmailTemplates (name, title, message, messageHTML, includeLink) VALUES ('p017 Chosen', 'Chosen', 'Hi', '<p>Hi</p>', 0); " +
+                "INSERT INTO SMEmailTemplates (name, title, message, messageHTML, includeLink) VALUES ('p017 Other', 'Other', 'Hi', '<p>Hi</p>', 0)");
+            var chosen = Db.Scalar("SELECT id FROM SMEmailTemplates WHERE name = 'p017 Chosen'").ToString();
+            var site = AdminSite.Open("Administration/_emailTemplates.aspx");
+            site.PostBack(new Dictionary<string, string> { { "ddlEmailTemplates", chosen } }, "ddlEmailTemplates");
+            site.PostBack(new Dictionary<string, string> { { "ddlEmailTemplates", chosen }, { "txtEmailTemplateName", "p017 Other" }, { "btnDeleteTemplate", "Delete" } });
+            Assert.Null(Db.Scalar("SELECT id FROM SMEmailTemplates WHERE name = 'p017 Chosen'"));
+            Assert.NotNull(Db.Scalar("SELECT id FROM SMEmailTemplates WHERE name = 'p017 Other'"));
+        }
+
+        [Fact]
         public void ChoosingTheBlankTemplateClearsTheEditor()
         {
             var site = AdminSite.Open("Administration/_emailTemplates.aspx");
@@ -104,6 +117,30 @@ namespace Tests.Part017
 
             // the page method the checklist list calls
             Assert.Equal("[{\"label\":\"Charger\"}]", Part012.UserManagementTests.PageMethod("Administration/portaldetails.aspx?portalid=" + portal, "Administration/portaldetails.aspx/FetchChecklist", "{\"id\":" + checklist + "}"));
+        }
+
+        [Fact]
+        public void PortalOptionsGoToThePortalOfThePageAndKeepItsColours()
+        {
+            var portal = Convert.ToInt32(Db.Scalar("INSERT INTO PORTAL (name) VALUES ('p017 Staff'); SELECT CAST(SCOPE_IDENTITY() AS int)"));
+            var other = Convert.ToInt32(Db.Scalar("INSERT INTO PORTAL (name) VALUES ('p017 Guests'); SELECT CAST(SCOPE_IDENTITY() AS int)"));
+            Db.Scalar("INSERT INTO PORTAL_CSS (portalID, optionName, className, selectorProperty, selectorValue) VALUES (@p, 'BodyForeColor', 'ui-body-a', 'color', '#112233')", "@p", portal);
+            try
+            {
+                var site = AdminSite.Open("Administration/portaldetails.aspx?portalid=" + portal);
+                // another administrator opens another portal in between
+                const string second = "SITEMANAGER\\p017second";
+                Db.Scalar("IF NOT EXISTS (SELECT 1 FROM SMUsers WHERE User_Name = @n) INSERT INTO SMUsers (User_Name, Pk_User_Type, Email, EmailTicketChanges, Timeout, startupFeature, IsActive) SELECT @n, Pk_User_Type, '', 0, 10, '-1', 1 FROM SMUser_Types WHERE User_Type = 'Administrators'", "@n", second);
+                AdminSite.Open("Administration/portaldetails.aspx?portalid=" + other, second);
+                site.PostBack(new Dictionary<string, string> { { "hdnAllowAttachment", "1" }, { "ddlDefaultAssetFilter", "2" }, { "ddlAssetFilterDisplayFormat", "1" }, { "btnSaveOptions", "Save" } });
+                Assert.Equal("1", Db.Scalar("SELECT val FROM PORTAL_OPTIONS WHERE portalID = @p AND setting = 1", "@p", portal));
+                Assert.Null(Db.Scalar("SELECT val FROM PORTAL_OPTIONS WHERE portalID = @p AND setting = 1", "@p", other));
+                Assert.Equal("#112233", Db.Scalar("SELECT selectorValue FROM PORTAL_CSS WHERE portalID = @p", "@p", portal));
+            }
+            finally
+            {
+                Db.Scalar("DELETE FROM PORTAL_CSS WHERE portalID IN (@p, @o)", "@p", portal, "@o", other);
+            }
         }
 
         [Fact]
