@@ -179,6 +179,27 @@ namespace Tests.Part018
         }
 
         [Fact]
+        public void ImportByAKeyColumnUpdatesTheSubscriberItFinds()
+        {
+            try
+            {
+                var site = AdminSite.Open("Administration/_policies.aspx");
+                foreach (var city in new[] { "Ogdenville", "North Haverbrook" })
+                {
+                    var csv = Encoding.UTF8.GetBytes("firstname,city,subscriberid\r\nCara,\"" + city + ", OR\",p018-key\r\n");
+                    site.PostBackFile(Fields("btnImportPolicies", "Upload File"), "fuUploadPolicies", "policies.csv", csv);
+                    site.PostBack(Fields("1ddlSubscriberData", "firstname", "2ddlSubscriberData", "city", "3ddlSubscriberData", "subscriberid", "3rdoKeyColumn", "3rdoKeyColumn", "btnSaveImport", "Import"));
+                }
+                Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM APP_SUBSCRIBER WHERE subscriberid = 'p018-key'")));
+                Assert.Equal("North Haverbrook, OR", Db.Scalar("SELECT city FROM APP_SUBSCRIBER WHERE subscriberid = 'p018-key'"));
+            }
+            finally
+            {
+                Db.Scalar("DELETE FROM APP_SUBSCRIBER WHERE subscriberid = 'p018-key'");
+            }
+        }
+
+        [Fact]
         public void PolicyTemplateIsSavedAndPrintedAndATitleIsRequired()
         {
             try
