@@ -138,6 +138,18 @@ namespace Tests.Part020
         }
 
         [Fact]
+        public void CreatingAnAssetWithAValueBeyondTheDecimalRangeIsRefused()
+        {
+            var s = OpenList();
+            s.PostBack(new Dictionary<string, string> { { "ctl00$container$btnCreateAsset.x", "1" }, { "ctl00$container$btnCreateAsset.y", "1" } });
+            s.PostBack(new Dictionary<string, string> { { Form + "ddlAssetSite", site.ToString() }, { Form + "txtAssetName", "p020-dear" },
+                { Form.Replace("$ctl00$", "$ctl01$") + "txtAssetValue", "100000000000000000000000000000" }, { "ctl00$container$btnApplyAsset", "Apply" } });
+            Assert.Equal(HttpStatusCode.OK, s.Status);
+            Assert.Matches("<li>[^<]+</li>", s.Html);
+            Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM Assets WHERE Site_ID = @site", "@site", site)));
+        }
+
+        [Fact]
         public void EditingAnAssetStoresTheChange()
         {
             int id = AddAsset("p020-before", "P020-8");
@@ -240,6 +252,23 @@ namespace Tests.Part020
             Assert.Equal(HttpStatusCode.OK, s.Status);
             Assert.Contains(">P020 site</option>", s.Html);
             Assert.Contains(">" + User + "</option>", s.Html);
+        }
+
+        [Fact]
+        public void ReportsListsNoUserOfASiteTheUserCannotSee()
+        {
+            var other = Guid.NewGuid();
+            Db.Scalar("INSERT INTO Sites (Site_ID, Name, isManaged) VALUES (@other, 'P020 other site', 1); INSERT INTO SMUsers (User_Name, IsActive) VALUES ('p020outsider', 1)", "@other", other);
+            try
+            {
+                var s = Part024.AdminSite.Open("Reports.aspx", User);
+                Assert.Contains(">" + User + "</option>", s.Html);
+                Assert.DoesNotContain(">p020outsider</option>", s.Html);
+            }
+            finally
+            {
+                Db.Scalar("DELETE FROM SMUsers WHERE User_Name = 'p020outsider'; DELETE FROM Sites WHERE Site_ID = @other", "@other", other);
+            }
         }
     }
 }
