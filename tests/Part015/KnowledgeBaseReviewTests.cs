@@ -229,5 +229,13 @@ namespace Tests.Part015
             // the signed-in user has no service-manager role in the session, so the history stays as it was
             Assert.Equal("none", Db.Scalar("SELECT Service_History FROM Assets WHERE Asset_ID = @a", "@a", asset));
         }
+
+        [Fact]
+        public void ViewAssetListsNoTicketForAnAssetWithoutTickets()
+        {
+            int asset = Convert.ToInt32(Db.Scalar("INSERT INTO Assets (Asset_Notes, Service_History) VALUES (@m, 'none'); SELECT SCOPE_IDENTITY()", "@m", mark));
+            var s = Open("KnowledgeBase/viewAsset.aspx?qryAssetID=" + asset);
+            Assert.DoesNotContain("<td>OPEN</td>", s.Html);
+        }
     }
 }
