@@ -221,7 +221,9 @@ public partial class SMTemplate : System.Web.UI.MasterPage
     {
         // The list with all allowed features is saved on Application: User + list
         // -> remove user from the list
+        Application.Lock();
         ((Dictionary<string, string>)Application["Users"]).Remove(UserDetails.GetCurrentUserName());
+        Application.UnLock();
 
         Response.Redirect("~/SessionEnd.aspx?ps=23");
     }
