@@ -791,7 +791,9 @@ public partial class Default2 : System.Web.UI.Page, IRequiresSessionState
         // remove current user from list
         Dictionary<string, string> loggedinusers = (Dictionary<string, string>)Application["Users"];
         // Remove returns false without throwing when the user is not in the list.
+        Application.Lock();
         loggedinusers.Remove(UserDetails.GetCurrentUserName());
+        Application.UnLock();
         Response.Redirect("~/SessionEnd.aspx?ps=23");
     }
 
