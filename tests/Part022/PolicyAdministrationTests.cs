@@ -72,5 +72,20 @@ namespace Tests.Part022
             site.PostBack(new Dictionary<string, string> { { "hdnInvoiceID", id.ToString() }, { "txtMemo", "bad" }, { "txtAmount", "abc" }, { "btnSavePayment", "Save" } });
             Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM APP_Payment WHERE invoiceID = @id", new SqlParameter("@id", id))));
         }
+
+        [Fact]
+        public void PaymentFileWithABlankLineIsImported()
+        {
+            var first = "INV022-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var second = "INV022-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var firstId = NewInvoice(first, 50m);
+            var secondId = NewInvoice(second, 60m);
+            var site = AdminSite.Open("Administration/_policyInvoices.aspx");
+            var csv = "invoiceid,amount,memo\n" + first + ",12.50,import 22\n\n" + second + ",7.25,import 22\n";
+            site.PostBackFile(new Dictionary<string, string> { { "btnImportPayments", "Import" } }, "fuUploadPayments", "payments022.csv", System.Text.Encoding.ASCII.GetBytes(csv));
+            site.PostBack(new Dictionary<string, string> { { "1ddlSubscriberData", "invoiceid" }, { "2ddlSubscriberData", "amount" }, { "3ddlSubscriberData", "memo" }, { "btnSaveImport", "Save" } });
+            Assert.Equal(12.50m, Convert.ToDecimal(Db.Scalar("SELECT SUM(amount) FROM APP_Payment WHERE invoiceID = @id AND memo = 'import 22'", new SqlParameter("@id", firstId))));
+            Assert.Equal(7.25m, Convert.ToDecimal(Db.Scalar("SELECT SUM(amount) FROM APP_Payment WHERE invoiceID = @id AND memo = 'import 22'", new SqlParameter("@id", secondId))));
+        }
     }
 }
