@@ -75,6 +75,20 @@ namespace Tests.Part024
         }
 
         [Fact]
+        public void SelfServiceProblemDescriptionTextKeepsTheIssueTitle()
+        {
+            Db.Scalar("DELETE FROM SelfServiceCustomText");
+            var site = AdminSite.Open("Administration.aspx");
+            site.PostBack(new Dictionary<string, string> { { SelfService + "hdnlblWizardIssueTitle", "Your issue" }, { SelfService + "hdnlblWizardProblemDescription", "Tell us more" } }, SelfService + "btnSaveSelfServiceCustomText");
+            Assert.Equal("Your issue", Db.Scalar("SELECT textValue FROM SelfServiceCustomText WHERE textName = 'IssueTitle'"));
+            Assert.Equal("Tell us more", Db.Scalar("SELECT textValue FROM SelfServiceCustomText WHERE textName = 'ProblemDescription'"));
+            site = AdminSite.Open("Administration.aspx");
+            Assert.Contains("lblWizardIssueTitle\">Your issue<", site.Html);
+            Assert.Contains("lblWizardReviewSummaryProblemDescription\">Tell us more<", site.Html);
+            Db.Scalar("DELETE FROM SelfServiceCustomText");
+        }
+
+        [Fact]
         public void TicketTemplateIsSavedListedOpenedDisabledAndDeleted()
         {
             const string Grid = Templates + "grdTicketTemplates";
