@@ -79,5 +79,18 @@ namespace Tests.Part023
                 }
             }
         }
+
+        [Fact]
+        public void EarlierTicketOfTwoAssetsIsListed()
+        {
+            int ticketId = new Random().Next(100000000, 999999999);
+            Db.Scalar("INSERT INTO SMTickets (Ticket_ID, Gen_Type, Site_ID, Opened_DT, Assignee, Priority_ID, Summary, Status_ID, Modified_DT, Customer_Name) VALUES (@t, '3', @s, GETDATE(), '', 9, @sum, 'O', GETDATE(), @u); " +
+                "INSERT INTO Assets (Site_ID, MachineName) VALUES (@s, 'PC-A023'); INSERT INTO AssetTicketAssign (Asset_ID, Pk_Ticket) VALUES ((SELECT MAX(Asset_ID) FROM Assets), @t); " +
+                "INSERT INTO Assets (Site_ID, MachineName) VALUES (@s, 'PC-B023'); INSERT INTO AssetTicketAssign (Asset_ID, Pk_Ticket) VALUES ((SELECT MAX(Asset_ID) FROM Assets), @t)",
+                new SqlParameter("@t", ticketId), new SqlParameter("@s", Guid.NewGuid()), new SqlParameter("@sum", "Two screens " + ticketId), new SqlParameter("@u", Site023.User));
+
+            var site = Site023.Open("SelfService.aspx");
+            Assert.Matches("<td align=\"center\">" + ticketId + "</td><td align=\"center\">Two screens " + ticketId, site.Html);
+        }
     }
 }
