@@ -263,7 +263,7 @@ namespace ASP {
         public void __DataBind__control39(object sender, System.EventArgs e) {
             System.Web.UI.DataBoundLiteralControl @__ctrl = ((System.Web.UI.DataBoundLiteralControl)(sender));
             System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
-            @__ctrl.SetDataBoundString(0, System.Convert.ToString(global::SMSite.translateBlankLocationText(((string)(this.Eval("location")))), System.Globalization.CultureInfo.CurrentCulture));
+            @__ctrl.SetDataBoundString(0, System.Convert.ToString(global::SMSite.translateBlankLocationText(System.Convert.ToString(this.Eval("location"), System.Globalization.CultureInfo.CurrentCulture)), System.Globalization.CultureInfo.CurrentCulture));
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
