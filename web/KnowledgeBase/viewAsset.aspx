@@ -1,4 +1,4 @@
-<%@ Page Title="Knowledge Base | Edit Knowledge Base Posting" Language="C#" MasterPageFile="~/SMTemplate.master" AutoEventWireup="true" EnableViewStateMac="false" Inherits="KnowledgeBase_viewAsset" %>
+<%@ Page Title="Knowledge Base | Edit Knowledge Base Posting" Language="C#" MasterPageFile="~/SMTemplate.master" AutoEventWireup="true" EnableViewStateMac="true" Inherits="KnowledgeBase_viewAsset" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="asp" %>
 
 <%@ Import Namespace="System.Globalization" %> 
