@@ -1676,7 +1676,7 @@ public partial class Ticketing_Summary : System.Web.UI.Page
     {
         try
         {
-            if (aticket != "" && Label1.Text != "Ticketing Summary Report")
+            if (aticket != "" && Label1.Text != "Ticketing Summary Report" && Session["savedtreetogridcolumns"] != null)
             {
                 string[] splitcol = aticket.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
                 Session["OldCount1"] = splitcol.Length;
@@ -1698,7 +1698,7 @@ public partial class Ticketing_Summary : System.Web.UI.Page
             {
                 fillwhere();
             }
-            if (Session["sqlfrmdb"] != null || !string.IsNullOrEmpty(aticket))
+            if (Session["savedtreetogridcolumns"] != null)
             {
                 loadsavenode();
             }
