@@ -160,6 +160,22 @@ namespace Tests.Part027
         }
 
         [Fact]
+        public void OperatingSystemSummaryKeepsAColumnDroppedOnItsGridWhenThePageChanges()
+        {
+            Db.Scalar("INSERT INTO ManagedSystems (ManagedSystem_ID, Site_ID, OperatingSystem, OSVersion, OSServicePack, Name, Domain) VALUES (@id, @site, @os, '10.0', 'SP1', @id, @domain)",
+                "@id", tag + "-0", "@site", site, "@os", tag + " OS", "@domain", tag + "-domain");
+            Db.Scalar("INSERT INTO Assets (Site_ID, Is_Managed, ManagedSystem_ID, MachineName) VALUES (@site, 1, @id, @id)", "@id", tag + "-0", "@site", site);
+
+            var browser = AdminSite.Open("NewReports/OperatingSystem Summary.aspx");
+            browser.PostBack(new Dictionary<string, string> { { "__EVENTARGUMENT", "drop;" + Node(browser, "RadTreeView1", "Domain") + ";;over;ctl00_container_RadGrid1" } }, Form + "RadTreeView1");
+            Assert.Contains(tag + "-domain", browser.Html);
+            browser.PostBack(new Dictionary<string, string> { { "__EVENTARGUMENT", "Page$0" } }, Form + "RadGrid1");
+            Assert.DoesNotContain("Object reference", browser.Html);
+            Assert.Contains(tag + "-domain", browser.Html);
+            Assert.Equal(1, Regex.Matches(browser.Html, "Sort\\$Domain").Count);
+        }
+
+        [Fact]
         public void TicketingSummaryListsTheTickets()
         {
             var user = Db.Scalar("SELECT MIN(Pk_User) FROM SMUsers WHERE IsActive = 1").ToString();
@@ -169,6 +185,21 @@ namespace Tests.Part027
             var browser = AdminSite.Open("NewReports/Ticketing%20Summary.aspx");
             Assert.Contains("Ticketing Summary Report", browser.Html);
             Assert.Contains(tag + " printer jam", browser.Html);
+        }
+
+        [Fact]
+        public void TicketingSummaryKeepsAColumnDroppedOnItsGridWhenThePageChanges()
+        {
+            Db.Scalar("INSERT INTO SMTickets (Ticket_ID, Gen_Type, Site_ID, Opened_DT, Priority_ID, Summary, Status_ID, Customer_Name) VALUES (-27030, 'M', @site, GETDATE(), 5, @summary, 'O', @customer)",
+                "@site", site, "@summary", tag + " paged", "@customer", tag + " customer");
+
+            var browser = AdminSite.Open("NewReports/Ticketing%20Summary.aspx");
+            browser.PostBack(new Dictionary<string, string> { { "__EVENTARGUMENT", "drop;" + Node(browser, "RadTreeView1", "Customer Name") + ";;over;ctl00_container_RadGrid1" } }, Form + "RadTreeView1");
+            Assert.Contains(tag + " customer", browser.Html);
+            browser.PostBack(new Dictionary<string, string> { { "__EVENTARGUMENT", "Page$0" } }, Form + "RadGrid1");
+            Assert.DoesNotContain("Object reference", browser.Html);
+            Assert.Contains(tag + " customer", browser.Html);
+            Assert.Equal(1, Regex.Matches(browser.Html, "Sort\\$Customer Name").Count);
         }
 
         [Fact]
