@@ -85,6 +85,26 @@ namespace Tests.Part026
         }
 
         [Fact]
+        public void CsvFileWithoutAnEventTypeColumnIsImported()
+        {
+            Db.Scalar("DELETE FROM SMTickets WHERE Summary = 'No event 026'");
+            string siteID = System.Guid.NewGuid().ToString();
+            Db.Scalar("INSERT INTO Sites (Site_ID, Name, SiteLocation, isManaged) VALUES (@id, 'p026 import site 2', 'p026 room', 1)", new SqlParameter("@id", siteID));
+            try
+            {
+                var site = AdminSite.Open("Administration/_helpdeskImport.aspx");
+                byte[] csv = Encoding.UTF8.GetBytes("Summary,Priority\r\nNo event 026,High\r\n");
+                site.PostBackFile(new Dictionary<string, string> { { "ddlSiteName", siteID }, { "btnImportTickets", "Import" } }, "fuUploadSubscribers", "tickets026.csv", csv);
+                site.PostBack(new Dictionary<string, string> { { "ddlSiteName", siteID }, { "1ddlTicketData", "summary" }, { "2ddlTicketData", "priority" }, { "btnSaveImport", "Save" } });
+                Assert.Equal(9, System.Convert.ToInt32(Db.Scalar("SELECT Priority_ID FROM SMTickets WHERE Summary = 'No event 026'")));
+            }
+            finally
+            {
+                Db.Scalar("DELETE FROM SMTickets WHERE Summary = 'No event 026'; DELETE FROM Sites WHERE Site_ID = @id", new SqlParameter("@id", siteID));
+            }
+        }
+
+        [Fact]
         public void FileThatIsNotCsvIsRefused()
         {
             var site = AdminSite.Open("Administration/_helpdeskImport.aspx");
