@@ -143,6 +143,22 @@ namespace Tests.Part004
         }
 
         [Fact]
+        public void CommentWithABlankTimeBoxIsStoredWithNoHours()
+        {
+            desk.CreateTicket(Summary("blank time"));
+            int ticket = desk.TicketOf(Summary("blank time"));
+
+            var site = desk.Open(TicketDesk.Details + "?ticketid=" + ticket);
+            site.PostBack(new Dictionary<string, string> {
+                { TicketDesk.Comments + "txtTicket_NewComment", "Cleaned the rollers" },
+                { TicketDesk.Comments + "txtTicket_ActualTimeSpent", "" },
+                { TicketDesk.Comments + "btnTicket_ApplyNewComment", "Apply" } });
+
+            Assert.Equal("Cleaned the rollers", TicketDesk.Scalar("SELECT Comment FROM SMTicket_Comments WHERE Pk_Ticket = @t", "@t", ticket));
+            Assert.Equal(0, Convert.ToInt32(TicketDesk.Scalar("SELECT Hours_Spent FROM SMTicket_Comments WHERE Pk_Ticket = @t", "@t", ticket)));
+        }
+
+        [Fact]
         public void CommentIsMailedToTheAssignedTechnician()
         {
             Db.Scalar("DELETE FROM EmailServer; INSERT INTO EmailServer (Server, Port, FromAddress, EnableSSL) VALUES ('127.0.0.1', 2525, 'helpdesk@example.test', 0)");
