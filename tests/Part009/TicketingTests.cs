@@ -131,6 +131,18 @@ namespace Tests.Part009
         }
 
         [Fact]
+        public void SystemDetailsShowTheManagedSystemOfATicketOnTwoAssets()
+        {
+            Db.Scalar("INSERT INTO Assets (Site_ID, Is_Managed, MachineName, Location_ID, ManagedSystem_ID) VALUES (@site, 1, @name, @loc, @ms); " +
+                "INSERT INTO AssetTicketAssign (Asset_ID, Pk_Ticket) SELECT MAX(Asset_ID), @ticket FROM Assets WHERE Site_ID = @site",
+                "@site", site, "@name", "pc2-" + tag, "@loc", location, "@ms", "MS-" + tag, "@ticket", ticketPk);
+            var s = Open("sys2");
+            s.PostBack(new Dictionary<string, string> { { C + "hdnAssetID", ticketPk.ToString() }, { C + "hdnBtnShowSystemDetails", "x" } });
+            Assert.Equal(HttpStatusCode.OK, s.Status);
+            Assert.Contains("pc-" + tag, Regex.Match(s.Html, "detailPopupInnerDiv_SystemDetails\">(.*?)</div>", RegexOptions.Singleline).Groups[1].Value);
+        }
+
+        [Fact]
         public void ExportGivesTheListedTicketsAsCsv()
         {
             var s = Open("csv");
