@@ -1562,7 +1562,7 @@ public partial class AssetSummary : System.Web.UI.Page
     {
         try
         {
-            if (aastsum != "" && Label1.Text != "Asset Summary Report")
+            if (aastsum != "" && Label1.Text != "Asset Summary Report" && Session["savedtreetogridcolumns"] != null)
             {
                 string[] list = aastsum.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
                 Session["OldCount1"] = list.Length;
@@ -1587,7 +1587,7 @@ public partial class AssetSummary : System.Web.UI.Page
             {
                 fillwhere();
             }
-            if ((Session["sqlfrmdb"] != null) || (!string.IsNullOrEmpty(aastsum)))
+            if (Session["savedtreetogridcolumns"] != null)
             {
                 loadsavenode();
             }
