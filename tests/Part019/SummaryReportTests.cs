@@ -128,6 +128,20 @@ namespace Tests.Part019
         }
 
         [Fact]
+        public void AColumnDroppedOnTheAssetGridStaysOnceWhenThePageChanges()
+        {
+            Exec("UPDATE ManagedSystems SET Domain = @domain WHERE Site_ID = @site", "@domain", tag + "-domain");
+            var site = AdminSite.Open(AssetPage);
+            var node = Regex.Match(site.Html, "rtvClick\\('ctl00\\$container\\$RadTreeView1','([0-9_]+)',event\\)\">Domain<").Groups[1].Value;
+            site.PostBack(new Dictionary<string, string> { { "__EVENTARGUMENT", "drop;" + node + ";;over;ctl00_container_RadGrid1" } }, "ctl00$container$RadTreeView1");
+            Assert.Contains(tag + "-domain", site.Html);
+            site.PostBack(new Dictionary<string, string> { { "__EVENTARGUMENT", "Page$0" } }, Grid);
+            Assert.DoesNotContain("Object reference", site.Html);
+            Assert.Contains(tag + "-domain", site.Html);
+            Assert.Equal(1, Regex.Matches(site.Html, "Sort\\$Domain").Count);
+        }
+
+        [Fact]
         public void FilteringBySiteNameKeepsOnlyThatSite()
         {
             var site = AdminSite.Open(AssetPage);
