@@ -88,7 +88,7 @@ public partial class AssetMgmt : System.Web.UI.Page, System.Web.SessionState.IRe
                             }else if (fieldPrefix == "cc") {
                                 string filterParamName = "@filter" + filterParams.Count;
                                 filterParams.Add(new SqlParameter(filterParamName, nodeValue));
-                                sqlClauseCustom += "[" + fieldName.Replace("]", "]]") + "] like '%' + " + filterParamName;
+                                sqlClauseCustom += "[" + fieldName.Replace("]", "]]") + "] like '%' + " + filterParamName + " + '%'";
                                 sqlClauseCustom += " OR ";
                                 ++fieldIterationCustom;
                             }
