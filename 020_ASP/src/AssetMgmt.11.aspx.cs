@@ -254,10 +254,10 @@ public partial class AssetMgmt : System.Web.UI.Page
                         }
                         else if (fieldTable == "cc")
                         {
-                            // The custom match is "like '%value'", so it matches values that end
-                            // with the checked text. The brackets in the column name are escaped
-                            // by doubling "]".
-                            sqlClauseCustom += "[" + fieldName.Replace("]", "]]") + "] like '%" + activeValue.Replace("'", "''") + "'";
+                            // The custom match is "like '%value%'", so it matches the checked text
+                            // anywhere in the comma-joined values. The brackets in the column name
+                            // are escaped by doubling "]".
+                            sqlClauseCustom += "[" + fieldName.Replace("]", "]]") + "] like '%" + activeValue.Replace("'", "''") + "%'";
                             sqlClauseCustom += " OR ";
 
                             childCheckedCustom++;
