@@ -162,6 +162,16 @@ namespace Tests.Part005
             Assert.Equal(tag + "@import.test", Db.Scalar("SELECT email FROM APP_SUBSCRIBER WHERE subscriberid = @s AND fullname = @n", "@s", tag, "@n", "Imported " + tag));
         }
 
+        [Fact]
+        public void PolicyHoldersFileWithABlankLineIsImported()
+        {
+            var tag = Tag();
+            var site = AdminSite.Open("Administration/_policyHolders.aspx");
+            Import(site, System.Text.Encoding.UTF8.GetBytes("subscriberid,fullname,studentemail\n" + tag + "-1,First " + tag + "," + tag + "@one.test\n\n" + tag + "-2,Second " + tag + "," + tag + "@two.test\n"));
+            Assert.Equal(tag + "@one.test", Db.Scalar("SELECT email FROM APP_SUBSCRIBER WHERE subscriberid = @s", "@s", tag + "-1"));
+            Assert.Equal(tag + "@two.test", Db.Scalar("SELECT email FROM APP_SUBSCRIBER WHERE subscriberid = @s", "@s", tag + "-2"));
+        }
+
         /// <summary>Uploads the CSV file of subscribers and imports it with the columns mapped as the page preselects them (by their headers).</summary>
         private static Dictionary<string, string> Import(Site site, byte[] csv)
         {
