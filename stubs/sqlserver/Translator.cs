@@ -401,6 +401,7 @@ public class Translator
             case "DATALENGTH": return "LENGTH(" + a[0] + ")";
             case "CHARINDEX": return a.Count > 2 ? "LOCATE(" + a[0] + ", " + a[1] + ", " + a[2] + ")" : "LOCATE(" + a[0] + ", " + a[1] + ")";
             case "PATINDEX": return "0";
+            case "SUBSTRING": return "SUBSTRING(" + a[0] + ", GREATEST(" + a[1] + ", 1), GREATEST((" + a[1] + ") + (" + a[2] + ") - GREATEST(" + a[1] + ", 1), 0))";   // T-SQL counts a start below 1 against the length
             case "STUFF": return "INSERT(" + a[0] + ", " + a[1] + ", " + a[2] + ", " + a[3] + ")";
             case "QUOTENAME": return "CONCAT('[', REPLACE(" + a[0] + ", ']', ']]'), ']')";
             case "PARSENAME": return "(CASE WHEN " + a[1] + " > CHAR_LENGTH(" + a[0] + ") - CHAR_LENGTH(REPLACE(" + a[0] + ", '.', '')) + 1 THEN NULL ELSE SUBSTRING_INDEX(SUBSTRING_INDEX(" + a[0] + ", '.', -(" + a[1] + ")), '.', 1) END)";
