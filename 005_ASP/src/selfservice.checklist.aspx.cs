@@ -6,7 +6,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 
 /// <summary>
-/// The members of the self-service checklist template that selfservice.2.aspx.cs calls and no piece
+/// The members of the self-service checklist template that selfservice.ChecklistPanels.aspx.cs calls and no piece
 /// holds: the checklist's event/description panel, its header and question rows 1-4, the cells of
 /// row 5, and CreateSelfServiceChecklist, which saves the template. Rows, fields and resource keys
 /// follow the page's generated pieces (ASP/administration__selfservice_aspx.cs, ASP/selfservice.aspx.g.cs).
