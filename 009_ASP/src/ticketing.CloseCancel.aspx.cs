@@ -16,7 +16,7 @@ using System.Data.SqlClient;
 public partial class Ticketing : System.Web.UI.Page
 {
 
-#if REPEAT // repeats btnClosingTicketOk_Click of Ticketing.12.aspx.cs, the full copy that is built
+#if REPEAT // repeats btnClosingTicketOk_Click of Ticketing.SearchAndClose.aspx.cs, the full copy that is built
     protected void btnClosingTicketOk_Click(object sender, EventArgs e)
     {
 
