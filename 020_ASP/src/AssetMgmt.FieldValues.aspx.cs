@@ -130,7 +130,7 @@ public partial class AssetMgmt : System.Web.UI.Page
 
     }
 
-#if REPEAT // the same HtmlText is built from AssetMgmt.11.aspx.cs
+#if REPEAT // the same HtmlText is built from AssetMgmt.DashboardData.aspx.cs
     /// <summary>
     /// Convert.ToString turns null into an empty string and booleans into "True"/"False".
     /// HtmlEncode then escapes characters such as &lt; and &amp;.
