@@ -2106,7 +2106,7 @@ public partial class ApplicationSummary : System.Web.UI.Page
                         {
 
                             string newatext22 = "," + atext.Remove(0, 1);
-                            string expvalue = Session["ExpressionState"].ToString().ToString();
+                            string expvalue = Session["ExpressionState"].ToString();
                             string insertquery = " update Save_Report set Report_String = '" + EscapeSql(value) + "',Report_filterstring='" + EscapeSql(expvalue) + "',Report_Name ='" + reportname + "',Report_TreeString = '" + EscapeSql(aap) + "',Report_TreeText='" + EscapeSql(newatext22) + "',skin='" + EscapeSql(skin) + "',query='" + EscapeSql(queryval) + "',groupstr='" + EscapeSql(strconca) + "',joins='" + EscapeSql(join) + "',filterjoin='" + EscapeSql(filjoin1) + "', showPreviousSystems = '" + showpreviousvalue + "'  where Report_Name='" + reportname + "'";
                             objbal.ExecuteNonQuery(insertquery);
 
@@ -2114,7 +2114,7 @@ public partial class ApplicationSummary : System.Web.UI.Page
                         else
                         {
                             string newatext22 = "";
-                            string expvalue = Session["ExpressionState"].ToString().ToString();
+                            string expvalue = Session["ExpressionState"].ToString();
                             string insertquery = " update Save_Report set Report_String = '" + EscapeSql(value) + "',Report_filterstring='" + EscapeSql(expvalue) + "',Report_Name ='" + reportname + "',Report_TreeString = '" + EscapeSql(aap) + "',Report_TreeText='" + EscapeSql(newatext22) + "', skin='" + EscapeSql(skin) + "',query='" + EscapeSql(queryval) + "',groupstr='" + EscapeSql(strconca) + "',joins='" + EscapeSql(join) + "',filterjoin='" + EscapeSql(filjoin1) + "', showPreviousSystems = '" + showpreviousvalue + "'  where Report_Name='" + reportname + "'";
                             objbal.ExecuteNonQuery(insertquery);
 
