@@ -492,7 +492,7 @@ public partial class Administration_policies : System.Web.UI.Page
             // The radio key is the column number plus "rdoKeyColumn". Removing the suffix leaves
             // the number, e.g. "3rdoKeyColumn" -> "3". With several matches, the last one in key
             // order wins.
-            value = (string)newoptionrow.ItemArray[1].ToString().Replace("rdoKeyColumn", "");
+            value = newoptionrow.ItemArray[1].ToString().Replace("rdoKeyColumn", "");
         }
 
         int parsedIndex;
