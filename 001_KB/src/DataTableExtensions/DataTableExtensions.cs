@@ -1134,8 +1134,7 @@ namespace DataTableExtensions
             // Scales each RGB channel to 80% and keeps alpha, so despite the name the result is
             // darker. Example: (200, 100, 50) becomes (160, 80, 40). Math.Max with 0 never changes
             // anything because channels are never negative.
-            Color c = Color.FromArgb(color.A, (int)Math.Max((color.R) * 0.8, 0), (int)Math.Max((color.G) * 0.8, 0), (int)Math.Max((color.B) * 0.8, 0));
-            return c;
+            return Color.FromArgb(color.A, (int)Math.Max((color.R) * 0.8, 0), (int)Math.Max((color.G) * 0.8, 0), (int)Math.Max((color.B) * 0.8, 0));
         }
     }
 }
