@@ -198,8 +198,7 @@ public partial class Ticketing_ticketing : System.Web.UI.Page
 
 
         
-        string ticketreturn = sr.Serialize(ticketsList);
-        return ticketreturn;
+        return sr.Serialize(ticketsList);
 
 
 

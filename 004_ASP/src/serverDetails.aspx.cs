@@ -678,8 +678,7 @@ public partial class Ticketing_ticketDetails : System.Web.UI.Page
         // Now we need to remove until first "nonzero digit" is reached
         var result = split.SkipWhile(s => System.Text.RegularExpressions.Regex.Match(s, @"00\w").Success).ToArray();
         // Now rejoin the remaining parts
-        string ans = String.Join(" ", result);
-        return ans;
+        return String.Join(" ", result);
     }
 
     private static string HtmlText(object value)
