@@ -415,8 +415,7 @@ public partial class UserManagement : System.Web.UI.Page, System.Web.SessionStat
     public static string GetLoggedInUsers()
     {
         List<string> onlineUsers = SMSession.GetOnlineUsers();
-        string users = string.Join(",", onlineUsers.ToArray());
-        return users;
+        return string.Join(",", onlineUsers.ToArray());
     }
     #region Users
     #region RowDataBound populate/hide capabilities
