@@ -788,8 +788,7 @@ public partial class SelfService_index : System.Web.UI.Page
 
         }
 
-        string resultStr = VelnoBex.TicketExtensions.ToJSON(enabledTypes);
-        return resultStr;
+        return VelnoBex.TicketExtensions.ToJSON(enabledTypes);
     }
 
     [WebMethod]
@@ -819,8 +818,7 @@ public partial class SelfService_index : System.Web.UI.Page
             }
         }
 
-        string resultStr = VelnoBex.TicketExtensions.ToJSON(enabledTypes);
-        return resultStr;
+        return VelnoBex.TicketExtensions.ToJSON(enabledTypes);
     }
 
     [WebMethod]
