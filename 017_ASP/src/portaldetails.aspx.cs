@@ -764,8 +764,7 @@ public class Administration_portaldetails : Page, IRequiresSessionState
     [WebMethod]
     public static string FetchChecklist(int id)
     {
-        string json = PortalExtensions.Utility.GetChecklistJSON(id);
-        return json;
+        return PortalExtensions.Utility.GetChecklistJSON(id);
     }
 
     protected void btnSaveCustomText_Click(object sender, EventArgs e)
