@@ -371,7 +371,6 @@ SqlCommand commandSelectRows;
     public static System.Data.DataTable GetAccessibleAssets()
     {
         int userid = Convert.ToInt32(UserDetails.GetUserPkFromUserName(UserDetails.GetCurrentUserName()));
-        DataTable assets = GetAccessibleAssets(userid);
-        return assets;
+        return GetAccessibleAssets(userid);
     }
 }
