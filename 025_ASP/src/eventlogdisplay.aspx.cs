@@ -819,8 +819,7 @@ public partial class eventlogdisplay : System.Web.UI.Page
 
     private string BuildOrderBy()
     {
-        string activeOrderBy = string.Empty;
-        return activeOrderBy;
+        return string.Empty;
     }
 
     protected void setupTable(object sender, EventArgs e)
