@@ -1461,15 +1461,15 @@ public partial class OperatingSystem_Summary : System.Web.UI.Page, System.Web.Se
                 {
                     ArrayList objlist = new ArrayList();
                     objlist = this.objlist;
-                    string filjj = "";
+                    string filterJoin = "";
                     if (Session["ffjoin"] != null)
                     {
-                        filjj = Session["ffjoin"].ToString();
+                        filterJoin = Session["ffjoin"].ToString();
                     }
                     else if (Session["ffjoin"] == null)
                     {
 
-                        filjj = "";
+                        filterJoin = "";
 
 
                     }
@@ -1486,7 +1486,7 @@ public partial class OperatingSystem_Summary : System.Web.UI.Page, System.Web.Se
                             string ajoin = objlist[i].ToString();
                             string myString = Session["join"].ToString();
 
-                            if (ajoin.Contains(strCols1[0] + " ON") && (!(myString.Contains(strCols1[0] + " ON"))) && (!(filjj.Contains(strCols1[0] + " ON"))))
+                            if (ajoin.Contains(strCols1[0] + " ON") && (!(myString.Contains(strCols1[0] + " ON"))) && (!(filterJoin.Contains(strCols1[0] + " ON"))))
                             {
                                 join = ajoin;
                                 join = join + " " + Session["join"];
@@ -1501,7 +1501,7 @@ public partial class OperatingSystem_Summary : System.Web.UI.Page, System.Web.Se
                         {
                             string ajoin = objlist[i].ToString();
 
-                            if (ajoin.Contains(strCols1[0] + " ON") && (!(filjj.Contains(strCols1[0] + " ON"))))
+                            if (ajoin.Contains(strCols1[0] + " ON") && (!(filterJoin.Contains(strCols1[0] + " ON"))))
                             {
                                 join = ajoin;
                                 join = join + " " + Session["join"];

@@ -1692,8 +1692,8 @@ public partial class Ticketing_Summary : System.Web.UI.Page
                     RadGrid1.MasterTableView.Columns.Remove(RadGrid1.MasterTableView.Columns.FindByDataField(fieldname));
                 }
             }
-            int exxx = e.NewPageIndex;
-            int exxxx = RadGrid1.CurrentPageIndex;
+            int newPageIndex = e.NewPageIndex;
+            int currentPageIndex = RadGrid1.CurrentPageIndex;
             if (lblnodval.Text != "" || lblfilterexp.Text != "")
             {
                 fillwhere();
@@ -2060,8 +2060,8 @@ public partial class Ticketing_Summary : System.Web.UI.Page
 
                         string atextss1 = "";
                         string atextss = "," + atext.Remove(0, 1);
-                        String queryxx = " update Save_Report set  Report_String = '" + SqlText(settings) + "',Report_filterstring='" + SqlText(atextss1) + "',Report_Name ='" + SqlText(lblreportname.Text) + "',Report_TreeString ='" + SqlText(aticket) + "',Report_TreeText='" + SqlText(atextss) + "', skin='" + SqlText(skinvalue) + "',query='" + SqlText(fillsfromdb) + "',groupstr='" + SqlText(strconca) + "',joins='" + SqlText(join) + "',filterjoin='" + SqlText(st) + "'  where Report_Name='" + SqlText(lblreportname.Text) + "'";
-                        objbal.ExecuteNonQuery(queryxx);
+                        String updateQuery = " update Save_Report set  Report_String = '" + SqlText(settings) + "',Report_filterstring='" + SqlText(atextss1) + "',Report_Name ='" + SqlText(lblreportname.Text) + "',Report_TreeString ='" + SqlText(aticket) + "',Report_TreeText='" + SqlText(atextss) + "', skin='" + SqlText(skinvalue) + "',query='" + SqlText(fillsfromdb) + "',groupstr='" + SqlText(strconca) + "',joins='" + SqlText(join) + "',filterjoin='" + SqlText(st) + "'  where Report_Name='" + SqlText(lblreportname.Text) + "'";
+                        objbal.ExecuteNonQuery(updateQuery);
                     }
                     else
                     {
@@ -2074,8 +2074,8 @@ public partial class Ticketing_Summary : System.Web.UI.Page
 
                             string atextss1 = "";
                             string atextss = "";
-                            String queryxx = " update Save_Report set  Report_String = '" + SqlText(settings) + "',Report_filterstring='" + SqlText(atextss1) + "',Report_Name ='" + SqlText(lblreportname.Text) + "',Report_TreeString ='" + SqlText(aticket) + "',Report_TreeText='" + SqlText(atextss) + "', skin='" + SqlText(skinvalue) + "',query='" + SqlText(fillsfromdb) + "',groupstr='" + SqlText(strconca) + "',joins='" + SqlText(join) + "',filterjoin='" + SqlText(st) + "'  where Report_Name='" + SqlText(lblreportname.Text) + "'";
-                            objbal.ExecuteNonQuery(queryxx);
+                            String updateQuery = " update Save_Report set  Report_String = '" + SqlText(settings) + "',Report_filterstring='" + SqlText(atextss1) + "',Report_Name ='" + SqlText(lblreportname.Text) + "',Report_TreeString ='" + SqlText(aticket) + "',Report_TreeText='" + SqlText(atextss) + "', skin='" + SqlText(skinvalue) + "',query='" + SqlText(fillsfromdb) + "',groupstr='" + SqlText(strconca) + "',joins='" + SqlText(join) + "',filterjoin='" + SqlText(st) + "'  where Report_Name='" + SqlText(lblreportname.Text) + "'";
+                            objbal.ExecuteNonQuery(updateQuery);
                         }
                     }
                 }
