@@ -340,7 +340,7 @@ SqlCommand commandSelectRows;
                 //Column "Assets.[Asset_ID]" that is being fetched
             }
 
-            DateTime afterqq = DateTime.Now;
+            DateTime afterQuery = DateTime.Now;
             DataView view = da.DefaultView;
             //Now do the actual databinding
             AssetManagementGrid.DataSource = view.ToTable();
@@ -364,7 +364,7 @@ SqlCommand commandSelectRows;
             updatePanel_gvAssets.Update();
 
             DateTime end = DateTime.Now;
-            TimeSpan span2 = end - afterqq;
+            TimeSpan span2 = end - afterQuery;
             Globals.writeToSysLog(("Databinding and Pager Stringbuilder: " + span2.ToString()));
         }
     }
