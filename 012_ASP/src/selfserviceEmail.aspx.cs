@@ -421,21 +421,19 @@ public class Administration_selfserviceEmail : System.Web.UI.Page, System.Web.Se
     }
 
     private static void UpdateADUserLocations(string path, string username, string password) {
-        string[] lines = System.IO.File.ReadAllLines(path);
-        string line = lines[0];
-        string[] columns = line.Split(',');
+        Kent.Boogaart.KBCsv.CsvReader reader = new Kent.Boogaart.KBCsv.CsvReader(path);
+        string[] columns = reader.ReadDataRecordAsStrings();
         int columnQty = columns.GetLength(0);
 
         DataTable dt = new DataTable();
         for (int i = 0; i < columnQty; i++) dt.Columns.Add(columns[i].ToLower().Trim(), typeof(string));
 
-        for (int i = 1; i < lines.GetLength(0); i++) {
-            line = lines[i];
-            columns = SplitCsvLine(line);
+        while ((columns = reader.ReadDataRecordAsStrings()) != null) {
             DataRow row = dt.NewRow();
             for (int j = 0; j < columnQty; j++) row[j] = columns[j];
             dt.Rows.Add(row);
         }
+        reader.Close();
 
         int processed = 0;
 
@@ -484,24 +482,6 @@ public class Administration_selfserviceEmail : System.Web.UI.Page, System.Web.Se
                 Globals.writeToSysLog(e.Message);
             }
         }
-    }
-
-    private static string[] SplitCsvLine(string line) {
-        List<string> fields = new List<string>();
-        StringBuilder field = new StringBuilder();
-        bool inQuotes = false;
-        foreach (char ch in line) {
-            if (ch == '"') {
-                inQuotes = !inQuotes;
-            } else if (ch == ',' && !inQuotes) {
-                fields.Add(field.ToString());
-                field.Length = 0;
-            } else {
-                field.Append(ch);
-            }
-        }
-        fields.Add(field.ToString());
-        return fields.ToArray();
     }
 
     private static string EscapeLdapFilterValue(string value) {

@@ -622,9 +622,9 @@ public partial class Administration_policies : System.Web.UI.Page
     {
         string header = isFirstRowHeader ? "Yes" : "No";
 
-        // The whole file is read at once. Line 0 becomes the column names, lowercased.
-        var lines = File.ReadAllLines(path);
-        string[] headers = SplitCsvLine(lines[0]);
+        // The file is read a record at a time. The first record becomes the column names, lowercased.
+        var csv = new CsvReader(path);
+        string[] headers = csv.ReadDataRecordAsStrings();
         int fields = headers.GetLength(0);
 
         DataTable dt = new DataTable();
@@ -632,10 +632,10 @@ public partial class Administration_policies : System.Web.UI.Page
         for (int i = 0; i < fields; i++)
             dt.Columns.Add(headers[i].ToLower(), typeof(string));
 
-        for (int i = 1; i < lines.GetLength(0); i++)
+        string[] fieldData;
+        while ((fieldData = csv.ReadDataRecordAsStrings()) != null)
         {
-            if (lines[i].Trim().Length == 0) continue;
-            string[] fieldData = SplitCsvLine(lines[i]);
+            if (fieldData.Length == 1 && fieldData[0].Trim().Length == 0) continue;
             DataRow row = dt.NewRow();
 
             // A data line with fewer fields than the header gets empty values for the missing
@@ -645,32 +645,8 @@ public partial class Administration_policies : System.Web.UI.Page
 
             dt.Rows.Add(row);
         }
+        csv.Close();
         return dt;
-    }
-
-    private static string[] SplitCsvLine(string line)
-    {
-        List<string> result = new List<string>();
-        StringBuilder current = new StringBuilder();
-        bool inQuotes = false;
-        for (int c = 0; c < line.Length; c++)
-        {
-            char ch = line[c];
-            if (inQuotes)
-            {
-                if (ch == '"')
-                {
-                    if (c + 1 < line.Length && line[c + 1] == '"') { current.Append('"'); c++; }
-                    else inQuotes = false;
-                }
-                else current.Append(ch);
-            }
-            else if (ch == '"') inQuotes = true;
-            else if (ch == ',') { result.Add(current.ToString()); current.Length = 0; }
-            else current.Append(ch);
-        }
-        result.Add(current.ToString());
-        return result.ToArray();
     }
     #endregion
 }
