@@ -166,13 +166,7 @@ namespace Tests.Part027
                 "@id", tag + "-0", "@site", site, "@os", tag + " OS", "@domain", tag + "-domain");
             Db.Scalar("INSERT INTO Assets (Site_ID, Is_Managed, ManagedSystem_ID, MachineName) VALUES (@site, 1, @id, @id)", "@id", tag + "-0", "@site", site);
 
-            var browser = AdminSite.Open("NewReports/OperatingSystem Summary.aspx");
-            browser.PostBack(new Dictionary<string, string> { { "__EVENTARGUMENT", "drop;" + Node(browser, "RadTreeView1", "Domain") + ";;over;ctl00_container_RadGrid1" } }, Form + "RadTreeView1");
-            Assert.Contains(tag + "-domain", browser.Html);
-            browser.PostBack(new Dictionary<string, string> { { "__EVENTARGUMENT", "Page$0" } }, Form + "RadGrid1");
-            Assert.DoesNotContain("Object reference", browser.Html);
-            Assert.Contains(tag + "-domain", browser.Html);
-            Assert.Equal(1, Regex.Matches(browser.Html, "Sort\\$Domain").Count);
+            DroppedColumnStaysOnceWhenThePageChanges("NewReports/OperatingSystem Summary.aspx", "Domain", tag + "-domain");
         }
 
         [Fact]
@@ -193,13 +187,20 @@ namespace Tests.Part027
             Db.Scalar("INSERT INTO SMTickets (Ticket_ID, Gen_Type, Site_ID, Opened_DT, Priority_ID, Summary, Status_ID, Customer_Name) VALUES (-27030, 'M', @site, GETDATE(), 5, @summary, 'O', @customer)",
                 "@site", site, "@summary", tag + " paged", "@customer", tag + " customer");
 
-            var browser = AdminSite.Open("NewReports/Ticketing%20Summary.aspx");
-            browser.PostBack(new Dictionary<string, string> { { "__EVENTARGUMENT", "drop;" + Node(browser, "RadTreeView1", "Customer Name") + ";;over;ctl00_container_RadGrid1" } }, Form + "RadTreeView1");
-            Assert.Contains(tag + " customer", browser.Html);
+            DroppedColumnStaysOnceWhenThePageChanges("NewReports/Ticketing%20Summary.aspx", "Customer Name", tag + " customer");
+        }
+
+        // Drops the tree's column on the grid, then changes the grid's page: the column's value shows
+        // before and after, and the column is in the grid once.
+        private void DroppedColumnStaysOnceWhenThePageChanges(string page, string column, string value)
+        {
+            var browser = AdminSite.Open(page);
+            browser.PostBack(new Dictionary<string, string> { { "__EVENTARGUMENT", "drop;" + Node(browser, "RadTreeView1", column) + ";;over;ctl00_container_RadGrid1" } }, Form + "RadTreeView1");
+            Assert.Contains(value, browser.Html);
             browser.PostBack(new Dictionary<string, string> { { "__EVENTARGUMENT", "Page$0" } }, Form + "RadGrid1");
             Assert.DoesNotContain("Object reference", browser.Html);
-            Assert.Contains(tag + " customer", browser.Html);
-            Assert.Equal(1, Regex.Matches(browser.Html, "Sort\\$Customer Name").Count);
+            Assert.Contains(value, browser.Html);
+            Assert.Equal(1, Regex.Matches(browser.Html, "Sort\\$" + column).Count);
         }
 
         [Fact]
