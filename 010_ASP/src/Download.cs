@@ -39,6 +39,14 @@ public class Download : System.Web.IHttpHandler, IRequiresSessionState
         object getFilterData = System.Web.HttpContext.Current.Session["filterTable"];
         string chartFilterString = System.Web.HttpContext.Current.Request.QueryString["filterString"];
 
+        // Only the signed-in user's own dashboard is sent; another user's id is refused.
+        if (getUserID != UserDetails.GetUserPkFromUserName(UserDetails.GetCurrentUserName()))
+        {
+            context.Response.ClearHeaders();
+            context.Response.StatusCode = 403;
+            return;
+        }
+
         GarlaVoDashboard.Dashboard.DashboardType dashboardTypeEnum = (GarlaVoDashboard.Dashboard.DashboardType)Convert.ToInt32(getDashboardType);
         DataTable filterData = new DataTable();
         if (getFilterData != null)

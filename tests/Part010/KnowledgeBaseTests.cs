@@ -142,9 +142,18 @@ namespace Tests.Part010
         [Fact]
         public void DashboardDownloadIsAPdfWithTheReportTitle()
         {
-            var s = Open("KnowledgeBase/DownloadDashboard.ashx?userid=1&startDate=2026-01-01&endDate=2026-01-31&logoPath=&reportTitle=" + mark + "&dashboardTypeID=1&customerlogo=&filterString=");
+            var s = Open("KnowledgeBase/DownloadDashboard.ashx?userid=" + Db.Scalar("SELECT Pk_User FROM SMUsers WHERE User_Name = @user", "@user", User) + "&startDate=2026-01-01&endDate=2026-01-31&logoPath=&reportTitle=" + mark + "&dashboardTypeID=1&customerlogo=&filterString=");
             Assert.StartsWith("%PDF-", s.Html);
             Assert.Contains("(" + mark.ToUpper() + ")", s.Html);
+        }
+
+        [Fact]
+        public void DashboardDownloadOfAnotherUsersDashboardIsRefused()
+        {
+            object other = Db.Scalar("SELECT MIN(Pk_User) FROM SMUsers WHERE User_Name <> @user", "@user", User);
+            var s = Part024.AdminSite.Open("KnowledgeBase/DownloadDashboard.ashx?userid=" + other + "&startDate=2026-01-01&endDate=2026-01-31&logoPath=&reportTitle=" + mark + "&dashboardTypeID=1&customerlogo=&filterString=", User);
+            Assert.Equal(HttpStatusCode.Forbidden, s.Status);
+            Assert.DoesNotContain("%PDF-", s.Html);
         }
     }
 }
