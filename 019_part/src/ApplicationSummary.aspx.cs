@@ -24,19 +24,19 @@ using System.Web.UI.WebControls.Expressions;
 
 public partial class ApplicationSummary : System.Web.UI.Page
 {
-    public static string atext;
+    public static string atext { get { return (string)HttpContext.Current.Session["ApplicationSummary.atext"]; } set { HttpContext.Current.Session["ApplicationSummary.atext"] = value; } }
     private string[] lan;
 
     ReportBal objbal = new ReportBal();
     tel.garlavo obj1 = new tel.garlavo();
-    public static string strconca = "";
-    public static string aap = "";
-    public static string join = "";
-    public static string filjoin = "";
-    public static string sqlfrmdb = "";
-    public static string joinsfrmsql = "";
-    public static string filjoinsfrmsql = "";
-    public static int GrpCount = 0;
+    public static string strconca { get { return (string)HttpContext.Current.Session["ApplicationSummary.strconca"] ?? ""; } set { HttpContext.Current.Session["ApplicationSummary.strconca"] = value; } }
+    public static string aap { get { return (string)HttpContext.Current.Session["ApplicationSummary.aap"] ?? ""; } set { HttpContext.Current.Session["ApplicationSummary.aap"] = value; } }
+    public static string join { get { return (string)HttpContext.Current.Session["ApplicationSummary.join"] ?? ""; } set { HttpContext.Current.Session["ApplicationSummary.join"] = value; } }
+    public static string filjoin { get { return (string)HttpContext.Current.Session["ApplicationSummary.filjoin"] ?? ""; } set { HttpContext.Current.Session["ApplicationSummary.filjoin"] = value; } }
+    public static string sqlfrmdb { get { return (string)HttpContext.Current.Session["ApplicationSummary.sqlfrmdb"] ?? ""; } set { HttpContext.Current.Session["ApplicationSummary.sqlfrmdb"] = value; } }
+    public static string joinsfrmsql { get { return (string)HttpContext.Current.Session["ApplicationSummary.joinsfrmsql"] ?? ""; } set { HttpContext.Current.Session["ApplicationSummary.joinsfrmsql"] = value; } }
+    public static string filjoinsfrmsql { get { return (string)HttpContext.Current.Session["ApplicationSummary.filjoinsfrmsql"] ?? ""; } set { HttpContext.Current.Session["ApplicationSummary.filjoinsfrmsql"] = value; } }
+    public static int GrpCount { get { return (int?)HttpContext.Current.Session["ApplicationSummary.GrpCount"] ?? 0; } set { HttpContext.Current.Session["ApplicationSummary.GrpCount"] = value; } }
 
     SqlConnection Con = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["syamdbConnectionString"].ConnectionString);
     ArrayList objlist = new ArrayList();
@@ -2377,7 +2377,7 @@ public partial class ApplicationSummary : System.Web.UI.Page
     {
     }
 
-    [WebMethod]
+    [WebMethod(EnableSession = true)]
     public static void ClientNodeClicked()
     {
         aap = "";
