@@ -22,18 +22,18 @@ public partial class AssetSummary : System.Web.UI.Page
     ReportBal objbal = new ReportBal();
     tel.garlavo obj1 = new tel.garlavo();
     SqlConnection Con = new SqlConnection(ConfigurationManager.ConnectionStrings["syamdbConnectionString"].ConnectionString);
-    public static string strconca = "";
-    public static string aastsum = "";
-    public static string join = "";
-    public static string filjoin = "";
-    public static string sqlfrmdb = "";
-    public static string joinsfrmsql = "";
-    public static string filjoinsfrmsql = "";
+    public static string strconca { get { return (string)HttpContext.Current.Session["AssetSummary.strconca"] ?? ""; } set { HttpContext.Current.Session["AssetSummary.strconca"] = value; } }
+    public static string aastsum { get { return (string)HttpContext.Current.Session["AssetSummary.aastsum"] ?? ""; } set { HttpContext.Current.Session["AssetSummary.aastsum"] = value; } }
+    public static string join { get { return (string)HttpContext.Current.Session["AssetSummary.join"] ?? ""; } set { HttpContext.Current.Session["AssetSummary.join"] = value; } }
+    public static string filjoin { get { return (string)HttpContext.Current.Session["AssetSummary.filjoin"] ?? ""; } set { HttpContext.Current.Session["AssetSummary.filjoin"] = value; } }
+    public static string sqlfrmdb { get { return (string)HttpContext.Current.Session["AssetSummary.sqlfrmdb"] ?? ""; } set { HttpContext.Current.Session["AssetSummary.sqlfrmdb"] = value; } }
+    public static string joinsfrmsql { get { return (string)HttpContext.Current.Session["AssetSummary.joinsfrmsql"] ?? ""; } set { HttpContext.Current.Session["AssetSummary.joinsfrmsql"] = value; } }
+    public static string filjoinsfrmsql { get { return (string)HttpContext.Current.Session["AssetSummary.filjoinsfrmsql"] ?? ""; } set { HttpContext.Current.Session["AssetSummary.filjoinsfrmsql"] = value; } }
     ArrayList objlist = new ArrayList();
-    public static int GrpCount = 0;
+    public static int GrpCount { get { return (int?)HttpContext.Current.Session["AssetSummary.GrpCount"] ?? 0; } set { HttpContext.Current.Session["AssetSummary.GrpCount"] = value; } }
     private int count = 1;
     private bool isPdfExport = false;
-    public static string atext;
+    public static string atext { get { return (string)HttpContext.Current.Session["AssetSummary.atext"]; } set { HttpContext.Current.Session["AssetSummary.atext"] = value; } }
     private string[] lan;
 
     private static string EscapeSql(string value)
@@ -2077,7 +2077,7 @@ public partial class AssetSummary : System.Web.UI.Page
 
     }
 
-    [System.Web.Services.WebMethod]
+    [System.Web.Services.WebMethod(EnableSession = true)]
     public static void ClientNodeClicked()
     {
         aastsum = "";

@@ -127,18 +127,38 @@ namespace Tests.Part019
             Assert.Equal(Math.Min(total - 10, 10), Rows(site.Html).Count);
         }
 
-        [Fact]
-        public void AColumnDroppedOnTheAssetGridStaysOnceWhenThePageChanges()
+        /// <summary>Opens the page and drops the Domain column of the tree on its grid (the systems' domain is tag-domain).</summary>
+        private Site OpenWithDomainColumn(string page)
         {
             Exec("UPDATE ManagedSystems SET Domain = @domain WHERE Site_ID = @site", "@domain", tag + "-domain");
-            var site = AdminSite.Open(AssetPage);
+            var site = AdminSite.Open(page);
             var node = Regex.Match(site.Html, "rtvClick\\('ctl00\\$container\\$RadTreeView1','([0-9_]+)',event\\)\">Domain<").Groups[1].Value;
             site.PostBack(new Dictionary<string, string> { { "__EVENTARGUMENT", "drop;" + node + ";;over;ctl00_container_RadGrid1" } }, "ctl00$container$RadTreeView1");
             Assert.Contains(tag + "-domain", site.Html);
+            return site;
+        }
+
+        [Fact]
+        public void AColumnDroppedOnTheAssetGridStaysOnceWhenThePageChanges()
+        {
+            var site = OpenWithDomainColumn(AssetPage);
             site.PostBack(new Dictionary<string, string> { { "__EVENTARGUMENT", "Page$0" } }, Grid);
             Assert.DoesNotContain("Object reference", site.Html);
             Assert.Contains(tag + "-domain", site.Html);
             Assert.Equal(1, Regex.Matches(site.Html, "Sort\\$Domain").Count);
+        }
+
+        [Theory]
+        [InlineData(AppPage)]
+        [InlineData(AssetPage)]
+        public void AnotherUserOpeningTheReportLeavesTheFirstUsersColumn(string page)
+        {
+            var site = OpenWithDomainColumn(page);
+            const string second = "SITEMANAGER\\p019second";
+            Db.Scalar("IF NOT EXISTS (SELECT 1 FROM SMUsers WHERE User_Name = @n) INSERT INTO SMUsers (User_Name, Pk_User_Type, Email, EmailTicketChanges, Timeout, startupFeature, IsActive) SELECT @n, Pk_User_Type, '', 0, 10, '-1', 1 FROM SMUser_Types WHERE User_Type = 'Administrators'", "@n", second);
+            Assert.DoesNotContain(tag + "-domain", AdminSite.Open(page, second).Html);
+            site.PostBack(new Dictionary<string, string> { { "__EVENTARGUMENT", "Page$0" } }, Grid);
+            Assert.Contains(tag + "-domain", site.Html);
         }
 
         [Fact]
