@@ -45,6 +45,8 @@ public partial class SelfService_protectionplan : System.Web.UI.Page
     {
         CPP.Customer cust = new CPP.Customer();
         cust.Load(Convert.ToInt32(subscriberid));
+        if (!IsOwnSubscriber(cust))
+            return string.Empty;
         cust.parentName = parentname;
         cust.parentEmail = parentemail;
 
@@ -158,11 +160,30 @@ public partial class SelfService_protectionplan : System.Web.UI.Page
     {
         CPP.Customer c = new CPP.Customer();
         c.Load(id);
+        if (!IsOwnSubscriber(c))
+            return string.Empty;
 
         JavaScriptSerializer jsSerializer = new JavaScriptSerializer();
         string JSONReturn = jsSerializer.Serialize(c);
 
         return JSONReturn;
+    }
+
+    /// <summary>
+    /// True when the subscriber is the signed-in user's own: the one index.aspx (InitProtectionPlan) keeps under
+    /// the user's directory login, or under the Windows user name when the directory gives none.
+    /// </summary>
+    private static bool IsOwnSubscriber(CPP.Customer c)
+    {
+        string name = string.Empty, email = string.Empty, phone = string.Empty, username = string.Empty, company = string.Empty, unused = string.Empty;
+
+        if (GarlaVoDirectory.DirectoryServicesHelper.inDirectory())
+            GarlaVoDirectory.ActiveDirectoryHelper.FindADUserInfo(ref name, ref email, ref phone, ref username, ref company, ref unused);
+
+        if (username == null || username.Equals(string.Empty))
+            username = UserDetails.GetCurrentUserName();
+
+        return string.Equals(c.subscriberID, username, StringComparison.OrdinalIgnoreCase);
     }
 
     /// <summary>

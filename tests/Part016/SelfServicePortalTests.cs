@@ -35,6 +35,8 @@ namespace Tests.Part016
         {
             Db.Scalar("DELETE FROM PORTAL_OPTIONS WHERE portalID IN (SELECT id FROM PORTAL WHERE name LIKE 'p016 %'); DELETE FROM PORTAL_CUSTOMTEXT WHERE portalID IN (SELECT id FROM PORTAL WHERE name LIKE 'p016 %'); " +
                 "DELETE FROM PORTAL_CSS WHERE portalID IN (SELECT id FROM PORTAL WHERE name LIKE 'p016 %'); DELETE FROM PORTAL WHERE name LIKE 'p016 %'; DELETE FROM SMEvents WHERE Event_Name LIKE 'p016 %'");
+            Db.Scalar("DELETE FROM APP_INVOICE WHERE customerID IN (SELECT id FROM APP_SUBSCRIBER WHERE fullname LIKE 'p016 %'); DELETE FROM APP_SUBSCRIBER_POLICY_ASSIGNMENT WHERE subscriberid IN (SELECT id FROM APP_SUBSCRIBER WHERE fullname LIKE 'p016 %'); " +
+                "DELETE FROM APP_POLICY_ASSET_ASSIGNMENT WHERE PolicyID IN (SELECT id FROM APP_POLICY WHERE title = 'p016 Laptop cover'); DELETE FROM APP_POLICY WHERE title = 'p016 Laptop cover'; DELETE FROM APP_SUBSCRIBER WHERE fullname LIKE 'p016 %'");
         }
 
         Site OpenPortal() { return AdminSite.Open(Index + "?portalid=" + portal); }
@@ -112,6 +114,34 @@ namespace Tests.Part016
             var site = AdminSite.Open("SelfService/_protectionplan.aspx?portalid=" + portal);
             Assert.Equal(HttpStatusCode.OK, site.Status);
             Assert.Contains("p016 Protect your laptop", site.Html);
+        }
+
+        [Fact]
+        public void ProtectionPlanMethodsServeOnlyTheUsersOwnSubscriber()
+        {
+            const string Plan = "SelfService/_protectionplan.aspx";
+            var own = Convert.ToInt32(Db.Scalar("INSERT INTO APP_SUBSCRIBER (fullname, subscriberid, isActive) VALUES ('p016 Own Pupil', @login, 1); SELECT CAST(SCOPE_IDENTITY() AS int)", "@login", AdminSite.User));
+            var other = Convert.ToInt32(Db.Scalar("INSERT INTO APP_SUBSCRIBER (fullname, subscriberid, isActive) VALUES ('p016 Other Pupil', 'p016other', 1); SELECT CAST(SCOPE_IDENTITY() AS int)"));
+            var template = Convert.ToInt32(Db.Scalar("INSERT INTO APP_POLICY (title) VALUES ('p016 Laptop cover'); SELECT CAST(SCOPE_IDENTITY() AS int)"));
+            var site = AdminSite.Open(Plan + "?subscriberid=" + own + "&portalid=" + portal);
+
+            Func<string, string, string> call = (method, json) =>
+            {
+                var answer = site.PostJson(Plan + "/" + method, json);
+                Assert.Equal(HttpStatusCode.OK, site.Status);
+                return Regex.Unescape(answer);
+            };
+            Assert.Contains("p016 Own Pupil", call("LoadSubscriber", "{\"id\":" + own + "}"));
+            Assert.DoesNotContain("p016 Other Pupil", call("LoadSubscriber", "{\"id\":" + other + "}"));
+
+            var policy = "\"assetid\":0,\"policytemplateid\":" + template + ",\"parentname\":\"p016 Parent\",\"parentemail\":\"parent016@example.com\"}";
+            call("SavePolicy", "{\"subscriberid\":" + other + "," + policy);
+            Assert.Equal(DBNull.Value, Db.Scalar("SELECT parentName FROM APP_SUBSCRIBER WHERE id = @id", "@id", other));
+            Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM APP_SUBSCRIBER_POLICY_ASSIGNMENT WHERE subscriberid = @id", "@id", other)));
+
+            call("SavePolicy", "{\"subscriberid\":" + own + "," + policy);
+            Assert.Equal("p016 Parent", Db.Scalar("SELECT parentName FROM APP_SUBSCRIBER WHERE id = @id", "@id", own));
+            Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM APP_SUBSCRIBER_POLICY_ASSIGNMENT WHERE subscriberid = @id", "@id", own)));
         }
 
         [Fact]
