@@ -104,6 +104,9 @@ public partial class SelfService_index : System.Web.UI.Page
     [WebMethod]
     public static string LoadTicketDetails(int ticketid)
     {
+        if (!IsOwnTicket(ticketid))
+            return string.Empty;
+
         VelnoBex.Ticket t = new VelnoBex.Ticket();
         VelnoBex.TicketExtensions.Load(t, ticketid);
 
@@ -116,6 +119,9 @@ public partial class SelfService_index : System.Web.UI.Page
     [WebMethod]
     public static string LoadTicketComments(int ticketid)
     {
+        if (!IsOwnTicket(ticketid))
+            return string.Empty;
+
         List<VelnoBex.Comment> comments = new List<VelnoBex.Comment>();
         VelnoBex.TicketExtensions.LoadTicketComments(comments, ticketid);
 
@@ -125,6 +131,9 @@ public partial class SelfService_index : System.Web.UI.Page
     [WebMethod]
     public static void AddComment(int ticketid, string comment)
     {
+        if (!IsOwnTicket(ticketid))
+            return;
+
         Nullable<int> userpk = null;
 
         if (!string.IsNullOrEmpty(UserDetails.GetUserPkFromUserName(UserDetails.GetCurrentUserName())))
@@ -161,6 +170,9 @@ public partial class SelfService_index : System.Web.UI.Page
     [WebMethod]
     public static void CloseTicket(int ticketid)
     {
+        if (!IsOwnTicket(ticketid))
+            return;
+
         VelnoBex.Ticket t = new VelnoBex.Ticket();
         VelnoBex.TicketExtensions.Load(t, ticketid);
 
@@ -1104,6 +1116,9 @@ public partial class SelfService_index : System.Web.UI.Page
     [WebMethod]
     public static string LoadTicketAttachments(int ticketid)
     {
+        if (!IsOwnTicket(ticketid))
+            return string.Empty;
+
         List<VelnoBex.TicketAttachment> attachments = new List<VelnoBex.TicketAttachment>();
 
         string localpath = System.Web.HttpContext.Current.Server.MapPath(@"../ticketattachments/" + ticketid + "/");
@@ -1126,6 +1141,16 @@ public partial class SelfService_index : System.Web.UI.Page
 
         System.IO.File.Delete(localPath);
 
+    }
+
+    /// <summary>True when the ticket is one of the signed-in user's own, as LoadTickets lists them (customer name or Windows login).</summary>
+    private static bool IsOwnTicket(int ticketid)
+    {
+        VelnoBex.Ticket t = new VelnoBex.Ticket();
+        VelnoBex.TicketExtensions.Load(t, ticketid);
+        string user = UserDetails.GetCurrentUserName();
+
+        return string.Equals(t.customerName, user, StringComparison.OrdinalIgnoreCase) || string.Equals(t.customerWinLogin, user, StringComparison.OrdinalIgnoreCase);
     }
 
     private static bool IsWithinTempFolder(string path)

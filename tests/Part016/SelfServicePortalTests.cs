@@ -84,6 +84,29 @@ namespace Tests.Part016
         }
 
         [Fact]
+        public void AnotherUsersTicketIsNeitherShownNorCommentedNorClosed()
+        {
+            var id = Call(OpenPortal(), "SaveTicket", "{\"ticket\":{\"siteName\":\"" + siteId + "\",\"summary\":\"p016 screen flickers\",\"customerName\":\"" + AdminSite.User.Replace("\\", "\\\\") +
+                "\",\"priority\":\"2\",\"eventType\":\"" + eventId + "\"},\"tempdir\":null,\"lstNotification\":[],\"checklistid\":null,\"response\":null,\"customfields\":{}}");
+            Db.Scalar("INSERT INTO SMTicket_Comments (Pk_Ticket, Comment, Modified_DT, Privacy) VALUES (@id, 'p016 seen since Monday', GETDATE(), 1); INSERT INTO SMTickets_Attachments VALUES (@id, @file)",
+                "@id", Convert.ToInt32(id), "@file", Guid.NewGuid() + "_p016 photo.png");
+
+            var other = AdminSite.Open(Index + "?portalid=" + portal, "SITEMANAGER\\pupil016");
+            Assert.DoesNotContain("p016 screen flickers", Call(other, "LoadTicketDetails", "{\"ticketid\":" + id + "}"));
+            Assert.DoesNotContain("p016 seen since Monday", Call(other, "LoadTicketComments", "{\"ticketid\":" + id + "}"));
+            Assert.DoesNotContain("p016 photo.png", Call(other, "LoadTicketAttachments", "{\"ticketid\":" + id + "}"));
+            Call(other, "AddComment", "{\"ticketid\":" + id + ",\"comment\":\"p016 not mine\"}");
+            Call(other, "CloseTicket", "{\"ticketid\":" + id + "}");
+            Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM SMTicket_Comments WHERE Pk_Ticket = @id AND Comment = 'p016 not mine'", "@id", Convert.ToInt32(id))));
+            Assert.Equal("N", Db.Scalar("SELECT Status_ID FROM SMTickets WHERE Pk_Ticket = @id", "@id", Convert.ToInt32(id)));
+
+            // its customer still sees all of it
+            var site = OpenPortal();
+            Assert.Contains("p016 seen since Monday", Call(site, "LoadTicketComments", "{\"ticketid\":" + id + "}"));
+            Assert.Contains("p016 photo.png", Call(site, "LoadTicketAttachments", "{\"ticketid\":" + id + "}"));
+        }
+
+        [Fact]
         public void LookUpsAnswerWithThePortalsChoices()
         {
             var site = OpenPortal();
@@ -162,7 +185,7 @@ namespace Tests.Part016
             Assert.Contains("RefreshParent()", site.Html);
             Assert.Contains("p016 note.txt", Call(site, "LoadTempAttachments", "{\"tempDirectoryName\":\"" + temp + "\"}"));
 
-            var id = Call(site, "SaveTicket", "{\"ticket\":{\"siteName\":\"" + siteId + "\",\"summary\":\"p016 with a note\",\"customerName\":\"p016 pupil\",\"priority\":\"2\",\"eventType\":\"" + eventId + "\"}," +
+            var id = Call(site, "SaveTicket", "{\"ticket\":{\"siteName\":\"" + siteId + "\",\"summary\":\"p016 with a note\",\"customerName\":\"p016 pupil\",\"customerWinLogin\":\"" + AdminSite.User.Replace("\\", "\\\\") + "\",\"priority\":\"2\",\"eventType\":\"" + eventId + "\"}," +
                 "\"tempdir\":\"" + temp + "\",\"lstNotification\":[],\"checklistid\":null,\"response\":null,\"customfields\":{}}");
             Assert.EndsWith("_p016 note.txt", Convert.ToString(Db.Scalar("SELECT Attachment_Url FROM SMTickets_Attachments WHERE Ticket_ID = @id", "@id", Convert.ToInt32(id))));
             Assert.Contains("p016 note.txt", Call(site, "LoadTicketAttachments", "{\"ticketid\":" + id + "}"));
