@@ -19,8 +19,17 @@ using ZalnoRel;
 [System.Web.Services.WebServiceBinding(ConformsTo = System.Web.Services.WsiProfiles.BasicProfile1_1)]
 public partial class SelfService_index : System.Web.UI.Page
 {
-    //Initialize the portal
-    public static Portal p = new Portal();
+    //Initialize the portal: the user's own, kept in their session (the page methods read it with EnableSession)
+    public static Portal p
+    {
+        get
+        {
+            if (HttpContext.Current.Session["SelfService_index.p"] == null)
+                HttpContext.Current.Session["SelfService_index.p"] = new Portal();
+            return (Portal)HttpContext.Current.Session["SelfService_index.p"];
+        }
+        set { HttpContext.Current.Session["SelfService_index.p"] = value; }
+    }
     public List<int> lstPortals = new List<int>();
 
     /// <summary>
@@ -658,7 +667,7 @@ public partial class SelfService_index : System.Web.UI.Page
         return sendValue;
     }
 
-    [WebMethod]
+    [WebMethod(EnableSession = true)]
     public static string LoadSiteNames()
     {
         string customerSiteNames = string.Empty;
@@ -693,7 +702,7 @@ public partial class SelfService_index : System.Web.UI.Page
         return customerSiteNames;
     }
 
-    [WebMethod]
+    [WebMethod(EnableSession = true)]
     public static string LoadLocationNames(string siteid)
     {
         string customerLocationNames = string.Empty;
@@ -718,7 +727,7 @@ public partial class SelfService_index : System.Web.UI.Page
         return customerLocationNames;
     }
 
-    [WebMethod]
+    [WebMethod(EnableSession = true)]
     public static string LoadExpandEventSetting()
     {
         Portal.TicketSettings.Option option = new Portal.TicketSettings.Option();
@@ -730,7 +739,7 @@ public partial class SelfService_index : System.Web.UI.Page
         return option.val;
     }
 
-    [WebMethod]
+    [WebMethod(EnableSession = true)]
     public static string LoadEventTADs(string siteid)
     {
         Dictionary<string, string> events = new Dictionary<string, string>();
@@ -751,7 +760,7 @@ public partial class SelfService_index : System.Web.UI.Page
         return VelnoBex.TicketExtensions.ToJSON(enabledEvents);
     }
 
-    [WebMethod]
+    [WebMethod(EnableSession = true)]
     public static string LoadEventTypes(string siteid)
     {
         List<KeyValuePair<string, string>> events = new List<KeyValuePair<string, string>>();
@@ -772,7 +781,7 @@ public partial class SelfService_index : System.Web.UI.Page
         return VelnoBex.TicketExtensions.ToJSON(enabledTypes);
     }
 
-    [WebMethod]
+    [WebMethod(EnableSession = true)]
     public static string LoadEventAreas(string siteid, int eventType)
     {
         List<KeyValuePair<string, string>> events = new List<KeyValuePair<string, string>>();
@@ -803,7 +812,7 @@ public partial class SelfService_index : System.Web.UI.Page
         return VelnoBex.TicketExtensions.ToJSON(enabledTypes);
     }
 
-    [WebMethod]
+    [WebMethod(EnableSession = true)]
     public static string LoadEventDefinitions(string siteid, int eventArea)
     {
         List<KeyValuePair<string, string>> events = new List<KeyValuePair<string, string>>();
@@ -851,7 +860,7 @@ public partial class SelfService_index : System.Web.UI.Page
         return assetname;
     }
 
-    [WebMethod]
+    [WebMethod(EnableSession = true)]
     public static string LoadAssets(string siteid, int? locationid, string roomnumber, string owner, string assetfilter, int eventid)
     {
         if (siteid == null)
@@ -894,7 +903,7 @@ public partial class SelfService_index : System.Web.UI.Page
         return resultStr;
     }
 
-    [WebMethod]
+    [WebMethod(EnableSession = true)]
     public static string LoadDefaultAssetFilter()
     {
         Portal.TicketSettings.Option option = new Portal.TicketSettings.Option();
@@ -906,7 +915,7 @@ public partial class SelfService_index : System.Web.UI.Page
             return Convert.ToInt32(option.val).ToString();
     }
 
-    [WebMethod]
+    [WebMethod(EnableSession = true)]
     public static string LoadChecklists(int eventid)
     {
         Dictionary<string, string> checklists = new Dictionary<string, string>();
@@ -937,7 +946,7 @@ public partial class SelfService_index : System.Web.UI.Page
             return VelnoBex.TicketExtensions.ToJSON(checklists);
     }
 
-    [WebMethod]
+    [WebMethod(EnableSession = true)]
     public static string ShowCustomerDisplay()
     {
         Portal.TicketSettings.Option option = new Portal.TicketSettings.Option();
@@ -949,7 +958,7 @@ public partial class SelfService_index : System.Web.UI.Page
 
     }
 
-    [WebMethod]
+    [WebMethod(EnableSession = true)]
     public static string ShowActiveDirectoryOfficeField()
     {
         Portal.TicketSettings.Option option = new Portal.TicketSettings.Option();
@@ -961,7 +970,7 @@ public partial class SelfService_index : System.Web.UI.Page
             return Convert.ToBoolean(Convert.ToInt32(option.val)).ToString();
     }
 
-    [WebMethod]
+    [WebMethod(EnableSession = true)]
     public static string ShowActiveDirectoryDescriptionField()
     {
         Portal.TicketSettings.Option option = new Portal.TicketSettings.Option();
@@ -1010,7 +1019,7 @@ public partial class SelfService_index : System.Web.UI.Page
         return isActiveDirectory.ToString();
     }
 
-    [WebMethod]
+    [WebMethod(EnableSession = true)]
     public static string SearchActiveDirectory(string name, string adfield)
     {
         List<string[]> results = new List<string[]>();
@@ -1046,7 +1055,7 @@ public partial class SelfService_index : System.Web.UI.Page
         return VelnoBex.TicketExtensions.ToJSON(results);
     }
 
-    [WebMethod]
+    [WebMethod(EnableSession = true)]
     public static string IsSearchActiveDirectoryEnabled()
     {
         Portal.TicketSettings.Option option = new Portal.TicketSettings.Option();
@@ -1058,7 +1067,7 @@ public partial class SelfService_index : System.Web.UI.Page
             return Convert.ToBoolean(Convert.ToInt32(option.val)).ToString();
     }
 
-    [WebMethod]
+    [WebMethod(EnableSession = true)]
     public static string IsAllowSomeoneElseEnabled()
     {
         Portal.TicketSettings.Option option = new Portal.TicketSettings.Option();
@@ -1176,7 +1185,7 @@ public partial class SelfService_index : System.Web.UI.Page
         return count;
     }
 
-    [WebMethod]
+    [WebMethod(EnableSession = true)]
     public static string ForceProtectionPlan()
     {
         CPP.Customer customer = new CPP.Customer();
@@ -1236,7 +1245,7 @@ public partial class SelfService_index : System.Web.UI.Page
             return false.ToString();
     }
 
-    [WebMethod]
+    [WebMethod(EnableSession = true)]
     public static string LoadProtectionPlanTemplates(string assetid)
     {
         if (p.OPTIONS == null) PortalExtensions.LoadOptions(p);

@@ -122,6 +122,23 @@ namespace Tests.Part016
         }
 
         [Fact]
+        public void EachUserKeepsThePortalTheyOpened()
+        {
+            var staff = Convert.ToInt32(Db.Scalar("INSERT INTO PORTAL (name) VALUES ('p016 Staff'); SELECT CAST(SCOPE_IDENTITY() AS int)"));
+            var copier = Convert.ToString(Db.Scalar("INSERT INTO SMEvents (Event_Name, Priority_ID, IsActive) VALUES ('p016 Copier', 2, 1); SELECT CAST(SCOPE_IDENTITY() AS int)"));
+            Db.Scalar("INSERT INTO PORTAL_OPTIONS (portalID, setting, val) VALUES (@p, 13, @e)", "@p", staff, "@e", copier);
+
+            var pupil = OpenPortal();
+            var teacher = AdminSite.Open(Index + "?portalid=" + staff, "SITEMANAGER\\teacher016");
+            Assert.Equal(HttpStatusCode.OK, teacher.Status);
+
+            var types = Call(pupil, "LoadEventTypes", "{\"siteid\":\"" + siteId + "\"}");
+            Assert.Contains("p016 Printer", types);
+            Assert.DoesNotContain("p016 Copier", types);
+            Assert.Contains("p016 Copier", Call(teacher, "LoadEventTypes", "{\"siteid\":\"" + siteId + "\"}"));
+        }
+
+        [Fact]
         public void PortalListLinksEachPortalWithItsTitle()
         {
             var site = AdminSite.Open("SelfService/_portallist.aspx?mn=a%26b");
