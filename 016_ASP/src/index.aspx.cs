@@ -1152,14 +1152,16 @@ public partial class SelfService_index : System.Web.UI.Page
 
     }
 
-    /// <summary>True when the ticket is one of the signed-in user's own, as LoadTickets lists them (customer name or Windows login).</summary>
+    /// <summary>True when the ticket is one of the signed-in user's own, as LoadTickets lists them (customer name or Windows login),
+    /// or the user's e-mail is on its distribution list (the notices sent to that list link to this page).</summary>
     private static bool IsOwnTicket(int ticketid)
     {
         VelnoBex.Ticket t = new VelnoBex.Ticket();
         VelnoBex.TicketExtensions.Load(t, ticketid);
         string user = UserDetails.GetCurrentUserName();
 
-        return string.Equals(t.customerName, user, StringComparison.OrdinalIgnoreCase) || string.Equals(t.customerWinLogin, user, StringComparison.OrdinalIgnoreCase);
+        return string.Equals(t.customerName, user, StringComparison.OrdinalIgnoreCase) || string.Equals(t.customerWinLogin, user, StringComparison.OrdinalIgnoreCase)
+            || Ticket.GetDistributionListEmail(ticketid).Contains(UserDetails.GetEmail(user));
     }
 
     private static bool IsWithinTempFolder(string path)

@@ -100,6 +100,10 @@ namespace Tests.Part016
             Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM SMTicket_Comments WHERE Pk_Ticket = @id AND Comment = 'p016 not mine'", "@id", Convert.ToInt32(id))));
             Assert.Equal("N", Db.Scalar("SELECT Status_ID FROM SMTickets WHERE Pk_Ticket = @id", "@id", Convert.ToInt32(id)));
 
+            // someone on its distribution list, mailed the link to it, sees it
+            Db.Scalar("INSERT INTO SMUsers (User_Name, Pk_User_Type, Email, EmailTicketChanges, Timeout, startupFeature, IsActive) SELECT 'SITEMANAGER\\pupil016', Pk_User_Type, 'pupil016@p016.test', 0, 10, '-1', 1 FROM SMUser_Types WHERE User_Type = 'Administrators'; INSERT INTO SMTicket_EmailAddresses (Email) VALUES ('pupil016@p016.test'); UPDATE SMTickets SET AddlEmails = CAST(SCOPE_IDENTITY() AS int) WHERE Pk_Ticket = @id", "@id", Convert.ToInt32(id));
+            Assert.Contains("p016 screen flickers", Call(other, "LoadTicketDetails", "{\"ticketid\":" + id + "}"));
+
             // its customer still sees all of it
             var site = OpenPortal();
             Assert.Contains("p016 seen since Monday", Call(site, "LoadTicketComments", "{\"ticketid\":" + id + "}"));
