@@ -510,8 +510,8 @@ public class global_asax : System.Web.HttpApplication {
 					if (cFeature == DefaultID)
 						matchFound = true;
 
-                    // Ticketing users have access
-					if (rawGroupName.Equals(TicketingID))
+                    // Ticketing users have access to the ticketing feature
+					if (rawGroupName.Equals(TicketingID) && cFeature == TicketingID)
 					{
 						matchFound = true;
 					}
