@@ -275,7 +275,7 @@ public partial class UserManagement : System.Web.UI.Page, System.Web.SessionStat
                     mpeErrorMessage.Show();
                     break;
                 }
-                else if (!features.Contains(ticketingFeatureID))
+                else if (!features.Contains(ticketingFeatureID) && (groupid != groupIDForCurrentUser || features.Contains(featureid)))
                 {
                     Dictionary<int, string> users = UserGroups.FetchUsersInGroup(groupName);
                     foreach (KeyValuePair<int, string> kvp in users)
@@ -286,7 +286,7 @@ public partial class UserManagement : System.Web.UI.Page, System.Web.SessionStat
                             lblErrorGroup.Text = Resources.SMResources.GroupNameText + " : " + groupName;
                             upErrorMessage.Update();
                             mpeErrorMessage.Show();
-                            break;
+                            return;
                         }
                     }
                     List<int> tickets = SMSite.GetAllDefaultTicketUsers();
@@ -298,7 +298,7 @@ public partial class UserManagement : System.Web.UI.Page, System.Web.SessionStat
                             lblErrorGroup.Text = Resources.SMResources.GroupNameText + " : " + groupName;
                             upErrorMessage.Update();
                             mpeErrorMessage.Show();
-                            break;
+                            return;
                         }
                     }
                     foreach (KeyValuePair<int, string> kvp in users)
@@ -309,7 +309,7 @@ public partial class UserManagement : System.Web.UI.Page, System.Web.SessionStat
                             lblErrorGroup.Text = Resources.SMResources.GroupNameText + " : " + groupName;
                             upErrorMessage.Update();
                             mpeErrorMessage.Show();
-                            break;
+                            return;
                         }
                     }
                     UserGroups.EditUserGroup(groupid, groupName, groupdescription, rightsGroups, string.Empty, groupstatus);

@@ -169,6 +169,58 @@ namespace Tests.Part012
         }
 
         [Fact]
+        public void SaveGroupsKeepsAGroupWithoutTicketingWhoseUserHasOpenTickets()
+        {
+            var group = "Desk012 " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            Db.Scalar("INSERT INTO SMUser_Types (User_Type, Rights, Description, isActive) VALUES (@g, '3', 'old', 1)", "@g", group);
+            var name = "SITEMANAGER\\d012" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Db.Scalar("INSERT INTO SMUsers (User_Name, Pk_User_Type, Email, EmailTicketChanges, Timeout, startupFeature, IsActive, LastModified) SELECT @name, Pk_User_Type, '', 0, 5, '-1', 1, GETDATE() FROM SMUser_Types WHERE User_Type = @g",
+                "@name", name, "@g", group);
+            Db.Scalar("INSERT INTO SMTickets (Ticket_ID, Status_ID, Summary, Opened_DT, Assignee) VALUES (60012, 'O', 'p012 open ticket', GETDATE(), @name)", "@name", name);
+            try
+            {
+                var site = AdminSite.Open(Page);
+                var row = Regex.Match(site.Html, "value=\"" + Regex.Escape(group) + "\"[^>]* name=\"(grdGroups\\$ctl\\d+\\$)groupName\"").Groups[1].Value;
+                var fields = Fields(site.Html);
+                fields[row + "cbSelectGroup"] = "on";
+                fields[row + "groupDescription"] = "Remote staff";
+                fields[row + "cbRemoteManagement"] = "on";
+                fields["btnSaveGroups"] = "Save";
+                site.PostBack(fields);
+                Assert.Contains(HttpUtility.HtmlEncode(name) + " has open tickets assigned.", site.Html);
+                Assert.Equal("old", Db.Scalar("SELECT Description FROM SMUser_Types WHERE User_Type = @g", "@g", group));
+                Assert.Equal("3", Db.Scalar("SELECT Rights FROM SMUser_Types WHERE User_Type = @g", "@g", group));
+            }
+            finally
+            {
+                Db.Scalar("DELETE FROM SMTickets WHERE Assignee = @name", "@name", name);
+            }
+        }
+
+        [Fact]
+        public void SaveGroupsRefusesTakingUserManagementFromTheEditorsOwnGroup()
+        {
+            var group = "Own012 " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var name = "SITEMANAGER\\o012" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            AdminSite.EnsureAdministrator();
+            // administration (1) opens the page; the group holds no ticketing and no user management
+            Db.Scalar("INSERT INTO SMUser_Types (User_Type, Rights, Description, isActive) VALUES (@g, '1', 'old', 1); " +
+                "INSERT INTO SMUsers (User_Name, Pk_User_Type, Email, EmailTicketChanges, Timeout, startupFeature, IsActive, LastModified) SELECT @name, Pk_User_Type, '', 0, 5, '-1', 1, GETDATE() FROM SMUser_Types WHERE User_Type = @g",
+                "@name", name, "@g", group);
+            var site = AdminSite.Open(Page, name);
+            var row = Regex.Match(site.Html, "value=\"" + Regex.Escape(group) + "\"[^>]* name=\"(grdGroups\\$ctl\\d+\\$)groupName\"").Groups[1].Value;
+            var fields = Fields(site.Html);
+            fields[row + "cbSelectGroup"] = "on";
+            fields[row + "groupDescription"] = "Remote staff";
+            fields[row + "cbRemoteManagement"] = "on";
+            fields["btnSaveGroups"] = "Save";
+            site.PostBack(fields);
+            Assert.Contains("User Management Error Edit Group No Rights", site.Html);
+            Assert.Equal("old", Db.Scalar("SELECT Description FROM SMUser_Types WHERE User_Type = @g", "@g", group));
+            Assert.Equal("1", Db.Scalar("SELECT Rights FROM SMUser_Types WHERE User_Type = @g", "@g", group));
+        }
+
+        [Fact]
         public void SiteAccessOfAGroupsUserIsSaved()
         {
             var siteId = Guid.NewGuid();
