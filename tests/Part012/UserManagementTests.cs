@@ -168,6 +168,25 @@ namespace Tests.Part012
             Assert.Equal("5,", Db.Scalar("SELECT Rights FROM SMUser_Types WHERE User_Type = @g", "@g", group));
         }
 
+        /// <summary>Ticks the group's row, gives it a new description and the remote management right, and saves the groups.</summary>
+        private static void SaveAsRemoteStaff(Site site, string group)
+        {
+            var row = Regex.Match(site.Html, "value=\"" + Regex.Escape(group) + "\"[^>]* name=\"(grdGroups\\$ctl\\d+\\$)groupName\"").Groups[1].Value;
+            var fields = Fields(site.Html);
+            fields[row + "cbSelectGroup"] = "on";
+            fields[row + "groupDescription"] = "Remote staff";
+            fields[row + "cbRemoteManagement"] = "on";
+            fields["btnSaveGroups"] = "Save";
+            site.PostBack(fields);
+        }
+
+        /// <summary>The group still has the description "old" and the rights it had.</summary>
+        private static void AssertGroupKept(string group, string rights)
+        {
+            Assert.Equal("old", Db.Scalar("SELECT Description FROM SMUser_Types WHERE User_Type = @g", "@g", group));
+            Assert.Equal(rights, Db.Scalar("SELECT Rights FROM SMUser_Types WHERE User_Type = @g", "@g", group));
+        }
+
         [Fact]
         public void SaveGroupsKeepsAGroupWithoutTicketingWhoseUserHasOpenTickets()
         {
@@ -180,16 +199,9 @@ namespace Tests.Part012
             try
             {
                 var site = AdminSite.Open(Page);
-                var row = Regex.Match(site.Html, "value=\"" + Regex.Escape(group) + "\"[^>]* name=\"(grdGroups\\$ctl\\d+\\$)groupName\"").Groups[1].Value;
-                var fields = Fields(site.Html);
-                fields[row + "cbSelectGroup"] = "on";
-                fields[row + "groupDescription"] = "Remote staff";
-                fields[row + "cbRemoteManagement"] = "on";
-                fields["btnSaveGroups"] = "Save";
-                site.PostBack(fields);
+                SaveAsRemoteStaff(site, group);
                 Assert.Contains(HttpUtility.HtmlEncode(name) + " has open tickets assigned.", site.Html);
-                Assert.Equal("old", Db.Scalar("SELECT Description FROM SMUser_Types WHERE User_Type = @g", "@g", group));
-                Assert.Equal("3", Db.Scalar("SELECT Rights FROM SMUser_Types WHERE User_Type = @g", "@g", group));
+                AssertGroupKept(group, "3");
             }
             finally
             {
@@ -208,16 +220,9 @@ namespace Tests.Part012
                 "INSERT INTO SMUsers (User_Name, Pk_User_Type, Email, EmailTicketChanges, Timeout, startupFeature, IsActive, LastModified) SELECT @name, Pk_User_Type, '', 0, 5, '-1', 1, GETDATE() FROM SMUser_Types WHERE User_Type = @g",
                 "@name", name, "@g", group);
             var site = AdminSite.Open(Page, name);
-            var row = Regex.Match(site.Html, "value=\"" + Regex.Escape(group) + "\"[^>]* name=\"(grdGroups\\$ctl\\d+\\$)groupName\"").Groups[1].Value;
-            var fields = Fields(site.Html);
-            fields[row + "cbSelectGroup"] = "on";
-            fields[row + "groupDescription"] = "Remote staff";
-            fields[row + "cbRemoteManagement"] = "on";
-            fields["btnSaveGroups"] = "Save";
-            site.PostBack(fields);
+            SaveAsRemoteStaff(site, group);
             Assert.Contains("User Management Error Edit Group No Rights", site.Html);
-            Assert.Equal("old", Db.Scalar("SELECT Description FROM SMUser_Types WHERE User_Type = @g", "@g", group));
-            Assert.Equal("1", Db.Scalar("SELECT Rights FROM SMUser_Types WHERE User_Type = @g", "@g", group));
+            AssertGroupKept(group, "1");
         }
 
         [Fact]
