@@ -1580,7 +1580,7 @@ public class TransactionReport : System.Web.UI.Page, System.Web.SessionState.IRe
         {
             #region Concatenation to page  change
             string sels1;
-            if (atrans != "")
+            if (atrans != "" && Session["sqlfrmdb"] != null)
             {
                 string[] strarray;
                 strarray = atrans.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
