@@ -919,8 +919,8 @@ public class TransactionReport : System.Web.UI.Page, System.Web.SessionState.IRe
 
             if (lblfilterexp.Text.Trim() != "")
             {
-                string roundOpened = lblfilterexp.Text.Replace("[", "(").ToString();
-                string whereText = roundOpened.Replace("]", ")").ToString();
+                // the field names' brackets become parentheses; brackets inside the values' quotes stay
+                string whereText = string.Join("'", lblfilterexp.Text.Split('\'').Select((part, i) => i % 2 == 0 ? part.Replace("[", "(").Replace("]", ")") : part));
                 lblwhereexp.Text = " WHERE " + whereText.ToString().Trim();
                 lblfilterexp.Text = whereText.ToString();
                 Session["RadFilterExpressions"] = whereText.ToString();
