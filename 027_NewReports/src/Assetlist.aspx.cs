@@ -16,16 +16,16 @@ using System.Resources;
 
 public partial class NewReports_Assetlist : System.Web.UI.Page   
 {
-    public static string strconca = "";
-    public static string SelectedColumnValues = "";
-    public static string join = "";
-    public static string SavedSqlQuery = "";
-    public static string SavedJoins = "";
-    public static string SavedFilterJoins = "";
-    public static string filjoin = "";
-    public static int GrpCount = 0;
+    public static string strconca { get { return (string)HttpContext.Current.Session["NewReports_Assetlist.strconca"] ?? ""; } set { HttpContext.Current.Session["NewReports_Assetlist.strconca"] = value; } }
+    public static string SelectedColumnValues { get { return (string)HttpContext.Current.Session["NewReports_Assetlist.SelectedColumnValues"] ?? ""; } set { HttpContext.Current.Session["NewReports_Assetlist.SelectedColumnValues"] = value; } }
+    public static string join { get { return (string)HttpContext.Current.Session["NewReports_Assetlist.join"] ?? ""; } set { HttpContext.Current.Session["NewReports_Assetlist.join"] = value; } }
+    public static string SavedSqlQuery { get { return (string)HttpContext.Current.Session["NewReports_Assetlist.SavedSqlQuery"] ?? ""; } set { HttpContext.Current.Session["NewReports_Assetlist.SavedSqlQuery"] = value; } }
+    public static string SavedJoins { get { return (string)HttpContext.Current.Session["NewReports_Assetlist.SavedJoins"] ?? ""; } set { HttpContext.Current.Session["NewReports_Assetlist.SavedJoins"] = value; } }
+    public static string SavedFilterJoins { get { return (string)HttpContext.Current.Session["NewReports_Assetlist.SavedFilterJoins"] ?? ""; } set { HttpContext.Current.Session["NewReports_Assetlist.SavedFilterJoins"] = value; } }
+    public static string filjoin { get { return (string)HttpContext.Current.Session["NewReports_Assetlist.filjoin"] ?? ""; } set { HttpContext.Current.Session["NewReports_Assetlist.filjoin"] = value; } }
+    public static int GrpCount { get { return (int?)HttpContext.Current.Session["NewReports_Assetlist.GrpCount"] ?? 0; } set { HttpContext.Current.Session["NewReports_Assetlist.GrpCount"] = value; } }
 
-    public static string atext;
+    public static string atext { get { return (string)HttpContext.Current.Session["NewReports_Assetlist.atext"]; } set { HttpContext.Current.Session["NewReports_Assetlist.atext"] = value; } }
    
     String[] lan;
     ReportBal objbal = new ReportBal();
@@ -2428,7 +2428,7 @@ public partial class NewReports_Assetlist : System.Web.UI.Page
     {
   
     }
-    [WebMethod]
+    [WebMethod(EnableSession = true)]
     public static void ClientNodeClicked()
     {
 
