@@ -15,15 +15,15 @@ using System.Web.Profile;
 public partial class OperatingSystem_Summary : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {
 
-    public static string strconca = "";
-    public static string selectedColumnFields = "";
-    public static string atext;
-    public static string join = "";
-    public static string filjoin = "";
-    public static string savedSqlQuery = "";
-    public static string savedJoinClause = "";
-    public static string savedFilterJoinClause = "";
-    public static int GrpCount = 0;
+    public static string strconca { get { return (string)HttpContext.Current.Session["OperatingSystem_Summary.strconca"] ?? ""; } set { HttpContext.Current.Session["OperatingSystem_Summary.strconca"] = value; } }
+    public static string selectedColumnFields { get { return (string)HttpContext.Current.Session["OperatingSystem_Summary.selectedColumnFields"] ?? ""; } set { HttpContext.Current.Session["OperatingSystem_Summary.selectedColumnFields"] = value; } }
+    public static string atext { get { return (string)HttpContext.Current.Session["OperatingSystem_Summary.atext"]; } set { HttpContext.Current.Session["OperatingSystem_Summary.atext"] = value; } }
+    public static string join { get { return (string)HttpContext.Current.Session["OperatingSystem_Summary.join"] ?? ""; } set { HttpContext.Current.Session["OperatingSystem_Summary.join"] = value; } }
+    public static string filjoin { get { return (string)HttpContext.Current.Session["OperatingSystem_Summary.filjoin"] ?? ""; } set { HttpContext.Current.Session["OperatingSystem_Summary.filjoin"] = value; } }
+    public static string savedSqlQuery { get { return (string)HttpContext.Current.Session["OperatingSystem_Summary.savedSqlQuery"] ?? ""; } set { HttpContext.Current.Session["OperatingSystem_Summary.savedSqlQuery"] = value; } }
+    public static string savedJoinClause { get { return (string)HttpContext.Current.Session["OperatingSystem_Summary.savedJoinClause"] ?? ""; } set { HttpContext.Current.Session["OperatingSystem_Summary.savedJoinClause"] = value; } }
+    public static string savedFilterJoinClause { get { return (string)HttpContext.Current.Session["OperatingSystem_Summary.savedFilterJoinClause"] ?? ""; } set { HttpContext.Current.Session["OperatingSystem_Summary.savedFilterJoinClause"] = value; } }
+    public static int GrpCount { get { return (int?)HttpContext.Current.Session["OperatingSystem_Summary.GrpCount"] ?? 0; } set { HttpContext.Current.Session["OperatingSystem_Summary.GrpCount"] = value; } }
     ReportBal objbal = new ReportBal();
     ReportService obj1 = new ReportService();
     SqlConnection Con = new SqlConnection(ConfigurationManager.ConnectionStrings["syamdbConnectionString"].ConnectionString);
@@ -2465,7 +2465,7 @@ public partial class OperatingSystem_Summary : System.Web.UI.Page, System.Web.Se
     {
 
     }
-    [System.Web.Services.WebMethod]
+    [System.Web.Services.WebMethod(EnableSession = true)]
     public static void ClientNodeClicked()
     {
         selectedColumnFields = "";
