@@ -17,15 +17,15 @@ using EventLog;
 
 public class TransactionReport : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {
-    public static string strconca = "";
-    public static string atrans = "";
-    public static string join = "";
-    public static string SavedQuery = "";
-    public static string SavedJoins = "";
-    public static string SavedFilterJoins = "";
-    public static string atext;
-    public static int GrpCount = 0;
-    public static string tickets;
+    public static string strconca { get { return (string)HttpContext.Current.Session["TransactionReport.strconca"] ?? ""; } set { HttpContext.Current.Session["TransactionReport.strconca"] = value; } }
+    public static string atrans { get { return (string)HttpContext.Current.Session["TransactionReport.atrans"] ?? ""; } set { HttpContext.Current.Session["TransactionReport.atrans"] = value; } }
+    public static string join { get { return (string)HttpContext.Current.Session["TransactionReport.join"] ?? ""; } set { HttpContext.Current.Session["TransactionReport.join"] = value; } }
+    public static string SavedQuery { get { return (string)HttpContext.Current.Session["TransactionReport.SavedQuery"] ?? ""; } set { HttpContext.Current.Session["TransactionReport.SavedQuery"] = value; } }
+    public static string SavedJoins { get { return (string)HttpContext.Current.Session["TransactionReport.SavedJoins"] ?? ""; } set { HttpContext.Current.Session["TransactionReport.SavedJoins"] = value; } }
+    public static string SavedFilterJoins { get { return (string)HttpContext.Current.Session["TransactionReport.SavedFilterJoins"] ?? ""; } set { HttpContext.Current.Session["TransactionReport.SavedFilterJoins"] = value; } }
+    public static string atext { get { return (string)HttpContext.Current.Session["TransactionReport.atext"]; } set { HttpContext.Current.Session["TransactionReport.atext"] = value; } }
+    public static int GrpCount { get { return (int?)HttpContext.Current.Session["TransactionReport.GrpCount"] ?? 0; } set { HttpContext.Current.Session["TransactionReport.GrpCount"] = value; } }
+    public static string tickets { get { return (string)HttpContext.Current.Session["TransactionReport.tickets"]; } set { HttpContext.Current.Session["TransactionReport.tickets"] = value; } }
     ReportBal objbal = new ReportBal();
     ReportService obj1 = new ReportService();
     bool isPdfExport = false;
@@ -2018,7 +2018,7 @@ public class TransactionReport : System.Web.UI.Page, System.Web.SessionState.IRe
     {
 
     }
-    [System.Web.Services.WebMethod]
+    [System.Web.Services.WebMethod(EnableSession = true)]
     public static void ClientNodeClicked()
     {
         #region null all session variables
