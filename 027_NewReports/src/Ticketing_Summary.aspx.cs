@@ -19,17 +19,17 @@ public partial class Ticketing_Summary : System.Web.UI.Page
 {
     private ReportBal objbal = new ReportBal();
     private ReportService obj1 = new ReportService();
-    public static string aticket = "";
-    public static string atext = "";
-    public static string strconca = "";
-    public static string join = "";
-    public static string filjoin = "";
-    public static string sqlfrmdb = "";
-    public static string joinsfrmsql = "";
-    public static string filjoinsfrmsql = "";
+    public static string aticket { get { return (string)HttpContext.Current.Session["Ticketing_Summary.aticket"] ?? ""; } set { HttpContext.Current.Session["Ticketing_Summary.aticket"] = value; } }
+    public static string atext { get { return (string)HttpContext.Current.Session["Ticketing_Summary.atext"] ?? ""; } set { HttpContext.Current.Session["Ticketing_Summary.atext"] = value; } }
+    public static string strconca { get { return (string)HttpContext.Current.Session["Ticketing_Summary.strconca"] ?? ""; } set { HttpContext.Current.Session["Ticketing_Summary.strconca"] = value; } }
+    public static string join { get { return (string)HttpContext.Current.Session["Ticketing_Summary.join"] ?? ""; } set { HttpContext.Current.Session["Ticketing_Summary.join"] = value; } }
+    public static string filjoin { get { return (string)HttpContext.Current.Session["Ticketing_Summary.filjoin"] ?? ""; } set { HttpContext.Current.Session["Ticketing_Summary.filjoin"] = value; } }
+    public static string sqlfrmdb { get { return (string)HttpContext.Current.Session["Ticketing_Summary.sqlfrmdb"] ?? ""; } set { HttpContext.Current.Session["Ticketing_Summary.sqlfrmdb"] = value; } }
+    public static string joinsfrmsql { get { return (string)HttpContext.Current.Session["Ticketing_Summary.joinsfrmsql"] ?? ""; } set { HttpContext.Current.Session["Ticketing_Summary.joinsfrmsql"] = value; } }
+    public static string filjoinsfrmsql { get { return (string)HttpContext.Current.Session["Ticketing_Summary.filjoinsfrmsql"] ?? ""; } set { HttpContext.Current.Session["Ticketing_Summary.filjoinsfrmsql"] = value; } }
     private string[] lan;
     private System.Collections.ArrayList objlist = new System.Collections.ArrayList();
-    public static int GrpCount = 0;
+    public static int GrpCount { get { return (int?)HttpContext.Current.Session["Ticketing_Summary.GrpCount"] ?? 0; } set { HttpContext.Current.Session["Ticketing_Summary.GrpCount"] = value; } }
     private int count = 1;
     private bool isPdfExport = false;
 
@@ -2238,7 +2238,7 @@ public partial class Ticketing_Summary : System.Web.UI.Page
     {
     }
 
-    [System.Web.Services.WebMethod]
+    [System.Web.Services.WebMethod(EnableSession = true)]
     public static void ClientNodeClicked()
     {
         aticket = "";
