@@ -14,6 +14,7 @@ namespace Tests.Part027
     public class NewReportsTests : IDisposable
     {
         private const string Form = "ctl00$container$";
+        private const string SecondUser = "SITEMANAGER\\admin027";
         private readonly Guid site = Guid.NewGuid();
         private readonly string tag = "P027" + Guid.NewGuid().ToString("N").Substring(0, 8);
 
@@ -131,6 +132,47 @@ namespace Tests.Part027
             Assert.DoesNotContain(tag + " left out", browser.Html);
         }
 
+        // The filter's value is compared as typed: its brackets stay brackets.
+        [Fact]
+        public void TransactionReportFiltersOnADetailWithBrackets()
+        {
+            AddTransactions(0, "[kept]", "left out");
+            var browser = AdminSite.Open("NewReports/TransactionReport.aspx");
+            browser.PostBack(new Dictionary<string, string> { { "__EVENTARGUMENT", "add$" } }, Form + "RadFilter1");
+            browser.PostBack(new Dictionary<string, string> { { "__EVENTARGUMENT", "apply$" }, { Form + "RadFilter1$op", "And" },
+                { Form + "RadFilter1$f0", "SMTransactions.Details" }, { Form + "RadFilter1$fn0", "EqualTo" }, { Form + "RadFilter1$v0", tag + " [kept]" } }, Form + "RadFilter1");
+            Assert.Contains("<td>" + tag + " [kept] ", browser.Html);
+            Assert.DoesNotContain(tag + " left out", browser.Html);
+        }
+
+        [Fact]
+        public void TransactionReportKeepsTheUserColumnDroppedOnItsGridWhenThePageChanges()
+        {
+            UserColumnStaysWhenThePageChanges(null);
+        }
+
+        [Fact]
+        public void TransactionReportKeepsAUsersDroppedColumnWhenAnotherUserOpensIt()
+        {
+            UserColumnStaysWhenThePageChanges(SecondUser);
+        }
+
+        // Drops the transaction report's user column on its grid, then (when an other user is given, after that
+        // user opens the report) changes the grid's page: the user's name shows beside the transaction both times.
+        private void UserColumnStaysWhenThePageChanges(string otherUser)
+        {
+            var user = Db.Scalar("SELECT MIN(Pk_User) FROM SMUsers WHERE IsActive = 1");
+            var row = tag + " paged[^<]*</td><td>" + Regex.Escape((string)Db.Scalar("SELECT User_Name FROM SMUsers WHERE Pk_User = @user", "@user", user)) + "</td>";
+            AddTransactions(user, "paged");
+            var browser = AdminSite.Open("NewReports/TransactionReport.aspx");
+            browser.PostBack(new Dictionary<string, string> { { "__EVENTARGUMENT", "drop;" + Node(browser, "RadTreeView1", "user") + ";;over;ctl00_container_RadGrid1" } }, Form + "RadTreeView1");
+            Assert.Matches(row, browser.Html);
+            if (otherUser != null)
+                OpenAsAnotherUser("NewReports/TransactionReport.aspx", otherUser);
+            browser.PostBack(new Dictionary<string, string> { { "__EVENTARGUMENT", "Page$0" } }, Form + "RadGrid1");
+            Assert.Matches(row, browser.Html);
+        }
+
         [Fact]
         public void TransactionReportShowsTheUserColumnDroppedOnItsGrid()
         {
@@ -159,14 +201,34 @@ namespace Tests.Part027
             Assert.Matches(">\\s*2\\s*<", row.Value);
         }
 
-        [Fact]
-        public void OperatingSystemSummaryKeepsAColumnDroppedOnItsGridWhenThePageChanges()
+        /// <summary>A managed system of the test's site in a domain of the test's own, and its asset.</summary>
+        private void AddSystemInDomain()
         {
             Db.Scalar("INSERT INTO ManagedSystems (ManagedSystem_ID, Site_ID, OperatingSystem, OSVersion, OSServicePack, Name, Domain) VALUES (@id, @site, @os, '10.0', 'SP1', @id, @domain)",
                 "@id", tag + "-0", "@site", site, "@os", tag + " OS", "@domain", tag + "-domain");
             Db.Scalar("INSERT INTO Assets (Site_ID, Is_Managed, ManagedSystem_ID, MachineName) VALUES (@site, 1, @id, @id)", "@id", tag + "-0", "@site", site);
+        }
 
+        [Fact]
+        public void OperatingSystemSummaryKeepsAColumnDroppedOnItsGridWhenThePageChanges()
+        {
+            AddSystemInDomain();
             DroppedColumnStaysOnceWhenThePageChanges("NewReports/OperatingSystem Summary.aspx", "Domain", tag + "-domain");
+        }
+
+        // The report's columns are each user's own: another user opening the same report leaves them as they are.
+        [Fact]
+        public void OperatingSystemSummaryKeepsAUsersDroppedColumnWhenAnotherUserOpensIt()
+        {
+            AddSystemInDomain();
+            DroppedColumnStaysOnceWhenThePageChanges("NewReports/OperatingSystem Summary.aspx", "Domain", tag + "-domain", SecondUser);
+        }
+
+        [Fact]
+        public void AssetListKeepsAUsersDroppedColumnWhenAnotherUserOpensIt()
+        {
+            AddSystemInDomain();
+            DroppedColumnStaysOnceWhenThePageChanges("NewReports/AssetList.aspx", "Domain", tag + "-domain", SecondUser);
         }
 
         [Fact]
@@ -190,17 +252,36 @@ namespace Tests.Part027
             DroppedColumnStaysOnceWhenThePageChanges("NewReports/Ticketing%20Summary.aspx", "Customer Name", tag + " customer");
         }
 
-        // Drops the tree's column on the grid, then changes the grid's page: the column's value shows
-        // before and after, and the column is in the grid once.
-        private void DroppedColumnStaysOnceWhenThePageChanges(string page, string column, string value)
+        // Drops the tree's column on the grid, then (when an other user is given, after that user opens the
+        // same page) changes the grid's page: the column's value shows before and after, and the column is in
+        // the grid once.
+        private void DroppedColumnStaysOnceWhenThePageChanges(string page, string column, string value, string otherUser = null)
         {
             var browser = AdminSite.Open(page);
             browser.PostBack(new Dictionary<string, string> { { "__EVENTARGUMENT", "drop;" + Node(browser, "RadTreeView1", column) + ";;over;ctl00_container_RadGrid1" } }, Form + "RadTreeView1");
             Assert.Contains(value, browser.Html);
+            if (otherUser != null)
+                OpenAsAnotherUser(page, otherUser);
             browser.PostBack(new Dictionary<string, string> { { "__EVENTARGUMENT", "Page$0" } }, Form + "RadGrid1");
             Assert.DoesNotContain("Object reference", browser.Html);
             Assert.Contains(value, browser.Html);
             Assert.Equal(1, Regex.Matches(browser.Html, "Sort\\$" + column).Count);
+        }
+
+        [Fact]
+        public void TicketingSummaryKeepsAUsersDroppedColumnWhenAnotherUserOpensIt()
+        {
+            Db.Scalar("INSERT INTO SMTickets (Ticket_ID, Gen_Type, Site_ID, Opened_DT, Priority_ID, Summary, Status_ID, Customer_Name) VALUES (-27031, 'M', @site, GETDATE(), 5, @summary, 'O', @customer)",
+                "@site", site, "@summary", tag + " shared", "@customer", tag + " customer");
+
+            DroppedColumnStaysOnceWhenThePageChanges("NewReports/Ticketing%20Summary.aspx", "Customer Name", tag + " customer", SecondUser);
+        }
+
+        /// <summary>Opens the page as another administrator, in a session of that user's own.</summary>
+        private static void OpenAsAnotherUser(string page, string user)
+        {
+            Db.Scalar("IF NOT EXISTS (SELECT 1 FROM SMUsers WHERE User_Name = @name) INSERT INTO SMUsers (User_Name, Pk_User_Type, Email, EmailTicketChanges, Timeout, startupFeature, IsActive) SELECT @name, Pk_User_Type, '', 0, 10, '-1', 1 FROM SMUser_Types WHERE User_Type = 'Administrators'", "@name", user);
+            Assert.Contains("Report", AdminSite.Open(page, user).Html);
         }
 
         [Fact]
