@@ -120,10 +120,7 @@ namespace Tests.Part027
         public void ASavedTransactionReportOpensFromItsTreeWithItsFilter()
         {
             AddTransactions(0, "kept", "left out");
-            var browser = AdminSite.Open("NewReports/TransactionReport.aspx");
-            browser.PostBack(new Dictionary<string, string> { { "__EVENTARGUMENT", "add$" } }, Form + "RadFilter1");
-            browser.PostBack(new Dictionary<string, string> { { "__EVENTARGUMENT", "apply$" }, { Form + "RadFilter1$op", "And" },
-                { Form + "RadFilter1$f0", "SMTransactions.Details" }, { Form + "RadFilter1$fn0", "Contains" }, { Form + "RadFilter1$v0", tag + " kept" } }, Form + "RadFilter1");
+            var browser = FilteredTransactionReport("Contains", tag + " kept");
             browser.PostBack(new Dictionary<string, string> { { Form + "txtreportname", tag + " kept only" } }, Form + "btnsaveas");
 
             browser = AdminSite.Open("NewReports/TransactionReport.aspx");
@@ -132,17 +129,24 @@ namespace Tests.Part027
             Assert.DoesNotContain(tag + " left out", browser.Html);
         }
 
-        // The filter's value is compared as typed: its brackets stay brackets.
+        // The filter's value is compared as typed: its brackets stay brackets, beside an apostrophe.
         [Fact]
         public void TransactionReportFiltersOnADetailWithBrackets()
         {
-            AddTransactions(0, "[kept]", "left out");
+            AddTransactions(0, "[kept] O'Neil", "left out");
+            var browser = FilteredTransactionReport("EqualTo", tag + " [kept] O'Neil");
+            Assert.Contains("<td>" + tag + " [kept] O", browser.Html);
+            Assert.DoesNotContain(tag + " left out", browser.Html);
+        }
+
+        /// <summary>The transaction report with one filter expression on the details applied.</summary>
+        private Site FilteredTransactionReport(string function, string value)
+        {
             var browser = AdminSite.Open("NewReports/TransactionReport.aspx");
             browser.PostBack(new Dictionary<string, string> { { "__EVENTARGUMENT", "add$" } }, Form + "RadFilter1");
             browser.PostBack(new Dictionary<string, string> { { "__EVENTARGUMENT", "apply$" }, { Form + "RadFilter1$op", "And" },
-                { Form + "RadFilter1$f0", "SMTransactions.Details" }, { Form + "RadFilter1$fn0", "EqualTo" }, { Form + "RadFilter1$v0", tag + " [kept]" } }, Form + "RadFilter1");
-            Assert.Contains("<td>" + tag + " [kept] ", browser.Html);
-            Assert.DoesNotContain(tag + " left out", browser.Html);
+                { Form + "RadFilter1$f0", "SMTransactions.Details" }, { Form + "RadFilter1$fn0", function }, { Form + "RadFilter1$v0", value } }, Form + "RadFilter1");
+            return browser;
         }
 
         [Fact]
