@@ -1064,8 +1064,8 @@ public partial class ApplicationSummary : System.Web.UI.Page
             if (lblfilterexp.Text.Trim() != "")
             {
 
-                string a1 = lblfilterexp.Text.Replace("[", "(").ToString();
-                string k = a1.Replace("]", ")").ToString();
+                // the field names' brackets become parentheses; brackets inside the values' quotes stay
+                string k = string.Join("'", lblfilterexp.Text.Split('\'').Select((part, i) => i % 2 == 0 ? part.Replace("[", "(").Replace("]", ")") : part));
                 lblwhereexp.Text = " WHERE " + k.ToString().Trim();
                 lblfilterexp.Text = k.ToString();
 

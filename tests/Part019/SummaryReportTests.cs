@@ -174,6 +174,17 @@ namespace Tests.Part019
         }
 
         [Fact]
+        public void FilteringByASiteNameWithBracketsKeepsThatSite()
+        {
+            Exec("UPDATE Sites SET Name = @tag + ' [north]' WHERE Site_ID = @site");
+            var site = AdminSite.Open(AssetPage);
+            Post(site, Filter, "add$");
+            Post(site, Filter, "apply$", new Dictionary<string, string> {
+                { Filter + "$op", "And" }, { Filter + "$f0", "Sites.Name" }, { Filter + "$fn0", "EqualTo" }, { Filter + "$v0", tag + " [north]" } });
+            Assert.Equal(2, Rows(site.Html).Count);
+        }
+
+        [Fact]
         public void ASavedReportOpensWithItsFilter()
         {
             var site = AdminSite.Open(AppPage);
