@@ -10,18 +10,18 @@ public partial class Administration_policyConfiguration : System.Web.UI.Page
 {
     protected void Page_Load(object sender, EventArgs e)
     {
-        // Defaults and connection strings are set only on the first request, so postbacks keep the
-        // values the user entered and the coverage edited in the hidden field.
+        // Connection strings are assigned in code rather than markup, and a data source keeps none
+        // in view state, so every request (the template save is a postback) sets them again.
+        dsxAssetModels.ConnectionString = SecureUtil.SiteConnectionString();
+        dsxAssetClassification.ConnectionString = SecureUtil.SiteConnectionString();
+        dsxPolicyTemplates.ConnectionString = SecureUtil.SiteConnectionString();
+
+        // Defaults are set only on the first request, so postbacks keep the values the user
+        // entered and the coverage edited in the hidden field.
         if (!IsPostBack)
         {
             txtEffectiveStartDate.Text = DateTime.Now.ToString("MM/dd/yyyy");
             txtEffectiveEndDate.Text = DateTime.Now.ToString("MM/dd/yyyy");
-
-            // Connection strings are assigned in code rather than markup, so every data source
-            // must get one here before it is bound.
-            dsxAssetModels.ConnectionString = SecureUtil.SiteConnectionString();
-            dsxAssetClassification.ConnectionString = SecureUtil.SiteConnectionString();
-            dsxPolicyTemplates.ConnectionString = SecureUtil.SiteConnectionString();
 
             // Seeds the coverage hidden field with one empty coverage row, a JSON array holding a
             // single object whose keys are the registration field names and whose values are all

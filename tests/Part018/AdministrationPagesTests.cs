@@ -218,6 +218,11 @@ namespace Tests.Part018
                 Assert.Contains("list-group-item-heading'>p018 template<", site.Html);
 
                 var id = Db.Scalar("SELECT id FROM APP_POLICY WHERE policyid = 'P018-TEMPLATE'").ToString();
+                // Saving the chosen template again updates it.
+                site.PostBack(Fields("hdnTemplateID", id, "txtPolicyTitle", "p018 template B", "txtPolicyID", "P018-TEMPLATE", "txtPolicyDescription", "Covers drops",
+                    "txtEffectiveStartDate", "01/01/2027", "txtEffectiveEndDate", "12/31/2027", "txtPolicyPremium", "9.50", "ddlPolicyPremiumInterval", "12",
+                    "txtMaxPayout", "600", "ddlMaxClaims", "2", "ddlPolicyTerm", "24", "cbIsActive", "on", "btnSavePolicyTemplate", "Save"));
+                Assert.Equal(600m, Convert.ToDecimal(Db.Scalar("SELECT maxpayout FROM APP_POLICY WHERE id = @id AND title = 'p018 template B'", "@id", id)));
                 site.PostBack(Fields("hdnTemplateID", id, "txtEffectiveStartDate", "01/01/2027", "txtEffectiveEndDate", "12/31/2027", "btnPrintPolicyPDF", "Print"));
                 Assert.StartsWith("%PDF-1.4", site.Html);
                 Assert.Contains("(Policy: P018-TEMPLATE) Tj", site.Html);

@@ -1,7 +1,8 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="Administration_policyConfiguration" %>
 <%-- The policy configuration page (Administration_policyConfiguration of part 018): the first commit has its
      code-behind only, so this markup holds the controls its code names. The template data source stores a
-     template in APP_POLICY; the asset model and classification sources list what a coverage may name. --%>
+     template in APP_POLICY; the asset model and classification sources list what a coverage may name. The
+     code sets the data sources' connection strings on each request. --%>
 <!DOCTYPE html>
 <html>
 <head runat="server">
@@ -10,9 +11,9 @@
 </head>
 <body>
     <form id="form1" runat="server">
-    <asp:SqlDataSource ID="dsxAssetModels" runat="server" ConnectionString="<%$ ConnectionStrings:syamdbConnectionString %>" SelectCommand="SELECT Machine_Model_ID, Machine_Model FROM AssetMachine_Model ORDER BY Machine_Model" />
-    <asp:SqlDataSource ID="dsxAssetClassification" runat="server" ConnectionString="<%$ ConnectionStrings:syamdbConnectionString %>" SelectCommand="SELECT Classification_ID, Classification FROM AssetClassification ORDER BY Classification" />
-    <asp:SqlDataSource ID="dsxPolicyTemplates" runat="server" ConnectionString="<%$ ConnectionStrings:syamdbConnectionString %>"
+    <asp:SqlDataSource ID="dsxAssetModels" runat="server" SelectCommand="SELECT Machine_Model_ID, Machine_Model FROM AssetMachine_Model ORDER BY Machine_Model" />
+    <asp:SqlDataSource ID="dsxAssetClassification" runat="server" SelectCommand="SELECT Classification_ID, Classification FROM AssetClassification ORDER BY Classification" />
+    <asp:SqlDataSource ID="dsxPolicyTemplates" runat="server"
         InsertCommand="INSERT INTO APP_POLICY (title, policyid, description, effectiveStartDate, effectiveEndDate, premium, premiumInterval, maxpayout, maxclaims, term, isActive, coverage, basis, isDeductibleAbsorbed, isWarrantyFeeAbsorbed) VALUES (@title, @policyid, @description, @effectiveStartDate, @effectiveEndDate, @premium, @premiuminterval, @maxpayout, @maxclaims, @term, @isActive, @coverage, @basis, @isDeductibleAbsorbed, @isWarrantyFeeAbsorbed)"
         UpdateCommand="UPDATE APP_POLICY SET title = @title, policyid = @policyid, description = @description, effectiveStartDate = @effectiveStartDate, effectiveEndDate = @effectiveEndDate, premium = @premium, premiumInterval = @premiuminterval, maxpayout = @maxpayout, maxclaims = @maxclaims, term = @term, isActive = @isActive, coverage = @coverage, basis = @basis, isDeductibleAbsorbed = @isDeductibleAbsorbed, isWarrantyFeeAbsorbed = @isWarrantyFeeAbsorbed WHERE id = @id">
         <InsertParameters>
