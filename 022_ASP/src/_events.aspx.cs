@@ -387,23 +387,34 @@ public partial class Administration_events : System.Web.UI.Page
             }
 
             var area = ds.Tables[1].Rows[rowId][2].ToString();
-            // When the stored value is not among the items, an empty item is put at the top before
-            // the value is assigned.
+            // When the stored value (empty for none) is not among the items, it is put at the top as
+            // an item of its own before the value is assigned.
             if (ddlEventArea.Items.FindByValue(area) == null)
             {
-               ddlEventArea.Items.Insert(0, "");
+               ddlEventArea.Items.Insert(0, area);
             }
             ddlEventArea.SelectedValue = area;
             var definition = ds.Tables[1].Rows[rowId][3].ToString();
             if (ddlEventDefinition.Items.FindByValue(definition) == null)
             {
-               ddlEventDefinition.Items.Insert(0, "");
+               ddlEventDefinition.Items.Insert(0, definition);
             }
             ddlEventDefinition.SelectedValue = definition;
-            // Columns 6, 7 and 8 of table 1 are the open, update and close template ids.
-            ddlEventOpenTemplate.SelectedValue = ds.Tables[1].Rows[rowId][6].ToString();
-            ddlEventUpdateTemplate.SelectedValue = ds.Tables[1].Rows[rowId][7].ToString();
-            ddlEventCloseTemplate.SelectedValue = ds.Tables[1].Rows[rowId][8].ToString();
+            // Columns 6, 7 and 8 of table 1 are the open, update and close template ids. A stored id
+            // that is not among the items is added after them, as index 0 is the "None" item that a
+            // save leaves unset; no template (empty) keeps "None".
+            var openTemplate = ds.Tables[1].Rows[rowId][6].ToString();
+            if (openTemplate != "" && ddlEventOpenTemplate.Items.FindByValue(openTemplate) == null)
+               ddlEventOpenTemplate.Items.Add(openTemplate);
+            ddlEventOpenTemplate.SelectedValue = openTemplate;
+            var updateTemplate = ds.Tables[1].Rows[rowId][7].ToString();
+            if (updateTemplate != "" && ddlEventUpdateTemplate.Items.FindByValue(updateTemplate) == null)
+               ddlEventUpdateTemplate.Items.Add(updateTemplate);
+            ddlEventUpdateTemplate.SelectedValue = updateTemplate;
+            var closeTemplate = ds.Tables[1].Rows[rowId][8].ToString();
+            if (closeTemplate != "" && ddlEventCloseTemplate.Items.FindByValue(closeTemplate) == null)
+               ddlEventCloseTemplate.Items.Add(closeTemplate);
+            ddlEventCloseTemplate.SelectedValue = closeTemplate;
 
             for (var iterator = 1; iterator < grdEvents.Columns.Count; iterator++)
             {

@@ -97,6 +97,31 @@ namespace Tests.Part022
         }
 
         [Fact]
+        public void EventTypeWhoseAreaDefinitionAndTemplateAreNotListedIsChosenAndKeepsItsTemplate()
+        {
+            var name = "Event022 " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var id = Db.Scalar("INSERT INTO SMEvents (Event_Name, Priority_ID, TimeToResolveSeconds, EventArea, EventDefinition, OpenTemplate) VALUES (@n, 1, 7200, 7, 8, 9); SELECT SCOPE_IDENTITY()", "@n", name).ToString();
+            try
+            {
+                var type = new Dictionary<string, string> { { "ddlEventTypeClassification", id } };
+                var site = AdminSite.Open("Administration/_events.aspx");
+                site.PostBack(type, "ddlEventTypeClassification");
+                // the stored area, definition and open template are not among the lists' items: each is added and chosen
+                site.PostBack(new Dictionary<string, string>(type) { { "__EVENTARGUMENT", "Select$0" } }, "grdEvents");
+                Assert.Matches("id=\"ddlEventArea\"[^>]*>\\s*<option selected=\"selected\" value=\"7\">", site.Html);
+                Assert.Matches("id=\"ddlEventDefinition\"[^>]*>\\s*<option selected=\"selected\" value=\"8\">", site.Html);
+                Assert.Matches("id=\"ddlEventOpenTemplate\"[^>]*>\\s*<option value=\"0\">[^<]*</option>\\s*<option selected=\"selected\" value=\"9\">", site.Html);
+                // saved again as chosen, the event keeps its open template
+                site.PostBack(new Dictionary<string, string>(type) { { "txtEventType", name }, { "ddlEventOpenTemplate", "9" }, { "btnSaveEvent", "Save" } });
+                Assert.Equal(9, Convert.ToInt32(Db.Scalar("SELECT OpenTemplate FROM SMEvents WHERE Event_ID = @e", "@e", id)));
+            }
+            finally
+            {
+                Db.Scalar("DELETE FROM SMEvents WHERE Event_ID = @e", "@e", id);
+            }
+        }
+
+        [Fact]
         public void SelfServiceGeneralSettingsPageOpens()
         {
             var site = AdminSite.Open("Administration/_selfserviceGeneral.aspx");
