@@ -422,8 +422,11 @@ public partial class Administration : BasePage
                 gvr.RowState = DataControlRowState.Normal;
             }
              
-            // Get the current datarow that is selected
-            DataRowView dataRow = (DataRowView)GvTemplates.Rows[rowIndex].DataItem;
+            // Get the current datarow that is selected. A row's DataItem is set only while the grid
+            // binds, so on this postback the row is read from the grid's data source by its key.
+            DataView templates = (DataView)SqlDS_AllComplianceTemplates.Select(DataSourceSelectArguments.Empty);
+            templates.RowFilter = "Template_ID = " + GvTemplates.DataKeys[rowIndex].Value;
+            DataRowView dataRow = templates[0];
             TemplateIDLabel.Text = Convert.ToString(dataRow["Template_ID"]);
 
             GvTemplates.SelectedIndex = rowIndex;
