@@ -1064,8 +1064,7 @@ public partial class ApplicationSummary : System.Web.UI.Page
             if (lblfilterexp.Text.Trim() != "")
             {
 
-                // the field names' brackets become parentheses; brackets inside the values' quotes stay
-                string k = string.Join("'", lblfilterexp.Text.Split('\'').Select((part, i) => i % 2 == 0 ? part.Replace("[", "(").Replace("]", ")") : part));
+                string k = ReportBal.FieldNamesInParentheses(lblfilterexp.Text);
                 lblwhereexp.Text = " WHERE " + k.ToString().Trim();
                 lblfilterexp.Text = k.ToString();
 

@@ -949,8 +949,7 @@ public partial class AssetSummary : System.Web.UI.Page
             }
             if (lblfilterexp.Text.Trim() != "")
             {
-                // the field names' brackets become parentheses; brackets inside the values' quotes stay
-                string e1 = string.Join("'", lblfilterexp.Text.Split('\'').Select((part, i) => i % 2 == 0 ? part.Replace("[", "(").Replace("]", ")") : part));
+                string e1 = ReportBal.FieldNamesInParentheses(lblfilterexp.Text);
                 lblwhereexp.Text = " WHERE " + e1.ToString().Trim();
                 lblfilterexp.Text = e1.ToString();
                 Session["RadFilterExpressions"] = e1.ToString();

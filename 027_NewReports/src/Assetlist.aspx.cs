@@ -1088,8 +1088,7 @@ public partial class NewReports_Assetlist : System.Web.UI.Page
           
                     if (lblfilterexp.Text.Trim() != "")
                     {
-                        // the field names' brackets become parentheses; brackets inside the values' quotes stay
-                        string lblfilterexptrans1 = string.Join("'", lblfilterexp.Text.Split('\'').Select((part, i) => i % 2 == 0 ? part.Replace("[", "(").Replace("]", ")") : part));
+                        string lblfilterexptrans1 = ReportBal.FieldNamesInParentheses(lblfilterexp.Text);
                         lblwhereexp.Text = " WHERE " + lblfilterexptrans1.ToString().Trim();
 
 

@@ -1109,8 +1109,7 @@ public partial class OperatingSystem_Summary : System.Web.UI.Page, System.Web.Se
             }
             if (lblfilterexp.Text.Trim() != "")
             {
-                // the field names' brackets become parentheses; brackets inside the values' quotes stay
-                string filed3 = string.Join("'", lblfilterexp.Text.Split('\'').Select((part, i) => i % 2 == 0 ? part.Replace('[', '(').Replace(']', ')') : part));
+                string filed3 = ReportBal.FieldNamesInParentheses(lblfilterexp.Text);
                 lblwhereexp.Text = " WHERE " + filed3.ToString().Trim();
                 lblfilterexp.Text = filed3.ToString();
                 Session["RadFilterExpressions"] = filed3.ToString();

@@ -1102,8 +1102,7 @@ public partial class Ticketing_Summary : System.Web.UI.Page
             }
             if (lblfilterexp.Text.Trim() != "")
             {
-                // the field names' brackets become parentheses; brackets inside the values' quotes stay
-                string questionstrsql1 = string.Join("'", lblfilterexp.Text.Split('\'').Select((part, i) => i % 2 == 0 ? part.Replace("[", "(").Replace("]", ")") : part));
+                string questionstrsql1 = ReportBal.FieldNamesInParentheses(lblfilterexp.Text);
                 lblwhereexp.Text = " WHERE " + questionstrsql1.ToString().Trim();
                 lblfilterexp.Text = questionstrsql1.ToString();
                 Session["RadFilterExpressions"] = questionstrsql1.ToString();

@@ -919,8 +919,7 @@ public class TransactionReport : System.Web.UI.Page, System.Web.SessionState.IRe
 
             if (lblfilterexp.Text.Trim() != "")
             {
-                // the field names' brackets become parentheses; brackets inside the values' quotes stay
-                string whereText = string.Join("'", lblfilterexp.Text.Split('\'').Select((part, i) => i % 2 == 0 ? part.Replace("[", "(").Replace("]", ")") : part));
+                string whereText = ReportBal.FieldNamesInParentheses(lblfilterexp.Text);
                 lblwhereexp.Text = " WHERE " + whereText.ToString().Trim();
                 lblfilterexp.Text = whereText.ToString();
                 Session["RadFilterExpressions"] = whereText.ToString();

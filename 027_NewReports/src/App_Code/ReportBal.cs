@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Data.SqlClient;
 
 /// <summary>
@@ -40,5 +41,14 @@ public partial class ReportBal
                 return "";
             return o.ToString();
         }
+    }
+
+    /// <summary>
+    /// The filter's WHERE text with the field names' brackets turned into parentheses, as the report pages
+    /// run it; brackets inside the values' quotes stay as typed.
+    /// </summary>
+    public static string FieldNamesInParentheses(string filterExpression)
+    {
+        return string.Join("'", filterExpression.Split('\'').Select((part, i) => i % 2 == 0 ? part.Replace("[", "(").Replace("]", ")") : part));
     }
 }
