@@ -403,18 +403,9 @@ public partial class Administration_events : System.Web.UI.Page
             // Columns 6, 7 and 8 of table 1 are the open, update and close template ids. A stored id
             // that is not among the items is added after them, as index 0 is the "None" item that a
             // save leaves unset; no template (empty) keeps "None".
-            var openTemplate = ds.Tables[1].Rows[rowId][6].ToString();
-            if (openTemplate != "" && ddlEventOpenTemplate.Items.FindByValue(openTemplate) == null)
-               ddlEventOpenTemplate.Items.Add(openTemplate);
-            ddlEventOpenTemplate.SelectedValue = openTemplate;
-            var updateTemplate = ds.Tables[1].Rows[rowId][7].ToString();
-            if (updateTemplate != "" && ddlEventUpdateTemplate.Items.FindByValue(updateTemplate) == null)
-               ddlEventUpdateTemplate.Items.Add(updateTemplate);
-            ddlEventUpdateTemplate.SelectedValue = updateTemplate;
-            var closeTemplate = ds.Tables[1].Rows[rowId][8].ToString();
-            if (closeTemplate != "" && ddlEventCloseTemplate.Items.FindByValue(closeTemplate) == null)
-               ddlEventCloseTemplate.Items.Add(closeTemplate);
-            ddlEventCloseTemplate.SelectedValue = closeTemplate;
+            SelectStoredTemplate(ddlEventOpenTemplate, ds.Tables[1].Rows[rowId][6].ToString());
+            SelectStoredTemplate(ddlEventUpdateTemplate, ds.Tables[1].Rows[rowId][7].ToString());
+            SelectStoredTemplate(ddlEventCloseTemplate, ds.Tables[1].Rows[rowId][8].ToString());
 
             for (var iterator = 1; iterator < grdEvents.Columns.Count; iterator++)
             {
@@ -445,6 +436,14 @@ public partial class Administration_events : System.Web.UI.Page
             }
          }
       }
+   }
+
+   /// <summary>Chooses the stored template id in the list, adding it after the "None" item when the list lacks it; empty keeps "None".</summary>
+   private static void SelectStoredTemplate(DropDownList templates, string templateId)
+   {
+      if (templateId != "" && templates.Items.FindByValue(templateId) == null)
+         templates.Items.Add(templateId);
+      templates.SelectedValue = templateId;
    }
 
    private bool CheckEventTypeSelected(GridViewRowEventArgs e, out HyperLink eventTypeLink, out string eventTypeId)
