@@ -130,7 +130,7 @@ namespace Tests.Part017
                 var site = AdminSite.Open("Administration/portaldetails.aspx?portalid=" + portal);
                 // another administrator opens another portal in between
                 const string second = "SITEMANAGER\\p017second";
-                Db.Scalar("IF NOT EXISTS (SELECT 1 FROM SMUsers WHERE User_Name = @n) INSERT INTO SMUsers (User_Name, Pk_User_Type, Email, EmailTicketChanges, Timeout, startupFeature, IsActive) SELECT @n, Pk_User_Type, '', 0, 10, '-1', 1 FROM SMUser_Types WHERE User_Type = 'Administrators'", "@n", second);
+                AdminSite.EnsureAdministrator(second);
                 AdminSite.Open("Administration/portaldetails.aspx?portalid=" + other, second);
                 site.PostBack(new Dictionary<string, string> { { "hdnAllowAttachment", "1" }, { "ddlDefaultAssetFilter", "2" }, { "ddlAssetFilterDisplayFormat", "1" }, { "btnSaveOptions", "Save" } });
                 Assert.Equal("1", Db.Scalar("SELECT val FROM PORTAL_OPTIONS WHERE portalID = @p AND setting = 1", "@p", portal));

@@ -155,7 +155,7 @@ namespace Tests.Part019
         {
             var site = OpenWithDomainColumn(page);
             const string second = "SITEMANAGER\\p019second";
-            Db.Scalar("IF NOT EXISTS (SELECT 1 FROM SMUsers WHERE User_Name = @n) INSERT INTO SMUsers (User_Name, Pk_User_Type, Email, EmailTicketChanges, Timeout, startupFeature, IsActive) SELECT @n, Pk_User_Type, '', 0, 10, '-1', 1 FROM SMUser_Types WHERE User_Type = 'Administrators'", "@n", second);
+            AdminSite.EnsureAdministrator(second);
             Assert.DoesNotContain(tag + "-domain", AdminSite.Open(page, second).Html);
             site.PostBack(new Dictionary<string, string> { { "__EVENTARGUMENT", "Page$0" } }, Grid);
             Assert.Contains(tag + "-domain", site.Html);

@@ -6,9 +6,10 @@ namespace Tests.Part024
     {
         public const string User = "SITEMANAGER\\admin024";
 
-        public static void EnsureAdministrator()
+        /// <summary>Makes the user (this class's own by default) an administrator in SMUsers, when not there yet.</summary>
+        public static void EnsureAdministrator(string name = User)
         {
-            Db.Scalar("IF NOT EXISTS (SELECT 1 FROM SMUsers WHERE User_Name = @name) INSERT INTO SMUsers (User_Name, Pk_User_Type, Email, EmailTicketChanges, Timeout, startupFeature, IsActive) SELECT @name, Pk_User_Type, '', 0, 10, '-1', 1 FROM SMUser_Types WHERE User_Type = 'Administrators'", "@name", User);
+            Db.Scalar("IF NOT EXISTS (SELECT 1 FROM SMUsers WHERE User_Name = @name) INSERT INTO SMUsers (User_Name, Pk_User_Type, Email, EmailTicketChanges, Timeout, startupFeature, IsActive) SELECT @name, Pk_User_Type, '', 0, 10, '-1', 1 FROM SMUser_Types WHERE User_Type = 'Administrators'", "@name", name);
         }
 
         /// <summary>Opens the page in a new session. A user still held by an earlier session is sent to SessionEnd.aspx?ps=1

@@ -284,7 +284,7 @@ namespace Tests.Part027
         /// <summary>Opens the page as another administrator, in a session of that user's own.</summary>
         private static void OpenAsAnotherUser(string page, string user)
         {
-            Db.Scalar("IF NOT EXISTS (SELECT 1 FROM SMUsers WHERE User_Name = @name) INSERT INTO SMUsers (User_Name, Pk_User_Type, Email, EmailTicketChanges, Timeout, startupFeature, IsActive) SELECT @name, Pk_User_Type, '', 0, 10, '-1', 1 FROM SMUser_Types WHERE User_Type = 'Administrators'", "@name", user);
+            AdminSite.EnsureAdministrator(user);
             Assert.Contains("Report", AdminSite.Open(page, user).Html);
         }
 
