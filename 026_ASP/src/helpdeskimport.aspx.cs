@@ -418,6 +418,7 @@ public partial class Administration_helpdeskImport : System.Web.UI.Page
             string reportedbyphone = null;
             string customerlogin = null;
             string customerphone = null;
+            string roomnumber = null;
             int? hoursspent = null;
             int? event_type = null;
             int? event_area = null;
@@ -509,6 +510,14 @@ public partial class Administration_helpdeskImport : System.Web.UI.Page
                 event_type = SMEvent.GetEventIDForEventWithName(dr[Convert.ToInt32(dict["event_type"]) - 1].ToString());
             }
 
+            if (dict.ContainsKey("location"))
+            {
+                location = dr[Convert.ToInt32(dict["location"]) - 1].ToString();
+            }
+            if (dict.ContainsKey("assignee"))
+            {
+                assignedTo = dr[Convert.ToInt32(dict["assignee"]) - 1].ToString();
+            }
             if (dict.ContainsKey("customer_name"))
             {
                 customername = dr[Convert.ToInt32(dict["customer_name"]) - 1].ToString();
@@ -537,6 +546,10 @@ public partial class Administration_helpdeskImport : System.Web.UI.Page
             {
                 reportedbyphone = dr[Convert.ToInt32(dict["reportedbyphone"]) - 1].ToString();
             }
+            if (dict.ContainsKey("roomnumber"))
+            {
+                roomnumber = dr[Convert.ToInt32(dict["roomnumber"]) - 1].ToString();
+            }
             if (dict.ContainsKey("totalhoursspent"))
             {
                 // An empty cell gives null. Any other text must parse as an integer, or
@@ -563,9 +576,9 @@ public partial class Administration_helpdeskImport : System.Web.UI.Page
 
             // selectedSite is the Guid string that PopulateSiteNames stores as each item's value.
             int pkticketid = Ticket.UploadNewTicket(statusVal, gentype, new Guid(selectedSite), assignedTo, priority, summary,
-                null, null, event_type ?? 0, event_area, event_definition, datedue, hoursspent,
-                customername, customeremail, customerphone, customerlogin, null, location, null,
-                null, null, null, null, null, null, null, null, null);
+                null, null, event_type ?? 0, event_area, event_definition, datedue, totalhoursspent,
+                customername, customeremail, customerphone, customerlogin, reportedbyname, location, null,
+                null, null, null, null, null, null, roomnumber, reportedbyemail, reportedbyphone);
             // History is logged against the ticket ID, not the primary key that UploadNewTicket
             // returns, so the key is converted first.
             int ticketid = Ticket.GetTicketIDFromPKTicketID(pkticketid);

@@ -105,6 +105,28 @@ namespace Tests.Part026
         }
 
         [Fact]
+        public void MappedLocationAssigneeReporterAndHoursAreImported()
+        {
+            Db.Scalar("DELETE FROM SMTickets WHERE Summary = 'Mapped 026'");
+            string siteID = System.Guid.NewGuid().ToString();
+            Db.Scalar("INSERT INTO Sites (Site_ID, Name, SiteLocation, isManaged) VALUES (@id, 'p026 import site 3', 'p026 room', 1)", new SqlParameter("@id", siteID));
+            try
+            {
+                var site = AdminSite.Open("Administration/_helpdeskImport.aspx");
+                byte[] csv = Encoding.UTF8.GetBytes("Summary,Location,Assigned To,Reported by,Email,Phone,Room,Hours\r\nMapped 026,Floor 2,7,Bob 026,bob026@example.com,555-0261,R26,3\r\n");
+                site.PostBackFile(new Dictionary<string, string> { { "ddlSiteName", siteID }, { "btnImportTickets", "Import" } }, "fuUploadSubscribers", "tickets026.csv", csv);
+                site.PostBack(new Dictionary<string, string> { { "ddlSiteName", siteID }, { "1ddlTicketData", "summary" }, { "2ddlTicketData", "location" },
+                    { "3ddlTicketData", "assignee" }, { "4ddlTicketData", "reportedbyname" }, { "5ddlTicketData", "reportedbyemail" }, { "6ddlTicketData", "reportedbyphone" },
+                    { "7ddlTicketData", "roomnumber" }, { "8ddlTicketData", "totalhoursspent" }, { "btnSaveImport", "Save" } });
+                Assert.Equal("Floor 2|7|Bob 026|bob026@example.com|555-0261|R26|3", Db.Scalar("SELECT CONCAT(AssetLocation, '|', Assignee, '|', ReportedByName, '|', ReportedByEmail, '|', ReportedByPhone, '|', RoomNumber, '|', Total_Hours_Spent) FROM SMTickets WHERE Summary = 'Mapped 026'"));
+            }
+            finally
+            {
+                Db.Scalar("DELETE FROM SMTickets WHERE Summary = 'Mapped 026'; DELETE FROM Sites WHERE Site_ID = @id", new SqlParameter("@id", siteID));
+            }
+        }
+
+        [Fact]
         public void FileThatIsNotCsvIsRefused()
         {
             var site = AdminSite.Open("Administration/_helpdeskImport.aspx");

@@ -15,7 +15,7 @@ public partial class Ticket
     {
         int pk = AddNewTicket(genType, siteID, assignees, priority, summary, systemName, ipAddress, eventID, eventAreaID ?? 0, eventDefinitionID ?? 0,
             dueDate ?? DateTime.MinValue, null, customerName, customerEmail, customerPhone, customerWinLogin, reportedByName, roomNumber, parentTicketID,
-            assetDescription, assetNumber, assetSerialNumber, assetLocation ?? location, assetOwner, addlEmails);
+            assetDescription, assetNumber, assetSerialNumber, assetLocation ?? location, assetOwner, addlEmails, null, reportedByEmail, reportedByPhone);
         DbHelper.Execute("UPDATE SMTickets SET Status_ID = @status, Closed_DT = CASE WHEN @status = 'C' THEN GETDATE() ELSE NULL END, Total_Hours_Spent = @hours WHERE Pk_Ticket = @id",
             "@status", status, "@hours", hoursSpent, "@id", pk);
         return pk;
