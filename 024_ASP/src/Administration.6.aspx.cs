@@ -157,6 +157,14 @@ public partial class Administration : SecurePage
                 break;
         }
 
+        //BIND TARGET%%COLUMN NAMED AS THE LEVEL, AS BindUpdatePanel BINDS EventType
+        if (TargetList != null && dsResults != null && dsResults.Tables.Count > 0)
+        {
+            TargetList.DataTextField = TargetList.DataValueField = PointOfReference == TriggerTarget.ddlEventType ? "EventArea" : "EventDefinition";
+            TargetList.DataSource = dsResults;
+            TargetList.DataBind();
+        }
+
         //PROCESS%%SHARED%
         if (PointOfReference != TriggerTarget.ddlEventDefinition)
         {
