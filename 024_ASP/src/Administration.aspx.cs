@@ -2641,9 +2641,9 @@ public partial class Administration : System.Web.UI.Page
 
             monday = new string[5] { startTimeMon, startTimeMon2, endTimeMon, startTimeMon2, endTimeMon2 };
 
-            // Use global time variables to restore time but not input to the VSWebClsSelfService and make it less fucky
-            mondayStart = Convert.ToDateTime(formattedStartMon);
-            mondayEnd = Convert.ToDateTime(formattedEndMon);
+            // Keep the times in view state (page fields last one request) to restore them on reset, but not input to the VSWebClsSelfService
+            ViewState["mondayStart"] = mondayStart = Convert.ToDateTime(formattedStartMon);
+            ViewState["mondayEnd"] = mondayEnd = Convert.ToDateTime(formattedEndMon);
         }
         else
         {
@@ -2670,9 +2670,9 @@ public partial class Administration : System.Web.UI.Page
 
             tuesday = new string[5] { startTimeMon, startTimeMon2, endTimeMon, startTimeMon2, endTimeMon2 };
 
-            // Use global time variables to restore time but not input to the VSWebClsSelfService and make it less fucky
-            tuesdayStart = Convert.ToDateTime(formattedStartTues);
-            tuesdayEnd = Convert.ToDateTime(formattedEndTues);
+            // Keep the times in view state (page fields last one request) to restore them on reset, but not input to the VSWebClsSelfService
+            ViewState["tuesdayStart"] = tuesdayStart = Convert.ToDateTime(formattedStartTues);
+            ViewState["tuesdayEnd"] = tuesdayEnd = Convert.ToDateTime(formattedEndTues);
         }
         else
         {
@@ -2699,9 +2699,9 @@ public partial class Administration : System.Web.UI.Page
 
             wednesday = new string[5] { startTimeMon, startTimeMon2, endTimeMon, startTimeMon2, endTimeMon2 };
 
-            // Use global time variables to restore time but not input to the VSWebClsSelfService and make it less fucky
-            wednesdayStart = Convert.ToDateTime(formattedStartWed);
-            wednesdayEnd = Convert.ToDateTime(formattedEndWed);
+            // Keep the times in view state (page fields last one request) to restore them on reset, but not input to the VSWebClsSelfService
+            ViewState["wednesdayStart"] = wednesdayStart = Convert.ToDateTime(formattedStartWed);
+            ViewState["wednesdayEnd"] = wednesdayEnd = Convert.ToDateTime(formattedEndWed);
         }
         else
         {
@@ -2725,9 +2725,9 @@ public partial class Administration : System.Web.UI.Page
 
             thursday = new string[5] { startTimeMon, startTimeMon2, endTimeMon, startTimeMon2, endTimeMon2 };
 
-            // Use global time variables to restore time but not input to the VSWebClsSelfService and make it less fucky
-            thursdayStart = Convert.ToDateTime(formattedStartThurs);
-            thursdayEnd = Convert.ToDateTime(formattedEndThurs);
+            // Keep the times in view state (page fields last one request) to restore them on reset, but not input to the VSWebClsSelfService
+            ViewState["thursdayStart"] = thursdayStart = Convert.ToDateTime(formattedStartThurs);
+            ViewState["thursdayEnd"] = thursdayEnd = Convert.ToDateTime(formattedEndThurs);
         }
         else
         {
@@ -2754,9 +2754,9 @@ public partial class Administration : System.Web.UI.Page
 
             friday = new string[5] { startTimeFri, startTimeFri2, endTimeFri, startTimeFri2, endTimeFri2 };
 
-            // Use global time variables to restore time but not input to the VSWebClsSelfService and make it less fucky
-            fridayStart = Convert.ToDateTime(formattedStartFri);
-            fridayEnd = Convert.ToDateTime(formattedEndFri);
+            // Keep the times in view state (page fields last one request) to restore them on reset, but not input to the VSWebClsSelfService
+            ViewState["fridayStart"] = fridayStart = Convert.ToDateTime(formattedStartFri);
+            ViewState["fridayEnd"] = fridayEnd = Convert.ToDateTime(formattedEndFri);
         }
         else
         {
@@ -2773,6 +2773,8 @@ public partial class Administration : System.Web.UI.Page
         var endTimeSat2 = txtSatToHour2.Text + ":" + txtSatToMin2.Text + " " + (rblSatAmPm2b.SelectedValue == "1" ? "AM" : "PM");
         var formattedEndSat = cbxSaturdayEnabled.Checked ? rblSatAmPm1b.SelectedValue == null ? "12:00 AM" : endTimeSat : "12:00 AM";
         var formattedStartSat = cbxSaturdayEnabled.Checked ? rblSatAmPm1a.SelectedValue == null ? "12:00 AM" : startTimeSat : "12:00 AM";
+        ViewState["saturdayStart"] = formattedStartSat;
+        ViewState["saturdayEnd"] = formattedEndSat;
 
         var saturday = cbxSaturdayEnabled.Checked ? new string[5] { startTimeSat, startTimeSat2, endTimeSat, startTimeSat2, endTimeSat2 } : new string[1] { "12:00 AM" };
 
@@ -2783,6 +2785,8 @@ public partial class Administration : System.Web.UI.Page
         var endTimeSun2 = txtSunToHour2.Text + ":" + txtSunToMin2.Text + " " + (rblSunAmPm2b.SelectedValue == "1" ? "AM" : "PM");
         var formattedEndSun = cbxSundayEnabled.Checked ? rblSunAmPm1b.SelectedValue == null ? "12:00 AM" : endTimeSun : "12:00 AM";
         var formattedStartSun = cbxSundayEnabled.Checked ? rblSunAmPm1a.SelectedValue == null ? "12:00 AM" : startTimeSun : "12:00 AM";
+        ViewState["sundayStart"] = formattedStartSun;
+        ViewState["sundayEnd"] = formattedEndSun;
 
         var sunday = cbxSundayEnabled.Checked ? new string[5] { startTimeSun, startTimeSun2, endTimeSun, startTimeSun2, endTimeSun2 } : new string[1] { "12:00 AM" };
 
@@ -3037,32 +3041,32 @@ public partial class Administration : System.Web.UI.Page
     protected void slaResetSettings_Click(object sender, EventArgs e)
     {
         // Mon
-        var formattedStartMon = cbxMondayEnabled.Checked ? rblMonAmPm1a.SelectedValue == null ? "12:00 AM" : mondayStart.ToString("HH:mm tt") : "12:00 AM";
-        var formattedEndMon = cbxMondayEnabled.Checked ? rblMonAmPm1b.SelectedValue == null ? "12:00 AM" : mondayEnd.ToString("HH:mm tt") : "12:00 AM";
+        var formattedStartMon = cbxMondayEnabled.Checked ? rblMonAmPm1a.SelectedValue == null ? "12:00 AM" : Convert.ToDateTime(ViewState["mondayStart"]).ToString("hh:mm tt") : "12:00 AM";
+        var formattedEndMon = cbxMondayEnabled.Checked ? rblMonAmPm1b.SelectedValue == null ? "12:00 AM" : Convert.ToDateTime(ViewState["mondayEnd"]).ToString("hh:mm tt") : "12:00 AM";
 
         // Tues
-        var formattedEndTues = cbxTuesdayEnabled.Checked ? rblTuesAmPm1b.SelectedValue == null ? "12:00 AM" : tuesdayEnd.ToString("HH:mm tt") : "12:00 AM";
-        var formattedStartTues = cbxTuesdayEnabled.Checked ? rblTuesAmPm1a.SelectedValue == null ? "12:00 AM" : tuesdayStart.ToString("HH:mm tt") : "12:00 AM";
+        var formattedEndTues = cbxTuesdayEnabled.Checked ? rblTuesAmPm1b.SelectedValue == null ? "12:00 AM" : Convert.ToDateTime(ViewState["tuesdayEnd"]).ToString("hh:mm tt") : "12:00 AM";
+        var formattedStartTues = cbxTuesdayEnabled.Checked ? rblTuesAmPm1a.SelectedValue == null ? "12:00 AM" : Convert.ToDateTime(ViewState["tuesdayStart"]).ToString("hh:mm tt") : "12:00 AM";
 
         // Wed
-        var formattedEndWed = cbxWednesdayEnabled.Checked ? rblWedAmPm1b.SelectedValue == null ? "12:00 AM" : wednesdayEnd.ToString("HH:mm tt") : "12:00 AM";
-        var formattedStartWed = cbxWednesdayEnabled.Checked ? rblWedAmPm1a.SelectedValue == null ? "12:00 AM" : wednesdayStart.ToString("HH:mm tt") : "12:00 AM";
+        var formattedEndWed = cbxWednesdayEnabled.Checked ? rblWedAmPm1b.SelectedValue == null ? "12:00 AM" : Convert.ToDateTime(ViewState["wednesdayEnd"]).ToString("hh:mm tt") : "12:00 AM";
+        var formattedStartWed = cbxWednesdayEnabled.Checked ? rblWedAmPm1a.SelectedValue == null ? "12:00 AM" : Convert.ToDateTime(ViewState["wednesdayStart"]).ToString("hh:mm tt") : "12:00 AM";
 
         // Thurs
-        var formattedStartThurs = cbxThursdayEnabled.Checked ? rblThursAmPm1a.SelectedValue == null ? "12:00 AM" : thursdayStart.ToString("HH:mm tt") : "12:00 AM";
-        var formattedEndThurs = cbxThursdayEnabled.Checked ? rblThursAmPm1b.SelectedValue == null ? "12:00 AM" : thursdayEnd.ToString("HH:mm tt") : "12:00 AM";
+        var formattedStartThurs = cbxThursdayEnabled.Checked ? rblThursAmPm1a.SelectedValue == null ? "12:00 AM" : Convert.ToDateTime(ViewState["thursdayStart"]).ToString("hh:mm tt") : "12:00 AM";
+        var formattedEndThurs = cbxThursdayEnabled.Checked ? rblThursAmPm1b.SelectedValue == null ? "12:00 AM" : Convert.ToDateTime(ViewState["thursdayEnd"]).ToString("hh:mm tt") : "12:00 AM";
 
         // Fri
-        var formattedEndFri = cbxFridayEnabled.Checked ? rblFriAmPm1b.SelectedValue == null ? "12:00 AM" : fridayEnd.ToString("HH:mm tt") : "12:00 AM";
-        var formattedStartFri = cbxFridayEnabled.Checked ? rblFriAmPm1a.SelectedValue == null ? "12:00 AM" : fridayStart.ToString("HH:mm tt") : "12:00 AM";
+        var formattedEndFri = cbxFridayEnabled.Checked ? rblFriAmPm1b.SelectedValue == null ? "12:00 AM" : Convert.ToDateTime(ViewState["fridayEnd"]).ToString("hh:mm tt") : "12:00 AM";
+        var formattedStartFri = cbxFridayEnabled.Checked ? rblFriAmPm1a.SelectedValue == null ? "12:00 AM" : Convert.ToDateTime(ViewState["fridayStart"]).ToString("hh:mm tt") : "12:00 AM";
 
         // Sat
-        var formattedEndSat = cbxSaturdayEnabled.Checked ? rblSatAmPm1b.SelectedValue == null ? "12:00 AM" : saturdayEnd.ToString("HH:mm tt") : "12:00 AM";
-        var formattedStartSat = cbxSaturdayEnabled.Checked ? rblSatAmPm1a.SelectedValue == null ? "12:00 AM" : saturdayStart.ToString("HH:mm tt") : "12:00 AM";
+        var formattedEndSat = cbxSaturdayEnabled.Checked ? rblSatAmPm1b.SelectedValue == null ? "12:00 AM" : Convert.ToDateTime(ViewState["saturdayEnd"]).ToString("hh:mm tt") : "12:00 AM";
+        var formattedStartSat = cbxSaturdayEnabled.Checked ? rblSatAmPm1a.SelectedValue == null ? "12:00 AM" : Convert.ToDateTime(ViewState["saturdayStart"]).ToString("hh:mm tt") : "12:00 AM";
 
         // Sun
-        var formattedEndSun = cbxSundayEnabled.Checked ? rblSunAmPm1b.SelectedValue == null ? "12:00 AM" : sundayEnd.ToString("HH:mm tt") : "12:00 AM";
-        var formattedStartSun = cbxSundayEnabled.Checked ? rblSunAmPm1a.SelectedValue == null ? "12:00 AM" : sundayStart.ToString("HH:mm tt") : "12:00 AM";
+        var formattedEndSun = cbxSundayEnabled.Checked ? rblSunAmPm1b.SelectedValue == null ? "12:00 AM" : Convert.ToDateTime(ViewState["sundayEnd"]).ToString("hh:mm tt") : "12:00 AM";
+        var formattedStartSun = cbxSundayEnabled.Checked ? rblSunAmPm1a.SelectedValue == null ? "12:00 AM" : Convert.ToDateTime(ViewState["sundayStart"]).ToString("hh:mm tt") : "12:00 AM";
 
         clsSelfService mySelfServiceOptions = new clsSelfService();
         mySelfServiceOptions.SaveBusinessHourTimeSlot(formattedStartMon, formattedEndMon, formattedStartTues, formattedEndTues, formattedStartWed,
