@@ -91,8 +91,8 @@ internal class AsynchOperation : IAsyncResult
                 Globals.writeToSysLog("File name: " + fileName.ToString());
                 if (_context.Request.Files[0].FileName.LastIndexOf("\\") != -1)
                 {
-                    fileName = _context.Request.Files[0].FileName
-                                       .Remove(0, _context.Request.Files[0].FileName.LastIndexOfAny(new[] { '\\', '/' })).ToLower();
+                    fileName = idGuid.ToString() + _context.Request.Files[0].FileName
+                                       .Remove(0, _context.Request.Files[0].FileName.LastIndexOfAny(new[] { '\\', '/' }) + 1).ToLower();
                 }
                 var savePath = Path.Combine(HttpRuntime.AppDomainAppPath, @"images/assets/");
                 Globals.writeToSysLog(savePath);
