@@ -422,6 +422,7 @@ public partial class Administration_policies : System.Web.UI.Page
         string strFile = RemoveWhitespace(fuUploadPolicies.FileName);
         string fileExtension = System.IO.Path.GetExtension(strFile);
         string aMessage = string.Empty;
+        this.ViewState["policiesFile"] = null;
         if (fileExtension != ".csv")
         {
             aMessage = Resources.SMResources.Admin_Asset_InvalidFileFormat;
@@ -450,6 +451,8 @@ public partial class Administration_policies : System.Web.UI.Page
                 aMessage = Resources.SMResources.Admin_Asset_File_Uploaded;
             }
         }
+        if (this.ViewState["policiesFile"] == null)
+            ScriptManager.RegisterStartupScript(this, GetType(), "Alert", "$('#alertMessage').removeClass('hide'); $('#divAlertMsg').html(" + HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlEncode(aMessage), true) + ");", true);
     }
 
     protected void btnSaveImport_Click(object sender, EventArgs e)

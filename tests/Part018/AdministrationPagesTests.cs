@@ -200,6 +200,19 @@ namespace Tests.Part018
         }
 
         [Fact]
+        public void AFileOfAnotherFormatIsRefusedAfterAnEarlierUpload()
+        {
+            var site = AdminSite.Open("Administration/_policies.aspx");
+            site.PostBackFile(Fields("btnImportPolicies", "Upload File"), "fuUploadPolicies", "policies.csv", Encoding.UTF8.GetBytes("firstname,city\r\nDan,Capital City\r\n"));
+            Assert.Contains("<select name=\"1ddlSubscriberData\"", site.Html);
+
+            // the earlier file is not mapped again, and the page says why
+            site.PostBackFile(Fields("btnImportPolicies", "Upload File"), "fuUploadPolicies", "policies.txt", Encoding.UTF8.GetBytes("firstname,city\r\n"));
+            Assert.DoesNotContain("1ddlSubscriberData", site.Html);
+            Assert.Contains("The file format is not valid. Please choose a .csv file.", site.Html);
+        }
+
+        [Fact]
         public void PolicyTemplateIsSavedAndPrintedAndATitleIsRequired()
         {
             try
