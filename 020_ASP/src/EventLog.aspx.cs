@@ -870,9 +870,11 @@ public partial class SMEventLog : System.Web.UI.Page
 			xml_wr.Formatting = System.Xml.Formatting.Indented;
 			xml_wr.Indentation = 4;
 
+			xml_wr.WriteStartElement("DataSet");
+			xml_wr.WriteAttributeString("RngText", dBRng);
+
 			try{
-				// When there are no rows, a separate data element is written in front of DataSet,
-				// so the output then has two top-level elements.
+				// When there are no rows, a data element is written as the first child of DataSet.
 				if( dtRecs.Rows.Count < 1 ){
 					xml_wr.WriteStartElement("data");
 					xml_wr.WriteStartElement("default_params");
@@ -882,10 +884,6 @@ public partial class SMEventLog : System.Web.UI.Page
 					xml_wr.WriteEndElement();
 				}
 			}catch (Exception inner_e) {}
-
-
-			xml_wr.WriteStartElement("DataSet");
-			xml_wr.WriteAttributeString("RngText", dBRng);
 
 			// For Undefined Dates when displaying report using Filters
 			if (Request.Form["datetype"] != "0")
