@@ -366,8 +366,9 @@ public partial class Administration_events : System.Web.UI.Page
                   e.Row.Cells[iterator].Text = ds.Tables[1].Rows[rowId][iterator].ToString();
                }
 
-               // This mapping runs on every cell of the row, not only Priority. Any column whose
-               // text is "0", "1", "5" or "9" is replaced with the label.
+               // Only the Priority cell (column 5) has its "0", "1", "5" or "9" replaced with the label;
+               // the area, definition and template ids keep their values.
+               if (iterator != 5) continue;
                if (e.Row.Cells[iterator].Text.Trim() == "0")
                {
                   e.Row.Cells[iterator].Text = "None";

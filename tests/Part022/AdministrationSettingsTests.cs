@@ -122,6 +122,23 @@ namespace Tests.Part022
         }
 
         [Fact]
+        public void EventGridShowsThePriorityAsALabelAndTheAreaDefinitionAndTemplateIdsAsTheyAre()
+        {
+            var name = "Event022 " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var id = Db.Scalar("INSERT INTO SMEvents (Event_Name, Priority_ID, TimeToResolveSeconds, EventArea, EventDefinition, OpenTemplate) VALUES (@n, 9, 3600, 1, 5, 9); SELECT SCOPE_IDENTITY()", "@n", name).ToString();
+            try
+            {
+                var site = AdminSite.Open("Administration/_events.aspx");
+                site.PostBack(new Dictionary<string, string> { { "ddlEventTypeClassification", id } }, "ddlEventTypeClassification");
+                Assert.Contains(">" + name + "</a></td><td>1</td><td>5</td><td>3600</td><td>High priority</td><td>9</td>", site.Html);
+            }
+            finally
+            {
+                Db.Scalar("DELETE FROM SMEvents WHERE Event_ID = @e", "@e", id);
+            }
+        }
+
+        [Fact]
         public void SelfServiceGeneralSettingsPageOpens()
         {
             var site = AdminSite.Open("Administration/_selfserviceGeneral.aspx");
