@@ -212,9 +212,12 @@ public partial class Administration_events : System.Web.UI.Page
       if (grdEvents.SelectedIndex >= 0)
       {
          DeleteEventClassification();
+         // Cleared so the next save inserts rather than updating the deleted event.
+         grdEvents.SelectedIndex = -1;
       }
-      // Rebinds the classification list whether or not a row was deleted.
+      // Rebinds the classification list whether or not a row was deleted, then the events.
       ddlEventTypeClassification.DataBind();
+      LoadEvents();
    }
 
    #region Private Methods

@@ -139,6 +139,28 @@ namespace Tests.Part022
         }
 
         [Fact]
+        public void DeletedEventLeavesTheGridAndTheNextSaveInsertsANewOne()
+        {
+            var name = "Event022 " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var id = Db.Scalar("INSERT INTO SMEvents (Event_Name, Priority_ID, TimeToResolveSeconds) VALUES (@n, 1, 7200); SELECT SCOPE_IDENTITY()", "@n", name).ToString();
+            try
+            {
+                var type = new Dictionary<string, string> { { "ddlEventTypeClassification", id } };
+                var site = AdminSite.Open("Administration/_events.aspx");
+                site.PostBack(type, "ddlEventTypeClassification");
+                site.PostBack(new Dictionary<string, string>(type) { { "__EVENTARGUMENT", "Select$0" } }, "grdEvents");
+                site.PostBack(new Dictionary<string, string>(type) { { "btnDeleteEvent", "Delete" } });
+                Assert.DoesNotContain(">" + name + "</a></td>", site.Html);
+                site.PostBack(new Dictionary<string, string> { { "txtEventType", name + " B" }, { "btnSaveEvent", "Save" } });
+                Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM SMEvents WHERE Event_Name = @n", "@n", name + " B")));
+            }
+            finally
+            {
+                Db.Scalar("DELETE FROM SMEvents WHERE Event_ID = @e OR Event_Name = @n", "@e", id, "@n", name + " B");
+            }
+        }
+
+        [Fact]
         public void SelfServiceGeneralSettingsPageOpens()
         {
             var site = AdminSite.Open("Administration/_selfserviceGeneral.aspx");
