@@ -171,6 +171,12 @@ public partial class Administration_events : System.Web.UI.Page
    }
 
 
+   protected void grdEvents_OnSelectedIndexChanged(object sender, EventArgs e)
+   {
+      // Bound again, so the chosen row fills the edit drop-downs.
+      LoadEvents();
+   }
+
    protected void grdEvents_OnRowDataBound(object sender, GridViewRowEventArgs e)
    {
       GetEventClassification(e);
@@ -390,26 +396,31 @@ public partial class Administration_events : System.Web.UI.Page
                }
             }
 
-            var area = ds.Tables[1].Rows[rowId][2].ToString();
-            // When the stored value (empty for none) is not among the items, it is put at the top as
-            // an item of its own before the value is assigned.
-            if (ddlEventArea.Items.FindByValue(area) == null)
+            // Only the selected row fills the edit drop-downs, so they show that row's values rather
+            // than the last row bound.
+            if (rowId == grdEvents.SelectedIndex)
             {
-               ddlEventArea.Items.Insert(0, area);
+               var area = ds.Tables[1].Rows[rowId][2].ToString();
+               // When the stored value (empty for none) is not among the items, it is put at the top as
+               // an item of its own before the value is assigned.
+               if (ddlEventArea.Items.FindByValue(area) == null)
+               {
+                  ddlEventArea.Items.Insert(0, area);
+               }
+               ddlEventArea.SelectedValue = area;
+               var definition = ds.Tables[1].Rows[rowId][3].ToString();
+               if (ddlEventDefinition.Items.FindByValue(definition) == null)
+               {
+                  ddlEventDefinition.Items.Insert(0, definition);
+               }
+               ddlEventDefinition.SelectedValue = definition;
+               // Columns 6, 7 and 8 of table 1 are the open, update and close template ids. A stored id
+               // that is not among the items is added after them, as index 0 is the "None" item that a
+               // save leaves unset; no template (empty) keeps "None".
+               SelectStoredTemplate(ddlEventOpenTemplate, ds.Tables[1].Rows[rowId][6].ToString());
+               SelectStoredTemplate(ddlEventUpdateTemplate, ds.Tables[1].Rows[rowId][7].ToString());
+               SelectStoredTemplate(ddlEventCloseTemplate, ds.Tables[1].Rows[rowId][8].ToString());
             }
-            ddlEventArea.SelectedValue = area;
-            var definition = ds.Tables[1].Rows[rowId][3].ToString();
-            if (ddlEventDefinition.Items.FindByValue(definition) == null)
-            {
-               ddlEventDefinition.Items.Insert(0, definition);
-            }
-            ddlEventDefinition.SelectedValue = definition;
-            // Columns 6, 7 and 8 of table 1 are the open, update and close template ids. A stored id
-            // that is not among the items is added after them, as index 0 is the "None" item that a
-            // save leaves unset; no template (empty) keeps "None".
-            SelectStoredTemplate(ddlEventOpenTemplate, ds.Tables[1].Rows[rowId][6].ToString());
-            SelectStoredTemplate(ddlEventUpdateTemplate, ds.Tables[1].Rows[rowId][7].ToString());
-            SelectStoredTemplate(ddlEventCloseTemplate, ds.Tables[1].Rows[rowId][8].ToString());
 
             for (var iterator = 1; iterator < grdEvents.Columns.Count; iterator++)
             {

@@ -185,6 +185,7 @@
                         <asp:GridView AutoGenerateColumns="False" DataKeyNames="ItemID" BorderWidth="1px" CssClass="table table-striped"
                                       ID="grdEvents" runat="server" 
                                       onrowdatabound="grdEvents_OnRowDataBound" 
+                                      onselectedindexchanged="grdEvents_OnSelectedIndexChanged" 
                                       ondatabound="grdEvents_OnDataBound">
                             <Columns>
                                 <asp:ButtonField CommandName="Select" DataTextField="Event Name" HeaderText="Event Name" />
