@@ -1364,14 +1364,13 @@ public partial class UserManagement : System.Web.UI.Page, System.Web.SessionStat
                 {
                     string controlid = string.Empty;
                     // A checkbox is only posted back when it is checked, so the presence of a key
-                    // containing "cbUser_{classification}_{column}" in the request is what marks
+                    // ending "cbUser_{classification}_{column}" in the request is what marks
                     // that cell as selected; unchecked boxes leave no key.
                     foreach (string key in Request.Params.AllKeys)
                     {
-                        // IndexOf matches substrings, so "cbUser_1_3" is also found inside a key
-                        // ending "cbUser_1_30"; the last matching key wins but only its presence
-                        // matters.
-                        if (key.IndexOf("cbUser_" + id.ToString() + "_" + i.ToString()) != -1)
+                        // The key must end with the id, so "cbUser_1_3" is not found inside a key
+                        // ending "cbUser_1_30"; only the key's presence matters.
+                        if (key.EndsWith("cbUser_" + id.ToString() + "_" + i.ToString()))
                         {
                             controlid = key;
                         }
@@ -1422,7 +1421,7 @@ public partial class UserManagement : System.Web.UI.Page, System.Web.SessionStat
                     string controlid = string.Empty;
                     foreach (string key in Request.Params.AllKeys)
                     {
-                        if (key.IndexOf("cbLocation_" + locationid.ToString() + "_" + i.ToString()) != -1)
+                        if (key.EndsWith("cbLocation_" + locationid.ToString() + "_" + i.ToString()))
                         {
                             controlid = key;
                         }
@@ -1523,7 +1522,7 @@ public partial class UserManagement : System.Web.UI.Page, System.Web.SessionStat
                 string controlid = string.Empty;
                 foreach (string key in Request.Params.AllKeys)
                 {
-                    if (key.IndexOf("cbTicket_" + i.ToString()) != -1)
+                    if (key.EndsWith("cbTicket_" + i.ToString()))
                     {
                         controlid = key;
                     }

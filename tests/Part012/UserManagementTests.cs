@@ -253,6 +253,37 @@ namespace Tests.Part012
         }
 
         [Fact]
+        public void SiteAccessTickedForTheThirtiethColumnsUserIsSavedForThatUserAlone()
+        {
+            var siteId = Guid.NewGuid();
+            var tag = siteId.ToString("N").Substring(0, 6);
+            var groupId = Db.Scalar("INSERT INTO SMUser_Types (User_Type, Rights, Description, isActive) VALUES (@g, '1', '', 1); SELECT MAX(Pk_User_Type) FROM SMUser_Types WHERE User_Type = @g", "@g", "Wide012 " + tag).ToString();
+            // 28 users: the classifications grid's user columns are 3 to 30
+            for (int i = 0; i < 28; i++)
+                Db.Scalar("INSERT INTO SMUsers (User_Name, Pk_User_Type, Email, EmailTicketChanges, Timeout, startupFeature, IsActive, LastModified) VALUES (@name, @g, '', 0, 5, '-1', 1, GETDATE())",
+                    "@name", "SITEMANAGER\\w012" + tag + i.ToString("00"), "@g", groupId);
+            Db.Scalar("INSERT INTO Sites (Site_ID, Name, isManaged) VALUES (@id, @name, 1)", "@id", siteId, "@name", "p012 Site " + tag);
+            Db.Scalar("INSERT INTO Access_Assignment (FK_User_Type, FK_Site_ID, isActive) VALUES (@g, @id, 1)", "@g", groupId, "@id", siteId);
+            try
+            {
+                var site = AdminSite.Open(Page);
+                site.PostBack(new Dictionary<string, string> { { "ddlSiteSelect", siteId.ToString() } }, "ddlSiteSelect");
+                site.PostBack(new Dictionary<string, string> { { "ddlSiteSelect", siteId.ToString() }, { "ddlGroupSelect", groupId } }, "ddlGroupSelect");
+                var box = Regex.Match(site.Html, "name=\"(grdAccessAssignment\\$ctl\\d+\\$cbUser_\\d+_30)\"");
+                Assert.True(box.Success);
+
+                site.PostBack(new Dictionary<string, string> { { "ddlSiteSelect", siteId.ToString() }, { "ddlGroupSelect", groupId }, { box.Groups[1].Value, "on" }, { "btnSaveAssignment", "Save" } });
+                Assert.Contains("Your changes have been saved.", site.Html);
+                // the last user alone (column 3, the first user's, is not ticked)
+                Assert.Equal("SITEMANAGER\\w012" + tag + "27", Db.Scalar("SELECT MIN(u.User_Name) FROM SMUser_Access_Assignment a JOIN SMUsers u ON u.Pk_User = a.userid WHERE a.siteid = @site", "@site", siteId));
+            }
+            finally
+            {
+                Db.Scalar("DELETE FROM SMUsers WHERE Pk_User_Type = @g", "@g", groupId);
+            }
+        }
+
+        [Fact]
         public void LoggedInUsersPageMethodNamesTheSignedInAdministrator()
         {
             Assert.Contains(AdminSite.User, PageMethod(Page, Page + "/GetLoggedInUsers", "{}").Split(','));
