@@ -594,19 +594,22 @@ public partial class UserManagement : System.Web.UI.Page, System.Web.SessionStat
                 else
                 {
                     UserDetails.AddEditUser(username, userGroup, timeout, email, TicketNotification, HomePage);
-                    //if timeout is -1 (saying use site's timeout), then set it to -1
-                    if (timeout == -1)
+                    // The session is the editor's own, so only the editor's own row sets its timeout.
+                    if (username.Equals(UserDetails.GetCurrentUserName(), StringComparison.OrdinalIgnoreCase))
                     {
-                        // The session key is the editor's name, not the edited user's, so the
-                        // editor's own timeout is reset; -1 means use the site setting.
-                        Session[UserDetails.GetCurrentUserName() + "-timeout"] = -1;
-                    }
-                    else
-                    {
-                        // Expiry is set 5 seconds early and the interval 10 seconds late; 20
-                        // minutes gives 20*60*1000+10000 = 1210000 ms.
-                        Session[UserDetails.GetCurrentUserName() + "-timeout"] = DateTime.Now.AddMinutes(timeout).AddSeconds(-5);
-                        Session["Interval"] = (timeout * 60 * 1000) + 10000;
+                        //if timeout is -1 (saying use site's timeout), then set it to -1
+                        if (timeout == -1)
+                        {
+                            // -1 means use the site setting.
+                            Session[UserDetails.GetCurrentUserName() + "-timeout"] = -1;
+                        }
+                        else
+                        {
+                            // Expiry is set 5 seconds early and the interval 10 seconds late; 20
+                            // minutes gives 20*60*1000+10000 = 1210000 ms.
+                            Session[UserDetails.GetCurrentUserName() + "-timeout"] = DateTime.Now.AddMinutes(timeout).AddSeconds(-5);
+                            Session["Interval"] = (timeout * 60 * 1000) + 10000;
+                        }
                     }
                 }
             }
@@ -729,13 +732,16 @@ public partial class UserManagement : System.Web.UI.Page, System.Web.SessionStat
             UserDetails.AddEditUser(txtUserName.Text, groupDropDownList.SelectedValue, timeout, txtUserEmail.Text, emailTicketChanges, homepage);
             // Runs for every new user, whatever group was picked.
             UserDetails.AddEventsAndLocationsForNewAdmin(txtUserName.Text);
-            //need to add a new record for the session.
-            if (timeout == -1)
-                Session[UserDetails.GetCurrentUserName() + "-timeout"] = -1;
-            else
+            //need to add a new record for the session; the session is the signed-in user's own, so only their own name sets it.
+            if (txtUserName.Text.Equals(UserDetails.GetCurrentUserName(), StringComparison.OrdinalIgnoreCase))
             {
-                Session[UserDetails.GetCurrentUserName() + "-timeout"] = DateTime.Now.AddMinutes(timeout).AddSeconds(-5);
-                Session["Interval"] = (timeout * 60 * 1000) + 10000;
+                if (timeout == -1)
+                    Session[UserDetails.GetCurrentUserName() + "-timeout"] = -1;
+                else
+                {
+                    Session[UserDetails.GetCurrentUserName() + "-timeout"] = DateTime.Now.AddMinutes(timeout).AddSeconds(-5);
+                    Session["Interval"] = (timeout * 60 * 1000) + 10000;
+                }
             }
             ddlSiteSelect_OnSelectedIndexChanged(ddlSiteSelect, new EventArgs());
             PopulateUserTable(null);

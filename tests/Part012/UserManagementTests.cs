@@ -114,6 +114,24 @@ namespace Tests.Part012
         }
 
         [Fact]
+        public void SaveUsersLeavesTheEditorsOwnSessionTimeoutAsItWas()
+        {
+            var name = NewUser("");
+            var site = AdminSite.Open(Page);
+            var row = UserRow(site.Html, name);
+            var fields = Fields(site.Html);
+            fields[row + "cbSelectUser"] = "on";
+            fields[row + "ddlUserTimeout"] = "15";
+            fields["btnSaveUsers"] = "Save";
+            site.PostBack(fields);
+            Assert.Equal(15, Convert.ToInt32(Db.Scalar("SELECT Timeout FROM SMUsers WHERE User_Name = @name", "@name", name)));
+            // the refresh timer of the editor's session: the editor's own timeout in milliseconds, 10 seconds late
+            var own = Convert.ToInt32(Db.Scalar("SELECT Timeout FROM SMUsers WHERE User_Name = @name", "@name", AdminSite.User));
+            site.Get("default2.aspx");
+            Assert.Contains("\"interval\":" + (own * 60 * 1000 + 10000) + ",", site.Html);
+        }
+
+        [Fact]
         public void RemoveUsersDeactivatesAUserButNotOneself()
         {
             var name = NewUser("");
