@@ -1339,13 +1339,14 @@ public partial class UserManagement : System.Web.UI.Page, System.Web.SessionStat
     #region Save and Clear Changes
     /// <summary>
     /// Rewrites this group's per-site assignments by delete-then-bulk-insert for each of the three
-    /// tables. Each delete runs before its insert, so a failed bulk copy (only logged to syslog)
-    /// leaves the group with no rows for that site in that table.
+    /// tables. Each delete and its insert run in one transaction, so a failed bulk copy keeps the
+    /// group's old rows for that site in that table, and its error is shown instead of the saved note.
     /// </summary>
     protected void btnSaveAssignment_OnClick(object sender, EventArgs e)
     {
         int grouptype = Convert.ToInt32(ddlGroupSelect.SelectedValue);
         Guid siteid = new Guid(ddlSiteSelect.SelectedValue);
+        string saveError = null;
         DataTable AccessAssignment = new DataTable();
         AccessAssignment.Columns.Add("userid", typeof(int));
         AccessAssignment.Columns.Add("classificationid", typeof(int));
@@ -1461,26 +1462,32 @@ public partial class UserManagement : System.Web.UI.Page, System.Web.SessionStat
             cmd.Parameters.AddWithValue("groupid", grouptype);
             cmd.Parameters.AddWithValue("siteid", siteid);
             conn.Open();
+            // The delete and the copy share one transaction, so a failed copy leaves the old rows.
+            SqlTransaction transaction = conn.BeginTransaction();
+            cmd.Transaction = transaction;
             cmd.ExecuteNonQuery();
+            // KeepIdentity with column mappings 0..2 relies on the DataTable column order userid,
+            // classificationid, siteid.
+            using (SqlBulkCopy bulkCopy = new SqlBulkCopy(conn, SqlBulkCopyOptions.KeepIdentity, transaction))
+            {
+                bulkCopy.DestinationTableName = "dbo.SMUser_Access_Assignment";
+                bulkCopy.BatchSize = 100;
+                bulkCopy.ColumnMappings.Add(0, "userid");
+                bulkCopy.ColumnMappings.Add(1, "classificationid");
+                bulkCopy.ColumnMappings.Add(2, "siteid");
+                try
+                {
+                    bulkCopy.WriteToServer(AccessAssignment);
+                    transaction.Commit();
+                }
+                catch (Exception x)
+                {
+                    // Left uncommitted, the transaction is rolled back when the connection closes.
+                    Globals.writeToSysLog(x.Message);
+                    saveError = x.Message;
+                }
+            }
             conn.Close();
-        }
-        // KeepIdentity with column mappings 0..2 relies on the DataTable column order userid,
-        // classificationid, siteid.
-        using (SqlBulkCopy bulkCopy = new SqlBulkCopy(Globals.ConnString, SqlBulkCopyOptions.KeepIdentity))
-        {
-            bulkCopy.DestinationTableName = "dbo.SMUser_Access_Assignment";
-            bulkCopy.BatchSize = 100;
-            bulkCopy.ColumnMappings.Add(0, "userid");
-            bulkCopy.ColumnMappings.Add(1, "classificationid");
-            bulkCopy.ColumnMappings.Add(2, "siteid");
-            try
-            {
-                bulkCopy.WriteToServer(AccessAssignment);
-            }
-            catch (Exception x)
-            {
-                Globals.writeToSysLog(x.Message);
-            }
         }
 
         using (SqlConnection conn = new SqlConnection(Globals.ConnString))
@@ -1495,24 +1502,28 @@ public partial class UserManagement : System.Web.UI.Page, System.Web.SessionStat
             cmd.Parameters.AddWithValue("groupid", grouptype);
             cmd.Parameters.AddWithValue("siteid", siteid);
             conn.Open();
+            SqlTransaction transaction = conn.BeginTransaction();
+            cmd.Transaction = transaction;
             cmd.ExecuteNonQuery();
+            using (SqlBulkCopy bulkCopy = new SqlBulkCopy(conn, SqlBulkCopyOptions.KeepIdentity, transaction))
+            {
+                bulkCopy.DestinationTableName = "dbo.SMUser_Access_Location_Assignment";
+                bulkCopy.BatchSize = 100;
+                bulkCopy.ColumnMappings.Add(0, "userid");
+                bulkCopy.ColumnMappings.Add(1, "locationid");
+                bulkCopy.ColumnMappings.Add(2, "siteid");
+                try
+                {
+                    bulkCopy.WriteToServer(AccessLocationAssignment);
+                    transaction.Commit();
+                }
+                catch (Exception x)
+                {
+                    Globals.writeToSysLog(x.Message);
+                    saveError = x.Message;
+                }
+            }
             conn.Close();
-        }
-        using (SqlBulkCopy bulkCopy = new SqlBulkCopy(Globals.ConnString, SqlBulkCopyOptions.KeepIdentity))
-        {
-            bulkCopy.DestinationTableName = "dbo.SMUser_Access_Location_Assignment";
-            bulkCopy.BatchSize = 100;
-            bulkCopy.ColumnMappings.Add(0, "userid");
-            bulkCopy.ColumnMappings.Add(1, "locationid");
-            bulkCopy.ColumnMappings.Add(2, "siteid");
-            try
-            {
-                bulkCopy.WriteToServer(AccessLocationAssignment);
-            }
-            catch (Exception x)
-            {
-                Globals.writeToSysLog(x.Message);
-            }
         }
 
 
@@ -1555,28 +1566,43 @@ public partial class UserManagement : System.Web.UI.Page, System.Web.SessionStat
             cmd.Parameters.AddWithValue("groupid", grouptype);
             cmd.Parameters.AddWithValue("siteid", siteid);
             conn.Open();
+            SqlTransaction transaction = conn.BeginTransaction();
+            cmd.Transaction = transaction;
             cmd.ExecuteNonQuery();
+            using (SqlBulkCopy bulkCopy = new SqlBulkCopy(conn, SqlBulkCopyOptions.KeepIdentity, transaction))
+            {
+                bulkCopy.DestinationTableName = "dbo.SMUser_AutoTicketingAssignment";
+                bulkCopy.BatchSize = 100;
+                // Column order here is siteid then userid, matching AccessAutoTicketing and not the
+                // other two tables.
+                bulkCopy.ColumnMappings.Add(0, "siteid");
+                bulkCopy.ColumnMappings.Add(1, "userid");
+                try
+                {
+                    bulkCopy.WriteToServer(AccessAutoTicketing);
+                    transaction.Commit();
+                }
+                catch (Exception x)
+                {
+                    Globals.writeToSysLog(x.Message);
+                    saveError = x.Message;
+                }
+            }
             conn.Close();
         }
-        using (SqlBulkCopy bulkCopy = new SqlBulkCopy(Globals.ConnString, SqlBulkCopyOptions.KeepIdentity))
+        if (saveError != null)
         {
-            bulkCopy.DestinationTableName = "dbo.SMUser_AutoTicketingAssignment";
-            bulkCopy.BatchSize = 100;
-            // Column order here is siteid then userid, matching AccessAutoTicketing and not the
-            // other two tables.
-            bulkCopy.ColumnMappings.Add(0, "siteid");
-            bulkCopy.ColumnMappings.Add(1, "userid");
-            try
-            {
-                bulkCopy.WriteToServer(AccessAutoTicketing);
-            }
-            catch (Exception x)
-            {
-                Globals.writeToSysLog(x.Message);
-            }
+            lblConfirm.Text = string.Empty;
+            lblErrorMessage.Text = saveError;
+            lblErrorGroup.Text = Resources.SMResources.GroupNameText + " : " + ddlGroupSelect.SelectedItem.Text;
+            upErrorMessage.Update();
+            mpeErrorMessage.Show();
         }
-        hdnSaveConfirm.Value = "confirm";
-        lblConfirm.Text = Resources.SMResources.AdminPage_Branding_ConfirmChangesSaved;
+        else
+        {
+            hdnSaveConfirm.Value = "confirm";
+            lblConfirm.Text = Resources.SMResources.AdminPage_Branding_ConfirmChangesSaved;
+        }
         upActions.Update();
     }
     protected void btnClearChanges_OnClick(object sender, EventArgs e)
