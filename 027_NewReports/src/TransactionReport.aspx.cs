@@ -827,7 +827,7 @@ public class TransactionReport : System.Web.UI.Page, System.Web.SessionState.IRe
                     RadTreeView1_NodeClick(sender, null);
                 }
             }
-            if (e.ExpressionRoot.Expressions.Count > 0)
+            if (e.ExpressionRoot.Expressions.Count > 0 && e.ExpressionRoot.Expressions[0] is RadFilterSingleValueExpression<string>)
             {
                 if (((RadFilterSingleValueExpression<string>)e.ExpressionRoot.Expressions[0]).FieldName == "SMTransactions.Fk_User")
                 {
@@ -2211,7 +2211,7 @@ public class TransactionReport : System.Web.UI.Page, System.Web.SessionState.IRe
                 {
                     ExpressionPersister expressionPersister = new ExpressionPersister();
                     ((IStateManager)RadFilter1.RootGroup).LoadViewState(expressionPersister.Load());
-                    if (RadFilter1.RootGroup.Expressions.Count > 0 && ((RadFilterSingleValueExpression<string>)RadFilter1.RootGroup.Expressions[0]).FieldName == "SMTransactions.Fk_User")
+                    if (RadFilter1.RootGroup.Expressions.Count > 0 && RadFilter1.RootGroup.Expressions[0] is RadFilterSingleValueExpression<string> && ((RadFilterSingleValueExpression<string>)RadFilter1.RootGroup.Expressions[0]).FieldName == "SMTransactions.Fk_User")
                     {
                         ((RadFilterSingleValueExpression<string>)RadFilter1.RootGroup.Expressions[0]).Value = UserDetails.GetUserNameFromUserPk(((RadFilterSingleValueExpression<string>)RadFilter1.RootGroup.Expressions[0]).Value);
                     }

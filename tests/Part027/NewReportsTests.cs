@@ -139,13 +139,24 @@ namespace Tests.Part027
             Assert.DoesNotContain(tag + " left out", browser.Html);
         }
 
-        /// <summary>The transaction report with one filter expression on the details applied.</summary>
-        private Site FilteredTransactionReport(string function, string value)
+        // A filter on the date applies: the transaction after the date is left out.
+        [Fact]
+        public void TransactionReportFiltersOnTheDate()
+        {
+            AddTransactions(0, "early");
+            Db.Scalar("INSERT INTO SMTransactions (Log_Date, Details, Fk_User) VALUES ('2001-01-04', @details, 0)", "@details", tag + " late");
+            var browser = FilteredTransactionReport("LessThan", "2001-01-03", "SMTransactions.Log_Date");
+            Assert.Contains("<td>" + tag + " early", browser.Html);
+            Assert.DoesNotContain(tag + " late", browser.Html);
+        }
+
+        /// <summary>The transaction report with one filter expression on the details (or the field given) applied.</summary>
+        private Site FilteredTransactionReport(string function, string value, string field = "SMTransactions.Details")
         {
             var browser = AdminSite.Open("NewReports/TransactionReport.aspx");
             browser.PostBack(new Dictionary<string, string> { { "__EVENTARGUMENT", "add$" } }, Form + "RadFilter1");
             browser.PostBack(new Dictionary<string, string> { { "__EVENTARGUMENT", "apply$" }, { Form + "RadFilter1$op", "And" },
-                { Form + "RadFilter1$f0", "SMTransactions.Details" }, { Form + "RadFilter1$fn0", function }, { Form + "RadFilter1$v0", value } }, Form + "RadFilter1");
+                { Form + "RadFilter1$f0", field }, { Form + "RadFilter1$fn0", function }, { Form + "RadFilter1$v0", value } }, Form + "RadFilter1");
             return browser;
         }
 
