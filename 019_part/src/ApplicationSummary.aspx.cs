@@ -2811,7 +2811,7 @@ public partial class ApplicationSummary : System.Web.UI.Page
                 }
                 else
                 {
-                    fillwherequery = " FROM ManagedSystems inner join Applications ON ManagedSystems.ManagedSystem_ID = Applications.ManagedSystem_ID   " + filjoin + " " + join + " ";
+                    fillwherequery = " FROM ManagedSystems inner join Applications ON ManagedSystems.ManagedSystem_ID = Applications.ManagedSystem_ID   " + filjoin + " " + join + " " + lblwhereexp.Text;
                 }
 
                 if (colrename == "MaxBaud")

@@ -1647,7 +1647,7 @@ public partial class Ticketing_Summary : System.Web.UI.Page
                 }
                 else
                 {
-                    query = " FROM SMTickets JOIN Sites ON SMTickets.Site_ID = Sites.Site_ID JOIN Assets ON Sites.Site_ID = Assets.Site_ID JOIN ManagedSystems ON Assets.ManagedSystem_ID = ManagedSystems.ManagedSystem_ID JOIN SMTicket_Comments ON SMTicket_Comments.Pk_Ticket = SMTickets.Pk_Ticket JOIN SMEvents ON SMEvents.Event_ID = SMTickets.Event_ID " + join + " " + filjoin;
+                    query = " FROM SMTickets JOIN Sites ON SMTickets.Site_ID = Sites.Site_ID JOIN Assets ON Sites.Site_ID = Assets.Site_ID JOIN ManagedSystems ON Assets.ManagedSystem_ID = ManagedSystems.ManagedSystem_ID JOIN SMTicket_Comments ON SMTicket_Comments.Pk_Ticket = SMTickets.Pk_Ticket JOIN SMEvents ON SMEvents.Event_ID = SMTickets.Event_ID " + join + " " + filjoin + " " + lblwhereexp.Text;
                 }
                 long firstCellValue = System.Convert.ToInt64(objbal.ExecuteStringQuery("select sum(" + val + ") as " + val + " " + query + "  "));
 

@@ -1545,7 +1545,7 @@ public class TransactionReport : System.Web.UI.Page, System.Web.SessionState.IRe
                 else
                 {
 
-                    a2 = " FROM SMTransactions ";
+                    a2 = " FROM SMTransactions " + lblwhereexp.Text;
                 }
                 long totall = Convert.ToInt64(objbal.ExecuteStringQuery("select sum(" + FieldName + ") as " + FieldName + " " + a2 + "  "));
                 footer[column.UniqueName].Text = "TOTAL :" + (totall.ToString());
