@@ -214,9 +214,9 @@ public class TransactionReport : System.Web.UI.Page, System.Web.SessionState.IRe
             {
                 if (!Page.IsPostBack)
                 {
-                    RadTreeView1.LoadContentFile("japanXMLFiles\\japanOTHERS.xml");
-                    RadTreeView2.LoadContentFile("japanXMLFiles\\japanTRANSACTION.xml");
-                    RadTreeView3.LoadContentFile("japanXMLFiles\\japantransANdTicket.xml");
+                    RadTreeView3.LoadContentFile("japanXMLFiles\\japanOTHERS.xml");
+                    RadTreeView1.LoadContentFile("japanXMLFiles\\japanTRANSACTION.xml");
+                    RadTreeView2.LoadContentFile("japanXMLFiles\\japantransANdTicket.xml");
                     string myhpath = Server.MapPath("japanXMLFiles\\japantransactionfilter.xml");
                     RadFilter1.FieldEditors.Clear();
                     FillRadFilter(myhpath);
