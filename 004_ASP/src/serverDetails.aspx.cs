@@ -147,7 +147,7 @@ public partial class Ticketing_ticketDetails : System.Web.UI.Page
                 SystemDetailsTabContainer.Visible = false;
                 DeviceDetailsTabContainer.Visible = true;
             }
-            SetRemoteConsoleIconsVisibility(deviceid);
+            SetRemoteConsoleIconsVisibility(string.Empty); // an MDM or Chrome id is no managed system id
         }
         else // We found a ManagedSystem_ID, so device must be in the RMM
         {
@@ -613,7 +613,7 @@ public partial class Ticketing_ticketDetails : System.Web.UI.Page
         RemoteConsoleIcon.Visible = false;
         lblRemoteIconsDisabled.Visible = false;
 
-        if (ManagedSystem.IsSystemsSiteResponsive(ManagedSystemID))
+        if (!string.IsNullOrEmpty(ManagedSystemID) && ManagedSystem.IsSystemsSiteResponsive(ManagedSystemID))
         {
             List<string> rights = new List<string>(UserDetails.GetRightsGroup(UserDetails.GetCurrentUserName()).Split(','));
             int healthState = ManagedSystem.GetHealthStateForSystem(ManagedSystemID);

@@ -342,6 +342,27 @@ namespace Tests.Part004
         }
 
         [Fact]
+        public void TicketOfAMobileDeviceLinksNoRemoteConsoleOfTheSystemWithTheSameNumber()
+        {
+            desk.CreateTicket(Summary("mobile device"));
+            int ticket = desk.TicketOf(Summary("mobile device"));
+            string rights = (string)TicketDesk.Scalar("SELECT Rights FROM SMUser_Types WHERE User_Type = 'p004 desk'");
+            TicketDesk.Scalar("UPDATE SMUser_Types SET Rights = @r WHERE User_Type = 'p004 desk'; INSERT INTO MDM_Asset_Assignment (assetID, mdmID) VALUES (@asset, @asset); " +
+                "INSERT INTO ManagedSystems (ManagedSystem_ID, Site_ID, Name, OverallHealth) VALUES (@id, @site, 'other system', 1)", "@r", rights + ",20", "@asset", desk.AssetID, "@id", desk.AssetID.ToString(), "@site", desk.SiteID);
+            try
+            {
+                var site = desk.Open(TicketDesk.Details + "?ticketid=" + ticket);
+                Assert.Equal(HttpStatusCode.OK, site.Status);
+                Assert.DoesNotContain("relayWindow.aspx", site.Html);
+            }
+            finally
+            {
+                TicketDesk.Scalar("UPDATE SMUser_Types SET Rights = @r WHERE User_Type = 'p004 desk'; DELETE FROM MDM_Asset_Assignment WHERE assetID = @asset; DELETE FROM ManagedSystems WHERE ManagedSystem_ID = @id",
+                    "@r", rights, "@asset", desk.AssetID, "@id", desk.AssetID.ToString());
+            }
+        }
+
+        [Fact]
         public void AssetSearchFillsTheTicketsAssetFields()
         {
             var site = desk.Open(TicketDesk.Details);
