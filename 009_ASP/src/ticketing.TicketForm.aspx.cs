@@ -842,7 +842,7 @@ public partial class Ticketing : System.Web.UI.Page, System.Web.SessionState.IRe
                 DeviceDetailsTabContainer.Visible = true;
             }
 
-            SetRemoteConsoleIconsVisibility(mID);
+            SetRemoteConsoleIconsVisibility(string.Empty); // an MDM or Chrome id is no managed system id
         }
         // show the appropriate tabs:
         detailPopupUpdatePanel.Update();

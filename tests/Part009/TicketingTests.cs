@@ -131,6 +131,29 @@ namespace Tests.Part009
         }
 
         [Fact]
+        public void SystemDetailsOfAMobileDeviceLinkNoRemoteConsoleOfTheSystemWithTheSameNumber()
+        {
+            int device = Convert.ToInt32(Db.Scalar("INSERT INTO Assets (Site_ID, Is_Managed, MachineName, Location_ID) VALUES (@site, 1, @name, @loc); SELECT MAX(Asset_ID) FROM Assets WHERE Site_ID = @site",
+                "@site", site, "@name", "phone-" + tag, "@loc", location));
+            int ticket = AddTicket("Phone " + tag, false);
+            Db.Scalar("INSERT INTO AssetTicketAssign (Asset_ID, Pk_Ticket) VALUES (@a, @t); INSERT INTO MDM_Asset_Assignment (assetID, mdmID) VALUES (@a, @a); " +
+                "INSERT INTO ManagedSystems (ManagedSystem_ID, Site_ID, OperatingSystem, Name, OverallHealth) VALUES (@ms, @site, 'Linux', 'other system', 1)", "@a", device, "@t", ticket, "@ms", device.ToString(), "@site", site);
+            // the group may also take remote control (20)
+            Db.Scalar("UPDATE SMUser_Types SET Rights = @r WHERE Pk_User_Type = @g", "@r", Db.Scalar("SELECT Rights FROM SMUser_Types WHERE Pk_User_Type = @g", "@g", group) + ",20", "@g", group);
+            try
+            {
+                var s = Open("mdm");
+                s.PostBack(new Dictionary<string, string> { { C + "hdnAssetID", ticket.ToString() }, { C + "hdnBtnShowSystemDetails", "x" } });
+                Assert.Equal(HttpStatusCode.OK, s.Status);
+                Assert.DoesNotContain("relayWindow.aspx", s.Html);
+            }
+            finally
+            {
+                Db.Scalar("DELETE FROM MDM_Asset_Assignment WHERE assetID = @a", "@a", device);
+            }
+        }
+
+        [Fact]
         public void SystemDetailsShowTheManagedSystemOfATicketOnTwoAssets()
         {
             Db.Scalar("INSERT INTO Assets (Site_ID, Is_Managed, MachineName, Location_ID, ManagedSystem_ID) VALUES (@site, 1, @name, @loc, @ms); " +
