@@ -267,6 +267,8 @@ public partial class Administration_policyHolders : System.Web.UI.Page
             {
 
                 uploadCSV();
+                if (this.ViewState["subscribersFile"] == null)
+                    return;
                 GenerateTable(System.Web.HttpContext.Current.Server.MapPath("~\\administration\\upload\\" + this.ViewState["subscribersFile"]));
 
 
@@ -520,6 +522,8 @@ public partial class Administration_policyHolders : System.Web.UI.Page
             catch (IOException iex)
             {
                 message = iex.Message;
+                litStatus.Text = HttpUtility.HtmlEncode(message);
+                this.ViewState.Remove("subscribersFile");
                 success = false;
             }
 

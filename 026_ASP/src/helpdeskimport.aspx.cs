@@ -270,6 +270,8 @@ public partial class Administration_helpdeskImport : System.Web.UI.Page
             catch (IOException ex)
             {
                 uploadFileMessage = ex.Message;
+                litStatus.Text = HttpUtility.HtmlEncode(uploadFileMessage);
+                this.ViewState.Remove("ticketsFile");
                 fileStatus = false;
             }
             fuUploadSubscribers.Dispose();
@@ -302,6 +304,8 @@ public partial class Administration_helpdeskImport : System.Web.UI.Page
             else
             {
                 uploadCSV();
+                if (this.ViewState["ticketsFile"] == null)
+                    return;
                 GenerateTable(Convert.ToString(this.ViewState["ticketsFile"]));
                 // Opens the client-side modal that shows the mapping table built above.
                 ScriptManager.RegisterStartupScript(this, this.GetType(), "Pop", "openModal();", true);
