@@ -422,7 +422,7 @@ public partial class Administration_events : System.Web.UI.Page
                SelectStoredTemplate(ddlEventCloseTemplate, ds.Tables[1].Rows[rowId][8].ToString());
             }
 
-            for (var iterator = 1; iterator < grdEvents.Columns.Count && (!grdEvents.Columns[1].Visible || iterator + 1 < grdEvents.Columns.Count); iterator++)
+            for (var iterator = 1; iterator + (grdEvents.Columns[1].Visible ? 1 : 0) < grdEvents.Columns.Count; iterator++)
             {
                // When column 1 is visible, every index is shifted by one so that column is
                // skipped, and the loop ends one column earlier so the shifted index stays among the
