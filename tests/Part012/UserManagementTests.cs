@@ -96,7 +96,7 @@ namespace Tests.Part012
         }
 
         [Fact]
-        public void SaveUsersMovesAUserToAnotherGroupWithItsTimeout()
+        public void SaveUsersMovesAUserToAnotherGroupWithItsTimeoutLeavingTheEditorsOwnSessionTimeout()
         {
             var group = "Role012 " + Guid.NewGuid().ToString("N").Substring(0, 6);
             var groupId = Db.Scalar("INSERT INTO SMUser_Types (User_Type, Rights, Description, isActive) VALUES (@g, '1,2,14', '', 1); SELECT MAX(Pk_User_Type) FROM SMUser_Types WHERE User_Type = @g", "@g", group).ToString();
@@ -110,20 +110,6 @@ namespace Tests.Part012
             fields["btnSaveUsers"] = "Save";
             site.PostBack(fields);
             Assert.Equal(group, Db.Scalar("SELECT t.User_Type FROM SMUsers u JOIN SMUser_Types t ON t.Pk_User_Type = u.Pk_User_Type WHERE u.User_Name = @name", "@name", name));
-            Assert.Equal(15, Convert.ToInt32(Db.Scalar("SELECT Timeout FROM SMUsers WHERE User_Name = @name", "@name", name)));
-        }
-
-        [Fact]
-        public void SaveUsersLeavesTheEditorsOwnSessionTimeoutAsItWas()
-        {
-            var name = NewUser("");
-            var site = AdminSite.Open(Page);
-            var row = UserRow(site.Html, name);
-            var fields = Fields(site.Html);
-            fields[row + "cbSelectUser"] = "on";
-            fields[row + "ddlUserTimeout"] = "15";
-            fields["btnSaveUsers"] = "Save";
-            site.PostBack(fields);
             Assert.Equal(15, Convert.ToInt32(Db.Scalar("SELECT Timeout FROM SMUsers WHERE User_Name = @name", "@name", name)));
             // the refresh timer of the editor's session: the editor's own timeout in milliseconds, 10 seconds late
             var own = Convert.ToInt32(Db.Scalar("SELECT Timeout FROM SMUsers WHERE User_Name = @name", "@name", AdminSite.User));
