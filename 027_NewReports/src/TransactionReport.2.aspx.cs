@@ -133,12 +133,12 @@ public partial class TransactionReport : System.Web.UI.Page
             root.Expanded = true;
 
             float tot = 0;
-            foreach (RadTreeNode node in RadTreeView1.Nodes)
+            foreach (RadTreeNode node in selectedNodes)
             {
                 tot = tot + Convert.ToInt32(node.Value);
             }
 
-            foreach (RadTreeNode node in RadTreeView1.Nodes)
+            foreach (RadTreeNode node in selectedNodes)
             {
                 RadTreeNode nodes = new RadTreeNode();
                 
